@@ -1,0 +1,1358 @@
+namespace EVTAVIA
+{
+	using System;
+	using System.Data.Linq;
+	using System.Data.Linq.Mapping;
+	
+	
+	/// <summary>
+	/// Entity for one row of dbo.AppraisalBill. The class does not implement
+	/// INotifyPropertyChanging, so a DataContext that tracks it keeps an original copy of each
+	/// loaded row and finds changes by comparing values at SubmitChanges. The setters only skip
+	/// assigning a value equal to the current one. Nothing in this class checks ranges, lengths or
+	/// nulls, so a value outside a column's limits is not caught until the row reaches the
+	/// database.
+	/// </summary>
+	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.AppraisalBill")]
+	public class AppraisalBill
+	{
+		
+		/// <summary>
+		/// Each Storage name in the Column attributes below names one of these fields. LINQ to SQL
+		/// writes the field directly when it loads a row, bypassing the setter, so renaming a field
+		/// needs the matching Storage string changed too.
+		/// </summary>
+		private decimal _BillNumberId;
+		
+		private string _PtypeId;
+		
+		private System.Nullable<decimal> _Qty;
+		
+		private System.Nullable<decimal> _SalePrice;
+		
+		private System.Nullable<decimal> _discount;
+		
+		private System.Nullable<decimal> _DiscountPrice;
+		
+		private System.Nullable<decimal> _total;
+		
+		private System.Nullable<decimal> _TaxPrice;
+		
+		private System.Nullable<decimal> _TaxTotal;
+		
+		private string _comment;
+		
+		private System.Nullable<int> _TeamNo1;
+		
+		private System.Nullable<int> _TeamNo;
+		
+		private int _ID;
+		
+		private int _orderid;
+		
+		private string _Serial;
+		
+		private System.Nullable<decimal> _InputCostPrice;
+		
+		private System.Nullable<int> _GoodsOrder;
+		
+		private System.Nullable<decimal> _BackQty;
+		
+		private string _GoodsNumber;
+		
+		private string _ProduceDate;
+		
+		private string _ValidDate;
+		
+		private System.Nullable<decimal> _GoodsCostPrice;
+		
+		private System.Nullable<int> _HandZeroCost;
+		
+		private System.Nullable<decimal> _SaleTotal;
+		
+		private System.Nullable<decimal> _Tax;
+		
+		private string _KTypeID;
+		
+		private string _Stypeid;
+		
+		private System.Nullable<decimal> _TaxMoney;
+		
+		private System.Nullable<decimal> _NSalePrice;
+		
+		private System.Nullable<decimal> _NSaleTotal;
+		
+		private System.Nullable<decimal> _NDiscountPrice;
+		
+		private System.Nullable<decimal> _NTotal;
+		
+		private System.Nullable<decimal> _NTaxPrice;
+		
+		private System.Nullable<decimal> _NTaxTotal;
+		
+		private System.Nullable<decimal> _NTaxMoney;
+		
+		private System.Nullable<int> _UnitID;
+		
+		private System.Nullable<int> _NUnitID;
+		
+		private System.Nullable<decimal> _NQty;
+		
+		private System.Nullable<decimal> _UnitRate;
+		
+		private string _NUnitMsg;
+		
+		private System.Nullable<int> _MUnitID;
+		
+		private System.Nullable<decimal> _MQty;
+		
+		private System.Nullable<decimal> _MUnitRate;
+		
+		private string _MUnitMsg;
+		
+		private System.Nullable<decimal> _MSalePrice;
+		
+		private System.Nullable<decimal> _MDiscountPrice;
+		
+		private System.Nullable<decimal> _MTaxPrice;
+		
+		private System.Nullable<decimal> _CurMSalePrice;
+		
+		private System.Nullable<decimal> _CurMDiscountPrice;
+		
+		private System.Nullable<decimal> _CurMTaxPrice;
+		
+		private System.Nullable<int> _CargoID;
+		
+		private System.Nullable<long> _ItemID;
+		
+		private System.Nullable<int> _IsCombined;
+		
+		private string _entryCode;
+		
+		private System.Nullable<decimal> _InvoiceQty;
+		
+		private System.Nullable<decimal> _InvoiceMoney;
+		
+		private System.Nullable<decimal> _NInvoiceMoney;
+		
+		private System.Nullable<int> _IsGift;
+		
+		private System.Nullable<decimal> _InvoiceMoneyEX;
+		
+		private System.Nullable<decimal> _NInvoiceMoneyEX;
+		
+		private System.Nullable<decimal> _InvoiceCostTotal;
+		
+		private System.Nullable<decimal> _OldID;
+		
+		private System.Nullable<decimal> _OldBillNumberID;
+		
+		private System.Nullable<decimal> _InvoiceNQty;
+		
+		private System.Nullable<decimal> _InvoiceSaleMoney;
+		
+		private System.Nullable<decimal> _NInvoiceSaleMoney;
+		
+		private System.Nullable<int> _ShowOrder;
+		
+		private System.Nullable<decimal> _InFlowQty;
+		
+		private System.Nullable<decimal> _ShareFee;
+		
+		private System.Nullable<decimal> _InFactQty;
+		
+		/// <summary>
+		/// Leaves every field at its default: nullable columns and strings null, BillNumberId,
+		/// orderid and ID 0. BillNumberId and orderid are NOT NULL value types, so a row inserted
+		/// without setting them is saved with 0 rather than rejected.
+		/// </summary>
+		public AppraisalBill()
+		{
+		}
+		
+		/// <summary>
+		/// Decimal(10,0) holds whole numbers of up to 10 digits, so values up to 9,999,999,999 fit,
+		/// well past int's 2,147,483,647. The column keeps no fractional part.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_BillNumberId", DbType="Decimal(10,0) NOT NULL")]
+		public decimal BillNumberId
+		{
+			get
+			{
+				return this._BillNumberId;
+			}
+			set
+			{
+				// Plain decimal compare; 0 is also the value of a line that was never assigned
+				// one.
+				if ((this._BillNumberId != value))
+				{
+					this._BillNumberId = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PtypeId", DbType="VarChar(50)")]
+		public string PtypeId
+		{
+			get
+			{
+				return this._PtypeId;
+			}
+			set
+			{
+				// String != compares characters ordinally, not references. Null and "" count as
+				// different, so changing null to "" is kept and saved as an empty string rather
+				// than NULL.
+				if ((this._PtypeId != value))
+				{
+					this._PtypeId = value;
+				}
+			}
+		}
+		
+		/// <summary>
+		/// Decimal(24,10) allows 14 digits before the point and 10 after, so magnitudes must stay
+		/// below 10^14. The same limit applies to every Decimal(24,10) column in this class. Digits
+		/// past the tenth decimal place are not kept by the column, e.g. 1.123456789012 comes back
+		/// as 1.1234567890.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Qty", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> Qty
+		{
+			get
+			{
+				return this._Qty;
+			}
+			set
+			{
+				// The lifted != treats two nulls as equal and null against any number as
+				// different, so clearing a value to null is kept. Decimal equality ignores
+				// trailing zeros: setting 2.50 over a held 2.5 keeps 2.5 and its scale.
+				if ((this._Qty != value))
+				{
+					this._Qty = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_SalePrice", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> SalePrice
+		{
+			get
+			{
+				return this._SalePrice;
+			}
+			set
+			{
+				if ((this._SalePrice != value))
+				{
+					this._SalePrice = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_discount", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> discount
+		{
+			get
+			{
+				return this._discount;
+			}
+			set
+			{
+				if ((this._discount != value))
+				{
+					this._discount = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_DiscountPrice", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> DiscountPrice
+		{
+			get
+			{
+				return this._DiscountPrice;
+			}
+			set
+			{
+				if ((this._DiscountPrice != value))
+				{
+					this._DiscountPrice = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_total", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> total
+		{
+			get
+			{
+				return this._total;
+			}
+			set
+			{
+				if ((this._total != value))
+				{
+					this._total = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TaxPrice", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> TaxPrice
+		{
+			get
+			{
+				return this._TaxPrice;
+			}
+			set
+			{
+				if ((this._TaxPrice != value))
+				{
+					this._TaxPrice = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TaxTotal", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> TaxTotal
+		{
+			get
+			{
+				return this._TaxTotal;
+			}
+			set
+			{
+				if ((this._TaxTotal != value))
+				{
+					this._TaxTotal = value;
+				}
+			}
+		}
+		
+		/// <summary>
+		/// VarChar columns store non-Unicode text, so characters outside the database code page may
+		/// not survive a round trip. This one holds at most 255 characters.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_comment", DbType="VarChar(255)")]
+		public string comment
+		{
+			get
+			{
+				return this._comment;
+			}
+			set
+			{
+				if ((this._comment != value))
+				{
+					this._comment = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TeamNo1", DbType="Int")]
+		public System.Nullable<int> TeamNo1
+		{
+			get
+			{
+				return this._TeamNo1;
+			}
+			set
+			{
+				if ((this._TeamNo1 != value))
+				{
+					this._TeamNo1 = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TeamNo", DbType="Int")]
+		public System.Nullable<int> TeamNo
+		{
+			get
+			{
+				return this._TeamNo;
+			}
+			set
+			{
+				if ((this._TeamNo != value))
+				{
+					this._TeamNo = value;
+				}
+			}
+		}
+		
+		/// <summary>
+		/// The database makes this identity value. IsDbGenerated keeps the field out of the INSERT,
+		/// and AutoSync.Always reads it back after each insert and update, so a value assigned
+		/// before saving is replaced. A new object shows 0 here until it has been inserted.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsDbGenerated=true)]
+		public int ID
+		{
+			get
+			{
+				return this._ID;
+			}
+			set
+			{
+				if ((this._ID != value))
+				{
+					this._ID = value;
+				}
+			}
+		}
+		
+		/// <summary>
+		/// NOT NULL with an int default of 0: a line that is never given an order is saved with
+		/// orderid 0.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_orderid", DbType="Int NOT NULL")]
+		public int orderid
+		{
+			get
+			{
+				return this._orderid;
+			}
+			set
+			{
+				if ((this._orderid != value))
+				{
+					this._orderid = value;
+				}
+			}
+		}
+		
+		/// <summary>
+		/// VarChar(MAX) has no length cap below the 2 GB limit of the type, unlike the other text
+		/// columns here.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Serial", DbType="VarChar(MAX)")]
+		public string Serial
+		{
+			get
+			{
+				return this._Serial;
+			}
+			set
+			{
+				if ((this._Serial != value))
+				{
+					this._Serial = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_InputCostPrice", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> InputCostPrice
+		{
+			get
+			{
+				return this._InputCostPrice;
+			}
+			set
+			{
+				if ((this._InputCostPrice != value))
+				{
+					this._InputCostPrice = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_GoodsOrder", DbType="Int")]
+		public System.Nullable<int> GoodsOrder
+		{
+			get
+			{
+				return this._GoodsOrder;
+			}
+			set
+			{
+				if ((this._GoodsOrder != value))
+				{
+					this._GoodsOrder = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_BackQty", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> BackQty
+		{
+			get
+			{
+				return this._BackQty;
+			}
+			set
+			{
+				if ((this._BackQty != value))
+				{
+					this._BackQty = value;
+				}
+			}
+		}
+		
+		/// <summary>
+		/// Holds at most 100 characters.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_GoodsNumber", DbType="VarChar(100)")]
+		public string GoodsNumber
+		{
+			get
+			{
+				return this._GoodsNumber;
+			}
+			set
+			{
+				if ((this._GoodsNumber != value))
+				{
+					this._GoodsNumber = value;
+				}
+			}
+		}
+		
+		/// <summary>
+		/// Dates are kept as text of up to 50 characters. Nothing here parses or checks the format,
+		/// and sorting or comparing this column in the database works character by character, not
+		/// in calendar order.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ProduceDate", DbType="VarChar(50)")]
+		public string ProduceDate
+		{
+			get
+			{
+				return this._ProduceDate;
+			}
+			set
+			{
+				if ((this._ProduceDate != value))
+				{
+					this._ProduceDate = value;
+				}
+			}
+		}
+		
+		/// <summary>
+		/// Same text storage and limits as ProduceDate; no date check is made here either.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ValidDate", DbType="VarChar(50)")]
+		public string ValidDate
+		{
+			get
+			{
+				return this._ValidDate;
+			}
+			set
+			{
+				if ((this._ValidDate != value))
+				{
+					this._ValidDate = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_GoodsCostPrice", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> GoodsCostPrice
+		{
+			get
+			{
+				return this._GoodsCostPrice;
+			}
+			set
+			{
+				if ((this._GoodsCostPrice != value))
+				{
+					this._GoodsCostPrice = value;
+				}
+			}
+		}
+		
+		/// <summary>
+		/// Int column with no range check here; null, 0 and any other integer are all accepted and
+		/// stored.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_HandZeroCost", DbType="Int")]
+		public System.Nullable<int> HandZeroCost
+		{
+			get
+			{
+				return this._HandZeroCost;
+			}
+			set
+			{
+				if ((this._HandZeroCost != value))
+				{
+					this._HandZeroCost = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_SaleTotal", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> SaleTotal
+		{
+			get
+			{
+				return this._SaleTotal;
+			}
+			set
+			{
+				if ((this._SaleTotal != value))
+				{
+					this._SaleTotal = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Tax", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> Tax
+		{
+			get
+			{
+				return this._Tax;
+			}
+			set
+			{
+				if ((this._Tax != value))
+				{
+					this._Tax = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_KTypeID", DbType="VarChar(50)")]
+		public string KTypeID
+		{
+			get
+			{
+				return this._KTypeID;
+			}
+			set
+			{
+				if ((this._KTypeID != value))
+				{
+					this._KTypeID = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Stypeid", DbType="VarChar(50)")]
+		public string Stypeid
+		{
+			get
+			{
+				return this._Stypeid;
+			}
+			set
+			{
+				if ((this._Stypeid != value))
+				{
+					this._Stypeid = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TaxMoney", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> TaxMoney
+		{
+			get
+			{
+				return this._TaxMoney;
+			}
+			set
+			{
+				if ((this._TaxMoney != value))
+				{
+					this._TaxMoney = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_NSalePrice", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> NSalePrice
+		{
+			get
+			{
+				return this._NSalePrice;
+			}
+			set
+			{
+				if ((this._NSalePrice != value))
+				{
+					this._NSalePrice = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_NSaleTotal", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> NSaleTotal
+		{
+			get
+			{
+				return this._NSaleTotal;
+			}
+			set
+			{
+				if ((this._NSaleTotal != value))
+				{
+					this._NSaleTotal = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_NDiscountPrice", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> NDiscountPrice
+		{
+			get
+			{
+				return this._NDiscountPrice;
+			}
+			set
+			{
+				if ((this._NDiscountPrice != value))
+				{
+					this._NDiscountPrice = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_NTotal", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> NTotal
+		{
+			get
+			{
+				return this._NTotal;
+			}
+			set
+			{
+				if ((this._NTotal != value))
+				{
+					this._NTotal = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_NTaxPrice", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> NTaxPrice
+		{
+			get
+			{
+				return this._NTaxPrice;
+			}
+			set
+			{
+				if ((this._NTaxPrice != value))
+				{
+					this._NTaxPrice = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_NTaxTotal", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> NTaxTotal
+		{
+			get
+			{
+				return this._NTaxTotal;
+			}
+			set
+			{
+				if ((this._NTaxTotal != value))
+				{
+					this._NTaxTotal = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_NTaxMoney", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> NTaxMoney
+		{
+			get
+			{
+				return this._NTaxMoney;
+			}
+			set
+			{
+				if ((this._NTaxMoney != value))
+				{
+					this._NTaxMoney = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_UnitID", DbType="Int")]
+		public System.Nullable<int> UnitID
+		{
+			get
+			{
+				return this._UnitID;
+			}
+			set
+			{
+				if ((this._UnitID != value))
+				{
+					this._UnitID = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_NUnitID", DbType="Int")]
+		public System.Nullable<int> NUnitID
+		{
+			get
+			{
+				return this._NUnitID;
+			}
+			set
+			{
+				if ((this._NUnitID != value))
+				{
+					this._NUnitID = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_NQty", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> NQty
+		{
+			get
+			{
+				return this._NQty;
+			}
+			set
+			{
+				if ((this._NQty != value))
+				{
+					this._NQty = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_UnitRate", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> UnitRate
+		{
+			get
+			{
+				return this._UnitRate;
+			}
+			set
+			{
+				if ((this._UnitRate != value))
+				{
+					this._UnitRate = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_NUnitMsg", DbType="VarChar(50)")]
+		public string NUnitMsg
+		{
+			get
+			{
+				return this._NUnitMsg;
+			}
+			set
+			{
+				if ((this._NUnitMsg != value))
+				{
+					this._NUnitMsg = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_MUnitID", DbType="Int")]
+		public System.Nullable<int> MUnitID
+		{
+			get
+			{
+				return this._MUnitID;
+			}
+			set
+			{
+				if ((this._MUnitID != value))
+				{
+					this._MUnitID = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_MQty", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> MQty
+		{
+			get
+			{
+				return this._MQty;
+			}
+			set
+			{
+				if ((this._MQty != value))
+				{
+					this._MQty = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_MUnitRate", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> MUnitRate
+		{
+			get
+			{
+				return this._MUnitRate;
+			}
+			set
+			{
+				if ((this._MUnitRate != value))
+				{
+					this._MUnitRate = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_MUnitMsg", DbType="VarChar(50)")]
+		public string MUnitMsg
+		{
+			get
+			{
+				return this._MUnitMsg;
+			}
+			set
+			{
+				if ((this._MUnitMsg != value))
+				{
+					this._MUnitMsg = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_MSalePrice", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> MSalePrice
+		{
+			get
+			{
+				return this._MSalePrice;
+			}
+			set
+			{
+				if ((this._MSalePrice != value))
+				{
+					this._MSalePrice = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_MDiscountPrice", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> MDiscountPrice
+		{
+			get
+			{
+				return this._MDiscountPrice;
+			}
+			set
+			{
+				if ((this._MDiscountPrice != value))
+				{
+					this._MDiscountPrice = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_MTaxPrice", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> MTaxPrice
+		{
+			get
+			{
+				return this._MTaxPrice;
+			}
+			set
+			{
+				if ((this._MTaxPrice != value))
+				{
+					this._MTaxPrice = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CurMSalePrice", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> CurMSalePrice
+		{
+			get
+			{
+				return this._CurMSalePrice;
+			}
+			set
+			{
+				if ((this._CurMSalePrice != value))
+				{
+					this._CurMSalePrice = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CurMDiscountPrice", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> CurMDiscountPrice
+		{
+			get
+			{
+				return this._CurMDiscountPrice;
+			}
+			set
+			{
+				if ((this._CurMDiscountPrice != value))
+				{
+					this._CurMDiscountPrice = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CurMTaxPrice", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> CurMTaxPrice
+		{
+			get
+			{
+				return this._CurMTaxPrice;
+			}
+			set
+			{
+				if ((this._CurMTaxPrice != value))
+				{
+					this._CurMTaxPrice = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CargoID", DbType="Int")]
+		public System.Nullable<int> CargoID
+		{
+			get
+			{
+				return this._CargoID;
+			}
+			set
+			{
+				if ((this._CargoID != value))
+				{
+					this._CargoID = value;
+				}
+			}
+		}
+		
+		/// <summary>
+		/// BigInt maps to long, so this column takes values beyond the int range of CargoID, UnitID
+		/// and the other Int columns.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ItemID", DbType="BigInt")]
+		public System.Nullable<long> ItemID
+		{
+			get
+			{
+				return this._ItemID;
+			}
+			set
+			{
+				if ((this._ItemID != value))
+				{
+					this._ItemID = value;
+				}
+			}
+		}
+		
+		/// <summary>
+		/// Stored as Int like HandZeroCost, with no limit on the values it accepts.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_IsCombined", DbType="Int")]
+		public System.Nullable<int> IsCombined
+		{
+			get
+			{
+				return this._IsCombined;
+			}
+			set
+			{
+				if ((this._IsCombined != value))
+				{
+					this._IsCombined = value;
+				}
+			}
+		}
+		
+		/// <summary>
+		/// Holds at most 200 characters.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_entryCode", DbType="VarChar(200)")]
+		public string entryCode
+		{
+			get
+			{
+				return this._entryCode;
+			}
+			set
+			{
+				if ((this._entryCode != value))
+				{
+					this._entryCode = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_InvoiceQty", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> InvoiceQty
+		{
+			get
+			{
+				return this._InvoiceQty;
+			}
+			set
+			{
+				if ((this._InvoiceQty != value))
+				{
+					this._InvoiceQty = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_InvoiceMoney", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> InvoiceMoney
+		{
+			get
+			{
+				return this._InvoiceMoney;
+			}
+			set
+			{
+				if ((this._InvoiceMoney != value))
+				{
+					this._InvoiceMoney = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_NInvoiceMoney", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> NInvoiceMoney
+		{
+			get
+			{
+				return this._NInvoiceMoney;
+			}
+			set
+			{
+				if ((this._NInvoiceMoney != value))
+				{
+					this._NInvoiceMoney = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_IsGift", DbType="Int")]
+		public System.Nullable<int> IsGift
+		{
+			get
+			{
+				return this._IsGift;
+			}
+			set
+			{
+				if ((this._IsGift != value))
+				{
+					this._IsGift = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_InvoiceMoneyEX", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> InvoiceMoneyEX
+		{
+			get
+			{
+				return this._InvoiceMoneyEX;
+			}
+			set
+			{
+				if ((this._InvoiceMoneyEX != value))
+				{
+					this._InvoiceMoneyEX = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_NInvoiceMoneyEX", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> NInvoiceMoneyEX
+		{
+			get
+			{
+				return this._NInvoiceMoneyEX;
+			}
+			set
+			{
+				if ((this._NInvoiceMoneyEX != value))
+				{
+					this._NInvoiceMoneyEX = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_InvoiceCostTotal", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> InvoiceCostTotal
+		{
+			get
+			{
+				return this._InvoiceCostTotal;
+			}
+			set
+			{
+				if ((this._InvoiceCostTotal != value))
+				{
+					this._InvoiceCostTotal = value;
+				}
+			}
+		}
+		
+		/// <summary>
+		/// OldID and OldBillNumberID use the same Decimal(10,0) type as BillNumberId, so any
+		/// BillNumberId value fits them unchanged; unlike BillNumberId, both may be null.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_OldID", DbType="Decimal(10,0)")]
+		public System.Nullable<decimal> OldID
+		{
+			get
+			{
+				return this._OldID;
+			}
+			set
+			{
+				if ((this._OldID != value))
+				{
+					this._OldID = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_OldBillNumberID", DbType="Decimal(10,0)")]
+		public System.Nullable<decimal> OldBillNumberID
+		{
+			get
+			{
+				return this._OldBillNumberID;
+			}
+			set
+			{
+				if ((this._OldBillNumberID != value))
+				{
+					this._OldBillNumberID = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_InvoiceNQty", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> InvoiceNQty
+		{
+			get
+			{
+				return this._InvoiceNQty;
+			}
+			set
+			{
+				if ((this._InvoiceNQty != value))
+				{
+					this._InvoiceNQty = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_InvoiceSaleMoney", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> InvoiceSaleMoney
+		{
+			get
+			{
+				return this._InvoiceSaleMoney;
+			}
+			set
+			{
+				if ((this._InvoiceSaleMoney != value))
+				{
+					this._InvoiceSaleMoney = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_NInvoiceSaleMoney", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> NInvoiceSaleMoney
+		{
+			get
+			{
+				return this._NInvoiceSaleMoney;
+			}
+			set
+			{
+				if ((this._NInvoiceSaleMoney != value))
+				{
+					this._NInvoiceSaleMoney = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ShowOrder", DbType="Int")]
+		public System.Nullable<int> ShowOrder
+		{
+			get
+			{
+				return this._ShowOrder;
+			}
+			set
+			{
+				if ((this._ShowOrder != value))
+				{
+					this._ShowOrder = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_InFlowQty", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> InFlowQty
+		{
+			get
+			{
+				return this._InFlowQty;
+			}
+			set
+			{
+				if ((this._InFlowQty != value))
+				{
+					this._InFlowQty = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ShareFee", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> ShareFee
+		{
+			get
+			{
+				return this._ShareFee;
+			}
+			set
+			{
+				if ((this._ShareFee != value))
+				{
+					this._ShareFee = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_InFactQty", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> InFactQty
+		{
+			get
+			{
+				return this._InFactQty;
+			}
+			set
+			{
+				if ((this._InFactQty != value))
+				{
+					this._InFactQty = value;
+				}
+			}
+		}
+	}
+}

@@ -1,0 +1,255 @@
+namespace EVTAVIA.Models
+{
+	using System.Data.Linq;
+	using System.Data.Linq.Mapping;
+	using System.Data;
+	using System.Linq.Expressions;
+	using System;
+
+	/// <summary>
+	/// No column is marked IsPrimaryKey, so LINQ to SQL keeps no identity for these rows and
+	/// refuses to insert, update or delete through this table.
+	/// </summary>
+	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.PriceTrack_Buy")]
+	public class PriceTrack_Buy
+	{
+		
+		private string _BtypeId;
+		
+		private System.Nullable<int> _BtypeFlag;
+		
+		private string _PtypeId;
+		
+		private string _StypeId;
+		
+		private System.Nullable<int> _UId;
+		
+		private System.Nullable<int> _CId;
+		
+		private System.Nullable<decimal> _Price;
+		
+		private System.Nullable<decimal> _DiscountRate;
+		
+		private System.Nullable<decimal> _DiscountPrice;
+		
+		private System.Nullable<decimal> _Tax;
+		
+		private System.Nullable<decimal> _TaxPrice;
+		
+		private System.Nullable<System.DateTime> _TrackTime;
+
+		/// <summary>
+		/// LINQ to SQL calls this parameterless constructor when it materialises rows, so it has to
+		/// stay.
+		/// </summary>
+		public PriceTrack_Buy()
+		{
+		}
+		
+		/// <summary>
+		/// Storage names the backing field, so rows read from the database fill it directly and
+		/// never pass through this setter.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_BtypeId", DbType="VarChar(100)")]
+		public string BtypeId
+		{
+			get
+			{
+				return this._BtypeId;
+			}
+			set
+			{
+				// String != compares ordinally, so a value that differs only in case still counts
+				// as a change.
+				if ((this._BtypeId != value))
+				{
+					this._BtypeId = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_BtypeFlag", DbType="Int")]
+		public System.Nullable<int> BtypeFlag
+		{
+			get
+			{
+				return this._BtypeFlag;
+			}
+			set
+			{
+				if ((this._BtypeFlag != value))
+				{
+					this._BtypeFlag = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PtypeId", DbType="VarChar(100)")]
+		public string PtypeId
+		{
+			get
+			{
+				return this._PtypeId;
+			}
+			set
+			{
+				if ((this._PtypeId != value))
+				{
+					this._PtypeId = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_StypeId", DbType="VarChar(100)")]
+		public string StypeId
+		{
+			get
+			{
+				return this._StypeId;
+			}
+			set
+			{
+				if ((this._StypeId != value))
+				{
+					this._StypeId = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_UId", DbType="Int")]
+		public System.Nullable<int> UId
+		{
+			get
+			{
+				return this._UId;
+			}
+			set
+			{
+				if ((this._UId != value))
+				{
+					this._UId = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CId", DbType="Int")]
+		public System.Nullable<int> CId
+		{
+			get
+			{
+				return this._CId;
+			}
+			set
+			{
+				if ((this._CId != value))
+				{
+					this._CId = value;
+				}
+			}
+		}
+		
+		/// <summary>
+		/// Decimal(24,10) keeps ten places after the point and fourteen before it; 12.3456789012345
+		/// comes back as 12.3456789012.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Price", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> Price
+		{
+			get
+			{
+				return this._Price;
+			}
+			set
+			{
+				if ((this._Price != value))
+				{
+					this._Price = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_DiscountRate", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> DiscountRate
+		{
+			get
+			{
+				return this._DiscountRate;
+			}
+			set
+			{
+				if ((this._DiscountRate != value))
+				{
+					this._DiscountRate = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_DiscountPrice", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> DiscountPrice
+		{
+			get
+			{
+				return this._DiscountPrice;
+			}
+			set
+			{
+				if ((this._DiscountPrice != value))
+				{
+					this._DiscountPrice = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Tax", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> Tax
+		{
+			get
+			{
+				return this._Tax;
+			}
+			set
+			{
+				if ((this._Tax != value))
+				{
+					this._Tax = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TaxPrice", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> TaxPrice
+		{
+			get
+			{
+				return this._TaxPrice;
+			}
+			set
+			{
+				if ((this._TaxPrice != value))
+				{
+					this._TaxPrice = value;
+				}
+			}
+		}
+		
+		/// <summary>
+		/// SQL datetime cannot hold DateTime.MinValue, so an unknown time belongs in null, not
+		/// default(DateTime).
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TrackTime", DbType="DateTime")]
+		public System.Nullable<System.DateTime> TrackTime
+		{
+			get
+			{
+				return this._TrackTime;
+			}
+			set
+			{
+				if ((this._TrackTime != value))
+				{
+					this._TrackTime = value;
+				}
+			}
+		}
+	}
+}

@@ -1,0 +1,254 @@
+namespace EVTAVIA.Models
+{
+	using System.Data.Linq;
+	using System.Data.Linq.Mapping;
+	using System.Data;
+	using System.Linq.Expressions;
+	using System;
+
+	/// <summary>
+	/// No column is a primary key, so rows have no identity in the DataContext and cannot be
+	/// inserted, updated or deleted through this mapping.
+	/// </summary>
+	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.PriceTrack_SaleOrder")]
+	public class PriceTrack_SaleOrder
+	{
+		
+		private string _BtypeId;
+		
+		private System.Nullable<int> _BtypeFlag;
+		
+		private string _PtypeId;
+		
+		private string _StypeId;
+		
+		private System.Nullable<int> _UId;
+		
+		private System.Nullable<int> _CId;
+		
+		private System.Nullable<decimal> _Price;
+		
+		private System.Nullable<decimal> _DiscountRate;
+		
+		private System.Nullable<decimal> _DiscountPrice;
+		
+		private System.Nullable<decimal> _Tax;
+		
+		private System.Nullable<decimal> _TaxPrice;
+		
+		private System.Nullable<System.DateTime> _TrackTime;
+
+		/// <summary>
+		/// This parameterless constructor is the one LINQ to SQL calls when reading rows.
+		/// </summary>
+		public PriceTrack_SaleOrder()
+		{
+		}
+		
+		/// <summary>
+		/// Storage sends database values straight to _BtypeId, so any logic added to this setter
+		/// will not run on load.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_BtypeId", DbType="VarChar(100)")]
+		public string BtypeId
+		{
+			get
+			{
+				return this._BtypeId;
+			}
+			set
+			{
+				if ((this._BtypeId != value))
+				{
+					this._BtypeId = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_BtypeFlag", DbType="Int")]
+		public System.Nullable<int> BtypeFlag
+		{
+			get
+			{
+				return this._BtypeFlag;
+			}
+			set
+			{
+				// The lifted != treats null against null as equal, so only a real change in the
+				// flag is assigned.
+				if ((this._BtypeFlag != value))
+				{
+					this._BtypeFlag = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PtypeId", DbType="VarChar(100)")]
+		public string PtypeId
+		{
+			get
+			{
+				return this._PtypeId;
+			}
+			set
+			{
+				if ((this._PtypeId != value))
+				{
+					this._PtypeId = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_StypeId", DbType="VarChar(100)")]
+		public string StypeId
+		{
+			get
+			{
+				return this._StypeId;
+			}
+			set
+			{
+				if ((this._StypeId != value))
+				{
+					this._StypeId = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_UId", DbType="Int")]
+		public System.Nullable<int> UId
+		{
+			get
+			{
+				return this._UId;
+			}
+			set
+			{
+				if ((this._UId != value))
+				{
+					this._UId = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CId", DbType="Int")]
+		public System.Nullable<int> CId
+		{
+			get
+			{
+				return this._CId;
+			}
+			set
+			{
+				if ((this._CId != value))
+				{
+					this._CId = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Price", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> Price
+		{
+			get
+			{
+				return this._Price;
+			}
+			set
+			{
+				if ((this._Price != value))
+				{
+					this._Price = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_DiscountRate", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> DiscountRate
+		{
+			get
+			{
+				return this._DiscountRate;
+			}
+			set
+			{
+				if ((this._DiscountRate != value))
+				{
+					this._DiscountRate = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_DiscountPrice", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> DiscountPrice
+		{
+			get
+			{
+				return this._DiscountPrice;
+			}
+			set
+			{
+				if ((this._DiscountPrice != value))
+				{
+					this._DiscountPrice = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Tax", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> Tax
+		{
+			get
+			{
+				return this._Tax;
+			}
+			set
+			{
+				if ((this._Tax != value))
+				{
+					this._Tax = value;
+				}
+			}
+		}
+		
+		/// <summary>
+		/// With ten places after the point, 99.99999999999 is stored as 100.0000000000, so
+		/// tax-inclusive totals can round on the way in.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TaxPrice", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> TaxPrice
+		{
+			get
+			{
+				return this._TaxPrice;
+			}
+			set
+			{
+				if ((this._TaxPrice != value))
+				{
+					this._TaxPrice = value;
+				}
+			}
+		}
+		
+		/// <summary>
+		/// SQL datetime rounds to steps of about 3.33 ms and rejects DateTime.MinValue, so store
+		/// null when the time is unknown.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TrackTime", DbType="DateTime")]
+		public System.Nullable<System.DateTime> TrackTime
+		{
+			get
+			{
+				return this._TrackTime;
+			}
+			set
+			{
+				if ((this._TrackTime != value))
+				{
+					this._TrackTime = value;
+				}
+			}
+		}
+	}
+}

@@ -1,0 +1,1507 @@
+using System;
+using System.Data.Linq;
+using System.Data.Linq.Mapping;
+
+
+namespace EVTAVIA.Models
+{
+	/// <summary>
+	/// No property on this type sets IsPrimaryKey. LINQ to SQL refuses inserts, updates and deletes
+	/// through a DataContext for a table mapped without a key, so as mapped this type serves reads.
+	/// No column attribute gives a Name, so each property name is also the column name, and
+	/// renaming a property remaps it to another column.
+	/// </summary>
+	[Table(Name="dbo.saleBackBill")]
+	public class saleBackBill
+	{
+		/// <summary>
+		/// Each field is the Storage target of the property of the same name. Its CLR type must
+		/// stay compatible with that column's DbType, and it must be nullable wherever the column
+		/// allows NULL, or loading a NULL fails.
+		/// </summary>
+		private decimal _BillNumberId;
+		
+		private string _PtypeId;
+		
+		private System.Nullable<decimal> _Qty;
+		
+		private System.Nullable<decimal> _SalePrice;
+		
+		private System.Nullable<decimal> _discount;
+		
+		private System.Nullable<decimal> _DiscountPrice;
+		
+		private string _jobnumber;
+		
+		private System.Nullable<int> _goodsno;
+		
+		private System.Nullable<decimal> _total;
+		
+		private System.Nullable<System.DateTime> _OutFactoryDate;
+		
+		private System.Nullable<decimal> _TaxPrice;
+		
+		private System.Nullable<decimal> _TaxTotal;
+		
+		private string _comment;
+		
+		private System.Nullable<int> _TeamNo;
+		
+		private int _ID;
+		
+		private System.Nullable<int> _TeamNO1;
+		
+		private int _IsUnit2;
+		
+		private string _Serial;
+		
+		private string _OldID;
+		
+		private System.Nullable<decimal> _CostPrice;
+		
+		private System.Nullable<decimal> _OldBillNumberID;
+		
+		private System.Nullable<decimal> _InputCostPrice;
+		
+		private System.Nullable<int> _GoodsOrder;
+		
+		private string _GoodsNumber;
+		
+		private string _ProduceDate;
+		
+		private string _ValidDate;
+		
+		private string _GoodsBTypeID;
+		
+		private System.Nullable<decimal> _GoodsCostPrice;
+		
+		private System.Nullable<decimal> _GoodsCostTotal;
+		
+		private System.Nullable<int> _HandZeroCost;
+		
+		private System.Nullable<decimal> _CompleteQTY;
+		
+		private System.Nullable<decimal> _SaleTotal;
+		
+		private System.Nullable<decimal> _Tax;
+		
+		private string _KTypeID;
+		
+		private string _Stypeid;
+		
+		private System.Nullable<decimal> _FromBillNumberID;
+		
+		private System.Nullable<decimal> _FromBillID;
+		
+		private System.Nullable<decimal> _TaxMoney;
+		
+		private System.Nullable<decimal> _NSalePrice;
+		
+		private System.Nullable<decimal> _NSaleTotal;
+		
+		private System.Nullable<decimal> _NDiscountPrice;
+		
+		private System.Nullable<decimal> _NTotal;
+		
+		private System.Nullable<decimal> _NTaxPrice;
+		
+		private System.Nullable<decimal> _NTaxTotal;
+		
+		private System.Nullable<decimal> _NTaxMoney;
+		
+		private System.Nullable<int> _UnitID;
+		
+		private System.Nullable<int> _NUnitID;
+		
+		private System.Nullable<decimal> _NQty;
+		
+		private System.Nullable<decimal> _UnitRate;
+		
+		private string _NUnitMsg;
+		
+		private System.Nullable<int> _MUnitID;
+		
+		private System.Nullable<decimal> _MQty;
+		
+		private System.Nullable<decimal> _MUnitRate;
+		
+		private string _MUnitMsg;
+		
+		private System.Nullable<decimal> _MSalePrice;
+		
+		private System.Nullable<decimal> _MDiscountPrice;
+		
+		private System.Nullable<decimal> _MTaxPrice;
+		
+		private System.Nullable<decimal> _CurMSalePrice;
+		
+		private System.Nullable<decimal> _CurMDiscountPrice;
+		
+		private System.Nullable<decimal> _CurMTaxPrice;
+		
+		private System.Nullable<int> _CargoID;
+		
+		private System.Nullable<long> _ItemID;
+		
+		private System.Nullable<int> _IsCombined;
+		
+		private System.Nullable<decimal> _InvoiceQty;
+		
+		private System.Nullable<decimal> _InvoiceMoney;
+		
+		private System.Nullable<decimal> _NInvoiceMoney;
+		
+		private string _ETypeID;
+		
+		private int _IsGift;
+		
+		private System.Nullable<decimal> _ReferPrice;
+		
+		private int _PriceStyle;
+		
+		private int _PromoType;
+		
+		private System.Nullable<int> _ShowOrder;
+		
+		private System.Nullable<decimal> _InflowQty;
+		
+		private System.Nullable<decimal> _InFactQty;
+		
+		private System.Nullable<int> _OMBillID;
+		
+		private System.Nullable<decimal> _CompleteTotal;
+		
+		private System.Nullable<decimal> _NCompleteTotal;
+
+		/// <summary>
+		/// LINQ to SQL needs this public parameterless constructor to create one instance per row
+		/// it reads. It then fills the private fields named by Storage directly, so the setters
+		/// below do not run while rows are loaded.
+		/// </summary>
+		public saleBackBill()
+		{
+		}
+		
+		/// <summary>
+		/// Storage names the field by string, so renaming the field without this string breaks the
+		/// mapping at run time. Decimal(10,0) keeps no fractional digits and at most ten integer
+		/// digits: 9999999999 fits, and 10000000000 fails when the row is written. The property is
+		/// not nullable, so a new line writes 0 unless it is set.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_BillNumberId", DbType="Decimal(10,0) NOT NULL")]
+		public decimal BillNumberId
+		{
+			get
+			{
+				return this._BillNumberId;
+			}
+			set
+			{
+				// The guard only skips a write when the value is unchanged. A change raises no
+				// notification and has no other effect.
+				if ((this._BillNumberId != value))
+				{
+					this._BillNumberId = value;
+				}
+			}
+		}
+		
+		/// <summary>
+		/// VarChar holds single-byte text in the column's collation code page, so characters
+		/// outside that page may come back as '?'. SQL Server rejects a string longer than 50
+		/// characters when the row is written, rather than storing part of it.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PtypeId", DbType="VarChar(50)")]
+		public string PtypeId
+		{
+			get
+			{
+				return this._PtypeId;
+			}
+			set
+			{
+				// String != compares by value, ordinally and case-sensitively. "a" replaced by "A"
+				// counts as a change, while a different instance holding equal text does not.
+				if ((this._PtypeId != value))
+				{
+					this._PtypeId = value;
+				}
+			}
+		}
+		
+		/// <summary>
+		/// Decimal(24,10) allows 14 digits before the point and 10 after. 12345678901234.5 fits,
+		/// 100000000000000 overflows when written, and digits past the tenth fractional place do
+		/// not survive the round trip. Every quantity, price, rate, total, tax and invoice amount
+		/// on this type uses the same column type.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Qty", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> Qty
+		{
+			get
+			{
+				return this._Qty;
+			}
+			set
+			{
+				// The lifted != treats two nulls as equal and a null against a value as different.
+				// Decimal equality ignores trailing zeros, so assigning 5.0m while 5.00m is held
+				// leaves the field, and its scale of two, unchanged.
+				if ((this._Qty != value))
+				{
+					this._Qty = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_SalePrice", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> SalePrice
+		{
+			get
+			{
+				return this._SalePrice;
+			}
+			set
+			{
+				if ((this._SalePrice != value))
+				{
+					this._SalePrice = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_discount", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> discount
+		{
+			get
+			{
+				return this._discount;
+			}
+			set
+			{
+				if ((this._discount != value))
+				{
+					this._discount = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_DiscountPrice", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> DiscountPrice
+		{
+			get
+			{
+				return this._DiscountPrice;
+			}
+			set
+			{
+				if ((this._DiscountPrice != value))
+				{
+					this._DiscountPrice = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_jobnumber", DbType="VarChar(20)")]
+		public string jobnumber
+		{
+			get
+			{
+				return this._jobnumber;
+			}
+			set
+			{
+				if ((this._jobnumber != value))
+				{
+					this._jobnumber = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_goodsno", DbType="Int")]
+		public System.Nullable<int> goodsno
+		{
+			get
+			{
+				return this._goodsno;
+			}
+			set
+			{
+				if ((this._goodsno != value))
+				{
+					this._goodsno = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_total", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> total
+		{
+			get
+			{
+				return this._total;
+			}
+			set
+			{
+				if ((this._total != value))
+				{
+					this._total = value;
+				}
+			}
+		}
+		
+		/// <summary>
+		/// SQL datetime cannot hold DateTime.MinValue, so a missing date should stay null, which
+		/// writes NULL. Stored times are rounded to steps of about 3 ms, so a value read back may
+		/// differ in its last digits from the one assigned.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_OutFactoryDate", DbType="DateTime")]
+		public System.Nullable<System.DateTime> OutFactoryDate
+		{
+			get
+			{
+				return this._OutFactoryDate;
+			}
+			set
+			{
+				if ((this._OutFactoryDate != value))
+				{
+					this._OutFactoryDate = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TaxPrice", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> TaxPrice
+		{
+			get
+			{
+				return this._TaxPrice;
+			}
+			set
+			{
+				if ((this._TaxPrice != value))
+				{
+					this._TaxPrice = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TaxTotal", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> TaxTotal
+		{
+			get
+			{
+				return this._TaxTotal;
+			}
+			set
+			{
+				if ((this._TaxTotal != value))
+				{
+					this._TaxTotal = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_comment", DbType="VarChar(255)")]
+		public string comment
+		{
+			get
+			{
+				return this._comment;
+			}
+			set
+			{
+				if ((this._comment != value))
+				{
+					this._comment = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TeamNo", DbType="Int")]
+		public System.Nullable<int> TeamNo
+		{
+			get
+			{
+				return this._TeamNo;
+			}
+			set
+			{
+				if ((this._TeamNo != value))
+				{
+					this._TeamNo = value;
+				}
+			}
+		}
+		
+		/// <summary>
+		/// The database assigns this value on insert because the column is IDENTITY and
+		/// IsDbGenerated is set, so a value set in code before SubmitChanges is not written.
+		/// AutoSync.Always makes LINQ to SQL read the column back after every insert and update, so
+		/// the property then holds the stored number. Before the first insert it is 0.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsDbGenerated=true)]
+		public int ID
+		{
+			get
+			{
+				return this._ID;
+			}
+			set
+			{
+				if ((this._ID != value))
+				{
+					this._ID = value;
+				}
+			}
+		}
+		
+		/// <summary>
+		/// Mapped separately from TeamNo. The names differ in case and suffix, so each property
+		/// writes its own column, and setting one leaves the other as it was.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TeamNO1", DbType="Int")]
+		public System.Nullable<int> TeamNO1
+		{
+			get
+			{
+				return this._TeamNO1;
+			}
+			set
+			{
+				if ((this._TeamNO1 != value))
+				{
+					this._TeamNO1 = value;
+				}
+			}
+		}
+		
+		/// <summary>
+		/// An int NOT NULL column mapped to a non-nullable int. A new instance writes 0 unless set,
+		/// and LINQ to SQL sends that 0 itself, so a column default never applies on insert.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_IsUnit2", DbType="Int NOT NULL")]
+		public int IsUnit2
+		{
+			get
+			{
+				return this._IsUnit2;
+			}
+			set
+			{
+				if ((this._IsUnit2 != value))
+				{
+					this._IsUnit2 = value;
+				}
+			}
+		}
+		
+		/// <summary>
+		/// VarChar(MAX) has no declared length, so unlike the other text columns this one accepts
+		/// text of any length up to the type's maximum.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Serial", DbType="VarChar(MAX)")]
+		public string Serial
+		{
+			get
+			{
+				return this._Serial;
+			}
+			set
+			{
+				if ((this._Serial != value))
+				{
+					this._Serial = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_OldID", DbType="VarChar(50)")]
+		public string OldID
+		{
+			get
+			{
+				return this._OldID;
+			}
+			set
+			{
+				if ((this._OldID != value))
+				{
+					this._OldID = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CostPrice", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> CostPrice
+		{
+			get
+			{
+				return this._CostPrice;
+			}
+			set
+			{
+				if ((this._CostPrice != value))
+				{
+					this._CostPrice = value;
+				}
+			}
+		}
+		
+		/// <summary>
+		/// This column is Decimal(18,0), while BillNumberId, FromBillNumberID and FromBillID are
+		/// Decimal(10,0). A value here can have up to 18 digits, and copying one with more than ten
+		/// digits into those columns fails when written.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_OldBillNumberID", DbType="Decimal(18,0)")]
+		public System.Nullable<decimal> OldBillNumberID
+		{
+			get
+			{
+				return this._OldBillNumberID;
+			}
+			set
+			{
+				if ((this._OldBillNumberID != value))
+				{
+					this._OldBillNumberID = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_InputCostPrice", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> InputCostPrice
+		{
+			get
+			{
+				return this._InputCostPrice;
+			}
+			set
+			{
+				if ((this._InputCostPrice != value))
+				{
+					this._InputCostPrice = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_GoodsOrder", DbType="Int")]
+		public System.Nullable<int> GoodsOrder
+		{
+			get
+			{
+				return this._GoodsOrder;
+			}
+			set
+			{
+				if ((this._GoodsOrder != value))
+				{
+					this._GoodsOrder = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_GoodsNumber", DbType="VarChar(100)")]
+		public string GoodsNumber
+		{
+			get
+			{
+				return this._GoodsNumber;
+			}
+			set
+			{
+				if ((this._GoodsNumber != value))
+				{
+					this._GoodsNumber = value;
+				}
+			}
+		}
+		
+		/// <summary>
+		/// The column is VarChar(50), not a date type, so no format is checked. Queries compare and
+		/// sort it as text, where "9" sorts after "10".
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ProduceDate", DbType="VarChar(50)")]
+		public string ProduceDate
+		{
+			get
+			{
+				return this._ProduceDate;
+			}
+			set
+			{
+				if ((this._ProduceDate != value))
+				{
+					this._ProduceDate = value;
+				}
+			}
+		}
+		
+		/// <summary>
+		/// Same text storage as ProduceDate, with the same text ordering and no format check.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ValidDate", DbType="VarChar(50)")]
+		public string ValidDate
+		{
+			get
+			{
+				return this._ValidDate;
+			}
+			set
+			{
+				if ((this._ValidDate != value))
+				{
+					this._ValidDate = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_GoodsBTypeID", DbType="VarChar(50)")]
+		public string GoodsBTypeID
+		{
+			get
+			{
+				return this._GoodsBTypeID;
+			}
+			set
+			{
+				if ((this._GoodsBTypeID != value))
+				{
+					this._GoodsBTypeID = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_GoodsCostPrice", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> GoodsCostPrice
+		{
+			get
+			{
+				return this._GoodsCostPrice;
+			}
+			set
+			{
+				if ((this._GoodsCostPrice != value))
+				{
+					this._GoodsCostPrice = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_GoodsCostTotal", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> GoodsCostTotal
+		{
+			get
+			{
+				return this._GoodsCostTotal;
+			}
+			set
+			{
+				if ((this._GoodsCostTotal != value))
+				{
+					this._GoodsCostTotal = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_HandZeroCost", DbType="Int")]
+		public System.Nullable<int> HandZeroCost
+		{
+			get
+			{
+				return this._HandZeroCost;
+			}
+			set
+			{
+				if ((this._HandZeroCost != value))
+				{
+					this._HandZeroCost = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CompleteQTY", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> CompleteQTY
+		{
+			get
+			{
+				return this._CompleteQTY;
+			}
+			set
+			{
+				if ((this._CompleteQTY != value))
+				{
+					this._CompleteQTY = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_SaleTotal", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> SaleTotal
+		{
+			get
+			{
+				return this._SaleTotal;
+			}
+			set
+			{
+				if ((this._SaleTotal != value))
+				{
+					this._SaleTotal = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Tax", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> Tax
+		{
+			get
+			{
+				return this._Tax;
+			}
+			set
+			{
+				if ((this._Tax != value))
+				{
+					this._Tax = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_KTypeID", DbType="VarChar(50)")]
+		public string KTypeID
+		{
+			get
+			{
+				return this._KTypeID;
+			}
+			set
+			{
+				if ((this._KTypeID != value))
+				{
+					this._KTypeID = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Stypeid", DbType="VarChar(50)")]
+		public string Stypeid
+		{
+			get
+			{
+				return this._Stypeid;
+			}
+			set
+			{
+				if ((this._Stypeid != value))
+				{
+					this._Stypeid = value;
+				}
+			}
+		}
+		
+		/// <summary>
+		/// Decimal(10,0), like BillNumberId, so the same ten-digit, no-fraction limits apply. Null
+		/// writes NULL.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_FromBillNumberID", DbType="Decimal(10,0)")]
+		public System.Nullable<decimal> FromBillNumberID
+		{
+			get
+			{
+				return this._FromBillNumberID;
+			}
+			set
+			{
+				if ((this._FromBillNumberID != value))
+				{
+					this._FromBillNumberID = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_FromBillID", DbType="Decimal(10,0)")]
+		public System.Nullable<decimal> FromBillID
+		{
+			get
+			{
+				return this._FromBillID;
+			}
+			set
+			{
+				if ((this._FromBillID != value))
+				{
+					this._FromBillID = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TaxMoney", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> TaxMoney
+		{
+			get
+			{
+				return this._TaxMoney;
+			}
+			set
+			{
+				if ((this._TaxMoney != value))
+				{
+					this._TaxMoney = value;
+				}
+			}
+		}
+		
+		/// <summary>
+		/// The N-prefixed amounts are stored beside their unprefixed counterparts. This class
+		/// performs no conversion between the two and keeps no relation between them.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_NSalePrice", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> NSalePrice
+		{
+			get
+			{
+				return this._NSalePrice;
+			}
+			set
+			{
+				if ((this._NSalePrice != value))
+				{
+					this._NSalePrice = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_NSaleTotal", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> NSaleTotal
+		{
+			get
+			{
+				return this._NSaleTotal;
+			}
+			set
+			{
+				if ((this._NSaleTotal != value))
+				{
+					this._NSaleTotal = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_NDiscountPrice", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> NDiscountPrice
+		{
+			get
+			{
+				return this._NDiscountPrice;
+			}
+			set
+			{
+				if ((this._NDiscountPrice != value))
+				{
+					this._NDiscountPrice = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_NTotal", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> NTotal
+		{
+			get
+			{
+				return this._NTotal;
+			}
+			set
+			{
+				if ((this._NTotal != value))
+				{
+					this._NTotal = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_NTaxPrice", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> NTaxPrice
+		{
+			get
+			{
+				return this._NTaxPrice;
+			}
+			set
+			{
+				if ((this._NTaxPrice != value))
+				{
+					this._NTaxPrice = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_NTaxTotal", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> NTaxTotal
+		{
+			get
+			{
+				return this._NTaxTotal;
+			}
+			set
+			{
+				if ((this._NTaxTotal != value))
+				{
+					this._NTaxTotal = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_NTaxMoney", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> NTaxMoney
+		{
+			get
+			{
+				return this._NTaxMoney;
+			}
+			set
+			{
+				if ((this._NTaxMoney != value))
+				{
+					this._NTaxMoney = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_UnitID", DbType="Int")]
+		public System.Nullable<int> UnitID
+		{
+			get
+			{
+				return this._UnitID;
+			}
+			set
+			{
+				if ((this._UnitID != value))
+				{
+					this._UnitID = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_NUnitID", DbType="Int")]
+		public System.Nullable<int> NUnitID
+		{
+			get
+			{
+				return this._NUnitID;
+			}
+			set
+			{
+				if ((this._NUnitID != value))
+				{
+					this._NUnitID = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_NQty", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> NQty
+		{
+			get
+			{
+				return this._NQty;
+			}
+			set
+			{
+				if ((this._NQty != value))
+				{
+					this._NQty = value;
+				}
+			}
+		}
+		
+		/// <summary>
+		/// UnitRate and MUnitRate are stored values. Nothing in this class derives Qty, NQty or
+		/// MQty from them or checks that they agree, so they stay consistent only if the code that
+		/// sets them keeps them so.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_UnitRate", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> UnitRate
+		{
+			get
+			{
+				return this._UnitRate;
+			}
+			set
+			{
+				if ((this._UnitRate != value))
+				{
+					this._UnitRate = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_NUnitMsg", DbType="VarChar(50)")]
+		public string NUnitMsg
+		{
+			get
+			{
+				return this._NUnitMsg;
+			}
+			set
+			{
+				if ((this._NUnitMsg != value))
+				{
+					this._NUnitMsg = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_MUnitID", DbType="Int")]
+		public System.Nullable<int> MUnitID
+		{
+			get
+			{
+				return this._MUnitID;
+			}
+			set
+			{
+				if ((this._MUnitID != value))
+				{
+					this._MUnitID = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_MQty", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> MQty
+		{
+			get
+			{
+				return this._MQty;
+			}
+			set
+			{
+				if ((this._MQty != value))
+				{
+					this._MQty = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_MUnitRate", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> MUnitRate
+		{
+			get
+			{
+				return this._MUnitRate;
+			}
+			set
+			{
+				if ((this._MUnitRate != value))
+				{
+					this._MUnitRate = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_MUnitMsg", DbType="VarChar(50)")]
+		public string MUnitMsg
+		{
+			get
+			{
+				return this._MUnitMsg;
+			}
+			set
+			{
+				if ((this._MUnitMsg != value))
+				{
+					this._MUnitMsg = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_MSalePrice", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> MSalePrice
+		{
+			get
+			{
+				return this._MSalePrice;
+			}
+			set
+			{
+				if ((this._MSalePrice != value))
+				{
+					this._MSalePrice = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_MDiscountPrice", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> MDiscountPrice
+		{
+			get
+			{
+				return this._MDiscountPrice;
+			}
+			set
+			{
+				if ((this._MDiscountPrice != value))
+				{
+					this._MDiscountPrice = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_MTaxPrice", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> MTaxPrice
+		{
+			get
+			{
+				return this._MTaxPrice;
+			}
+			set
+			{
+				if ((this._MTaxPrice != value))
+				{
+					this._MTaxPrice = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CurMSalePrice", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> CurMSalePrice
+		{
+			get
+			{
+				return this._CurMSalePrice;
+			}
+			set
+			{
+				if ((this._CurMSalePrice != value))
+				{
+					this._CurMSalePrice = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CurMDiscountPrice", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> CurMDiscountPrice
+		{
+			get
+			{
+				return this._CurMDiscountPrice;
+			}
+			set
+			{
+				if ((this._CurMDiscountPrice != value))
+				{
+					this._CurMDiscountPrice = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CurMTaxPrice", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> CurMTaxPrice
+		{
+			get
+			{
+				return this._CurMTaxPrice;
+			}
+			set
+			{
+				if ((this._CurMTaxPrice != value))
+				{
+					this._CurMTaxPrice = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CargoID", DbType="Int")]
+		public System.Nullable<int> CargoID
+		{
+			get
+			{
+				return this._CargoID;
+			}
+			set
+			{
+				if ((this._CargoID != value))
+				{
+					this._CargoID = value;
+				}
+			}
+		}
+		
+		/// <summary>
+		/// BigInt maps to long, the only 64-bit integer column on this type. A value above
+		/// 2147483647 does not fit the Int columns such as CargoID or OMBillID.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ItemID", DbType="BigInt")]
+		public System.Nullable<long> ItemID
+		{
+			get
+			{
+				return this._ItemID;
+			}
+			set
+			{
+				if ((this._ItemID != value))
+				{
+					this._ItemID = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_IsCombined", DbType="Int")]
+		public System.Nullable<int> IsCombined
+		{
+			get
+			{
+				return this._IsCombined;
+			}
+			set
+			{
+				if ((this._IsCombined != value))
+				{
+					this._IsCombined = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_InvoiceQty", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> InvoiceQty
+		{
+			get
+			{
+				return this._InvoiceQty;
+			}
+			set
+			{
+				if ((this._InvoiceQty != value))
+				{
+					this._InvoiceQty = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_InvoiceMoney", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> InvoiceMoney
+		{
+			get
+			{
+				return this._InvoiceMoney;
+			}
+			set
+			{
+				if ((this._InvoiceMoney != value))
+				{
+					this._InvoiceMoney = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_NInvoiceMoney", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> NInvoiceMoney
+		{
+			get
+			{
+				return this._NInvoiceMoney;
+			}
+			set
+			{
+				if ((this._NInvoiceMoney != value))
+				{
+					this._NInvoiceMoney = value;
+				}
+			}
+		}
+		
+		/// <summary>
+		/// Twice the length allowed for the other type identifiers such as KTypeID and Stypeid,
+		/// which are VarChar(50). Text that fits here can be rejected when copied into those
+		/// columns.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ETypeID", DbType="VarChar(100)")]
+		public string ETypeID
+		{
+			get
+			{
+				return this._ETypeID;
+			}
+			set
+			{
+				if ((this._ETypeID != value))
+				{
+					this._ETypeID = value;
+				}
+			}
+		}
+		
+		/// <summary>
+		/// Non-nullable like IsUnit2, so an unset value writes 0 rather than any database default.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_IsGift", DbType="Int NOT NULL")]
+		public int IsGift
+		{
+			get
+			{
+				return this._IsGift;
+			}
+			set
+			{
+				if ((this._IsGift != value))
+				{
+					this._IsGift = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ReferPrice", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> ReferPrice
+		{
+			get
+			{
+				return this._ReferPrice;
+			}
+			set
+			{
+				if ((this._ReferPrice != value))
+				{
+					this._ReferPrice = value;
+				}
+			}
+		}
+		
+		/// <summary>
+		/// Non-nullable like IsUnit2, so an unset value writes 0.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PriceStyle", DbType="Int NOT NULL")]
+		public int PriceStyle
+		{
+			get
+			{
+				return this._PriceStyle;
+			}
+			set
+			{
+				if ((this._PriceStyle != value))
+				{
+					this._PriceStyle = value;
+				}
+			}
+		}
+		
+		/// <summary>
+		/// Non-nullable like IsUnit2, so an unset value writes 0.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PromoType", DbType="Int NOT NULL")]
+		public int PromoType
+		{
+			get
+			{
+				return this._PromoType;
+			}
+			set
+			{
+				if ((this._PromoType != value))
+				{
+					this._PromoType = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ShowOrder", DbType="Int")]
+		public System.Nullable<int> ShowOrder
+		{
+			get
+			{
+				return this._ShowOrder;
+			}
+			set
+			{
+				if ((this._ShowOrder != value))
+				{
+					this._ShowOrder = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_InflowQty", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> InflowQty
+		{
+			get
+			{
+				return this._InflowQty;
+			}
+			set
+			{
+				if ((this._InflowQty != value))
+				{
+					this._InflowQty = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_InFactQty", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> InFactQty
+		{
+			get
+			{
+				return this._InFactQty;
+			}
+			set
+			{
+				if ((this._InFactQty != value))
+				{
+					this._InFactQty = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_OMBillID", DbType="Int")]
+		public System.Nullable<int> OMBillID
+		{
+			get
+			{
+				return this._OMBillID;
+			}
+			set
+			{
+				if ((this._OMBillID != value))
+				{
+					this._OMBillID = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CompleteTotal", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> CompleteTotal
+		{
+			get
+			{
+				return this._CompleteTotal;
+			}
+			set
+			{
+				if ((this._CompleteTotal != value))
+				{
+					this._CompleteTotal = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_NCompleteTotal", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> NCompleteTotal
+		{
+			get
+			{
+				return this._NCompleteTotal;
+			}
+			set
+			{
+				if ((this._NCompleteTotal != value))
+				{
+					this._NCompleteTotal = value;
+				}
+			}
+		}
+	}
+}

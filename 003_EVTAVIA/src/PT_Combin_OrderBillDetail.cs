@@ -1,0 +1,1392 @@
+using System;
+using System.Data.Linq;
+using System.Data.Linq.Mapping;
+
+namespace EVTAVIA
+{
+	/// <summary>
+	/// Maps rows of dbo.PT_Combin_OrderBillDetail through LINQ to SQL attributes. No member sets
+	/// IsPrimaryKey, so a DataContext can read rows into this type but tracks no identity for them
+	/// and will not insert, update or delete them through SubmitChanges. No ColumnAttribute sets
+	/// Name, so every property name must match its column name exactly.
+	/// </summary>
+	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.PT_Combin_OrderBillDetail")]
+	public class PT_Combin_OrderBillDetail
+	{
+        /// <summary>
+        /// Sets nothing. A new line starts with null in every string and nullable number. It has
+        /// zero in qty, ReachQty, PassQty, Id, IsGift and PromoType, and false in Checked and
+        /// IsUnit2. Those non-nullable members can never send NULL, so an unset one is written as
+        /// zero or false.
+        /// </summary>
+        public PT_Combin_OrderBillDetail()
+		{
+		}
+
+        /// <summary>
+        /// Each ColumnAttribute below names one of these fields as its Storage. LINQ to SQL fills
+        /// these fields directly when it loads rows, so the setters do not run on load. Renaming a
+        /// field without changing its Storage string breaks the mapping at run time.
+        /// </summary>
+        private decimal _billNumberID;
+
+        private string _ptypeid;
+
+        private decimal _qty;
+
+        private System.Nullable<decimal> _price;
+
+        private System.Nullable<decimal> _total;
+
+        private decimal _ReachQty;
+
+        private string _comment;
+
+        private int _OrderID;
+
+        private bool _Checked;
+
+        private System.Nullable<int> _TeamNO1;
+
+        private decimal _PassQty;
+
+        private bool _IsUnit2;
+
+        private System.Nullable<decimal> _Discount;
+
+        private System.Nullable<decimal> _DiscountPrice;
+
+        private System.Nullable<decimal> _TaxPrice;
+
+        private System.Nullable<decimal> _TaxTotal;
+
+        private System.Nullable<decimal> _SaleTotal;
+
+        private System.Nullable<decimal> _Tax;
+
+        private string _KTypeID;
+
+        private string _Stypeid;
+
+        private System.Nullable<decimal> _FromBillNumberID;
+
+        private string _entrycode;
+
+        private System.Nullable<decimal> _FromBillID;
+
+        private System.Nullable<decimal> _ReachTotal;
+
+        private System.Nullable<decimal> _ReachTaxTotal;
+
+        private System.Nullable<decimal> _RequestBillNumberID;
+
+        private System.Nullable<decimal> _RequestBillID;
+
+        private System.Nullable<decimal> _AskBillNumberID;
+
+        private System.Nullable<decimal> _AskBillID;
+
+        private System.Nullable<decimal> _TaxMoney;
+
+        private System.Nullable<decimal> _NSalePrice;
+
+        private System.Nullable<decimal> _NSaleTotal;
+
+        private System.Nullable<decimal> _NDiscountPrice;
+
+        private System.Nullable<decimal> _NTotal;
+
+        private System.Nullable<decimal> _NTaxPrice;
+
+        private System.Nullable<decimal> _NTaxTotal;
+
+        private System.Nullable<decimal> _NTaxMoney;
+
+        private System.Nullable<int> _UnitID;
+
+        private System.Nullable<int> _NUnitID;
+
+        private System.Nullable<decimal> _NQty;
+
+        private System.Nullable<decimal> _UnitRate;
+
+        private string _NUnitMsg;
+
+        private System.Nullable<int> _MUnitID;
+
+        private System.Nullable<decimal> _MQty;
+
+        private System.Nullable<decimal> _MUnitRate;
+
+        private string _MUnitMsg;
+
+        private System.Nullable<decimal> _MSalePrice;
+
+        private System.Nullable<decimal> _MDiscountPrice;
+
+        private System.Nullable<decimal> _MTaxPrice;
+
+        private System.Nullable<decimal> _CurMSalePrice;
+
+        private System.Nullable<decimal> _CurMDiscountPrice;
+
+        private System.Nullable<decimal> _CurMTaxPrice;
+
+        private System.Nullable<long> _ItemID;
+
+        private System.Nullable<int> _IsCombined;
+
+        private System.Nullable<decimal> _GoodsCostPrice;
+
+        private System.Nullable<int> _GoodsOrder;
+
+        private string _ProduceDate;
+
+        private string _ValidDate;
+
+        private int _IsGift;
+
+        private string _YapiID;
+
+        private System.Nullable<decimal> _WaitQty;
+
+        private System.Nullable<bool> _BillOver;
+
+        private string _GoodsNumber;
+
+        private System.Nullable<int> _CargoID;
+
+        private string _PriceSource;
+
+        private int _Id;
+
+        private int _PromoType;
+
+        private System.Nullable<int> _ShowOrder;
+
+        private string _stopreason;
+
+        private string _pindexid;
+
+        private string _combinationptypeid;
+
+        private System.Nullable<decimal> _LockNumber;
+
+
+
+
+		
+		/// <summary>
+		/// Decimal(18,0) holds whole numbers of up to 18 digits. A fractional part set here is not
+		/// kept in the column.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_billNumberID", DbType="Decimal(18,0) NOT NULL")]
+		public decimal billNumberID
+		{
+			get
+			{
+				return this._billNumberID;
+			}
+			set
+			{
+				// The class raises no change notifications, so this guard only skips assigning an
+				// equal value. Every setter below follows the same pattern.
+				if ((this._billNumberID != value))
+				{
+					this._billNumberID = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ptypeid", DbType="VarChar(50)")]
+		public string ptypeid
+		{
+			get
+			{
+				return this._ptypeid;
+			}
+			set
+			{
+				if ((this._ptypeid != value))
+				{
+					this._ptypeid = value;
+				}
+			}
+		}
+		
+		/// <summary>
+		/// Decimal(24,10) keeps 10 digits after the point and 14 before it, so the largest
+		/// magnitude is 99999999999999.9999999999. Digits past the tenth decimal place are not
+		/// kept. Every Decimal(24,10) member in this class has the same range.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_qty", DbType="Decimal(24,10) NOT NULL")]
+		public decimal qty
+		{
+			get
+			{
+				return this._qty;
+			}
+			set
+			{
+				if ((this._qty != value))
+				{
+					this._qty = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_price", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> price
+		{
+			get
+			{
+				return this._price;
+			}
+			set
+			{
+				// The lifted != treats null and a number as different and two nulls as equal.
+				// Clearing a set price to null does assign, and setting null again does nothing.
+				// Every nullable setter in this class behaves the same way.
+				if ((this._price != value))
+				{
+					this._price = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_total", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> total
+		{
+			get
+			{
+				return this._total;
+			}
+			set
+			{
+				if ((this._total != value))
+				{
+					this._total = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ReachQty", DbType="Decimal(24,10) NOT NULL")]
+		public decimal ReachQty
+		{
+			get
+			{
+				return this._ReachQty;
+			}
+			set
+			{
+				if ((this._ReachQty != value))
+				{
+					this._ReachQty = value;
+				}
+			}
+		}
+		
+		/// <summary>
+		/// VarChar columns are non-Unicode, so characters outside the database code page are not
+		/// preserved. A string longer than the declared size (250 here) makes SQL Server reject the
+		/// write with a truncation error. The other VarChar members follow the same rule with their
+		/// own sizes.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_comment", DbType="VarChar(250)")]
+		public string comment
+		{
+			get
+			{
+				return this._comment;
+			}
+			set
+			{
+				if ((this._comment != value))
+				{
+					this._comment = value;
+				}
+			}
+		}
+		
+		/// <summary>
+		/// The database assigns this identity value. IsDbGenerated keeps it out of INSERT
+		/// statements, and AutoSync.Always reads it back after each insert or update. Any value set
+		/// here is overwritten rather than stored.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_OrderID", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsDbGenerated=true)]
+		public int OrderID
+		{
+			get
+			{
+				return this._OrderID;
+			}
+			set
+			{
+				if ((this._OrderID != value))
+				{
+					this._OrderID = value;
+				}
+			}
+		}
+
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage = "_Checked", DbType = "Bit NOT NULL")]
+		public bool Checked
+		{
+			get
+			{
+				return this._Checked;
+			}
+			set
+			{
+				if ((this._Checked != value))
+				{
+					this._Checked = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TeamNO1", DbType="Int")]
+		public System.Nullable<int> TeamNO1
+		{
+			get
+			{
+				return this._TeamNO1;
+			}
+			set
+			{
+				if ((this._TeamNO1 != value))
+				{
+					this._TeamNO1 = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PassQty", DbType="Decimal(24,10) NOT NULL")]
+		public decimal PassQty
+		{
+			get
+			{
+				return this._PassQty;
+			}
+			set
+			{
+				if ((this._PassQty != value))
+				{
+					this._PassQty = value;
+				}
+			}
+		}
+
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage = "_IsUnit2", DbType = "Bit NOT NULL")]
+		public bool IsUnit2
+		{
+			get
+			{
+				return this._IsUnit2;
+			}
+			set
+			{
+				if ((this._IsUnit2 != value))
+				{
+					this._IsUnit2 = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Discount", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> Discount
+		{
+			get
+			{
+				return this._Discount;
+			}
+			set
+			{
+				if ((this._Discount != value))
+				{
+					this._Discount = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_DiscountPrice", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> DiscountPrice
+		{
+			get
+			{
+				return this._DiscountPrice;
+			}
+			set
+			{
+				if ((this._DiscountPrice != value))
+				{
+					this._DiscountPrice = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TaxPrice", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> TaxPrice
+		{
+			get
+			{
+				return this._TaxPrice;
+			}
+			set
+			{
+				if ((this._TaxPrice != value))
+				{
+					this._TaxPrice = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TaxTotal", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> TaxTotal
+		{
+			get
+			{
+				return this._TaxTotal;
+			}
+			set
+			{
+				if ((this._TaxTotal != value))
+				{
+					this._TaxTotal = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_SaleTotal", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> SaleTotal
+		{
+			get
+			{
+				return this._SaleTotal;
+			}
+			set
+			{
+				if ((this._SaleTotal != value))
+				{
+					this._SaleTotal = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Tax", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> Tax
+		{
+			get
+			{
+				return this._Tax;
+			}
+			set
+			{
+				if ((this._Tax != value))
+				{
+					this._Tax = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_KTypeID", DbType="VarChar(50)")]
+		public string KTypeID
+		{
+			get
+			{
+				return this._KTypeID;
+			}
+			set
+			{
+				if ((this._KTypeID != value))
+				{
+					this._KTypeID = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Stypeid", DbType="VarChar(50)")]
+		public string Stypeid
+		{
+			get
+			{
+				return this._Stypeid;
+			}
+			set
+			{
+				if ((this._Stypeid != value))
+				{
+					this._Stypeid = value;
+				}
+			}
+		}
+		
+		/// <summary>
+		/// Decimal(10,0) holds whole numbers of at most 10 digits, up to 9999999999. That is
+		/// narrower than the 18 digits billNumberID allows. FromBillID, RequestBillNumberID,
+		/// RequestBillID, AskBillNumberID and AskBillID have the same limit.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_FromBillNumberID", DbType="Decimal(10,0)")]
+		public System.Nullable<decimal> FromBillNumberID
+		{
+			get
+			{
+				return this._FromBillNumberID;
+			}
+			set
+			{
+				if ((this._FromBillNumberID != value))
+				{
+					this._FromBillNumberID = value;
+				}
+			}
+		}
+		
+		/// <summary>
+		/// VarChar(MAX) removes the declared length limit but remains non-Unicode. stopreason is
+		/// mapped the same way.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_entrycode", DbType="VarChar(MAX)")]
+		public string entrycode
+		{
+			get
+			{
+				return this._entrycode;
+			}
+			set
+			{
+				if ((this._entrycode != value))
+				{
+					this._entrycode = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_FromBillID", DbType="Decimal(10,0)")]
+		public System.Nullable<decimal> FromBillID
+		{
+			get
+			{
+				return this._FromBillID;
+			}
+			set
+			{
+				if ((this._FromBillID != value))
+				{
+					this._FromBillID = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ReachTotal", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> ReachTotal
+		{
+			get
+			{
+				return this._ReachTotal;
+			}
+			set
+			{
+				if ((this._ReachTotal != value))
+				{
+					this._ReachTotal = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ReachTaxTotal", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> ReachTaxTotal
+		{
+			get
+			{
+				return this._ReachTaxTotal;
+			}
+			set
+			{
+				if ((this._ReachTaxTotal != value))
+				{
+					this._ReachTaxTotal = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_RequestBillNumberID", DbType="Decimal(10,0)")]
+		public System.Nullable<decimal> RequestBillNumberID
+		{
+			get
+			{
+				return this._RequestBillNumberID;
+			}
+			set
+			{
+				if ((this._RequestBillNumberID != value))
+				{
+					this._RequestBillNumberID = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_RequestBillID", DbType="Decimal(10,0)")]
+		public System.Nullable<decimal> RequestBillID
+		{
+			get
+			{
+				return this._RequestBillID;
+			}
+			set
+			{
+				if ((this._RequestBillID != value))
+				{
+					this._RequestBillID = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_AskBillNumberID", DbType="Decimal(10,0)")]
+		public System.Nullable<decimal> AskBillNumberID
+		{
+			get
+			{
+				return this._AskBillNumberID;
+			}
+			set
+			{
+				if ((this._AskBillNumberID != value))
+				{
+					this._AskBillNumberID = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_AskBillID", DbType="Decimal(10,0)")]
+		public System.Nullable<decimal> AskBillID
+		{
+			get
+			{
+				return this._AskBillID;
+			}
+			set
+			{
+				if ((this._AskBillID != value))
+				{
+					this._AskBillID = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TaxMoney", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> TaxMoney
+		{
+			get
+			{
+				return this._TaxMoney;
+			}
+			set
+			{
+				if ((this._TaxMoney != value))
+				{
+					this._TaxMoney = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_NSalePrice", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> NSalePrice
+		{
+			get
+			{
+				return this._NSalePrice;
+			}
+			set
+			{
+				if ((this._NSalePrice != value))
+				{
+					this._NSalePrice = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_NSaleTotal", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> NSaleTotal
+		{
+			get
+			{
+				return this._NSaleTotal;
+			}
+			set
+			{
+				if ((this._NSaleTotal != value))
+				{
+					this._NSaleTotal = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_NDiscountPrice", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> NDiscountPrice
+		{
+			get
+			{
+				return this._NDiscountPrice;
+			}
+			set
+			{
+				if ((this._NDiscountPrice != value))
+				{
+					this._NDiscountPrice = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_NTotal", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> NTotal
+		{
+			get
+			{
+				return this._NTotal;
+			}
+			set
+			{
+				if ((this._NTotal != value))
+				{
+					this._NTotal = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_NTaxPrice", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> NTaxPrice
+		{
+			get
+			{
+				return this._NTaxPrice;
+			}
+			set
+			{
+				if ((this._NTaxPrice != value))
+				{
+					this._NTaxPrice = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_NTaxTotal", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> NTaxTotal
+		{
+			get
+			{
+				return this._NTaxTotal;
+			}
+			set
+			{
+				if ((this._NTaxTotal != value))
+				{
+					this._NTaxTotal = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_NTaxMoney", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> NTaxMoney
+		{
+			get
+			{
+				return this._NTaxMoney;
+			}
+			set
+			{
+				if ((this._NTaxMoney != value))
+				{
+					this._NTaxMoney = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_UnitID", DbType="Int")]
+		public System.Nullable<int> UnitID
+		{
+			get
+			{
+				return this._UnitID;
+			}
+			set
+			{
+				if ((this._UnitID != value))
+				{
+					this._UnitID = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_NUnitID", DbType="Int")]
+		public System.Nullable<int> NUnitID
+		{
+			get
+			{
+				return this._NUnitID;
+			}
+			set
+			{
+				if ((this._NUnitID != value))
+				{
+					this._NUnitID = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_NQty", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> NQty
+		{
+			get
+			{
+				return this._NQty;
+			}
+			set
+			{
+				if ((this._NQty != value))
+				{
+					this._NQty = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_UnitRate", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> UnitRate
+		{
+			get
+			{
+				return this._UnitRate;
+			}
+			set
+			{
+				if ((this._UnitRate != value))
+				{
+					this._UnitRate = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_NUnitMsg", DbType="VarChar(50)")]
+		public string NUnitMsg
+		{
+			get
+			{
+				return this._NUnitMsg;
+			}
+			set
+			{
+				if ((this._NUnitMsg != value))
+				{
+					this._NUnitMsg = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_MUnitID", DbType="Int")]
+		public System.Nullable<int> MUnitID
+		{
+			get
+			{
+				return this._MUnitID;
+			}
+			set
+			{
+				if ((this._MUnitID != value))
+				{
+					this._MUnitID = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_MQty", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> MQty
+		{
+			get
+			{
+				return this._MQty;
+			}
+			set
+			{
+				if ((this._MQty != value))
+				{
+					this._MQty = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_MUnitRate", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> MUnitRate
+		{
+			get
+			{
+				return this._MUnitRate;
+			}
+			set
+			{
+				if ((this._MUnitRate != value))
+				{
+					this._MUnitRate = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_MUnitMsg", DbType="VarChar(50)")]
+		public string MUnitMsg
+		{
+			get
+			{
+				return this._MUnitMsg;
+			}
+			set
+			{
+				if ((this._MUnitMsg != value))
+				{
+					this._MUnitMsg = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_MSalePrice", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> MSalePrice
+		{
+			get
+			{
+				return this._MSalePrice;
+			}
+			set
+			{
+				if ((this._MSalePrice != value))
+				{
+					this._MSalePrice = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_MDiscountPrice", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> MDiscountPrice
+		{
+			get
+			{
+				return this._MDiscountPrice;
+			}
+			set
+			{
+				if ((this._MDiscountPrice != value))
+				{
+					this._MDiscountPrice = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_MTaxPrice", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> MTaxPrice
+		{
+			get
+			{
+				return this._MTaxPrice;
+			}
+			set
+			{
+				if ((this._MTaxPrice != value))
+				{
+					this._MTaxPrice = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CurMSalePrice", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> CurMSalePrice
+		{
+			get
+			{
+				return this._CurMSalePrice;
+			}
+			set
+			{
+				if ((this._CurMSalePrice != value))
+				{
+					this._CurMSalePrice = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CurMDiscountPrice", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> CurMDiscountPrice
+		{
+			get
+			{
+				return this._CurMDiscountPrice;
+			}
+			set
+			{
+				if ((this._CurMDiscountPrice != value))
+				{
+					this._CurMDiscountPrice = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CurMTaxPrice", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> CurMTaxPrice
+		{
+			get
+			{
+				return this._CurMTaxPrice;
+			}
+			set
+			{
+				if ((this._CurMTaxPrice != value))
+				{
+					this._CurMTaxPrice = value;
+				}
+			}
+		}
+		
+		/// <summary>
+		/// BigInt maps to long. This is the only 64-bit integer column in the class.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ItemID", DbType="BigInt")]
+		public System.Nullable<long> ItemID
+		{
+			get
+			{
+				return this._ItemID;
+			}
+			set
+			{
+				if ((this._ItemID != value))
+				{
+					this._ItemID = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_IsCombined", DbType="Int")]
+		public System.Nullable<int> IsCombined
+		{
+			get
+			{
+				return this._IsCombined;
+			}
+			set
+			{
+				if ((this._IsCombined != value))
+				{
+					this._IsCombined = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_GoodsCostPrice", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> GoodsCostPrice
+		{
+			get
+			{
+				return this._GoodsCostPrice;
+			}
+			set
+			{
+				if ((this._GoodsCostPrice != value))
+				{
+					this._GoodsCostPrice = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_GoodsOrder", DbType="Int")]
+		public System.Nullable<int> GoodsOrder
+		{
+			get
+			{
+				return this._GoodsOrder;
+			}
+			set
+			{
+				if ((this._GoodsOrder != value))
+				{
+					this._GoodsOrder = value;
+				}
+			}
+		}
+		
+		/// <summary>
+		/// This is stored as VarChar(50) text rather than a date type. The database does not check
+		/// the format and does not order the values as dates: in a string comparison "9/1" sorts
+		/// after "10/1". ValidDate is stored the same way.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ProduceDate", DbType="VarChar(50)")]
+		public string ProduceDate
+		{
+			get
+			{
+				return this._ProduceDate;
+			}
+			set
+			{
+				if ((this._ProduceDate != value))
+				{
+					this._ProduceDate = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ValidDate", DbType="VarChar(50)")]
+		public string ValidDate
+		{
+			get
+			{
+				return this._ValidDate;
+			}
+			set
+			{
+				if ((this._ValidDate != value))
+				{
+					this._ValidDate = value;
+				}
+			}
+		}
+
+        /// <summary>
+        /// This is stored as Int, not Bit, so any integer is accepted. Nothing in this class limits
+        /// it to 0 and 1.
+        /// </summary>
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage = "_IsGift", DbType = "Int NOT NULL")]
+		public int IsGift
+		{
+			get
+			{
+				return this._IsGift;
+			}
+			set
+			{
+				if ((this._IsGift != value))
+				{
+					this._IsGift = value;
+				}
+			}
+		}
+		
+		/// <summary>
+		/// At 20 characters this is the narrowest text column in the table.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_YapiID", DbType="VarChar(20)")]
+		public string YapiID
+		{
+			get
+			{
+				return this._YapiID;
+			}
+			set
+			{
+				if ((this._YapiID != value))
+				{
+					this._YapiID = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_WaitQty", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> WaitQty
+		{
+			get
+			{
+				return this._WaitQty;
+			}
+			set
+			{
+				if ((this._WaitQty != value))
+				{
+					this._WaitQty = value;
+				}
+			}
+		}
+		
+		/// <summary>
+		/// A nullable bit has three states, and null is distinct from false. A test for == false,
+		/// in C# or in a LINQ query, does not match rows where this column is NULL.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_BillOver", DbType="Bit")]
+		public System.Nullable<bool> BillOver
+		{
+			get
+			{
+				return this._BillOver;
+			}
+			set
+			{
+				if ((this._BillOver != value))
+				{
+					this._BillOver = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_GoodsNumber", DbType="VarChar(100)")]
+		public string GoodsNumber
+		{
+			get
+			{
+				return this._GoodsNumber;
+			}
+			set
+			{
+				if ((this._GoodsNumber != value))
+				{
+					this._GoodsNumber = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CargoID", DbType="Int")]
+		public System.Nullable<int> CargoID
+		{
+			get
+			{
+				return this._CargoID;
+			}
+			set
+			{
+				if ((this._CargoID != value))
+				{
+					this._CargoID = value;
+				}
+			}
+		}
+		
+		/// <summary>
+		/// CanBeNull=false and the NOT NULL column both forbid null here. The field still starts as
+		/// null on a new instance, so it must be assigned before the row reaches the database.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PriceSource", DbType="VarChar(200) NOT NULL", CanBeNull=false)]
+		public string PriceSource
+		{
+			get
+			{
+				return this._PriceSource;
+			}
+			set
+			{
+				if ((this._PriceSource != value))
+				{
+					this._PriceSource = value;
+				}
+			}
+		}
+
+        /// <summary>
+        /// Id is a plain NOT NULL int. The database does not generate it and it is not marked as a
+        /// key, so a new instance writes 0 unless it is assigned.
+        /// </summary>
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage = "_Id", DbType = "Int NOT NULL")]
+		public int Id
+		{
+			get
+			{
+				return this._Id;
+			}
+			set
+			{
+				if ((this._Id != value))
+				{
+					this._Id = value;
+				}
+			}
+		}
+
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage = "_PromoType", DbType = "Int NOT NULL")]
+		public int PromoType
+		{
+			get
+			{
+				return this._PromoType;
+			}
+			set
+			{
+				if ((this._PromoType != value))
+				{
+					this._PromoType = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ShowOrder", DbType="Int")]
+		public System.Nullable<int> ShowOrder
+		{
+			get
+			{
+				return this._ShowOrder;
+			}
+			set
+			{
+				if ((this._ShowOrder != value))
+				{
+					this._ShowOrder = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_stopreason", DbType="VarChar(MAX)")]
+		public string stopreason
+		{
+			get
+			{
+				return this._stopreason;
+			}
+			set
+			{
+				if ((this._stopreason != value))
+				{
+					this._stopreason = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_pindexid", DbType="VarChar(300)")]
+		public string pindexid
+		{
+			get
+			{
+				return this._pindexid;
+			}
+			set
+			{
+				if ((this._pindexid != value))
+				{
+					this._pindexid = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_combinationptypeid", DbType="VarChar(200)")]
+		public string combinationptypeid
+		{
+			get
+			{
+				return this._combinationptypeid;
+			}
+			set
+			{
+				if ((this._combinationptypeid != value))
+				{
+					this._combinationptypeid = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_LockNumber", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> LockNumber
+		{
+			get
+			{
+				return this._LockNumber;
+			}
+			set
+			{
+				if ((this._LockNumber != value))
+				{
+					this._LockNumber = value;
+				}
+			}
+		}
+	}
+}

@@ -1,0 +1,1526 @@
+using System;
+using System.Data.Linq;
+using System.Data.Linq.Mapping;
+
+namespace EVTAVIA
+{
+	/// <summary>
+	/// Each instance stands for one row of dbo.retailBill. The class raises no property-change
+	/// events, so a DataContext tracking it finds edits by comparing current values with the values
+	/// it originally read.
+	/// </summary>
+	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.retailBill")]
+	public class retailBill
+	{
+		
+		/// <summary>
+		/// Each column names its field through Storage. When reading rows, LINQ to SQL therefore
+		/// fills these fields directly and does not run the property setters. Any logic added to a
+		/// setter will not apply to values loaded from the database.
+		/// </summary>
+		private decimal _BillNumberId;
+		
+		private string _PtypeId;
+		
+		private System.Nullable<decimal> _Qty;
+		
+		private System.Nullable<decimal> _SalePrice;
+		
+		private System.Nullable<decimal> _discount;
+		
+		private System.Nullable<decimal> _DiscountPrice;
+		
+		private System.Nullable<decimal> _costprice;
+		
+		private string _jobnumber;
+		
+		private System.Nullable<int> _goodsno;
+		
+		private System.Nullable<decimal> _total;
+		
+		private System.Nullable<System.DateTime> _OutFactoryDate;
+		
+		private System.Nullable<decimal> _TaxPrice;
+		
+		private System.Nullable<decimal> _TaxTotal;
+		
+		private string _comment;
+		
+		private System.Nullable<int> _OrderID;
+		
+		private System.Nullable<int> _TeamNo;
+		
+		private int _ID;
+		
+		private System.Nullable<int> _TeamNO1;
+		
+		private int _IsUnit2;
+		
+		private string _Serial;
+		
+		private System.Nullable<decimal> _InputCostPrice;
+		
+		private System.Nullable<int> _GoodsOrder;
+		
+		private string _GoodsNumber;
+		
+		private string _ProduceDate;
+		
+		private string _ValidDate;
+		
+		private string _GoodsBTypeID;
+		
+		private System.Nullable<decimal> _GoodsCostPrice;
+		
+		private System.Nullable<decimal> _GoodsCostTotal;
+		
+		private System.Nullable<int> _HandZeroCost;
+		
+		private System.Nullable<decimal> _BackQTY;
+		
+		private System.Nullable<decimal> _SaleTotal;
+		
+		private System.Nullable<decimal> _Tax;
+		
+		private string _Stypeid;
+		
+		private System.Nullable<decimal> _TaxMoney;
+		
+		private System.Nullable<decimal> _NSalePrice;
+		
+		private System.Nullable<decimal> _NSaleTotal;
+		
+		private System.Nullable<decimal> _NDiscountPrice;
+		
+		private System.Nullable<decimal> _NTotal;
+		
+		private System.Nullable<decimal> _NTaxPrice;
+		
+		private System.Nullable<decimal> _NTaxTotal;
+		
+		private System.Nullable<decimal> _NTaxMoney;
+		
+		private System.Nullable<int> _UnitID;
+		
+		private System.Nullable<int> _NUnitID;
+		
+		private System.Nullable<decimal> _NQty;
+		
+		private System.Nullable<decimal> _UnitRate;
+		
+		private string _NUnitMsg;
+		
+		private System.Nullable<int> _MUnitID;
+		
+		private System.Nullable<decimal> _MQty;
+		
+		private System.Nullable<decimal> _MUnitRate;
+		
+		private string _MUnitMsg;
+		
+		private System.Nullable<decimal> _MSalePrice;
+		
+		private System.Nullable<decimal> _MDiscountPrice;
+		
+		private System.Nullable<decimal> _MTaxPrice;
+		
+		private System.Nullable<decimal> _CurMSalePrice;
+		
+		private System.Nullable<decimal> _CurMDiscountPrice;
+		
+		private System.Nullable<decimal> _CurMTaxPrice;
+		
+		private System.Nullable<int> _CargoID;
+		
+		private System.Nullable<long> _ItemID;
+		
+		private System.Nullable<int> _IsCombined;
+		
+		private System.Nullable<decimal> _InvoiceQty;
+		
+		private System.Nullable<decimal> _InvoiceMoney;
+		
+		private System.Nullable<decimal> _NInvoiceMoney;
+		
+		private int _IsGift;
+		
+		private int _PosId;
+		
+		private System.Nullable<int> _BeforePromoID;
+		
+		private int _PriceDetailId;
+		
+		private int _PriceRuleId;
+		
+		private string _PriceSource;
+		
+		private System.Nullable<decimal> _ReferPrice;
+		
+		private int _PriceStyle;
+		
+		private int _PromoType;
+		
+		private System.Nullable<int> _ShowOrder;
+		
+		private System.Nullable<decimal> _ShareFee;
+		
+		private System.Nullable<decimal> _OutFactQty;
+		
+		private string _ETypeID;
+		
+		private bool _iscombination;
+		
+		private string _combinationptypeid;
+		
+		private string _pindexid;
+		
+        /// <summary>
+        /// A new instance starts with every field at its default. Nullable columns are null, int
+        /// columns are 0, the bit column is false, and string columns are null. Because ID is
+        /// generated, a new line gets its number only when it is saved.
+        /// </summary>
+        public retailBill()
+        {
+        }
+		/// <summary>
+		/// Decimal(10,0) stores whole numbers of up to ten digits, so 9,999,999,999 is the largest
+		/// value. Any fractional part is not stored, even though the property type is decimal.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_BillNumberId", DbType="Decimal(10,0) NOT NULL")]
+		public decimal BillNumberId
+		{
+			get
+			{
+				return this._BillNumberId;
+			}
+			set
+			{
+				// Every setter in this class follows this pattern: the field is written only when
+				// the new value differs. Decimal equality ignores scale, so assigning 5.00m over a
+				// stored 5m counts as no change and the field keeps 5m. String fields compare by
+				// ordinal character content.
+				if ((this._BillNumberId != value))
+				{
+					this._BillNumberId = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PtypeId", DbType="VarChar(50)")]
+		public string PtypeId
+		{
+			get
+			{
+				return this._PtypeId;
+			}
+			set
+			{
+				if ((this._PtypeId != value))
+				{
+					this._PtypeId = value;
+				}
+			}
+		}
+		
+		/// <summary>
+		/// Like every Decimal(24,10) column here, this holds 14 digits before the point and 10
+		/// after. For example, 12345678901234.5 fits, but a whole part with 15 digits fails on
+		/// save. Digits past the tenth decimal place are not kept.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Qty", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> Qty
+		{
+			get
+			{
+				return this._Qty;
+			}
+			set
+			{
+				// On nullable fields the lifted != treats null as an ordinary value. Null assigned
+				// over null is no change, but 0 assigned over null is a change, and so is null
+				// over 0. Zero and null are therefore never interchangeable here.
+				if ((this._Qty != value))
+				{
+					this._Qty = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_SalePrice", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> SalePrice
+		{
+			get
+			{
+				return this._SalePrice;
+			}
+			set
+			{
+				if ((this._SalePrice != value))
+				{
+					this._SalePrice = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_discount", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> discount
+		{
+			get
+			{
+				return this._discount;
+			}
+			set
+			{
+				if ((this._discount != value))
+				{
+					this._discount = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_DiscountPrice", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> DiscountPrice
+		{
+			get
+			{
+				return this._DiscountPrice;
+			}
+			set
+			{
+				if ((this._DiscountPrice != value))
+				{
+					this._DiscountPrice = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_costprice", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> costprice
+		{
+			get
+			{
+				return this._costprice;
+			}
+			set
+			{
+				if ((this._costprice != value))
+				{
+					this._costprice = value;
+				}
+			}
+		}
+		
+		/// <summary>
+		/// VarChar(20) holds at most 20 non-Unicode characters. Characters outside the database
+		/// code page do not round-trip, which applies to every VarChar column in this class.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_jobnumber", DbType="VarChar(20)")]
+		public string jobnumber
+		{
+			get
+			{
+				return this._jobnumber;
+			}
+			set
+			{
+				if ((this._jobnumber != value))
+				{
+					this._jobnumber = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_goodsno", DbType="Int")]
+		public System.Nullable<int> goodsno
+		{
+			get
+			{
+				return this._goodsno;
+			}
+			set
+			{
+				if ((this._goodsno != value))
+				{
+					this._goodsno = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_total", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> total
+		{
+			get
+			{
+				return this._total;
+			}
+			set
+			{
+				if ((this._total != value))
+				{
+					this._total = value;
+				}
+			}
+		}
+		
+		/// <summary>
+		/// This maps to SQL datetime, whose range starts far later than DateTime.MinValue.
+		/// Assigning DateTime.MinValue instead of null therefore fails on save. Null stores a
+		/// database NULL.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_OutFactoryDate", DbType="DateTime")]
+		public System.Nullable<System.DateTime> OutFactoryDate
+		{
+			get
+			{
+				return this._OutFactoryDate;
+			}
+			set
+			{
+				if ((this._OutFactoryDate != value))
+				{
+					this._OutFactoryDate = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TaxPrice", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> TaxPrice
+		{
+			get
+			{
+				return this._TaxPrice;
+			}
+			set
+			{
+				if ((this._TaxPrice != value))
+				{
+					this._TaxPrice = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TaxTotal", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> TaxTotal
+		{
+			get
+			{
+				return this._TaxTotal;
+			}
+			set
+			{
+				if ((this._TaxTotal != value))
+				{
+					this._TaxTotal = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_comment", DbType="VarChar(255)")]
+		public string comment
+		{
+			get
+			{
+				return this._comment;
+			}
+			set
+			{
+				if ((this._comment != value))
+				{
+					this._comment = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_OrderID", DbType="Int")]
+		public System.Nullable<int> OrderID
+		{
+			get
+			{
+				return this._OrderID;
+			}
+			set
+			{
+				if ((this._OrderID != value))
+				{
+					this._OrderID = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TeamNo", DbType="Int")]
+		public System.Nullable<int> TeamNo
+		{
+			get
+			{
+				return this._TeamNo;
+			}
+			set
+			{
+				if ((this._TeamNo != value))
+				{
+					this._TeamNo = value;
+				}
+			}
+		}
+		
+		/// <summary>
+		/// The database fills this from the IDENTITY column. Because IsDbGenerated is set, a value
+		/// assigned before an insert is not sent. AutoSync.Always reads the generated number back
+		/// into this field after each insert or update, so code reading ID before the save sees
+		/// only 0.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsDbGenerated=true)]
+		public int ID
+		{
+			get
+			{
+				return this._ID;
+			}
+			set
+			{
+				if ((this._ID != value))
+				{
+					this._ID = value;
+				}
+			}
+		}
+		
+		/// <summary>
+		/// This column differs from TeamNo only in the case of its name. The two are distinct
+		/// members and distinct columns, and assigning one leaves the other untouched.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TeamNO1", DbType="Int")]
+		public System.Nullable<int> TeamNO1
+		{
+			get
+			{
+				return this._TeamNO1;
+			}
+			set
+			{
+				if ((this._TeamNO1 != value))
+				{
+					this._TeamNO1 = value;
+				}
+			}
+		}
+		
+		/// <summary>
+		/// Because this is a plain int mapped to a NOT NULL column, an unset value saves as 0,
+		/// never as NULL. The same holds for IsGift, PosId, PriceDetailId, PriceRuleId, PriceStyle
+		/// and PromoType. In these columns, 0 is the only way to express "not set".
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_IsUnit2", DbType="Int NOT NULL")]
+		public int IsUnit2
+		{
+			get
+			{
+				return this._IsUnit2;
+			}
+			set
+			{
+				if ((this._IsUnit2 != value))
+				{
+					this._IsUnit2 = value;
+				}
+			}
+		}
+		
+		/// <summary>
+		/// VarChar(MAX) has no fixed length limit, unlike the other string columns. Long serial
+		/// lists therefore fit here without truncation.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Serial", DbType="VarChar(MAX)")]
+		public string Serial
+		{
+			get
+			{
+				return this._Serial;
+			}
+			set
+			{
+				if ((this._Serial != value))
+				{
+					this._Serial = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_InputCostPrice", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> InputCostPrice
+		{
+			get
+			{
+				return this._InputCostPrice;
+			}
+			set
+			{
+				if ((this._InputCostPrice != value))
+				{
+					this._InputCostPrice = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_GoodsOrder", DbType="Int")]
+		public System.Nullable<int> GoodsOrder
+		{
+			get
+			{
+				return this._GoodsOrder;
+			}
+			set
+			{
+				if ((this._GoodsOrder != value))
+				{
+					this._GoodsOrder = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_GoodsNumber", DbType="VarChar(100)")]
+		public string GoodsNumber
+		{
+			get
+			{
+				return this._GoodsNumber;
+			}
+			set
+			{
+				if ((this._GoodsNumber != value))
+				{
+					this._GoodsNumber = value;
+				}
+			}
+		}
+		
+		/// <summary>
+		/// This is kept as text, not as a date, unlike OutFactoryDate. The database does not check
+		/// its format, and comparing or sorting these values works character by character. Only a
+		/// fixed-width, most-significant-first format makes textual order match time order.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ProduceDate", DbType="VarChar(50)")]
+		public string ProduceDate
+		{
+			get
+			{
+				return this._ProduceDate;
+			}
+			set
+			{
+				if ((this._ProduceDate != value))
+				{
+					this._ProduceDate = value;
+				}
+			}
+		}
+		
+		/// <summary>
+		/// This is text under the same rules as ProduceDate. No format is enforced, and ordering is
+		/// by characters, not by time.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ValidDate", DbType="VarChar(50)")]
+		public string ValidDate
+		{
+			get
+			{
+				return this._ValidDate;
+			}
+			set
+			{
+				if ((this._ValidDate != value))
+				{
+					this._ValidDate = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_GoodsBTypeID", DbType="VarChar(50)")]
+		public string GoodsBTypeID
+		{
+			get
+			{
+				return this._GoodsBTypeID;
+			}
+			set
+			{
+				if ((this._GoodsBTypeID != value))
+				{
+					this._GoodsBTypeID = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_GoodsCostPrice", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> GoodsCostPrice
+		{
+			get
+			{
+				return this._GoodsCostPrice;
+			}
+			set
+			{
+				if ((this._GoodsCostPrice != value))
+				{
+					this._GoodsCostPrice = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_GoodsCostTotal", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> GoodsCostTotal
+		{
+			get
+			{
+				return this._GoodsCostTotal;
+			}
+			set
+			{
+				if ((this._GoodsCostTotal != value))
+				{
+					this._GoodsCostTotal = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_HandZeroCost", DbType="Int")]
+		public System.Nullable<int> HandZeroCost
+		{
+			get
+			{
+				return this._HandZeroCost;
+			}
+			set
+			{
+				if ((this._HandZeroCost != value))
+				{
+					this._HandZeroCost = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_BackQTY", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> BackQTY
+		{
+			get
+			{
+				return this._BackQTY;
+			}
+			set
+			{
+				if ((this._BackQTY != value))
+				{
+					this._BackQTY = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_SaleTotal", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> SaleTotal
+		{
+			get
+			{
+				return this._SaleTotal;
+			}
+			set
+			{
+				if ((this._SaleTotal != value))
+				{
+					this._SaleTotal = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Tax", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> Tax
+		{
+			get
+			{
+				return this._Tax;
+			}
+			set
+			{
+				if ((this._Tax != value))
+				{
+					this._Tax = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Stypeid", DbType="VarChar(50)")]
+		public string Stypeid
+		{
+			get
+			{
+				return this._Stypeid;
+			}
+			set
+			{
+				if ((this._Stypeid != value))
+				{
+					this._Stypeid = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TaxMoney", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> TaxMoney
+		{
+			get
+			{
+				return this._TaxMoney;
+			}
+			set
+			{
+				if ((this._TaxMoney != value))
+				{
+					this._TaxMoney = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_NSalePrice", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> NSalePrice
+		{
+			get
+			{
+				return this._NSalePrice;
+			}
+			set
+			{
+				if ((this._NSalePrice != value))
+				{
+					this._NSalePrice = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_NSaleTotal", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> NSaleTotal
+		{
+			get
+			{
+				return this._NSaleTotal;
+			}
+			set
+			{
+				if ((this._NSaleTotal != value))
+				{
+					this._NSaleTotal = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_NDiscountPrice", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> NDiscountPrice
+		{
+			get
+			{
+				return this._NDiscountPrice;
+			}
+			set
+			{
+				if ((this._NDiscountPrice != value))
+				{
+					this._NDiscountPrice = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_NTotal", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> NTotal
+		{
+			get
+			{
+				return this._NTotal;
+			}
+			set
+			{
+				if ((this._NTotal != value))
+				{
+					this._NTotal = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_NTaxPrice", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> NTaxPrice
+		{
+			get
+			{
+				return this._NTaxPrice;
+			}
+			set
+			{
+				if ((this._NTaxPrice != value))
+				{
+					this._NTaxPrice = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_NTaxTotal", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> NTaxTotal
+		{
+			get
+			{
+				return this._NTaxTotal;
+			}
+			set
+			{
+				if ((this._NTaxTotal != value))
+				{
+					this._NTaxTotal = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_NTaxMoney", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> NTaxMoney
+		{
+			get
+			{
+				return this._NTaxMoney;
+			}
+			set
+			{
+				if ((this._NTaxMoney != value))
+				{
+					this._NTaxMoney = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_UnitID", DbType="Int")]
+		public System.Nullable<int> UnitID
+		{
+			get
+			{
+				return this._UnitID;
+			}
+			set
+			{
+				if ((this._UnitID != value))
+				{
+					this._UnitID = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_NUnitID", DbType="Int")]
+		public System.Nullable<int> NUnitID
+		{
+			get
+			{
+				return this._NUnitID;
+			}
+			set
+			{
+				if ((this._NUnitID != value))
+				{
+					this._NUnitID = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_NQty", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> NQty
+		{
+			get
+			{
+				return this._NQty;
+			}
+			set
+			{
+				if ((this._NQty != value))
+				{
+					this._NQty = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_UnitRate", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> UnitRate
+		{
+			get
+			{
+				return this._UnitRate;
+			}
+			set
+			{
+				if ((this._UnitRate != value))
+				{
+					this._UnitRate = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_NUnitMsg", DbType="VarChar(50)")]
+		public string NUnitMsg
+		{
+			get
+			{
+				return this._NUnitMsg;
+			}
+			set
+			{
+				if ((this._NUnitMsg != value))
+				{
+					this._NUnitMsg = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_MUnitID", DbType="Int")]
+		public System.Nullable<int> MUnitID
+		{
+			get
+			{
+				return this._MUnitID;
+			}
+			set
+			{
+				if ((this._MUnitID != value))
+				{
+					this._MUnitID = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_MQty", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> MQty
+		{
+			get
+			{
+				return this._MQty;
+			}
+			set
+			{
+				if ((this._MQty != value))
+				{
+					this._MQty = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_MUnitRate", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> MUnitRate
+		{
+			get
+			{
+				return this._MUnitRate;
+			}
+			set
+			{
+				if ((this._MUnitRate != value))
+				{
+					this._MUnitRate = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_MUnitMsg", DbType="VarChar(50)")]
+		public string MUnitMsg
+		{
+			get
+			{
+				return this._MUnitMsg;
+			}
+			set
+			{
+				if ((this._MUnitMsg != value))
+				{
+					this._MUnitMsg = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_MSalePrice", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> MSalePrice
+		{
+			get
+			{
+				return this._MSalePrice;
+			}
+			set
+			{
+				if ((this._MSalePrice != value))
+				{
+					this._MSalePrice = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_MDiscountPrice", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> MDiscountPrice
+		{
+			get
+			{
+				return this._MDiscountPrice;
+			}
+			set
+			{
+				if ((this._MDiscountPrice != value))
+				{
+					this._MDiscountPrice = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_MTaxPrice", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> MTaxPrice
+		{
+			get
+			{
+				return this._MTaxPrice;
+			}
+			set
+			{
+				if ((this._MTaxPrice != value))
+				{
+					this._MTaxPrice = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CurMSalePrice", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> CurMSalePrice
+		{
+			get
+			{
+				return this._CurMSalePrice;
+			}
+			set
+			{
+				if ((this._CurMSalePrice != value))
+				{
+					this._CurMSalePrice = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CurMDiscountPrice", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> CurMDiscountPrice
+		{
+			get
+			{
+				return this._CurMDiscountPrice;
+			}
+			set
+			{
+				if ((this._CurMDiscountPrice != value))
+				{
+					this._CurMDiscountPrice = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CurMTaxPrice", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> CurMTaxPrice
+		{
+			get
+			{
+				return this._CurMTaxPrice;
+			}
+			set
+			{
+				if ((this._CurMTaxPrice != value))
+				{
+					this._CurMTaxPrice = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CargoID", DbType="Int")]
+		public System.Nullable<int> CargoID
+		{
+			get
+			{
+				return this._CargoID;
+			}
+			set
+			{
+				if ((this._CargoID != value))
+				{
+					this._CargoID = value;
+				}
+			}
+		}
+		
+		/// <summary>
+		/// BigInt maps to long, so identifiers above the int range fit in this column, unlike the
+		/// Int columns in this class.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ItemID", DbType="BigInt")]
+		public System.Nullable<long> ItemID
+		{
+			get
+			{
+				return this._ItemID;
+			}
+			set
+			{
+				if ((this._ItemID != value))
+				{
+					this._ItemID = value;
+				}
+			}
+		}
+		
+		/// <summary>
+		/// This is a separate nullable int column from iscombination. Setting one never changes the
+		/// other, so code that relies on both must assign both.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_IsCombined", DbType="Int")]
+		public System.Nullable<int> IsCombined
+		{
+			get
+			{
+				return this._IsCombined;
+			}
+			set
+			{
+				if ((this._IsCombined != value))
+				{
+					this._IsCombined = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_InvoiceQty", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> InvoiceQty
+		{
+			get
+			{
+				return this._InvoiceQty;
+			}
+			set
+			{
+				if ((this._InvoiceQty != value))
+				{
+					this._InvoiceQty = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_InvoiceMoney", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> InvoiceMoney
+		{
+			get
+			{
+				return this._InvoiceMoney;
+			}
+			set
+			{
+				if ((this._InvoiceMoney != value))
+				{
+					this._InvoiceMoney = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_NInvoiceMoney", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> NInvoiceMoney
+		{
+			get
+			{
+				return this._NInvoiceMoney;
+			}
+			set
+			{
+				if ((this._NInvoiceMoney != value))
+				{
+					this._NInvoiceMoney = value;
+				}
+			}
+		}
+		
+		/// <summary>
+		/// This is NOT NULL, so a line whose flag is never assigned is stored with 0.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_IsGift", DbType="Int NOT NULL")]
+		public int IsGift
+		{
+			get
+			{
+				return this._IsGift;
+			}
+			set
+			{
+				if ((this._IsGift != value))
+				{
+					this._IsGift = value;
+				}
+			}
+		}
+		
+		/// <summary>
+		/// This is NOT NULL like IsGift, so an unassigned position saves as 0.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PosId", DbType="Int NOT NULL")]
+		public int PosId
+		{
+			get
+			{
+				return this._PosId;
+			}
+			set
+			{
+				if ((this._PosId != value))
+				{
+					this._PosId = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_BeforePromoID", DbType="Int")]
+		public System.Nullable<int> BeforePromoID
+		{
+			get
+			{
+				return this._BeforePromoID;
+			}
+			set
+			{
+				if ((this._BeforePromoID != value))
+				{
+					this._BeforePromoID = value;
+				}
+			}
+		}
+		
+		/// <summary>
+		/// This is NOT NULL, so a line with no price detail stores 0 rather than NULL.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PriceDetailId", DbType="Int NOT NULL")]
+		public int PriceDetailId
+		{
+			get
+			{
+				return this._PriceDetailId;
+			}
+			set
+			{
+				if ((this._PriceDetailId != value))
+				{
+					this._PriceDetailId = value;
+				}
+			}
+		}
+		
+		/// <summary>
+		/// This is NOT NULL, so a line with no price rule stores 0 rather than NULL.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PriceRuleId", DbType="Int NOT NULL")]
+		public int PriceRuleId
+		{
+			get
+			{
+				return this._PriceRuleId;
+			}
+			set
+			{
+				if ((this._PriceRuleId != value))
+				{
+					this._PriceRuleId = value;
+				}
+			}
+		}
+		
+		/// <summary>
+		/// This is the only string column marked CanBeNull=false and NOT NULL. The constructor
+		/// leaves it null, so it must be given a value, even an empty one, before an insert, or the
+		/// database rejects the row. It holds at most 500 characters.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PriceSource", DbType="VarChar(500) NOT NULL", CanBeNull=false)]
+		public string PriceSource
+		{
+			get
+			{
+				return this._PriceSource;
+			}
+			set
+			{
+				if ((this._PriceSource != value))
+				{
+					this._PriceSource = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ReferPrice", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> ReferPrice
+		{
+			get
+			{
+				return this._ReferPrice;
+			}
+			set
+			{
+				if ((this._ReferPrice != value))
+				{
+					this._ReferPrice = value;
+				}
+			}
+		}
+		
+		/// <summary>
+		/// This is NOT NULL, so an unset price style is stored as 0.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PriceStyle", DbType="Int NOT NULL")]
+		public int PriceStyle
+		{
+			get
+			{
+				return this._PriceStyle;
+			}
+			set
+			{
+				if ((this._PriceStyle != value))
+				{
+					this._PriceStyle = value;
+				}
+			}
+		}
+		
+		/// <summary>
+		/// This is an int NOT NULL column, so a line with no promotion assigned is stored with 0.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PromoType", DbType="Int NOT NULL")]
+		public int PromoType
+		{
+			get
+			{
+				return this._PromoType;
+			}
+			set
+			{
+				if ((this._PromoType != value))
+				{
+					this._PromoType = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ShowOrder", DbType="Int")]
+		public System.Nullable<int> ShowOrder
+		{
+			get
+			{
+				return this._ShowOrder;
+			}
+			set
+			{
+				if ((this._ShowOrder != value))
+				{
+					this._ShowOrder = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ShareFee", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> ShareFee
+		{
+			get
+			{
+				return this._ShareFee;
+			}
+			set
+			{
+				if ((this._ShareFee != value))
+				{
+					this._ShareFee = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_OutFactQty", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> OutFactQty
+		{
+			get
+			{
+				return this._OutFactQty;
+			}
+			set
+			{
+				if ((this._OutFactQty != value))
+				{
+					this._OutFactQty = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ETypeID", DbType="VarChar(50)")]
+		public string ETypeID
+		{
+			get
+			{
+				return this._ETypeID;
+			}
+			set
+			{
+				if ((this._ETypeID != value))
+				{
+					this._ETypeID = value;
+				}
+			}
+		}
+		
+		/// <summary>
+		/// This is a Bit NOT NULL column, so a line saved without assigning it stores false.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_iscombination", DbType="Bit NOT NULL")]
+		public bool iscombination
+		{
+			get
+			{
+				return this._iscombination;
+			}
+			set
+			{
+				if ((this._iscombination != value))
+				{
+					this._iscombination = value;
+				}
+			}
+		}
+		
+		/// <summary>
+		/// This holds at most 200 characters, four times the width of PtypeId.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_combinationptypeid", DbType="VarChar(200)")]
+		public string combinationptypeid
+		{
+			get
+			{
+				return this._combinationptypeid;
+			}
+			set
+			{
+				if ((this._combinationptypeid != value))
+				{
+					this._combinationptypeid = value;
+				}
+			}
+		}
+		
+		/// <summary>
+		/// This holds at most 300 characters. Longer values cannot be stored in full.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_pindexid", DbType="VarChar(300)")]
+		public string pindexid
+		{
+			get
+			{
+				return this._pindexid;
+			}
+			set
+			{
+				if ((this._pindexid != value))
+				{
+					this._pindexid = value;
+				}
+			}
+		}
+	}
+}

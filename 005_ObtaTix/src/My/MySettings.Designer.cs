@@ -1,0 +1,30 @@
+namespace ObtaTix.My
+{
+	[global::System.Runtime.CompilerServices.CompilerGenerated]
+	[global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.VisualStudio.Editors.SettingsDesigner.SettingsSingleFileGenerator", "8.0.0.0")]
+	[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
+	internal sealed partial class MySettings : global::System.Configuration.ApplicationSettingsBase
+	{
+		
+		private static MySettings defaultInstance = ((MySettings)(global::System.Configuration.ApplicationSettingsBase.Synchronized(new MySettings())));
+		
+		public static MySettings Default
+		{
+			get
+			{
+				return defaultInstance;
+			}
+		}
+		
+		[global::System.Configuration.ApplicationScopedSettingAttribute()]
+		[global::System.Configuration.DefaultSettingValueAttribute("Data Source=(Local);Initial Catalog=MB_Repair;User ID=sa;Password=")]
+		[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+		public string Conn_String
+		{
+			get
+			{
+				return ((string)(this["Conn_String"]));
+			}
+		}
+	}
+}
