@@ -3,15 +3,10 @@ using System.Collections.Generic;
 
 namespace Model
 {
-    /// <summary>
-    /// Outer class holding only nested types. Each nested class is a flat request or reply shape
-    /// with a plain backing field per property, so the property names are the names callers see.
-    /// </summary>
-    public class JsonClass
+    // Namespace holding the request and reply shapes. Each class is a flat shape
+    // with a plain backing field per property, so the property names are the names callers see.
+    namespace JsonClass
     {
-        public JsonClass()
-        {
-        }
 
         ///  <summary>
         /// 返回结果类
@@ -10666,7 +10661,6 @@ namespace Model
             private string begindate;
             private string enddate;
             private string userid;
-            private string btypeID_;
             private string countnub;
 
             public string DbName

@@ -1,13 +1,9 @@
 namespace Model
 {
-    /// <summary>
-    /// Container only: it holds no state of its own, and the query, login and summary models are
-    /// nested inside it, so callers name them as WeChatModel.ReturnWhere and so on.
-    /// </summary>
-    public class WeChatModel
+    // Namespace of the query, login and summary models: callers import it, or name them as
+    // WeChatModel.ReturnWhere and so on.
+    namespace WeChatModel
     {
-        public WeChatModel()
-        { }
         
 
 
