@@ -539,10 +539,9 @@ namespace ObtaTix
                     Pro_Row["优先级"] = Vdt.BasePriority.ToString(); //优先级
                     Pro_Row["占用内存"] = Vdt.WorkingSet64.ToString(); //占用内存
 
-                    // A row is kept when the process itself is literally named ALL, not when
-                    // find_pro is "ALL". Passing "ALL" still matches only processes with that
-                    // name.
-                    if (Vdt.ProcessName.ToString().ToUpper() == "ALL")
+                    // Passing "ALL" keeps every process; any other name keeps only the
+                    // processes of that name.
+                    if (find_pro.ToString().ToUpper() == "ALL")
                     {
                         Pro_dt.Rows.Add(Pro_Row);
                     }
