@@ -1,0 +1,1 @@
+<%@ WebHandler Language="C#" Class="EVTAVIA.Handler1" %>
