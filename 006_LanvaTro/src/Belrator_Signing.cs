@@ -90,7 +90,7 @@ namespace LanvaTro
         /// </summary>
         public DataTable GetSomeDay(string starttime, string endtime, string time)
         {
-            return DaySummary(" SUBSTRING(Time,1,10)>=@starttime and SUBSTRING(Time,1,10)<=@endtime ", " having MIN(SUBSTRING(Time,12,8))>@time ",
+            return DaySummary(" SUBSTRING(Time,1,10)>=@starttime and SUBSTRING(Time,1,10)<=@endtime ", " having MIN(SUBSTRING(Time,12,5))>@time ",
                 new SqlParameter("@starttime", starttime ?? ""), new SqlParameter("@endtime", endtime ?? ""), new SqlParameter("@time", time ?? ""));
         }
 
