@@ -16,7 +16,6 @@ using DBUtility;
 using System.Drawing;
 using System.Drawing.Imaging;
 using DBUtility.PhoneInterface;
-using DBUtility.PhoneInterface.Bean;
 
 namespace EVTAVIA
 {

@@ -9,7 +9,6 @@ using EVTAVIA.DBUtility;
 using System.Data;
 using Model;
 using Newtonsoft.Json;
-using DBUtility.ActionFliter;
 using ICSharpCode.SharpZipLib.Zip;
 
 using DBUtility.DBManager;

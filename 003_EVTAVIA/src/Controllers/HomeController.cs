@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using System.Web;
 using System.Web.Mvc;
-using DBUtility.ClientHardwareImformation;
 using EVTAVIA.DBUtility;
 using EVTAVIA.DBUtility;
 using Newtonsoft.Json;
