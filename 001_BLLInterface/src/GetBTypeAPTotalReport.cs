@@ -947,67 +947,7 @@ namespace BLL.Interface
         /// </summary>
         public DataTable GetBillTypeName(string EditionName, DataTable dt)
         {
-            // Added unconditionally. A table that already has a BillTypeName column makes
-            // DataColumnCollection.Add throw DuplicateNameException, so callers must pass a table
-            // without it.
-            dt.Columns.Add("BillTypeName", typeof(string));
-            foreach (DataRow dr in dt.Rows)
-            {
-                // This covers both FZ groups from the method above, with one map. Code 36 is named
-                // here, but 12, 234 and 222 are not, unlike the English mapping for the NetII
-                // editions.
-                if (EditionName == "FZSIIV54" || EditionName == "FZPJ55" || EditionName == "FZSIIV30" || EditionName == "FZSIIV80" || EditionName == "FZPJ58" || EditionName == "FZBANV58" || EditionName == "FZBANV30" || EditionName == "FZBANV55" || EditionName == "FZNetII64" || EditionName == "FZNetII66" || EditionName == "FZNetII81" || EditionName == "FZNetII90" || EditionName == "FZNetII92" || EditionName == "FZNetII93" || EditionName == "FZNetII95" || EditionName == "FZNetII96" || EditionName == "FZNetII97" || EditionName == "FZSIIV87" || EditionName == "FZSIIV88")
-                {
-                    // As in the method above, codes are compared as exact untrimmed strings.
-                    if (dr["vchtype"].ToString() == "34")
-                    {
-                        dr["BillTypeName"] = "采购入库单"; //采购入库单
-                    }
-                    else if (dr["vchtype"].ToString() == "6")
-                    {
-                        dr["BillTypeName"] = "采购退货单"; //采购退货单
-                    }
-                    else if (dr["vchtype"].ToString() == "11")
-                    {
-                        dr["BillTypeName"] = "销售出库单"; //销售出库单
-                    }
-                    else if (dr["vchtype"].ToString() == "45")
-                    {
-                        dr["BillTypeName"] = "销售退货单";  //销售退货单
-                    }
-                    else if (dr["vchtype"].ToString() == "7")
-                    {
-                        dr["BillTypeName"] = "采购订单"; //采购订单
-                    }
-                    else if (dr["vchtype"].ToString() == "8")
-                    {
-                        dr["BillTypeName"] = "销售订单"; //销售订单
-                    }
-                    else if (dr["vchtype"].ToString() == "17")
-                    {
-                        dr["BillTypeName"] = "同价调拨单"; //同价调拨单
-                    }
-                    else if (dr["vchtype"].ToString() == "4")
-                    {
-                        dr["BillTypeName"] = "收款单"; //收款单
-                    }
-                    else if (dr["vchtype"].ToString() == "35")
-                    {
-                        dr["BillTypeName"] = "现金费用单"; //现金费用单
-                    } 
-                    else if (dr["vchtype"].ToString() == "36")
-                    {
-                        dr["BillTypeName"] = "一般费用单"; //一般费用单
-                    }
-                    else if (dr["vchtype"].ToString() == "24")
-                    {
-                        dr["BillTypeName"] = "销售换货单"; //销售换货单
-                    }  
-                                  
-                }
-            }
-            return dt;
-
+            return Billtype.GetBillTypeName(EditionName, dt);
         }
         #endregion
     }
