@@ -54,7 +54,7 @@ namespace DBUtility.PhoneInterface
         /// </summary>
         protected static SqlParameter P(string name, object value)
         {
-            return new SqlParameter(name, value ?? "");
+            return new SqlParameter(name, value);
         }
 
         private static string Where(string strWhere)
