@@ -402,7 +402,7 @@ namespace EVTAVIA
             {
                 return "";
             }
-            DBUtility.PhoneInterface.Belrator_DealersNotice bll = new DBUtility.PhoneInterface.Belrator_DealersNotice();
+            global::DBUtility.PhoneInterface.Belrator_DealersNotice bll = new global::DBUtility.PhoneInterface.Belrator_DealersNotice();
             var Strsql = JsonConvert.SerializeObject(bll.GetDealersNotice(GetDealersNoticeObject.LoginID_, GetDealersNoticeObject.BeginDate, GetDealersNoticeObject.EndDate, GetDealersNoticeObject.DbName));
             return Strsql;
         }

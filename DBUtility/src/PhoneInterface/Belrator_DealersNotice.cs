@@ -22,13 +22,3 @@ namespace DBUtility.PhoneInterface
         }
     }
 }
-
-namespace EVTAVIA.DBUtility.PhoneInterface
-{
-    /// <summary>
-    /// 经销商公告：站点命名空间 EVTAVIA 内写的 DBUtility.PhoneInterface.Belrator_DealersNotice 解析到这里（见 DBUtility.md §1.2 第 1 条）
-    /// </summary>
-    public class Belrator_DealersNotice : global::DBUtility.PhoneInterface.Belrator_DealersNotice
-    {
-    }
-}
