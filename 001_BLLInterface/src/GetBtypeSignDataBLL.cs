@@ -5,7 +5,6 @@ using System.Transactions;//加入事物支持
 using System.Data.SqlClient;
 using System.Data.Common;
 using DBUtility;
-using DbOperHelper = Model.DBOperHelper;
 using Model;
 using System.Security.Cryptography;
 using DBUtility.PhoneInterface;

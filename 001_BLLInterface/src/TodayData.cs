@@ -5,7 +5,6 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Web;
 using DBUtility.PhoneInterface;
-using BLL.InterfBLL;
 using DBUtility;
 using System.Web.UI.WebControls;
 

@@ -5,7 +5,6 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Reflection;
 using DBUtility;
-using Maticsoft.DBUtility;
 using Model;
 using DBUtility.PhoneInterface;
 

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using DBUtility.PhoneInterface;
 using System.Data;
 using Model.WeChatModel;
+using Model;
 
 namespace BLL.Interface
 {
