@@ -612,15 +612,15 @@ namespace LanvaTro
             StringBuilder strSql = new StringBuilder();
             StringBuilder strSql1 = new StringBuilder();
             StringBuilder strSql2 = new StringBuilder();
-            if (model.Usercode != null)
+            if (model.UserCode != null)
             {
                 strSql1.Append("Usercode,");
-                strSql2.Append("'" + SafeSql(model.Usercode) + "',");
+                strSql2.Append("'" + SafeSql(model.UserCode) + "',");
             }
-            if (model.Fullname != null)
+            if (model.FullName != null)
             {
                 strSql1.Append("Fullname,");
-                strSql2.Append("'" + SafeSql(model.Fullname) + "',");
+                strSql2.Append("'" + SafeSql(model.FullName) + "',");
             }
             if (model.Date != null)
             {
@@ -632,10 +632,10 @@ namespace LanvaTro
                 strSql1.Append("Comment,");
                 strSql2.Append("'" + SafeSql(model.Comment) + "',");
             }
-            if (model.EtypeId != null)
+            if (model.ETypeId != null)
             {
                 strSql1.Append("EtypeId,");
-                strSql2.Append("'" + SafeSql(model.EtypeId) + "',");
+                strSql2.Append("'" + SafeSql(model.ETypeId) + "',");
             }
             strSql1.Append("zalteliotime,");
             strSql2.Append("'" + System.DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") + "',");
@@ -662,17 +662,17 @@ namespace LanvaTro
         {
             StringBuilder strSql = new StringBuilder();
             strSql.Append("update Belrator_BtypeLode set ");
-            if (model.Usercode != null)
+            if (model.UserCode != null)
             {
-                strSql.Append("Usercode='" + SafeSql(model.Usercode) + "',");
+                strSql.Append("Usercode='" + SafeSql(model.UserCode) + "',");
             }
             else
             {
                 strSql.Append("Usercode= null ,");
             }
-            if (model.Fullname != null)
+            if (model.FullName != null)
             {
-                strSql.Append("Fullname='" + SafeSql(model.Fullname) + "',");
+                strSql.Append("Fullname='" + SafeSql(model.FullName) + "',");
             }
             else
             {
@@ -694,9 +694,9 @@ namespace LanvaTro
             {
                 strSql.Append("Comment= null,");
             }
-            if (model.EtypeId != null)
+            if (model.ETypeId != null)
             {
-                strSql.Append("EtypeId='" + SafeSql(model.EtypeId) + "',");
+                strSql.Append("EtypeId='" + SafeSql(model.ETypeId) + "',");
             }
             else
             {

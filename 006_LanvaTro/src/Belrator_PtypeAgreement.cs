@@ -2,7 +2,6 @@ using System.Data;
 using System.Text;
 using System.Data.SqlClient;
 using Maticsoft.DBUtility;
-using Wlgj.Model;
 using LanvaTro;
 namespace LanvaTro
 {

@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using System.Data.SQLite;
 using System.Linq;
 using System.Text;
 using Maticsoft.DBUtility;//Please add references

@@ -3,7 +3,6 @@ using System.Linq;
 using System.Text;
 using System.Data.SqlClient;
 using Maticsoft.DBUtility;
-using System.Data.SQLite;
 using System.Windows.Forms;
 
 namespace LanvaTro
@@ -11,7 +10,7 @@ namespace LanvaTro
     /// <summary>
     /// Holds no state; its one method writes through DbHelperSQL's static ExecuteSql.
     /// </summary>
-    public class Install
+    public partial class Install
     {
         /// <summary>
         /// Fills the dealer and user permission catalogues for the given edition and brings each

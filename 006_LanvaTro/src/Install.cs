@@ -5,7 +5,7 @@ using Maticsoft.DBUtility;
 using Model;
 namespace LanvaTro//安装数据库执行操作
 {
-    public class Install
+    public partial class Install
     {   
         /// <summary>
         /// 轨迹拜访数据迁移
@@ -360,6 +360,28 @@ namespace LanvaTro//安装数据库执行操作
             }
             ret.ToString();
             return ret.ToString();
+        }
+        /// <summary>
+        /// DES解密字符串（MD5Encrypt 的逆运算）
+        /// </summary>
+        /// <param name="CDKEY">十六进制密文</param>
+        /// <param name="sKey">密钥(同时用作向量)</param>
+        /// <returns>明文</returns>
+        public string MD5Decrypt(string CDKEY, string sKey)
+        {
+            System.Security.Cryptography.DESCryptoServiceProvider des = new System.Security.Cryptography.DESCryptoServiceProvider();
+            byte[] inputByteArray = new byte[CDKEY.Length / 2];
+            for (int x = 0; x < inputByteArray.Length; x++)
+            {
+                inputByteArray[x] = Convert.ToByte(CDKEY.Substring(x * 2, 2), 16);
+            }
+            des.Key = System.Text.Encoding.ASCII.GetBytes(sKey);
+            des.IV = System.Text.Encoding.ASCII.GetBytes(sKey);
+            System.IO.MemoryStream ms = new System.IO.MemoryStream();
+            System.Security.Cryptography.CryptoStream cs = new System.Security.Cryptography.CryptoStream(ms, des.CreateDecryptor(), System.Security.Cryptography.CryptoStreamMode.Write);
+            cs.Write(inputByteArray, 0, inputByteArray.Length);
+            cs.FlushFinalBlock();
+            return System.Text.Encoding.Default.GetString(ms.ToArray());
         }
         private string GenerateId()
         {

@@ -2,7 +2,6 @@ using System;
 using System.Text;
 using System.Windows.Forms;
 using System.Data.SqlClient;
-using Renrevex.Model;
 using Maticsoft.DBUtility;
 using System.Data;
 using System.Data.Sql;

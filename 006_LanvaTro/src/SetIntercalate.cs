@@ -5,7 +5,6 @@ using Maticsoft.DBUtility;//Please add references
 using System.Data;
 using System.Windows.Forms;
 using ClassLibraryMD;//Please add references
-using System.Data.SQLite;
 using System.Management;
 
 namespace LanvaTro

@@ -3,7 +3,6 @@ using System.Data.SqlClient;
 using System.Data;
 using System.Text;
 using Maticsoft.DBUtility;
-using System.Data.SQLite;
 namespace LanvaTro
 {
 	/// <summary>

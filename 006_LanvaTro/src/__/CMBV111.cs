@@ -1,5 +1,4 @@
 using System;
-using System.Data.SQLite;
 using System.Text;
 using System.Data;
 using Maticsoft.DBUtility;

@@ -1,6 +1,5 @@
 using System;
 using System.Text;
-using System.Data.SQLite;
 using System.Data;
 using System.Windows.Forms;
 using Maticsoft.DBUtility;

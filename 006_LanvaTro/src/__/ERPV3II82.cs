@@ -2,7 +2,6 @@ using System;
 using System.Text;
 using System.Data.SqlClient;
 using Maticsoft.DBUtility;
-using System.Data.SQLite;
 namespace LanvaTro.分销
 {
     /// <summary>

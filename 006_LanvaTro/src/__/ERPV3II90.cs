@@ -1,10 +1,8 @@
 using System;
 using System.Linq;
 using System.Text;
-using System.Data.SQLite;
 using Maticsoft.DBUtility;
 using System.Data;
-using LanvaTro.NewStock;
 using LanvaTro.分销;
 using ClassLibraryMD;
 using Model;

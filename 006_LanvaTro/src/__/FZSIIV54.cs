@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using System.Data.SQLite;
 using System.Text;
 using Maticsoft.DBUtility;
 namespace LanvaTro.服装

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using Maticsoft.DBUtility;
 using LanvaTro;
 using System.Text.RegularExpressions;
-using System.Data.SQLite;
 
 namespace LanvaTro.辉煌
 {

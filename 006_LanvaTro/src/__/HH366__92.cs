@@ -1,7 +1,6 @@
 using System;
 using System.Text;
 using Maticsoft.DBUtility;
-using System.Data.SQLite;
 
 namespace LanvaTro.辉煌
 {

@@ -19,7 +19,6 @@ namespace LanvaTro.辉煌
         /// </summary>
         public static bool Belrator_PriceType_HHIIOrTop101()
         {
-            Lantalin.DataImport.Install mySetT = new Lantalin.DataImport.Install();
             int ResultInt = -1;
             bool mReturn = false;
             StringBuilder stringBufUpdate = new StringBuilder();
