@@ -172,24 +172,27 @@ namespace LanvaTro
         /// <returns></returns>
         public string isping()
         {
+            // 注册服务器地址取自配置文件 appSettings["RegisterServer"]，备用地址取自 appSettings["RegisterServerBackup"]
+            string server = System.Configuration.ConfigurationManager.AppSettings["RegisterServer"];
+            string server1 = System.Configuration.ConfigurationManager.AppSettings["RegisterServerBackup"];
             try
             {
-                string time = GetDate("reg.example");
+                string time = GetDate(server);
                 if (time == "false" || time == "")
                 {
-                    string time1 = GetDate("203.0.113.10");
+                    string time1 = GetDate(server1);
                     if (time1 == "false" || time1 == "")
                     {
                         return "false";
                     }
                     else
                     {
-                        return "203.0.113.10";
+                        return server1;
                     }
                 }
                 else
                 {
-                    return "reg.example";
+                    return server;
                 }
             }
             catch

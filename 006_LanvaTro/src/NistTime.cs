@@ -13,7 +13,8 @@ namespace LanvaTro
         public System.DateTime GetNistTime()
         {
             // The Daytime Protocol, uses TCP or UDP port 13. 
-            string hostName = "time.nist.gov";   
+            // 时间服务器取自配置文件 appSettings["TimeServer"]（第一个）
+            string hostName = Servers[0];
             IPHostEntry hostEntry = Dns.GetHostEntry(hostName);
             // Only the first resolved address is tried, and the socket below is IPv4 only.
             IPAddress address = hostEntry.AddressList[0];
@@ -49,22 +50,8 @@ namespace LanvaTro
         #region 方法二
         //支持的时间服务器列表
         private static char[] SeparatorArray = new char[] { ' ' };
-        private static string[] Servers = new string[]
-          {
-                "129.6.15.28",
-                "129.6.15.29",
-                "132.163.4.101",
-                "132.163.4.102",
-                "132.163.4.103",
-                "128.138.140.44",
-                "192.43.244.18",
-                "131.107.1.10",
-                "66.243.43.21",
-                "216.200.93.8",
-                "208.184.49.9",
-                "207.126.98.204",
-                "205.188.185.33"
-          };
+        // 时间服务器（TCP 13 端口）取自配置文件 appSettings["TimeServer"]，多个以逗号分隔，依次尝试
+        private static string[] Servers = (System.Configuration.ConfigurationManager.AppSettings["TimeServer"] ?? "").Split(',');
         public DateTime LastSysTime;	// 当前系统时间
         public string LastHost = "";
 
