@@ -468,7 +468,7 @@ namespace LanvaTro
         /// </summary>
         public bool updateisstop(string isstop)
         {
-            string sql = " update belrator_DealersRegister set IsStop='" + SafeSql(isstop) + "' from Belrator_DealersData where (Virtual is null or Virtual='');  ";
+            string sql = " update Belrator_DealersData set IsStop='" + SafeSql(isstop) + "' from Belrator_DealersData where (Virtual is null or Virtual='');  ";
             bool i = DbHelperSQL.ExecuteSqltestNew(sql) > 0 ? true : false;
             return i;
         }

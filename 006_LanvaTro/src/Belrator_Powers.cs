@@ -1740,10 +1740,9 @@ namespace LanvaTro
                                 if (typeId == "00000")
                                 {
                                     // This is appended after A.ParId='00000'. The LIKEs have no %,
-                                    // so they are exact matches, and because AND binds before OR
-                                    // the second LIKE stands alone beside the rest of the WHERE
-                                    // clause.
-                                    SqlStr1 += " and A.typeid like '00001' or A.typeid like '00004'";
+                                    // so they are exact matches; the parentheses keep the OR inside
+                                    // the rest of the WHERE clause.
+                                    SqlStr1 += " and (A.typeid like '00001' or A.typeid like '00004')";
                                 }
                                 else if (typeId == "00001")
                                 {
@@ -1761,7 +1760,7 @@ namespace LanvaTro
                             {
                                 if (typeId == "00000")
                                 {
-                                    SqlStr1 += " and A.typeid like '00001' or  A.typeid like '00007'";
+                                    SqlStr1 += " and (A.typeid like '00001' or  A.typeid like '00007')";
                                 }
                                 else if (typeId == "00001")
                                 {
@@ -1779,8 +1778,9 @@ namespace LanvaTro
                                 if (typeId == "00000")
                                 {
                                     // Assignment rather than +=, so the parent filter is dropped
-                                    // in this branch; the other two value branches append.
-                                    SqlStr1 = " and A.typeid like '00001' or  A.typeid like '00006'";
+                                    // in this branch; the other two value branches append. The
+                                    // parentheses keep the deleted filter on both codes.
+                                    SqlStr1 = " and (A.typeid like '00001' or  A.typeid like '00006')";
                                 }
                                 else if (typeId == "00001")
                                 {

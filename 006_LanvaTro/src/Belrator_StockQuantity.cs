@@ -277,7 +277,7 @@ namespace LanvaTro
                             if (Newdt.Rows[k]["RState"].ToString() == "2")
                             {
                                 strSql.Append(" insert into Belrator_BRight(Etypeid,RightID,RState,zalteliotime) ");
-                                strSql.Append(" VALUES('" + EscapeSql(Newdt.Rows[k]["Etypeid"].ToString()) + "','" + EscapeSql(Newdt.Rows[k]["RightID"].ToString()) + "','2','" + DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") + "');");
+                                strSql.Append(" VALUES('" + EscapeSql(Newdt.Rows[k]["Etypeid"].ToString()) + "','" + EscapeSql(dt.Rows[i]["TypeID_"].ToString()) + "','2','" + DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") + "');");
                             }
                         }
                     }

@@ -19,7 +19,7 @@ namespace LanvaTro//安装数据库执行操作
             if (dt1.Rows.Count > 0)
             {
                 string SQLString = "";
-                SQLString = " insert into Belrator_UpLoadImage (BillId,Btypeid ,billdate ,DeviceID,GPS,etypeid ,COMMENT ,deleted )  select VisitDateTime ,CusTypeID ,SUBSTRING (visitdatetime,0,11),DeviceID,GPS,EmpTypeID ,Comment,Deleted  from Belrator_DispatchVisit ; insert into Belrator_UpLoadImage_list(BillId,ImageTypeID ,times,ImgIn,COMMENT ,deleted )  select VisitDateTime ,'00000' ,SUBSTRING (visitdatetime,0,11),replace(ImgIn,'','/'),Comment,Deleted  from Belrator_DispatchVisit where ImgIn!='';  ";
+                SQLString = " insert into Belrator_UpLoadImage (BillId,Btypeid ,billdate ,DeviceID,GPS,etypeid ,COMMENT ,deleted )  select VisitDateTime ,CusTypeID ,SUBSTRING (visitdatetime,0,11),DeviceID,GPS,EmpTypeID ,Comment,Deleted  from Belrator_DispatchVisit ; insert into Belrator_UpLoadImage_list(BillId,ImageTypeID ,times,ImgIn,COMMENT ,deleted )  select VisitDateTime ,'00000' ,SUBSTRING (visitdatetime,0,11),replace(ImgIn,'\\','/'),Comment,Deleted  from Belrator_DispatchVisit where ImgIn!='';  ";
                 int ret = DbHelperSQL.ExecuteSql(SQLString);
             }
             return strok;
@@ -440,7 +440,7 @@ namespace LanvaTro//安装数据库执行操作
             strsql.Append(" UPDATE Belrator_UserKaoQinDate SET TeamID=1 WHERE TeamID IS NULL or TeamID='';");
             strsql.Append(" UPDATE Belrator_UserKaoQinData SET TeamID=1 WHERE TeamID IS NULL  or TeamID='';");
             strsql.Append(" UPDATE Belrator_UserKaoQin SET TeamID=1 WHERE TeamID IS NULL  or TeamID='';");
-            strsql.Append(" UPDATE Belrator_UserKaoQin SET TimeID=1 WHERE TimeID IS NULL  or TeamID='';");
+            strsql.Append(" UPDATE Belrator_UserKaoQin SET TimeID=1 WHERE TimeID IS NULL  or TimeID='';");
 
             //线路模板数据初始化
             strsql.Append(" IF NOT EXISTS(SELECT 1 FROM Belrator_BTypeLodeTemplate)");

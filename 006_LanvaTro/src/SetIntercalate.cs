@@ -83,9 +83,8 @@ namespace LanvaTro
             strSql.Append(" Update Belrator_Servers  Set SqlDbs='" + (SqlDbs ?? "").Replace("'", "''") + "';");
             strSql.Append(" End ");
             result = DbHelperSQL.ExecuteSql(strSql.ToString());
-            // This is true only when more than one row changed, so a table holding exactly one
-            // server row reports false even after a successful update.
-            return (result > 1) ;
+            // True when at least one server row changed.
+            return (result > 0) ;
         }
 
         /// <summary>
@@ -182,6 +181,8 @@ namespace LanvaTro
         //取账套类型不重新建表
         public string GetZTinfo(string DbName)
         {
+            // QuerytestNewZT 检查的库即 DbName
+            DbHelperSQL.connectionStringZT = DbHelperSQL.ConnectionFor(DbName);
             DataTable dt = new DataTable();
             string strdt = "Select id From dbo.sysobjects where id = object_id(N'[dbo].[sysinfo]')";//辉煌
             dt = DbHelperSQL.QuerytestNewZT(strdt).Tables[0];
@@ -224,11 +225,10 @@ namespace LanvaTro
                 }
                 else
                 {
-                    // COUNT(*) always returns one row, so this branch is entered even when the
-                    // database is absent; only the Account lookup below decides.
+                    // The branch is entered only when the IndustryTradeSystem database exists.
                     strdt = "  select COUNT(*) countt From master.dbo.sysdatabases where name='IndustryTradeSystem'";
                     dt = DbHelperSQL.Querytest(strdt).Tables[0];
-                    if (dt.Rows.Count > 0)//盛源捷
+                    if (Convert.ToInt32(dt.Rows[0]["countt"]) > 0)//盛源捷
                     {
                         strdt = "SELECT id FROM dbo.Account WHERE DbName='" + (DbName ?? "").Replace("'", "''") + "'";
                         dt = DbHelperSQL.sql_table(strdt, dt);
@@ -250,9 +250,8 @@ namespace LanvaTro
             // An empty ztId is always treated as changed.
             if (!string.IsNullOrEmpty(ztId))
             {
-                // This only matches rows with an empty ZTCode, so a set that has a code is always
-                // reported as changed.
-                string sqltxt = " select * from  Belrator_ZT where ztname='" + (DbName ?? "").Replace("'", "''") + "' and State=0 AND ZTCode='' ";
+                // Unchanged when the live record for ztId still carries this name.
+                string sqltxt = " select * from  Belrator_ZT where ztname='" + (DbName ?? "").Replace("'", "''") + "' and State=0 AND ZTCode='" + ztId.Replace("'", "''") + "' ";
                 DataTable dt = DbHelperSQL.QuerytestNew(sqltxt).Tables[0];
                 if (dt.Rows.Count>0)//账套名称未修改
                 {

@@ -295,7 +295,7 @@ namespace LanvaTro.分销
                             {
                                 if (adt5.Rows[i]["RState"].ToString() == "2")
                                 {
-                                    DataTable adt6 = sqlite.GetIfRalmevelKtype(adt5.Rows[i]["Etypeid"].ToString(), adt.Rows[h]["TypeID_"].ToString());
+                                    DataTable adt6 = sqlite.GetIfRalmevelAtype(adt5.Rows[i]["Etypeid"].ToString(), adt.Rows[h]["TypeID_"].ToString());
                                     if (adt6.Rows.Count > 0)//有这个书资料的权限不需要
                                     { }
                                     else
@@ -681,11 +681,11 @@ namespace LanvaTro.分销
                 {
                     int i;
                     int j;
-                    for (i = 0; i < (count / 1000); i++)
+                    for (i = 0; i < (count + 999) / 1000; i++)
                     {
                         j = i * 1000;
                         // Each pass takes the next 1000 rows by num, skipping the first i*1000.
-                        // For i = 2 that is rows 2001 to 3000 in num order.
+                        // For i = 2 that is rows 2001 to 3000 in num order; the last pass takes the rest.
                         select = "Select top 1000 PTypeID_,UnitID_,UnitNum,UnitName,UnitRate,RateType,IsDefault,Comment From Belrator_PTypeUnits where num not in " + "  (Select top " + j + "  num From Belrator_PTypeUnits order by num) order by num";
                         b = SQLiteFill.SQLiteDataFill(@select, "PTypeUnit", connectstr);
                         if (b == false) return false;
@@ -705,7 +705,7 @@ namespace LanvaTro.分销
                 {
                     int i;
                     int j;
-                    for (i = 0; i < (count1 / 1000); i++)
+                    for (i = 0; i < (count1 + 999) / 1000; i++)
                     {
                         j = i * 1000;
                         select = "Select top 1000 PTypeID_,UnitID_,PriceType,Price,Comment From Belrator_PTypePrice where num not in " + "  (Select top " + j + "  num From Belrator_PTypePrice order by num) order by num";

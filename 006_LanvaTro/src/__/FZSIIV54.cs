@@ -65,15 +65,15 @@ namespace LanvaTro.服装
                         {                       
                             for (int j = 0; j < strtype.Rows.Count; j++)
                             {
-                                // Only rows whose RState is "2" are copied. Each one is inserted
-                                // again as a new row with RState '2', even when that Etypeid and
-                                // RightID pair already exists.
+                                // Only rows whose RState is "2" are copied: the user gets the
+                                // child type itself (its TypeID_) with RState '2', even when that
+                                // Etypeid and RightID pair already exists.
                                 if (strtype.Rows[j]["RState"].ToString() == "2")
                                 {
                                     strSql.Length = 0;
                                     strSql.Append(" insert into Belrator_PRight(Etypeid,RightID,RState) ");
                                     strSql.Append(" VALUES('" + SqlText(strtype.Rows[j]["Etypeid"].ToString())
-                                                        + "','" + SqlText(strtype.Rows[j]["RightID"].ToString())
+                                                        + "','" + SqlText(dt.Rows[i]["TypeID_"].ToString())
                                                         + "','2');");
                                     flag = DbHelperSQL.ExecuteSql(strSql.ToString());
                                     if (flag < 0)
@@ -110,7 +110,7 @@ namespace LanvaTro.服装
                                     // the same clock, give or take seconds.
                                     strSql.Append(" insert into Belrator_BRight(Etypeid,RightID,RState,zalteliotime) ");
                                     strSql.Append(" VALUES('" + SqlText(strtype1.Rows[j]["Etypeid"].ToString())
-                                                        + "','" + SqlText(strtype1.Rows[j]["RightID"].ToString())
+                                                        + "','" + SqlText(dt1.Rows[i]["TypeID_"].ToString())
                                                         + "','2','" + System.DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss")
                                                         + "');");
                                     flag = DbHelperSQL.ExecuteSql(strSql.ToString());
