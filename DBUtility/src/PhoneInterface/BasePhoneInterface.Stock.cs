@@ -36,11 +36,9 @@ namespace DBUtility.PhoneInterface
         public DataTable GetStockReport(string DbName, string SortID, string KTypeID_, string PTypeID_, string STypeID_, int j, string UserId, int NotZero, int classLinear)
         {
             Cond c = new Cond();
-            DataTable dt = TreeReport(DbName, c, "PType", PCols, PGroup, StockFact(c, KTypeID_, ""), "PTypeID", StockAggs,
+            return TreeReport(DbName, c, "PType", PCols, PGroup, StockFact(c, KTypeID_, ""), "PTypeID", StockAggs,
                 PTypeID_, classLinear == 1, NotZero == 1 ? "isnull(sum(f.Qty),0)<>0" : "",
                 Sort(SortID, "d.UserCode", "d.FullName", "isnull(sum(f.Qty),0) desc", "isnull(sum(f.Total),0) desc"));
-            dt.Columns.Add("sUnitQty"); dt.Columns.Add("SumQty"); dt.Columns.Add("SumTotal");
-            return dt;
         }
 
         /// <summary>
@@ -48,8 +46,7 @@ namespace DBUtility.PhoneInterface
         /// </summary>
         public DataTable GetLinearList(string EditionName, string SortID, string KTypeID_, string PTypeID_, string STypeID_, int j, string UserId, string DbName, int NotZero)
         {
-            DataTable dt = GetStockReport(DbName, SortID, KTypeID_, PTypeID_, STypeID_, j, UserId, NotZero, 1);
-            return dt;
+            return GetStockReport(DbName, SortID, KTypeID_, PTypeID_, STypeID_, j, UserId, NotZero, 1);
         }
 
         /// <summary>
