@@ -16,14 +16,19 @@ namespace DBUtility.PhoneInterface
         private const string DimGroup = "d.TypeID,d.ParID,d.sonnum,d.UserCode,d.FullName";
 
         /// <summary>
+        /// 事实子查询的构造方法（SaleFact、BuyFact）
+        /// </summary>
+        private delegate string FactBuilder(Cond c, string BeginDate, string EndDate, string STypeID_, string KTypeID_, string PTypeID_, string ETypeID, string BTypeID_, string DTypeID_);
+
+        /// <summary>
         /// 按基础资料树汇总销售：dim 为基础表，key 为 SaleFact 的编号列，parid 为上级
         /// </summary>
         private static DataTable SaleTree(string DbName, string SortID, string dim, string prefix, string extraCols, string extraGroup,
             string key, string parid, bool linear, int NotZero, string BeginDate, string EndDate, string STypeID_, string KTypeID_,
-            string PTypeID_, string ETypeID, string BTypeID_, string DTypeID_)
+            string PTypeID_, string ETypeID, string BTypeID_, string DTypeID_, bool buy = false)
         {
             Cond c = new Cond();
-            string fact = SaleFact(c, BeginDate, EndDate, STypeID_, KTypeID_, PTypeID_, ETypeID, BTypeID_, DTypeID_);
+            string fact = (buy ? (FactBuilder)BuyFact : SaleFact)(c, BeginDate, EndDate, STypeID_, KTypeID_, PTypeID_, ETypeID, BTypeID_, DTypeID_);
             return TreeReport(DbName, c, dim, string.Format(DimCols, prefix) + extraCols, DimGroup + extraGroup, fact, key, SaleAggs,
                 parid, linear, NotZero == 1 ? "isnull(sum(f.Qty),0)<>0 or isnull(sum(f.Total),0)<>0" : "",
                 Sort(SortID, "d.UserCode", "d.FullName", "isnull(sum(f.Total),0) desc", "isnull(sum(f.Qty),0) desc", "isnull(sum(f.Total-f.CostTotal),0) desc"));
@@ -99,9 +104,17 @@ namespace DBUtility.PhoneInterface
         /// </summary>
         public DataTable GetSaleDetailReport(string DbName, string sortid, string stypeid_, string BeginDate, string EndDate, string KTypeID_, string PTypeID_, string ETypeID, string BTypeID_, string UserId, string p10, string p11, string p12, int NotZero, string DTypeID_)
         {
+            return DetailRows(DbName, SaleFact, sortid, stypeid_, BeginDate, EndDate, KTypeID_, PTypeID_, ETypeID, BTypeID_, NotZero, DTypeID_);
+        }
+
+        /// <summary>
+        /// 销售/进货明细行
+        /// </summary>
+        private static DataTable DetailRows(string DbName, FactBuilder fb, string sortid, string stypeid_, string BeginDate, string EndDate, string KTypeID_, string PTypeID_, string ETypeID, string BTypeID_, int NotZero, string DTypeID_)
+        {
             Cond c = new Cond();
-            string fact = SaleFact(c, BeginDate, EndDate, stypeid_, KTypeID_, PTypeID_, ETypeID, BTypeID_, DTypeID_);
-            return Q(DbName, "select " + DetailCols + ",p.Unit1 as unit,p.Unit2 as unit2,'' as unit3,1 as UnitRate1,p.UnitRate1 as UnitRate2,0 as UnitRate3 from (" + fact + ") f" + DetailJoins
+            string fact = fb(c, BeginDate, EndDate, stypeid_, KTypeID_, PTypeID_, ETypeID, BTypeID_, DTypeID_);
+            return Q(DbName, "select " + DetailCols + ",p.Unit2 as unit2,'' as unit3,1 as UnitRate1,p.UnitRate1 as UnitRate2,0 as UnitRate3 from (" + fact + ") f" + DetailJoins
                 + (NotZero == 1 ? " where f.Qty<>0" : "") + Sort(sortid, "f.BillDate,f.BillNumberId", "f.BillDate desc,f.BillNumberId desc", "f.Total desc", "f.Qty desc"), c.P.ToArray());
         }
 
@@ -165,7 +178,7 @@ namespace DBUtility.PhoneInterface
         {
             return Q(DbName, "select s.Vchcode,s.PtypeID as PtypeId,p.UserCode as pusercode,p.FullName as pfullname,s.ColorID,isnull(co.Name,'') as colorname,"
                 + "s.SizeID as SizeId,isnull(si.Name,'') as sizename,s.Qty,s.Price as price,s.Total,p.Preprice4 as RetailPrice,s.Qty*p.Preprice4 as RetailTotal,"
-                + "s.Comment,s.Comment as COMMENT,isnull(k.FullName,'') as STFullName,s.DlyOrder"
+                + "s.Comment,isnull(k.FullName,'') as STFullName,s.DlyOrder"
                 + " from DlySale s join PType p on p.TypeID=s.PtypeID left join Color co on co.ColorID=s.ColorID left join Size si on si.SizeID=s.SizeID"
                 + " left join Stock k on k.TypeID=s.KtypeID where s.Vchcode=@v order by s.DlyOrder", "@v", Vchcode ?? "");
         }
@@ -181,7 +194,7 @@ namespace DBUtility.PhoneInterface
                 + "sum(s.Qty) as OrderQty,sum(isnull(s.CompleteQTY,0)) as OrderToQty,sum(s.TaxTotal) as OrderTotal,"
                 + "case when sum(s.Qty)=0 then 0 else sum(isnull(s.CompleteQTY,0))*100/sum(s.Qty) end as CompleteRate,"
                 + "(select isnull(sum(Qty),0) from GoodsStocks g where g.PTypeID=p.TypeID) as StockQty,(select isnull(sum(Total),0) from GoodsStocks g where g.PTypeID=p.TypeID) as StockTotal"
-                + " from BillIndex i join SaleBill s on s.BillNumberId=i.BillNumberId join PType p on p.TypeID=s.PtypeId where i.BillType=8 and i.draft=0{0}"
+                + " from BillIndex i join SaleBill s on s.BillNumberId=i.BillNumberId join PType p on p.TypeID=s.PtypeId where i.BillType=" + OrderType(true) + " and i.draft=0{0}"
                 + " group by p.TypeID,p.UserCode,p.FullName,p.sonnum,p.Unit1" + (NotZero == 1 ? " having sum(s.Qty)-sum(isnull(s.CompleteQTY,0))<>0" : "") + " order by p.UserCode");
             if (detail)
             {

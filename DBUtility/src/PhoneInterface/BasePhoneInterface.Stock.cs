@@ -102,8 +102,8 @@ namespace DBUtility.PhoneInterface
         {
             c.Tree("x.KTypeID", KTypeID_).Tree("x.PTypeID", PTypeID_);
             return "select x.PTypeID,x.KTypeID,x.Qty,x.Total from (select PTypeID,KTypeID,Qty,Total from GoodsStocks"
-                + " union all select s.PtypeId,s.KTypeID,s.Qty-isnull(s.CompleteQTY,0),0 from BuyBill s join BillIndex i on i.BillNumberId=s.BillNumberId where i.BillType=7 and i.draft=0"
-                + " union all select s.PtypeId,s.KTypeID,-(s.Qty-isnull(s.CompleteQTY,0)),0 from SaleBill s join BillIndex i on i.BillNumberId=s.BillNumberId where i.BillType=8 and i.draft=0) x where 1=1" + c.W;
+                + " union all select s.PtypeId,s.KTypeID,s.Qty-isnull(s.CompleteQTY,0),0 from BuyBill s join BillIndex i on i.BillNumberId=s.BillNumberId where i.BillType=" + OrderType(false) + " and i.draft=0"
+                + " union all select s.PtypeId,s.KTypeID,-(s.Qty-isnull(s.CompleteQTY,0)),0 from SaleBill s join BillIndex i on i.BillNumberId=s.BillNumberId where i.BillType=" + OrderType(true) + " and i.draft=0) x where 1=1" + c.W;
         }
 
         /// <summary>辅助单位列</summary>
