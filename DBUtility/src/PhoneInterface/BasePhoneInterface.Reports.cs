@@ -23,12 +23,28 @@ namespace DBUtility.PhoneInterface
         /// </summary>
         protected static DataTable Q(string DbName, string sql, params object[] nv)
         {
+            return Db(DbName).Query(sql, Pars(nv)).Tables[0];
+        }
+
+        /// <summary>
+        /// 执行更新，参数成对给出：参数名, 值；返回影响行数
+        /// </summary>
+        protected static int X(string DbName, string sql, params object[] nv)
+        {
+            return Db(DbName).ExecuteSql(sql, Pars(nv));
+        }
+
+        /// <summary>
+        /// 把 参数名, 值 对转成 SqlParameter
+        /// </summary>
+        private static SqlParameter[] Pars(object[] nv)
+        {
             List<SqlParameter> ps = new List<SqlParameter>();
             for (int i = 0; i + 1 < nv.Length; i += 2)
             {
                 ps.Add(new SqlParameter((string)nv[i], nv[i + 1] ?? ""));
             }
-            return Db(DbName).Query(sql, ps.ToArray()).Tables[0];
+            return ps.ToArray();
         }
 
         /// <summary>
