@@ -150,15 +150,9 @@ namespace DBUtility.PhoneInterface
         public DataTable GetDocuments(string DbName, string ClassID, string Condition, string CountNub)
         {
             Cond c = new Cond().Tree("d.ClassID", ClassID).Has("d.FileName", Condition);
-            DataTable dt = c.Run(DbName, "select d.FileID,d.FileName,d.ClassID,isnull(cl.FullName,'') as ClassName,d.LoginID,isnull(u.LoginName,'') as LoginName,"
+            return Page(c.Run(DbName, "select d.FileID,d.FileName,d.ClassID,isnull(cl.FullName,'') as ClassName,d.LoginID,isnull(u.LoginName,'') as LoginName,"
                 + "d.FileType,d.FileSize,d.UploadDate,d.ModifyDate,d.Comment from Belrator_Document d left join Belrator_DocumentClass cl on cl.TypeID=d.ClassID"
-                + " left join Belrator_User u on u.LoginID=d.LoginID where d.Deleted=0{0} order by d.UploadDate desc");
-            int n;
-            if (!int.TryParse(CountNub, out n) || n < 1) n = 1;
-            int begin = n == 1 ? 0 : 20 * (n - 1) - 2, end = n == 1 ? 18 : 20 * n - 2;
-            DataTable page = dt.Clone();
-            for (int i = begin; i < end && i < dt.Rows.Count; i++) page.ImportRow(dt.Rows[i]);
-            return page;
+                + " left join Belrator_User u on u.LoginID=d.LoginID where d.Deleted=0{0} order by d.UploadDate desc"), CountNub);
         }
     }
 }
