@@ -267,7 +267,7 @@ namespace DBUtility.PhoneInterface
         }
 
         /// <summary>计划当天该职员已签到（带客户）的签到，按客户汇总</summary>
-        private const string SignedToday = "select BtypeID from Belrator_Signing where substring([Time],1,11)=@d and EmployeeName=@e and BtypeID<>'' and obligate2<>'1'";
+        private const string SignedToday = "select BtypeID from Belrator_Signing where left([Time],10)=@d and EmployeeName=@e and BtypeID<>'' and obligate2<>'1'";
 
         /// <summary>
         /// 已拜访：计划中当天已签到的客户（同 Belrator_EmBaiCusPlan.GetXuyifang）
@@ -276,7 +276,7 @@ namespace DBUtility.PhoneInterface
         {
             string[] b = VisitBType("g").Split('|');
             return Q(DbName, "select ff.*," + b[0] + " from (select a.etypeid,b.Customerid as BtypeID,a.BillDate from Belrator_EmBaiCusPlan a join Belrator_EmBaiCusPlan_list b on a.billid=b.billid"
-                + " where a.deleted<>'1' and a.isstop<>'1' and substring(a.billdate,1,11)=@d and a.ETypeName=@e and b.Customerid in (" + SignedToday + ")"
+                + " where a.deleted<>'1' and a.isstop<>'1' and left(a.billdate,10)=@d and a.ETypeName=@e and b.Customerid in (" + SignedToday + ")"
                 + " group by a.etypeid,a.BillDate,b.Customerid) ff left join BType g on " + b[1] + "=ff.BtypeID", "@d", edate ?? "", "@e", ename ?? "");
         }
 
