@@ -214,7 +214,7 @@ namespace DBUtility.PhoneInterface
                 + row + "'库存金额',(select isnull(sum(Total),0) from GoodsStocks)"
                 + row + "'应收合计',(select isnull(sum(ARTotal),0) from BType_ArApTotal)"
                 + row + "'应付合计',(select isnull(sum(APTotal),0) from BType_ArApTotal)"
-                + " union all select TypeID,sonnum,ParID,FullName,total from AType where ParID='00001' and deleted=0", c.P.ToArray());
+                + " union all select TypeID,sonnum,ParID,FullName,total from AType where ParID='00001' and deleted<>'1'", c.P.ToArray());
         }
     }
 }

@@ -116,7 +116,7 @@ namespace DBUtility.PhoneInterface
                 c.Tree("TypeID", ParID).Add("and sonnum=0 and (UserCode like '%'+" + v + "+'%' or FullName like '%'+" + v + "+'%' or PyCode like '%'+" + v + "+'%' or Entrycode like '%'+" + v + "+'%')");
             }
             return c.Run(DbName, "select TypeID as typeid,ParID as parid,sonnum,UserCode as usercode,FullName as fullname,Standard,Type,Area,PyCode as pnamepy,"
-                + "Entrycode as BarCode,Unit1,Comment as comment from PType where deleted=0 and TypeID<>'00000'{0} order by UserCode");
+                + "Entrycode as BarCode,Unit1,Comment as comment from PType where deleted<>'1' and TypeID<>'00000'{0} order by UserCode");
         }
 
         /// <summary>

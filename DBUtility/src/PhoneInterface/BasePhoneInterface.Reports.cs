@@ -139,7 +139,7 @@ namespace DBUtility.PhoneInterface
                 ? "d.sonnum=0 and d.TypeID like case when " + p + "='00000' then '' else " + p + " end+'%'"
                 : "d.ParID=" + p;
             string sql = "select " + cols + "," + aggs + " from " + dim + " d left join (" + fact + ") f on f." + keyCol
-                + " like d.TypeID+'%' where d.deleted=0 and d.TypeID<>'00000' and " + where
+                + " like d.TypeID+'%' where d.deleted<>'1' and d.TypeID<>'00000' and " + where
                 + " group by " + groupCols + (string.IsNullOrEmpty(having) ? "" : " having " + having) + order;
             return Q(DbName, sql, c.P.ToArray());
         }

@@ -61,7 +61,7 @@ namespace DBUtility.PhoneInterface
                 : "'' as ColorID,'' as ColorName,'' as SizeId,'' as SizeName,") + StockAggs
                 + " from PType d join (" + fact + ") f on f.PTypeID like d.TypeID+'%'"
                 + (Detail == 1 ? " left join Color co on co.ColorID=f.ColorID left join Size si on si.SizeID=f.SizeID" : "")
-                + " where d.deleted=0 and " + (None(PTypeID_) ? "d.ParID='00000'" : "d.ParID=" + c.Par(PTypeID_.Trim()))
+                + " where d.deleted<>'1' and " + (None(PTypeID_) ? "d.ParID='00000'" : "d.ParID=" + c.Par(PTypeID_.Trim()))
                 + " group by " + PGroup + by + (Detail == 1 ? ",co.Name,si.Name" : "")
                 + (NotZero == 1 ? " having isnull(sum(f.Qty),0)<>0" : "") + " order by d.UserCode" + by;
             return Q(DbName, sql, c.P.ToArray());
@@ -174,7 +174,7 @@ namespace DBUtility.PhoneInterface
             string cd = detail ? ",f.ColorID,isnull(co.Name,'') as ColorName,f.SizeID,isnull(si.Name,'') as SizeName" : "";
             string gd = detail ? ",f.ColorID,co.Name,f.SizeID,si.Name" : "";
             string jd = detail ? " left join Color co on co.ColorID=f.ColorID left join Size si on si.SizeID=f.SizeID" : "";
-            string from = " from PType d join (" + fact + ") f on f.PTypeID like d.TypeID+'%'" + jd + " where d.deleted=0 and d.ParID=" + par;
+            string from = " from PType d join (" + fact + ") f on f.PTypeID like d.TypeID+'%'" + jd + " where d.deleted<>'1' and d.ParID=" + par;
             object[] ps = c.P.ToArray();
             dtnum = Q(DbName, "select d.TypeID as PTypeID_,k.TypeID as KTypeID_,k.FullName as KTypeName" + cd + ",sum(f.Qty) as Qty,sum(f.Total) as Total"
                 + from.Replace(" where d.deleted", " join Stock k on k.TypeID=f.KTypeID where d.deleted") + " group by d.TypeID,k.TypeID,k.FullName,k.UserCode" + gd + " order by k.UserCode", ps);
