@@ -8,7 +8,7 @@ namespace DBUtility.PhoneInterface
     /// <summary>
     /// 手机报表的公用部分：查询、条件拼接、排序、树形汇总
     /// ERP 表按分销版（PType/BType/Employee/Stock/AType，BillIndex+SaleBill/BuyBill）读取；
-    /// 服装版（EditionName 含 FZ）的单据在 DlyNdx/BakDly，库存的颜色尺码在 GoodsStockDetail。
+    /// 服装版（EditionName 含 FZ）的单据在 DlyNdx/DlySale（账户 DlyA），库存的颜色尺码在 GoodsStockDetail。
     /// 调用方自行分页（第 1 页 18 行，以后每页 20 行），这里返回全部行。
     /// </summary>
     public partial class BasePhoneInterface
