@@ -1,0 +1,430 @@
+// stubs/SqlServer: turns the T-SQL forms this project's statements use into SQLite SQL (and nothing beyond):
+// TOP n, WITH(NOLOCK), N'..', + between strings, ISNULL/GETDATE/LEN/CHARINDEX/SUBSTRING/LEFT/RIGHT/CONVERT/CAST/
+// DATEDIFF/DATEADD/DATEPART/NEWID/ISNUMERIC/OBJECT_ID, @@IDENTITY, db.dbo.table names, sysobjects/syscolumns/
+// sysdatabases, CREATE TABLE (IDENTITY, DEFAULT, constraints), ALTER TABLE ADD/DROP, SELECT INTO, TRUNCATE.
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Text;
+using System.Text.RegularExpressions;
+
+namespace SqlServerStub
+{
+    /// <summary>A token (K: w word, q [name], s 'text', n number, p @var, v @@var, o symbol) or a node (g (..), c CASE..END, x SQLite text).</summary>
+    class Tok
+    {
+        public char K; public string S; public List<Tok> Kids; public bool Str;
+        public Tok(char k, string s) { K = k; S = s; }
+    }
+
+    partial class Engine
+    {
+        const string Now = "strftime('%Y-%m-%d %H:%M:%f','now','localtime')";
+
+        static readonly HashSet<string> Keywords = new HashSet<string>(StringComparer.OrdinalIgnoreCase)
+        { "SELECT", "FROM", "WHERE", "AND", "OR", "NOT", "ON", "AS", "SET", "THEN", "ELSE", "WHEN", "END", "CASE", "IS",
+          "IN", "LIKE", "BETWEEN", "GROUP", "ORDER", "BY", "HAVING", "UNION", "ALL", "ASC", "DESC", "JOIN", "INNER",
+          "LEFT", "RIGHT", "OUTER", "CROSS", "FULL", "DISTINCT", "INTO", "VALUES", "UPDATE", "DELETE", "INSERT", "EXISTS",
+          "ESCAPE", "TOP", "WITH", "CREATE", "TABLE", "ALTER", "DROP", "ADD", "COLUMN", "PRIMARY", "KEY", "DEFAULT",
+          "CONSTRAINT", "IDENTITY", "REFERENCES", "FOREIGN", "UNIQUE", "INDEX", "CLUSTERED", "NONCLUSTERED", "COLLATE",
+          "NULL", "LIMIT", "IF", "BEGIN", "WHILE", "EXEC", "DECLARE", "USE", "TRUNCATE", "PERCENT", "EXCEPT", "INTERSECT", "OVER" };
+
+        static readonly HashSet<string> Hints = new HashSet<string>(StringComparer.OrdinalIgnoreCase)
+        { "NOLOCK", "ROWLOCK", "UPDLOCK", "READPAST", "HOLDLOCK", "TABLOCK", "TABLOCKX", "PAGLOCK", "XLOCK", "READUNCOMMITTED" };
+
+        static List<Tok> Lex(string s)
+        {
+            var l = new List<Tok>(); int i = 0, n = s.Length;
+            Func<char, bool> idc = ch => char.IsLetterOrDigit(ch) || ch == '_' || ch == '$' || ch == '#' || ch == '@' || ch > 127;
+            while (i < n)
+            {
+                char c = s[i];
+                if (char.IsWhiteSpace(c)) { i++; continue; }
+                if (c == '-' && i + 1 < n && s[i + 1] == '-') { while (i < n && s[i] != '\n') i++; continue; }
+                if (c == '/' && i + 1 < n && s[i + 1] == '*') { int e = s.IndexOf("*/", i + 2, StringComparison.Ordinal); i = e < 0 ? n : e + 2; continue; }
+                if ((c == 'N' || c == 'n') && i + 1 < n && s[i + 1] == '\'') { i++; c = '\''; }
+                int st = i;
+                if (c == '\'')
+                {
+                    i++;
+                    while (i < n) { if (s[i] == '\'') { if (i + 1 < n && s[i + 1] == '\'') i += 2; else break; } else i++; }
+                    i = Math.Min(i + 1, n);
+                    l.Add(new Tok('s', s.Substring(st, i - st)));
+                }
+                else if (c == '[' || c == '"')
+                {
+                    char close = c == '[' ? ']' : '"';
+                    int e = s.IndexOf(close, i + 1); if (e < 0) e = n - 1;
+                    l.Add(new Tok('q', "[" + s.Substring(i + 1, e - i - 1) + "]")); i = e + 1;
+                }
+                else if (c == '@')
+                {
+                    i++; bool sys = i < n && s[i] == '@'; if (sys) i++;
+                    while (i < n && idc(s[i])) i++;
+                    l.Add(new Tok(sys ? 'v' : 'p', s.Substring(st, i - st)));
+                }
+                else if (c == '0' && i + 1 < n && (s[i + 1] == 'x' || s[i + 1] == 'X'))
+                {
+                    i += 2; while (i < n && Uri.IsHexDigit(s[i])) i++;
+                    l.Add(new Tok('n', "X'" + s.Substring(st + 2, i - st - 2) + "'"));
+                }
+                else if (char.IsDigit(c) || (c == '.' && i + 1 < n && char.IsDigit(s[i + 1])))
+                {
+                    while (i < n && (char.IsDigit(s[i]) || s[i] == '.' || ((s[i] == 'e' || s[i] == 'E') && i + 1 < n && (char.IsDigit(s[i + 1]) || s[i + 1] == '-' || s[i + 1] == '+'))))
+                        i += (s[i] == 'e' || s[i] == 'E') ? 2 : 1;
+                    l.Add(new Tok('n', s.Substring(st, i - st)));
+                }
+                else if (idc(c))
+                {
+                    while (i < n && idc(s[i])) i++;
+                    string w = s.Substring(st, i - st);
+                    l.Add(w[0] == '#' ? new Tok('q', "[" + w + "]") : new Tok('w', w));
+                }
+                else
+                {
+                    string two = i + 1 < n ? s.Substring(i, 2) : "";
+                    if (two == "<=" || two == ">=" || two == "<>" || two == "!=" || two == "||") { l.Add(new Tok('o', two)); i += 2; }
+                    else if (two == "!<" || two == "!>") { l.Add(new Tok('o', two == "!<" ? ">=" : "<=")); i += 2; }
+                    else { l.Add(new Tok('o', c.ToString())); i++; }
+                }
+            }
+            return l;
+        }
+
+        static bool Is(Tok t, string w) => t != null && t.K == 'w' && string.Equals(t.S, w, StringComparison.OrdinalIgnoreCase);
+        static string Up(Tok t) => t != null && t.K == 'w' ? t.S.ToUpperInvariant() : "";
+        static string Unbr(string s) => s.Trim('[', ']', '"');
+        static Tok X(string s, bool str = false) => new Tok('x', s) { Str = str };
+
+        /// <summary>Groups T[a..b) into ( ) and CASE..END nodes.</summary>
+        List<Tok> Tree(int a, int b) { int i = a; return Build(b, ref i, false, false); }
+
+        List<Tok> Build(int end, ref int i, bool paren, bool cas)
+        {
+            var l = new List<Tok>();
+            while (i < end)
+            {
+                var t = T[i++];
+                if (t.K == 'o' && t.S == ")") { if (paren) return l; continue; }
+                if (t.K == 'o' && t.S == "(") { l.Add(new Tok('g', "") { Kids = Build(end, ref i, true, false) }); continue; }
+                if (Is(t, "CASE"))
+                {
+                    var k = Build(end, ref i, false, true);
+                    k.Insert(0, new Tok('w', "CASE")); k.Add(new Tok('w', "END"));
+                    l.Add(new Tok('c', "") { Kids = k }); continue;
+                }
+                if (cas && Is(t, "END")) return l;
+                l.Add(t);
+            }
+            return l;
+        }
+
+        static List<List<Tok>> Split(List<Tok> ns)
+        {
+            var r = new List<List<Tok>> { new List<Tok>() };
+            foreach (var t in ns) { if (t.K == 'o' && t.S == ",") r.Add(new List<Tok>()); else r[r.Count - 1].Add(t); }
+            return r;
+        }
+
+        string Translate(int a, int b, bool expr) => Emit(Tree(a, b));
+
+        /// <summary>The SQLite statements for the plain T-SQL statement T[a..b).</summary>
+        List<string> Statements(int a, int b)
+        {
+            var ns = Tree(a, b); string u = Up(ns[0]), n1 = ns.Count > 1 ? Up(ns[1]) : "";
+            switch (u)
+            {
+                case "SELECT":
+                    int into = ns.FindIndex(t => Is(t, "INTO"));
+                    if (into > 0)
+                    {
+                        int from = ns.FindIndex(into, t => Is(t, "FROM")); if (from < 0) from = ns.Count;
+                        var name = ns.GetRange(into + 1, from - into - 1);
+                        var l = new List<Tok> { new Tok('w', "CREATE") };
+                        if (name[0].S.StartsWith("[#")) l.Add(new Tok('w', "TEMP"));
+                        l.Add(new Tok('w', "TABLE")); l.AddRange(name); l.Add(new Tok('w', "AS"));
+                        l.AddRange(ns.GetRange(0, into)); l.AddRange(ns.Skip(from));
+                        ns = l;
+                    }
+                    break;
+                case "INSERT": if (n1 != "INTO") ns.Insert(1, new Tok('w', "INTO")); break;
+                case "DELETE": if (n1 != "FROM") ns.Insert(1, new Tok('w', "FROM")); break;
+                case "TRUNCATE": return new List<string> { "DELETE FROM " + Emit(ns.Skip(2).ToList()) };
+                case "CREATE":
+                    if (n1 == "TABLE") return new List<string> { CreateTable(ns) };
+                    ns.RemoveAll(t => Is(t, "CLUSTERED") || Is(t, "NONCLUSTERED"));
+                    if (ns.Any(t => Is(t, "INDEX")))
+                    {
+                        int on = ns.FindIndex(t => Is(t, "ON")), g = ns.FindIndex(Math.Max(on, 0), t => t.K == 'g');
+                        if (g > 0) ns = ns.Take(g + 1).ToList();
+                    }
+                    break;
+                case "ALTER": if (n1 == "TABLE") return AlterTable(ns); break;
+                case "DROP":
+                    if (n1 == "INDEX")
+                    {
+                        var nm = ns[2].S; int dot = ns.Count > 3 && ns[3].S == "." ? 4 : 2;
+                        return new List<string> { "DROP INDEX " + ns[dot].S };
+                    }
+                    break;
+            }
+            return new List<string> { Emit(ns) };
+        }
+
+        string CreateTable(List<Tok> ns)
+        {
+            int gi = ns.FindIndex(t => t.K == 'g');
+            string name = Emit(ns.GetRange(2, gi - 2));
+            var defs = Split(ns[gi].Kids);
+            string ident = null;
+            foreach (var d in defs) if (d.Count > 0 && d.Any(t => Is(t, "IDENTITY"))) ident = Unbr(d[0].S);
+            var outDefs = defs.Where(d => d.Count > 0).Select(d => Def(d, ident, false)).Where(s => s != null);
+            return "CREATE " + (name.StartsWith("[#") ? "TEMP " : "") + "TABLE " + name + " (" + string.Join(", ", outDefs) + ")";
+        }
+
+        List<string> AlterTable(List<Tok> ns)
+        {
+            int k = ns.FindIndex(2, t => Is(t, "ADD") || Is(t, "ALTER") || Is(t, "DROP"));
+            string name = Emit(ns.GetRange(2, k - 2)), act = Up(ns[k]), next = k + 1 < ns.Count ? Up(ns[k + 1]) : "";
+            var r = new List<string>();
+            if (act == "ADD" && next != "CONSTRAINT" && next != "PRIMARY" && next != "UNIQUE" && next != "FOREIGN" && next != "CHECK")
+                foreach (var d in Split(ns.Skip(k + 1).ToList())) r.Add("ALTER TABLE " + name + " ADD COLUMN " + Def(d, null, true));
+            else if (act == "DROP" && next == "COLUMN")
+                foreach (var d in Split(ns.Skip(k + 2).ToList())) r.Add("ALTER TABLE " + name + " DROP COLUMN " + d[0].S);
+            // ALTER COLUMN, ADD/DROP CONSTRAINT: SQLite types are dynamic and constraints are not kept: nothing to do.
+            return r;
+        }
+
+        /// <summary>A column or table constraint definition of CREATE TABLE / ALTER TABLE ADD.</summary>
+        string Def(List<Tok> d, string ident, bool alter)
+        {
+            string f = Up(d[0]);
+            if (f == "CONSTRAINT") { d = d.Skip(2).ToList(); f = Up(d[0]); }
+            if (f == "PRIMARY" || f == "UNIQUE")
+            {
+                var g = d.FirstOrDefault(t => t.K == 'g');
+                if (g == null) return null;
+                var cols = Split(g.Kids).Select(c => Unbr(c[0].S)).ToList();
+                if (ident != null && cols.Count == 1 && cols[0].Equals(ident, StringComparison.OrdinalIgnoreCase)) return null;
+                return (f == "PRIMARY" && ident == null ? "PRIMARY KEY" : "UNIQUE") + " (" + string.Join(", ", cols.Select(c => "[" + c + "]")) + ")";
+            }
+            if (f == "FOREIGN" || f == "CHECK" || f == "INDEX") return null;
+            string col = d[0].S, type = ""; int i = 1;
+            if (i < d.Count && ((d[i].K == 'w' && !Keywords.Contains(d[i].S)) || d[i].K == 'q'))
+            {
+                type = Unbr(d[i].S).ToLowerInvariant(); i++;
+                if (i < d.Count && d[i].K == 'g')
+                {
+                    string len = string.Join("", d[i].Kids.Select(t => t.S));
+                    if (!len.Equals("max", StringComparison.OrdinalIgnoreCase)) type += "(" + len + ")";
+                    i++;
+                }
+            }
+            bool idn = false, pk = false, uq = false; var extra = new List<string>();
+            for (; i < d.Count; i++)
+            {
+                string u = Up(d[i]);
+                if (u == "IDENTITY") { idn = true; if (i + 1 < d.Count && d[i + 1].K == 'g') i++; }
+                else if (u == "NOT") { extra.Add("NOT NULL"); i++; }
+                else if (u == "PRIMARY") { pk = true; i++; }
+                else if (u == "UNIQUE") uq = true;
+                else if (u == "CONSTRAINT" || u == "COLLATE") i++;
+                else if (u == "CHECK") i++;
+                else if (u == "REFERENCES") { i++; if (i + 1 < d.Count && d[i + 1].K == 'g') i++; }
+                else if (u == "DEFAULT")
+                {
+                    i++; string e;
+                    if (d[i].K == 'o' && (d[i].S == "-" || d[i].S == "+")) { e = d[i].S + d[i + 1].S; i++; }
+                    else if (d[i].K == 'w' && i + 1 < d.Count && d[i + 1].K == 'g') { e = "(" + Emit(d.GetRange(i, 2)) + ")"; i++; }
+                    else e = d[i].K == 'g' ? "(" + Emit(d[i].Kids) + ")" : Emit(new List<Tok> { d[i] });
+                    if (alter) e = e.Replace(Now, "'" + Conv.DateText(DateTime.Now) + "'");
+                    extra.Add("DEFAULT " + e);
+                }
+            }
+            if (idn) return col + " INTEGER PRIMARY KEY AUTOINCREMENT";
+            bool chr = Regex.IsMatch(type, "char|text|sysname|uniqueidentifier|xml");
+            return col + (type.Length > 0 ? " t_" + type : "") + (chr ? " COLLATE NOCASE" : "") + (pk ? (ident != null ? " UNIQUE" : " PRIMARY KEY") : "") + (uq ? " UNIQUE" : "") + (extra.Count > 0 ? " " + string.Join(" ", extra) : "");
+        }
+
+        /// <summary>Translates a token list (a statement, an expression or the inside of parentheses).</summary>
+        string Emit(List<Tok> ns)
+        {
+            var o = new List<Tok>(); string limit = null;
+            for (int i = 0; i < ns.Count; i++)
+            {
+                var n = ns[i];
+                if (Is(n, "TOP") && i > 0 && (Is(ns[i - 1], "SELECT") || Is(ns[i - 1], "DISTINCT")) && i + 1 < ns.Count)
+                {
+                    var a = ns[++i]; limit = a.K == 'g' ? Emit(a.Kids) : a.K == 'p' ? a.S.ToLowerInvariant() : a.S;
+                    if (i + 1 < ns.Count && Is(ns[i + 1], "PERCENT")) { i++; limit = null; }
+                    continue;
+                }
+                if (Is(n, "WITH") && i + 1 < ns.Count && Hint(ns[i + 1])) { i++; continue; }
+                if (Hint(n)) continue;
+                if (n.K == 'v') { o.Add(X(SysVar(n.S))); continue; }
+                if (n.K == 'w' && i + 1 < ns.Count && ns[i + 1].K == 'g' && (!Keywords.Contains(n.S) || Is(n, "LEFT") || Is(n, "RIGHT")))
+                {
+                    o.Add(Func(n.S, ns[i + 1].Kids)); i++; continue;
+                }
+                if ((n.K == 'w' && !Keywords.Contains(n.S)) || n.K == 'q')
+                {
+                    var parts = new List<string> { n.S }; int j = i;
+                    while (j + 2 < ns.Count && ns[j + 1].K == 'o' && ns[j + 1].S == ".")
+                    {
+                        var nx = ns[j + 2];
+                        if (nx.K == 'w' || nx.K == 'q') { parts.Add(nx.S); j += 2; }
+                        else if (nx.K == 'o' && nx.S == ".") { parts.Add(""); j += 1; }
+                        else if (nx.K == 'o' && nx.S == "*") { parts.Add("*"); j += 2; break; }
+                        else break;
+                    }
+                    bool alias = j + 1 < ns.Count && ((ns[j + 1].K == 'w' && !Keywords.Contains(ns[j + 1].S)) || Is(ns[j + 1], "AS"));
+                    o.Add(X(Name(parts, alias))); i = j; continue;
+                }
+                o.Add(n);
+            }
+            var s = Chain(o);
+            return limit != null ? s + " LIMIT " + limit : s;
+        }
+
+        static bool Hint(Tok g) => g.K == 'g' && g.Kids.Count > 0 && g.Kids.All(t => (t.K == 'o' && t.S == ",") || (t.K == 'w' && Hints.Contains(t.S)));
+
+        string SysVar(string v)
+        {
+            switch (v.ToUpperInvariant())
+            {
+                case "@@IDENTITY": return "last_insert_rowid()";
+                case "@@ROWCOUNT": return "changes()";
+                case "@@ERROR": return "0";
+                case "@@TRANCOUNT": return TxId != 0 ? "1" : "0";
+                case "@@VERSION": return "'Microsoft SQL Server stand-in (SQLite)'";
+                case "@@SPID": return "1";
+            }
+            throw new Exception(v + " is not available in this stand-in");
+        }
+
+        static readonly string[] SysTables = { "sysobjects", "syscolumns", "sysdatabases" };
+
+        /// <summary>A table or column name: db.dbo.t / dbo.t / db..t / [t] / alias.col; system tables become subqueries.</summary>
+        string Name(List<string> p, bool alias)
+        {
+            string obj = p[p.Count - 1];
+            if (p.Count == 2 && !Unbr(p[0]).Equals("dbo", StringComparison.OrdinalIgnoreCase)) return p[0] + "." + obj;
+            string db = p.Count >= 3 ? Unbr(p[p.Count - 3]) : null, sch = Schema(db), bare = Unbr(obj).ToLowerInvariant();
+            if (SysTables.Contains(bare)) return "(" + SysView(bare, sch) + ")" + (alias ? "" : " " + bare);
+            return (sch != "main" ? sch + "." : "") + obj;
+        }
+
+        string SysView(string t, string sch)
+        {
+            if (t == "sysdatabases")
+                return "SELECT column1 AS name, column2 AS dbid FROM (VALUES " + string.Join(", ", Databases().Select((d, k) => "('" + d.Replace("'", "''") + "', " + (k + 1) + ")")) + ")";
+            if (t == "sysobjects")
+                return "SELECT rowid AS id, name, CASE type WHEN 'table' THEN 'U' ELSE 'V' END AS xtype, CASE type WHEN 'table' THEN 'U' ELSE 'V' END AS type, 0 AS uid, 0 AS parent_obj FROM " + sch + ".sqlite_master WHERE type IN ('table','view') AND name NOT LIKE 'sqlite%'";
+            return "SELECT m.rowid AS id, c.name AS name, c.cid + 1 AS colid, 0 AS cdefault, 0 AS xtype, 0 AS length FROM " + sch + ".sqlite_master m, pragma_table_info(m.name, '" + Unbr(sch) + "') c WHERE m.type = 'table'";
+        }
+
+        Tok Func(string name, List<Tok> kids)
+        {
+            var args = Split(kids);
+            Func<int, string> A = k => Emit(args[k]);
+            Func<int, string> All = k => string.Join(", ", args.Skip(k).Select(x => Emit(x)));
+            string l = name.ToLowerInvariant();
+            switch (l)
+            {
+                case "isnull": return X("ifnull(" + All(0) + ")");
+                case "getdate": case "sysdatetime": return X(Now);
+                case "len": return X("length(rtrim(" + A(0) + "))");
+                case "datalength": return X("length(" + A(0) + ")");
+                case "substring": return X("substr(" + All(0) + ")", true);
+                case "charindex": case "isnumeric": return X("t_" + l + "(" + All(0) + ")");
+                case "left": case "right": case "space": case "newid": case "replicate": return X("t_" + l + "(" + All(0) + ")", true);
+                case "ltrim": case "rtrim": case "upper": case "lower": case "replace": return X(l + "(" + All(0) + ")", true);
+                case "datediff": case "dateadd": case "datepart": return X("t_" + l + "('" + args[0][0].S + "', " + All(1) + ")");
+                case "year": case "month": case "day": return X("t_datepart('" + l + "', " + A(0) + ")");
+                case "scope_identity": return X("last_insert_rowid()");
+                case "db_name": return X("'" + Database + "'", true);
+                case "count_big": return X("count(" + A(0) + ")");
+                case "convert":
+                    {
+                        string type = string.Join("", args[0].Select(t => t.K == 'g' ? "(" + string.Join("", t.Kids.Select(k => k.S)) + ")" : Unbr(t.S)));
+                        return X("t_convert(" + A(1) + ", '" + type + "', " + (args.Count > 2 ? A(2) : "NULL") + ")", IsChar(type));
+                    }
+                case "cast":
+                    {
+                        int asI = kids.FindLastIndex(t => Is(t, "AS"));
+                        string type = string.Join("", kids.Skip(asI + 1).Select(t => t.K == 'g' ? "(" + string.Join("", t.Kids.Select(k => k.S)) + ")" : Unbr(t.S)));
+                        return X("t_convert(" + Emit(kids.Take(asI).ToList()) + ", '" + type + "', NULL)", IsChar(type));
+                    }
+                case "object_id":
+                    {
+                        if (args[0].Count != 1 || args[0][0].K != 's') return X("(SELECT rowid FROM main.sqlite_master WHERE name = " + A(0) + ")");
+                        var p = Conv.Unquote(args[0][0].S).Split('.').Select(Unbr).ToList();
+                        string sch = Schema(p.Count >= 3 ? p[0] : null);
+                        return X("(SELECT rowid FROM " + sch + ".sqlite_master WHERE type IN ('table','view') AND name = '" + p[p.Count - 1].Replace("'", "''") + "' COLLATE NOCASE)");
+                    }
+            }
+            return X(name + "(" + Emit(kids) + ")");
+        }
+
+        static bool IsChar(string type) => Regex.IsMatch(type, "char|text", RegexOptions.IgnoreCase);
+
+        static bool Primary(Tok t) => "xsnpgcq".IndexOf(t.K) >= 0 || (t.K == 'w' && (!Keywords.Contains(t.S) || Is(t, "NULL")));
+        static bool Unary(Tok t) => t.K == 'o' && (t.S == "-" || t.S == "+" || t.S == "~");
+
+        static int Term(List<Tok> o, int i)
+        {
+            int j = i; while (j < o.Count && Unary(o[j])) j++;
+            if (j >= o.Count || !Primary(o[j])) return i;
+            j++;
+            while (j < o.Count && o[j].K == 'o' && (o[j].S == "*" || o[j].S == "/" || o[j].S == "%"))
+            {
+                int k = j + 1; while (k < o.Count && Unary(o[k])) k++;
+                if (k >= o.Count || !Primary(o[k])) break;
+                j = k + 1;
+            }
+            return j;
+        }
+
+        /// <summary>Emits the tokens, rewriting a + b chains: || when a side is text, else t_add (which decides at run time).</summary>
+        string Chain(List<Tok> o)
+        {
+            var sb = new List<string>(); int i = 0;
+            while (i < o.Count)
+            {
+                if (i == 0 || !Primary(o[i - 1]))
+                {
+                    int e = Term(o, i);
+                    if (e > i)
+                    {
+                        var terms = new List<int[]> { new[] { i, e } }; var ops = new List<string>(); int j = e;
+                        while (j < o.Count && o[j].K == 'o' && (o[j].S == "+" || o[j].S == "-"))
+                        {
+                            int e2 = Term(o, j + 1); if (e2 <= j + 1) break;
+                            ops.Add(o[j].S); terms.Add(new[] { j + 1, e2 }); j = e2;
+                        }
+                        if (ops.Contains("+"))
+                        {
+                            Func<int[], string> flat = r => string.Join(" ", o.Skip(r[0]).Take(r[1] - r[0]).Select(Text));
+                            Func<int[], bool> str = r => r[1] - r[0] == 1 && (o[r[0]].K == 's' || o[r[0]].Str);
+                            string acc = flat(terms[0]); bool isStr = str(terms[0]);
+                            for (int k = 0; k < ops.Count; k++)
+                            {
+                                string t = flat(terms[k + 1]); bool s2 = str(terms[k + 1]);
+                                if (ops[k] == "-") { acc = "(" + acc + " - " + t + ")"; isStr = false; }
+                                else if (isStr || s2) { acc = "(" + acc + " || " + t + ")"; isStr = true; }
+                                else acc = "t_add(" + acc + ", " + t + ")";
+                            }
+                            sb.Add(acc); i = j; continue;
+                        }
+                    }
+                }
+                sb.Add(Text(o[i])); i++;
+            }
+            var r2 = new StringBuilder();
+            foreach (var s in sb) { if (r2.Length > 0 && s != "." && r2[r2.Length - 1] != '.') r2.Append(' '); r2.Append(s); }
+            return r2.ToString();
+        }
+
+        string Text(Tok t) => t.K == 'g' ? "(" + Emit(t.Kids) + ")" : t.K == 'c' ? Emit(t.Kids) : t.K == 'p' ? t.S.ToLowerInvariant() : t.S;
+    }
+}
