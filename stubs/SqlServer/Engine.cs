@@ -70,6 +70,7 @@ namespace SqlServerStub
             if (string.IsNullOrEmpty(db) || db.Equals(Database, StringComparison.OrdinalIgnoreCase)) return "main";
             if (db.Equals("tempdb", StringComparison.OrdinalIgnoreCase)) return "temp";
             string real; var file = DbFile(db, out real);
+            if (!File.Exists(file)) throw new Exception("Database '" + db + "' does not exist. Make sure that the name is entered correctly.");
             var alias = "[" + real.ToLowerInvariant() + "]";
             if (attached.Add(real))
             {
@@ -134,7 +135,7 @@ namespace SqlServerStub
                 if (u == "SELECT" && (prev == "UNION" || prev == "ALL" || prev == "EXCEPT" || prev == "INTERSECT" || prev == "AS")) continue;
                 if (u == "SELECT" && first == "INSERT" && !sel) { sel = true; continue; }
                 if (u == "SET" && first == "UPDATE") continue;
-                if (first == "ALTER" && (u == "DROP" || u == "SET")) continue;
+                if (first == "ALTER" && (u == "DROP" || u == "SET" || (u == "ALTER" && U(j + 1) == "COLUMN"))) continue;
                 if ((u == "BEGIN" || u == "COMMIT" || u == "ROLLBACK") && j == i + 1) continue;
                 if (first == "DELETE" && u == "FROM") continue;
                 return j;
@@ -185,6 +186,11 @@ namespace SqlServerStub
 
         bool Cond(int a, int b)
         {
+            try { return Cond1(a, b); } catch (Exception e) when (!(e is StmtException)) { throw Fail(e, a - 1, b); }
+        }
+
+        bool Cond1(int a, int b)
+        {
             var r = Query("SELECT CASE WHEN " + Translate(a, b, true) + " THEN 1 ELSE 0 END", a, b);
             return r.Rows.Count > 0 && Conv.ToLong(r.Rows[0][0]) == 1;
         }
@@ -200,7 +206,6 @@ namespace SqlServerStub
         {
             if (a >= b) return;
             string u = U(a), n1 = U(a + 1);
-            string text = string.Join(" ", T.Skip(a).Take(b - a).Select(t => t.S));
             try
             {
                 switch (u)
@@ -266,11 +271,14 @@ namespace SqlServerStub
                     if (k == list.Count - 1) emit(r);
                 }
             }
-            catch (ReturnSignal) { throw; }
-            catch (Exception e) when (!(e is StmtException))
-            {
-                throw new StmtException(e.Message.Replace("SQLite error", "").Trim() + " [statement: " + (text.Length > 600 ? text.Substring(0, 600) + " ..." : text) + "]");
-            }
+            catch (Exception e) when (!(e is StmtException || e is ReturnSignal)) { throw Fail(e, a, b); }
+        }
+
+        /// <summary>The error for the caller: SQLite's message and the T-SQL statement that failed.</summary>
+        Exception Fail(Exception e, int a, int b)
+        {
+            string text = string.Join(" ", T.Skip(a).Take(b - a).Select(t => t.S));
+            return new StmtException(e.Message.Replace("SQLite error", "").Trim() + " [statement: " + (text.Length > 600 ? text.Substring(0, 600) + " ..." : text) + "]");
         }
 
         void Rename(int a, int b)
@@ -308,7 +316,13 @@ namespace SqlServerStub
                             r.Rows.Add(row);
                         }
                         r.Cols = new Col[rd.FieldCount];
-                        for (int i = 0; i < r.Cols.Length; i++) r.Cols[i] = Type(rd.GetName(i), rd.GetDataTypeName(i), r.Rows, i);
+                        for (int i = 0; i < r.Cols.Length; i++)
+                        {
+                            r.Cols[i] = Type(rd.GetName(i), rd.GetDataTypeName(i), r.Rows, i);
+                            // an expression without alias has no name in SQL Server (the DataTable calls it Column1)
+                            string nm = r.Cols[i].Name;
+                            if (nm.IndexOfAny("()|' *+-/".ToCharArray()) >= 0 && !T.Skip(a).Take(b - a).Any(t => Unbr(t.S) == nm)) r.Cols[i].Name = "";
+                        }
                         r.Count = r.Rows.Count;
                     }
                     else { rd.Close(); r.Count = rd.RecordsAffected; }

@@ -147,7 +147,19 @@ namespace SqlServerStub
                         ns = l;
                     }
                     break;
-                case "INSERT": if (n1 != "INTO") ns.Insert(1, new Tok('w', "INTO")); break;
+                case "INSERT":
+                    if (n1 != "INTO") ns.Insert(1, new Tok('w', "INTO"));
+                    int vi = ns.FindIndex(t => Is(t, "VALUES") || Is(t, "SELECT"));
+                    if (vi > 2 && ns[vi - 1].K != 'g')
+                    {
+                        // no column list: SQL Server leaves out the IDENTITY column, so name the others.
+                        var tn = ns.GetRange(2, vi - 2); string tname = Emit(tn), sch = "main";
+                        int dot = tname.LastIndexOf('.'); if (dot > 0) { sch = tname.Substring(0, dot); tname = tname.Substring(dot + 1); }
+                        var cols = Query("SELECT name, type, pk FROM pragma_table_info('" + Unbr(tname).Replace("'", "''") + "', '" + Unbr(sch) + "')", 0, 0).Rows;
+                        if (cols.Any(c => Conv.ToLong(c[2]) == 1 && Conv.ToStr(c[1]) == "INTEGER"))
+                            ns.Insert(vi, new Tok('x', "(" + string.Join(", ", cols.Where(c => !(Conv.ToLong(c[2]) == 1 && Conv.ToStr(c[1]) == "INTEGER")).Select(c => "[" + c[0] + "]")) + ")"));
+                    }
+                    break;
                 case "DELETE": if (n1 != "FROM") ns.Insert(1, new Tok('w', "FROM")); break;
                 case "TRUNCATE": return new List<string> { "DELETE FROM " + Emit(ns.Skip(2).ToList()) };
                 case "CREATE":
@@ -187,7 +199,7 @@ namespace SqlServerStub
             int k = ns.FindIndex(2, t => Is(t, "ADD") || Is(t, "ALTER") || Is(t, "DROP"));
             string name = Emit(ns.GetRange(2, k - 2)), act = Up(ns[k]), next = k + 1 < ns.Count ? Up(ns[k + 1]) : "";
             var r = new List<string>();
-            if (act == "ADD" && next != "CONSTRAINT" && next != "PRIMARY" && next != "UNIQUE" && next != "FOREIGN" && next != "CHECK")
+            if (act == "ADD" && next != "CONSTRAINT" && next != "PRIMARY" && next != "UNIQUE" && next != "FOREIGN" && next != "CHECK" && next != "DEFAULT")
                 foreach (var d in Split(ns.Skip(k + 1).ToList())) r.Add("ALTER TABLE " + name + " ADD COLUMN " + Def(d, null, true));
             else if (act == "DROP" && next == "COLUMN")
                 foreach (var d in Split(ns.Skip(k + 2).ToList())) r.Add("ALTER TABLE " + name + " DROP COLUMN " + d[0].S);
@@ -226,6 +238,11 @@ namespace SqlServerStub
                 string u = Up(d[i]);
                 if (u == "IDENTITY") { idn = true; if (i + 1 < d.Count && d[i + 1].K == 'g') i++; }
                 else if (u == "NOT") { extra.Add("NOT NULL"); i++; }
+                else if ((u == "PRIMARY" || u == "UNIQUE") && d.Skip(i).Take(4).Any(t => t.K == 'g'))
+                {
+                    string tc = Def(d.Skip(i).ToList(), ident, alter); // a table constraint written without a comma
+                    return Def(d.Take(i).ToList(), ident, alter) + (tc == null ? "" : ", " + tc);
+                }
                 else if (u == "PRIMARY") { pk = true; i++; }
                 else if (u == "UNIQUE") uq = true;
                 else if (u == "CONSTRAINT" || u == "COLLATE") i++;
@@ -302,13 +319,16 @@ namespace SqlServerStub
             throw new Exception(v + " is not available in this stand-in");
         }
 
-        static readonly string[] SysTables = { "sysobjects", "syscolumns", "sysdatabases" };
+        static readonly string[] SysTables = { "sysobjects", "syscolumns", "sysdatabases", "sysindexes" };
 
         /// <summary>A table or column name: db.dbo.t / dbo.t / db..t / [t] / alias.col; system tables become subqueries.</summary>
         string Name(List<string> p, bool alias)
         {
             string obj = p[p.Count - 1];
-            if (p.Count == 2 && !Unbr(p[0]).Equals("dbo", StringComparison.OrdinalIgnoreCase)) return p[0] + "." + obj;
+            Func<string, bool> dbo = x => x == "" || Unbr(x).Equals("dbo", StringComparison.OrdinalIgnoreCase);
+            if (p.Count == 4) return (Schema(Unbr(p[0])) == "main" ? "" : Schema(Unbr(p[0])) + ".") + p[2] + "." + obj;
+            if (p.Count == 3 && dbo(p[0])) return p[1] + "." + obj;
+            if (p.Count == 2 && !dbo(p[0])) return p[0] + "." + obj;
             string db = p.Count >= 3 ? Unbr(p[p.Count - 3]) : null, sch = Schema(db), bare = Unbr(obj).ToLowerInvariant();
             if (SysTables.Contains(bare)) return "(" + SysView(bare, sch) + ")" + (alias ? "" : " " + bare);
             return (sch != "main" ? sch + "." : "") + obj;
@@ -319,8 +339,10 @@ namespace SqlServerStub
             if (t == "sysdatabases")
                 return "SELECT column1 AS name, column2 AS dbid FROM (VALUES " + string.Join(", ", Databases().Select((d, k) => "('" + d.Replace("'", "''") + "', " + (k + 1) + ")")) + ")";
             if (t == "sysobjects")
-                return "SELECT rowid AS id, name, CASE type WHEN 'table' THEN 'U' ELSE 'V' END AS xtype, CASE type WHEN 'table' THEN 'U' ELSE 'V' END AS type, 0 AS uid, 0 AS parent_obj FROM " + sch + ".sqlite_master WHERE type IN ('table','view') AND name NOT LIKE 'sqlite%'";
-            return "SELECT m.rowid AS id, c.name AS name, c.cid + 1 AS colid, 0 AS cdefault, 0 AS xtype, 0 AS length FROM " + sch + ".sqlite_master m, pragma_table_info(m.name, '" + Unbr(sch) + "') c WHERE m.type = 'table'";
+                return "SELECT rowid AS id, name COLLATE NOCASE AS name, CASE type WHEN 'table' THEN 'U' ELSE 'V' END AS xtype, CASE type WHEN 'table' THEN 'U' ELSE 'V' END AS type, 0 AS uid, 0 AS parent_obj FROM " + sch + ".sqlite_master WHERE type IN ('table','view') AND name NOT LIKE 'sqlite%'";
+            if (t == "sysindexes")
+                return "SELECT (SELECT rowid FROM " + sch + ".sqlite_master t WHERE t.type = 'table' AND t.name = i.tbl_name) AS id, i.name COLLATE NOCASE AS name FROM " + sch + ".sqlite_master i WHERE i.type = 'index'";
+            return "SELECT m.rowid AS id, c.name COLLATE NOCASE AS name, c.cid + 1 AS colid, 0 AS cdefault, 0 AS xtype, 0 AS length FROM " + sch + ".sqlite_master m, pragma_table_info(m.name, '" + Unbr(sch) + "') c WHERE m.type = 'table'";
         }
 
         Tok Func(string name, List<Tok> kids)
