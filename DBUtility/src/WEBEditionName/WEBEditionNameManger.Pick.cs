@@ -108,7 +108,7 @@ namespace DBUtility.WEBEditionName
         private string BJoin(string on)
         {
             string[] c = BCols();
-            return " left join btype b on b." + c[0] + "=" + on + c[8];
+            return " left join btype b on b." + c[0] + "=" + on + " and b.deleted!='1'" + c[8];
         }
 
         /// <summary>
