@@ -323,7 +323,7 @@ namespace DBUtility.WEBEditionName
                 w = selType == "0" ? " and LoginCode like '%'+@key+'%'" : selType == "1" ? " and LoginName like '%'+@key+'%'"
                     : " and (LoginCode like '%'+@key+'%' or LoginName like '%'+@key+'%')";
             }
-            return Tab(DbName, "select '0' sonnum,LoginID typeId,LoginCode usercode,LoginName fullname,FullName,EFullName from Belrator_User "
+            return Tab(DbName, "select '0' sonnum,LoginID typeId,LoginCode usercode,LoginName fullname,ETypeID_,EFullName from Belrator_User "
                 + "where IsStop='0' and Deleted='0' and LoginID!=''" + w + " order by LoginCode", "@key", nameORcode ?? "");
         }
         #endregion

@@ -562,11 +562,11 @@ namespace DBUtility.WEBEditionName
 
         #region 权限、备忘与日程
         /// <summary>
-        /// 登录员列表（分页），systype 为用户类型，同 006 Belrator_DelarsUser.GetBelratorUser 的列
+        /// 登录员列表（分页），systype 为用户类型；列同 006 Belrator_DelarsUser.GetBelratorUser（不取与 fullname 重名的 FullName）
         /// </summary>
         public DataTable GetBelratorUser(int page, int pagesize, out int Total, string systype, string DbName)
         {
-            return Page(DbName, page, pagesize, out Total, "'0' sonnum,LoginID etypeid,LoginCode usercode,LoginName fullname,TypeID_,FullName,ETypeID_,EFullName,IsStop,Deleted",
+            return Page(DbName, page, pagesize, out Total, "'0' sonnum,LoginID etypeid,LoginCode usercode,LoginName fullname,TypeID_,ETypeID_,EFullName,IsStop,Deleted",
                 "from Belrator_User where IsStop='0' and Deleted='0' and LoginID!='' and SysType=@systype", "order by LoginCode", "@systype", systype ?? "");
         }
 
