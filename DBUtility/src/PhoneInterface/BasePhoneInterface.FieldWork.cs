@@ -1,0 +1,290 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Data.SqlClient;
+
+namespace DBUtility.PhoneInterface
+{
+    /// <summary>
+    /// 外勤数据层的公用 SQL 助手：参数按位置写作 @p0、@p1 …
+    /// </summary>
+    internal static class FieldSql
+    {
+        private static SqlParameter[] Args(object[] v)
+        {
+            SqlParameter[] ps = new SqlParameter[v.Length];
+            for (int i = 0; i < v.Length; i++)
+            {
+                ps[i] = new SqlParameter("@p" + i, v[i] ?? DBNull.Value);
+            }
+            return ps;
+        }
+
+        /// <summary>
+        /// 查询，返回第一张表
+        /// </summary>
+        internal static DataTable Table(string DbName, string sql, params object[] v)
+        {
+            return DBManager.SQLDBManger.getDbHelper(DbName).Query(sql, Args(v)).Tables[0];
+        }
+
+        /// <summary>
+        /// 执行，返回影响行数
+        /// </summary>
+        internal static int Exec(string DbName, string sql, params object[] v)
+        {
+            return DBManager.SQLDBManger.getDbHelper(DbName).ExecuteSql(sql, Args(v));
+        }
+
+        /// <summary>
+        /// 是否查到行
+        /// </summary>
+        internal static bool Has(string DbName, string sql, params object[] v)
+        {
+            return Table(DbName, sql, v).Rows.Count > 0;
+        }
+
+        /// <summary>
+        /// 第一行第一列的文本，无结果时为 ""
+        /// </summary>
+        internal static string Cell(string DbName, string sql, params object[] v)
+        {
+            object o = DBManager.SQLDBManger.getDbHelper(DbName).GetSingle(sql, Args(v));
+            return o == null ? "" : o.ToString();
+        }
+
+        /// <summary>
+        /// 当前时间文本 yyyy-MM-dd HH:mm:ss
+        /// </summary>
+        internal static string Now()
+        {
+            return DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
+        }
+    }
+
+    /// <summary>
+    /// 外勤：客户资料、客户修改记录、业务日志、经销商登录与手机注册
+    /// </summary>
+    public partial class BasePhoneInterface
+    {
+        #region 版本族的往来单位（btype）列
+        /// <summary>
+        /// btype 的列名：编号、名称、编码、地址、电话、联系人、手机、是否有下级。
+        /// 辉煌二代（HH366/HHII/普及）列带 B 前缀；辉煌2005/2008 为 TypeID/FullName；
+        /// 分销 ERP 用 TelAndAddress/Tel1/LinkMan1/LinkMobile1；财贸等其余版本用 Telandaddress 为地址、Area 为电话（同 006 基础资料导出）。
+        /// </summary>
+        private string[] BCols()
+        {
+            string e = EditionName.ToUpper();
+            if (e.StartsWith("HH") && !e.StartsWith("HH2005") && !e.StartsWith("HH2008"))
+                return new[] { "BTypeID", "BFullName", "BUserCode", "Area", "Telandaddress", "Person", "MoPhone", "Bsonnum" };
+            if (e.StartsWith("HH"))
+                return new[] { "TypeID", "FullName", "UserCode", "Area", "Telandaddress", "Person", "", "Sonnum" };
+            if (e.StartsWith("ERP") || e.StartsWith("QP"))
+                return new[] { "TypeID", "FullName", "UserCode", "TelAndAddress", "Tel1", "LinkMan1", "LinkMobile1", "Sonnum" };
+            return new[] { "TypeID", "FullName", "UserCode", "Telandaddress", "Area", "Person", "", "Sonnum" };
+        }
+
+        /// <summary>
+        /// 改 btype 的名称、编码、地址、电话、联系人、手机（值为 null 或本版本无此列时不改），并同步 Belrator_Customer
+        /// </summary>
+        private bool SetBtype(string DbName, string id, string name, string code, string addr, string tel, string person, string mobile)
+        {
+            string[] c = BCols();
+            string[] v = { name, code, addr, tel, person, mobile };
+            List<object> args = new List<object> { id };
+            string set = "";
+            for (int i = 0; i < v.Length; i++)
+            {
+                if (v[i] == null || c[i + 1] == "") continue;
+                args.Add(v[i]);
+                set += (set == "" ? "" : ",") + c[i + 1] + "=@p" + (args.Count - 1);
+            }
+            bool ok = set != "" && FieldSql.Exec(DbName, "update btype set " + set + " where " + c[0] + "=@p0", args.ToArray()) > 0;
+            FieldSql.Exec(DbName, "update Belrator_Customer set FullName=isnull(@p1,FullName),Address=isnull(@p2,Address),Tel=isnull(@p3,Tel),Person=isnull(@p4,Person) where TypeID_=@p0",
+                id, name, addr, tel, person);
+            return ok;
+        }
+        #endregion
+
+        #region 客户资料
+        /// <summary>
+        /// 按客户编号查询客户修改记录中的门头照片
+        /// </summary>
+        public DataTable GetData(string DbName, string BTypeid)
+        {
+            return FieldSql.Table(DbName, "select Image1,Image2,Image3 from Belrator_UpdateCustomer where Btypeid=@p0 order by Nub desc", BTypeid);
+        }
+
+        /// <summary>
+        /// 直接修改客户资料（免审核时）
+        /// </summary>
+        public bool UpdateBtype(string DbName, string BTypeID, string NewAddress, string UpdateReason, string Person, string Mobile,
+            string btypename, string phone, string EmployeeID, string ARCredit, string priceType)
+        {
+            bool ok = SetBtype(DbName, BTypeID, btypename, null, NewAddress, phone, Person, Mobile);
+            FieldSql.Exec(DbName, "update Belrator_Customer set ETypeID_=@p1 where TypeID_=@p0", BTypeID, EmployeeID);
+            return ok;
+        }
+
+        /// <summary>
+        /// 记录一次客户修改（Checkzt 审核状态、Uploadzt 已改入客户资料），同时保存线路、分类、片区、拜访天数、等级
+        /// </summary>
+        public bool UploadData(string DbName, string BTypeID, string ETypeID, string OldAddress, string NewAddress, string UpdateReason,
+            string Person, string Mobile, string Image1, string Image2, string Image3, string Longitude, string Latitude, string Distance,
+            string LineID, string LineName, string btypename, string phone, string priceType, string ClassID, string AreaID, string VisitDay,
+            string EmployeeID, string ARCredit, string ModifyBTypeAudit, string ModifyBType, string LevelID)
+        {
+            int visit, credit;
+            int.TryParse(VisitDay, out visit);
+            int.TryParse(ARCredit, out credit);
+            return FieldSql.Exec(DbName, "insert into Belrator_UpdateCustomer(Btypeid,loginid,date,OldAddress,NewAddress,UpdateReason,Checkzt,Uploadzt,Person,Mobile,"
+                + "Image1,Image2,Image3,Longitude,Latitude,Distance,LineID,BtypeName,phone,PriceType,ETypeID,ClassID,AreaID,VisitDay,ARCredit,LineName,LevelID) "
+                + "values(@p0,@p1,@p2,@p3,@p4,@p5,@p6,@p7,@p8,@p9,@p10,@p11,@p12,@p13,@p14,@p15,@p16,@p17,@p18,@p19,@p20,@p21,@p22,@p23,@p24,@p25,@p26)",
+                BTypeID, ETypeID, FieldSql.Now(), OldAddress, NewAddress, UpdateReason, ModifyBTypeAudit, ModifyBType, Person, Mobile,
+                Image1, Image2, Image3, Longitude, Latitude, Distance, LineID, btypename, phone, priceType, EmployeeID, ClassID, AreaID, visit, credit, LineName, LevelID) > 0;
+        }
+
+        /// <summary>
+        /// 服装版修改客户资料，返回 "true"/"false"
+        /// </summary>
+        public string fzUploadData(string DbName, string EditionName, string BTypeID_, string LoginID, string Address, string Person, string Mobile,
+            string BTypeName, string Phone, string Comment, string PriceTypeid, string UserCode)
+        {
+            return SetBtype(DbName, BTypeID_, BTypeName, UserCode, Address, Phone, Person, Mobile) ? "true" : "false";
+        }
+
+        /// <summary>
+        /// 新增客户：在上级类下生成编号（上级编号 + 5 位序号）写入 btype 与 Belrator_Customer，
+        /// 并记分类/片区/拜访天数/等级与坐标；返回新客户编号，失败返回 "-1"
+        /// </summary>
+        public string AddBtype(string DbName, string editionname, string Parid, string UserCode, string FullName, string TelAndAddress,
+            string LinkMan1, string LinkMobile1, string LinkTel1, string LinkComment1, string pricetype, string ETypeID, string UpdateReason,
+            string Image1, string Image2, string Image3, string Longitude, string Latitude, string Distance, string LineID, string LoginId,
+            string GatherBTypeID, string EmployeeID, string ClassID, string AreaID, string VisitDay, string LevelID, string ARCredit)
+        {
+            string[] c = BCols();
+            if (string.IsNullOrEmpty(Parid)) Parid = "00000";
+            DataTable par = FieldSql.Table(DbName, "select Leveal,Soncount from btype where " + c[0] + "=@p0", Parid);
+            int leveal = 0, n = 0;
+            if (par.Rows.Count > 0)
+            {
+                int.TryParse(par.Rows[0]["Leveal"].ToString(), out leveal);
+                int.TryParse(par.Rows[0]["Soncount"].ToString(), out n);
+            }
+            string prefix = Parid == "00000" ? "" : Parid, id;
+            do
+            {
+                n++;
+                id = prefix + n.ToString("00000");
+            } while (FieldSql.Has(DbName, "select 1 from btype where " + c[0] + "=@p0", id));
+            string cols = c[0] + ",ParID,Leveal," + c[7] + ",Soncount," + c[2] + "," + c[1] + "," + c[3] + "," + c[4] + "," + c[5] + ",deleted";
+            string vals = "@p0,@p1,@p2,0,0,@p3,@p4,@p5,@p6,@p7,0";
+            if (c[6] != "") { cols += "," + c[6]; vals += ",@p8"; }
+            if (FieldSql.Exec(DbName, "insert into btype(" + cols + ") values(" + vals + ")",
+                id, Parid, leveal + 1, UserCode, FullName, TelAndAddress, LinkTel1, LinkMan1, LinkMobile1) <= 0)
+            {
+                return "-1";
+            }
+            FieldSql.Exec(DbName, "update btype set " + c[7] + "=1,Soncount=@p1 where " + c[0] + "=@p0", Parid, n);
+            FieldSql.Exec(DbName, "insert into Belrator_Customer(TypeID_,ParID,Leveal,Sonnum,Soncount,UserCode,FullName,ETypeID_,Address,Tel,Person,Comment) values(@p0,@p1,@p2,0,0,@p3,@p4,@p5,@p6,@p7,@p8,@p9)",
+                id, Parid, leveal + 1, UserCode, FullName, EmployeeID, TelAndAddress, LinkTel1, LinkMan1, LinkComment1);
+            int visit;
+            int.TryParse(VisitDay, out visit);
+            FieldSql.Exec(DbName, "insert into Belrator_BTypeExtendInfo(BTypeID,ClassID,AreaID,VisitDay,LevelID,BillDate,VisitDate,ZalteLioTime) values(@p0,@p1,@p2,@p3,@p4,@p5,'',@p5)",
+                id, ClassID, AreaID, visit, LevelID, FieldSql.Now());
+            if (!string.IsNullOrEmpty(Longitude))
+            {
+                FieldSql.Exec(DbName, "insert into Belrator_Latitude(Btypeid,Longitude,Latitude,zalteliotime) values(@p0,@p1,@p2,@p3)", id, Longitude, Latitude, FieldSql.Now());
+            }
+            return id;
+        }
+
+        /// <summary>
+        /// 增加客户维护历史记录（新增客户报表）
+        /// </summary>
+        public int AddBtypeHistory(string DbName, string LoginID, string Btypeid, string BTypeCode, string BTypeName, string Comment)
+        {
+            return FieldSql.Exec(DbName, "insert into Belrator_NewBTypeReport(LoginID,BillDate,BTypeID,BTypeCode,BTypeName,Comment) values(@p0,@p1,@p2,@p3,@p4,@p5)",
+                LoginID, FieldSql.Now(), Btypeid, BTypeCode, BTypeName, Comment);
+        }
+        #endregion
+
+        #region 业务日志
+        /// <summary>
+        /// 查询业务日志（状态 1 填写中、2 已完成、3 已忽略）；空条件不筛选
+        /// </summary>
+        public DataTable LookBTypeNote(string DbName, string LoginID, string BTypeID, string BeginDate, string EndDate, string State, string UserID)
+        {
+            string[] c = BCols();
+            return FieldSql.Table(DbName, "select n.NoteID,n.UserID,u.LoginName UserIDname,n.BTypeID,b." + c[1] + " bfullname,n.NoteDate,n.Content,n.State,n.CompleteDate,n.UserID2,u2.LoginName UserID2name "
+                + "from Belrator_BTypeNote n left join Belrator_User u on u.LoginID=n.UserID left join Belrator_User u2 on u2.LoginID=n.UserID2 left join btype b on b." + c[0] + "=n.BTypeID "
+                + "where substring(n.NoteDate,1,10)>=@p0 and substring(n.NoteDate,1,10)<=@p1 and (@p2='' or n.BTypeID=@p2) and (@p3='' or n.State=@p3) and (@p4='' or n.UserID=@p4) order by n.NoteDate desc",
+                BeginDate ?? "", EndDate ?? "", BTypeID ?? "", State ?? "", UserID ?? "");
+        }
+
+        /// <summary>
+        /// 插入业务日志（状态 1 填写中）
+        /// </summary>
+        public bool InsertData(string DbName, string LoginID, string BtypeId, string Content, string Comment)
+        {
+            return FieldSql.Exec(DbName, "insert into Belrator_BTypeNote(NoteID,UserID,BTypeID,NoteDate,Content,State,UserID2,CompleteDate,Comment) values(@p0,@p1,@p2,@p3,@p4,'1','','',@p5)",
+                Guid.NewGuid().ToString("N"), LoginID, BtypeId, FieldSql.Now(), Content, Comment) > 0;
+        }
+
+        /// <summary>
+        /// 完成业务日志（状态 2）
+        /// </summary>
+        public bool FinishData(string DbName, string LoginID, string NoteID, string Comment)
+        {
+            return FieldSql.Exec(DbName, "update Belrator_BTypeNote set State='2',UserID2=@p1,CompleteDate=@p2,Comment=@p3 where NoteID=@p0",
+                NoteID, LoginID, FieldSql.Now(), Comment) > 0;
+        }
+        #endregion
+
+        #region 经销商
+        /// <summary>
+        /// 经销商手机注册：已注册且未停用的手机返回 "true"；ifupdate 为 "1" 时更新手机信息；
+        /// 新手机只在注册用户数（系统库 Belrator_DealersData.RegisterUsercount）之内才登记，否则返回 "false"
+        /// </summary>
+        public string Register(string DbName, string ifupdate, string Phonenum, string PhoneType, string PhoneTel, string loginid, string loginname, string UsePeople)
+        {
+            const string active = " from Belrator_DealersRegisterUser where (Virtual is null or Virtual='') and isnull(Deleted,'0')!='1' and isnull(IsStop,'0')!='1'";
+            if (FieldSql.Has(DbName, "select 1" + active + " and Imie=@p0", Phonenum))
+            {
+                if (ifupdate == "1")
+                {
+                    FieldSql.Exec(DbName, "update Belrator_DealersRegisterUser set PhoneType=@p1,PhoneTel=@p2,UsePeople=@p3,Loginid=@p4,UserName=@p5,logindate=@p6 where Imie=@p0",
+                        Phonenum, PhoneType, PhoneTel, UsePeople, loginid, loginname, FieldSql.Now());
+                }
+                return "true";
+            }
+            int licensed, used;
+            int.TryParse(FieldSql.Cell("RalmevelSystemData", "select top 1 RegisterUsercount from Belrator_DealersData where (Virtual is null or Virtual='')"), out licensed);
+            int.TryParse(FieldSql.Cell(DbName, "select count(*)" + active), out used);
+            if (used >= licensed)
+            {
+                return "false";
+            }
+            return FieldSql.Exec(DbName, "insert into Belrator_DealersRegisterUser(Guid,Loginid,UserName,UsePeople,Imie,PhoneType,PhoneTel,IsStop,Deleted,logindate) values(@p0,@p1,@p2,@p3,@p4,@p5,@p6,'0','0',@p7)",
+                Guid.NewGuid().ToString(), loginid, loginname, UsePeople, Phonenum, PhoneType, PhoneTel, FieldSql.Now()) > 0 ? "true" : "false";
+        }
+
+        /// <summary>
+        /// 经销商改密码：旧密码不符返回 "false"
+        /// </summary>
+        public string UpdateDelarsPassword(string DbName, string userid, string oldpwd, string newpwd)
+        {
+            return FieldSql.Exec(DbName, "update Belrator_DealersUser set PassWord=@p2 where LoginID=@p0 and PassWord=@p1", userid, oldpwd, newpwd) > 0 ? "true" : "false";
+        }
+
+        /// <summary>
+        /// 经销商登录验证（未删除、未停用）
+        /// </summary>
+        public bool GetDelarsLogin(string DbName, string UserID, string PassWord)
+        {
+            return FieldSql.Has(DbName, "select 1 from Belrator_DealersUser where LoginID=@p0 and PassWord=@p1 and Deleted!=1 and IsStop!=1", UserID, PassWord);
+        }
+        #endregion
+    }
+}
