@@ -69,41 +69,55 @@ namespace DBUtility.PhoneInterface
     {
         #region 版本族的往来单位（btype）列
         /// <summary>
-        /// btype 的列名：编号、名称、编码、地址、电话、联系人、手机、是否有下级。
-        /// 辉煌二代（HH366/HHII/普及）列带 B 前缀；辉煌2005/2008 为 TypeID/FullName；
-        /// 分销 ERP 用 TelAndAddress/Tel1/LinkMan1/LinkMobile1；财贸等其余版本用 Telandaddress 为地址、Area 为电话（同 006 基础资料导出）。
+        /// 版本族：HHII 辉煌二代（HH366/HHII/普及）、HH 辉煌2005/2008、ERP 分销（含全品）、FZ 服装、FOOD 食品（含 SYLS、QF）、CM 财贸/工贸及其余
         /// </summary>
-        private string[] BCols()
+        private string Family()
         {
             string e = EditionName.ToUpper();
-            if (e.StartsWith("HH") && !e.StartsWith("HH2005") && !e.StartsWith("HH2008"))
-                return new[] { "BTypeID", "BFullName", "BUserCode", "Area", "Telandaddress", "Person", "MoPhone", "Bsonnum" };
-            if (e.StartsWith("HH"))
-                return new[] { "TypeID", "FullName", "UserCode", "Area", "Telandaddress", "Person", "", "Sonnum" };
-            if (e.StartsWith("ERP") || e.StartsWith("QP"))
-                return new[] { "TypeID", "FullName", "UserCode", "TelAndAddress", "Tel1", "LinkMan1", "LinkMobile1", "Sonnum" };
-            return new[] { "TypeID", "FullName", "UserCode", "Telandaddress", "Area", "Person", "", "Sonnum" };
+            if (e.StartsWith("HH")) return e.StartsWith("HH2005") || e.StartsWith("HH2008") ? "HH" : "HHII";
+            if (e.StartsWith("ERP") || e.StartsWith("QP")) return "ERP";
+            if (e.StartsWith("FZ")) return "FZ";
+            if (e.StartsWith("FOOD") || e.StartsWith("SYLS") || e.StartsWith("QF")) return "FOOD";
+            return "CM";
         }
 
         /// <summary>
-        /// 改 btype 的名称、编码、地址、电话、联系人、手机（值为 null 或本版本无此列时不改），并同步 Belrator_Customer
+        /// btype 的列名（同 006 基础资料导出）：编号、名称、编码、地址、电话、联系人、手机、是否有下级
         /// </summary>
-        private bool SetBtype(string DbName, string id, string name, string code, string addr, string tel, string person, string mobile)
+        private string[] BCols()
         {
-            string[] c = BCols();
-            string[] v = { name, code, addr, tel, person, mobile };
-            List<object> args = new List<object> { id };
-            string set = "";
-            for (int i = 0; i < v.Length; i++)
+            switch (Family())
             {
-                if (v[i] == null || c[i + 1] == "") continue;
-                args.Add(v[i]);
-                set += (set == "" ? "" : ",") + c[i + 1] + "=@p" + (args.Count - 1);
+                case "HHII": return new[] { "BTypeID", "BFullName", "BUserCode", "Area", "Telandaddress", "Person", "MoPhone", "Bsonnum" };
+                case "HH": return new[] { "TypeID", "FullName", "UserCode", "Area", "Telandaddress", "Person", "", "Sonnum" };
+                case "ERP": return new[] { "TypeID", "FullName", "UserCode", "TelAndAddress", "Tel1", "LinkMan1", "LinkMobile1", "Sonnum" };
+                case "FZ": return new[] { "TypeID", "FullName", "UserCode", "Address", "tel1", "Person", "tel2", "Sonnum" };
+                case "FOOD": return new[] { "TypeID", "FullName", "UserCode", "Address", "Tel", "Person", "LinkPhone", "Sonnum" };
+                default: return new[] { "TypeID", "FullName", "UserCode", "TelAndAddress", "Area", "Person", "", "Sonnum" };
             }
-            bool ok = set != "" && FieldSql.Exec(DbName, "update btype set " + set + " where " + c[0] + "=@p0", args.ToArray()) > 0;
-            FieldSql.Exec(DbName, "update Belrator_Customer set FullName=isnull(@p1,FullName),Address=isnull(@p2,Address),Tel=isnull(@p3,Tel),Person=isnull(@p4,Person) where TypeID_=@p0",
-                id, name, addr, tel, person);
-            return ok;
+        }
+
+        /// <summary>
+        /// 改客户资料的语句，同 006 Belrator_UpdateCustomer.UpdateBtype：@p0 编号、@p1 名称、@p2 电话、@p3 联系人、@p4 手机、
+        /// @p5 地址、@p6 业务员、@p7 说明、@p8 信用额度、@p9 财贸价格等级；006 无此版本时为 null
+        /// </summary>
+        private string BtypeUpdateSql(string preprice)
+        {
+            switch (Family())
+            {
+                case "HHII":
+                    return "update btype set bfullname=@p1,bname=@p1,mophone=@p2,person=@p3,Telandaddress=@p4,Area=@p5,R_WARNUP=@p8,DefInput=@p6,bcomment=@p7 where btypeid=@p0";
+                case "ERP":
+                    return "update btype set Tel1=@p2,fullname=@p1,linkman1=@p3,LinkMobile1=@p4,TelAndAddress=@p5,etypeid=@p6,comment=@p7,ARLimit=@p8 where typeid=@p0";
+                case "FOOD":
+                    return "declare @TG INT exec Gp_XW_BaseUpdateTag 'B',@TG OUT;update btype set Updatetag=@TG,fullname=@p1,person=@p3,LinkPhone=@p4,Tel=@p4,Address=@p5 where typeid=@p0";
+                case "CM":
+                    if (!EditionName.StartsWith("CM") && !EditionName.StartsWith("GM")) return null;
+                    return "update btype set fullname=@p1,person=@p3,Area=@p4,TelAndAddress=@p5,etypeid=@p6,comment=@p7,ARLimit=@p8"
+                        + (EditionName == "CMBV13" ? "" : ",mobile=@p2") + (preprice == "" ? "" : ",preprice=@p9") + " where typeid=@p0";
+                default:
+                    return null;
+            }
         }
         #endregion
 
@@ -117,14 +131,17 @@ namespace DBUtility.PhoneInterface
         }
 
         /// <summary>
-        /// 直接修改客户资料（免审核时）
+        /// 直接修改客户资料（免审核时），按版本族同 006 Belrator_UpdateCustomer.UpdateBtype
         /// </summary>
         public bool UpdateBtype(string DbName, string BTypeID, string NewAddress, string UpdateReason, string Person, string Mobile,
             string btypename, string phone, string EmployeeID, string ARCredit, string priceType)
         {
-            bool ok = SetBtype(DbName, BTypeID, btypename, null, NewAddress, phone, Person, Mobile);
-            FieldSql.Exec(DbName, "update Belrator_Customer set ETypeID_=@p1 where TypeID_=@p0", BTypeID, EmployeeID);
-            return ok;
+            int i = Array.IndexOf(new[] { "00001", "00002", "00003", "00004", "00005", "88888" }, priceType);
+            string preprice = i < 0 ? "" : i == 5 ? "7" : (i + 2).ToString(), sql = BtypeUpdateSql(preprice);
+            decimal credit;
+            decimal.TryParse(ARCredit, out credit);
+            FieldSql.Exec(DbName, "update Belrator_Customer set Address=@p1,Tel=@p2,Person=@p3 where TypeID_=@p0", BTypeID, NewAddress, Mobile, Person);
+            return sql != null && FieldSql.Exec(DbName, sql, BTypeID, btypename, phone, Person, Mobile, NewAddress, EmployeeID, UpdateReason, credit, preprice) > 0;
         }
 
         /// <summary>
@@ -146,12 +163,19 @@ namespace DBUtility.PhoneInterface
         }
 
         /// <summary>
-        /// 服装版修改客户资料，返回 "true"/"false"
+        /// 服装版直接修改客户资料（btype 的 Address/tel1/tel2、BtypeDistribute 的价格类型），返回 "true"/"false"
         /// </summary>
         public string fzUploadData(string DbName, string EditionName, string BTypeID_, string LoginID, string Address, string Person, string Mobile,
             string BTypeName, string Phone, string Comment, string PriceTypeid, string UserCode)
         {
-            return SetBtype(DbName, BTypeID_, BTypeName, UserCode, Address, Phone, Person, Mobile) ? "true" : "false";
+            bool ok = FieldSql.Exec(DbName, "update btype set FullName=@p1,UserCode=@p2,Address=@p3,tel1=@p4,Person=@p5,tel2=@p6,Comment=@p7 where TypeID=@p0",
+                BTypeID_, BTypeName, UserCode, Address, Phone, Person, Mobile, Comment ?? "") > 0;
+            if (ok && !string.IsNullOrEmpty(PriceTypeid))
+            {
+                FieldSql.Exec(DbName, "update BtypeDistribute set PriceTypeid=@p1 where BtypeId=@p0", BTypeID_, PriceTypeid);
+            }
+            FieldSql.Exec(DbName, "update Belrator_Customer set FullName=@p1,Address=@p2,Tel=@p3,Person=@p4 where TypeID_=@p0", BTypeID_, BTypeName, Address, Phone, Person);
+            return ok ? "true" : "false";
         }
 
         /// <summary>
