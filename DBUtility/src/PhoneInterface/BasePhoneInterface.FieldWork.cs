@@ -189,19 +189,8 @@ namespace DBUtility.PhoneInterface
         {
             string[] c = BCols();
             if (string.IsNullOrEmpty(Parid)) Parid = "00000";
-            DataTable par = FieldSql.Table(DbName, "select Leveal,Soncount from btype where " + c[0] + "=@p0", Parid);
-            int leveal = 0, n = 0;
-            if (par.Rows.Count > 0)
-            {
-                int.TryParse(par.Rows[0]["Leveal"].ToString(), out leveal);
-                int.TryParse(par.Rows[0]["Soncount"].ToString(), out n);
-            }
-            string prefix = Parid == "00000" ? "" : Parid, id;
-            do
-            {
-                n++;
-                id = prefix + n.ToString("00000");
-            } while (FieldSql.Has(DbName, "select 1 from btype where " + c[0] + "=@p0", id));
+            int leveal, n;
+            string id = NewTypeID(DbName, "btype", c[0], Parid, out leveal, out n);
             string cols = c[0] + ",ParID,Leveal," + c[7] + ",Soncount," + c[2] + "," + c[1] + "," + c[3] + "," + c[4] + "," + c[5] + ",deleted";
             string vals = "@p0,@p1,@p2,0,0,@p3,@p4,@p5,@p6,@p7,0";
             if (c[6] != "") { cols += "," + c[6]; vals += ",@p8"; }
