@@ -71,7 +71,7 @@ namespace DBUtility.PhoneInterface
         /// <summary>
         /// 版本族：HHII 辉煌二代（HH366/HHII/普及）、HH 辉煌2005/2008、ERP 分销（含全品）、FZ 服装、FOOD 食品（含 SYLS、QF）、CM 财贸/工贸及其余
         /// </summary>
-        private string Family()
+        private string EditionFamily()
         {
             string e = EditionName.ToUpper();
             if (e.StartsWith("HH")) return e.StartsWith("HH2005") || e.StartsWith("HH2008") ? "HH" : "HHII";
@@ -86,7 +86,7 @@ namespace DBUtility.PhoneInterface
         /// </summary>
         private string[] BCols()
         {
-            switch (Family())
+            switch (EditionFamily())
             {
                 case "HHII": return new[] { "BTypeID", "BFullName", "BUserCode", "Area", "Telandaddress", "Person", "MoPhone", "Bsonnum" };
                 case "HH": return new[] { "TypeID", "FullName", "UserCode", "Area", "Telandaddress", "Person", "", "Sonnum" };
@@ -103,7 +103,7 @@ namespace DBUtility.PhoneInterface
         /// </summary>
         private string BtypeUpdateSql(string preprice)
         {
-            switch (Family())
+            switch (EditionFamily())
             {
                 case "HHII":
                     return "update btype set bfullname=@p1,bname=@p1,mophone=@p2,person=@p3,Telandaddress=@p4,Area=@p5,R_WARNUP=@p8,DefInput=@p6,bcomment=@p7 where btypeid=@p0";

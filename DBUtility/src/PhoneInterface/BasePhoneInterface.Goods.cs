@@ -14,9 +14,9 @@ namespace DBUtility.PhoneInterface
         /// <summary>
         /// ptype 的列名（同 006 商品导出）：编号、名称、编码、是否有下级、拼音、条码、备注
         /// </summary>
-        private string[] PCols()
+        private string[] PtypeCols()
         {
-            switch (Family())
+            switch (EditionFamily())
             {
                 case "HHII": return new[] { "PTypeID", "pFullName", "pUserCode", "psonnum", "pnamepy", "BarCode", "pComment" };
                 case "ERP": return new[] { "TypeID", "FullName", "UserCode", "Sonnum", "PyCode", "Entrycode", "Comment" };
@@ -48,7 +48,7 @@ namespace DBUtility.PhoneInterface
         /// <summary>
         /// 按列写一行：insert 为 true 时插入（键列在前），否则按键列更新
         /// </summary>
-        private static int WriteRow(string DbName, string table, string key, object keyValue, Dictionary<string, object> cols, bool insert)
+        private static int WriteTypeRow(string DbName, string table, string key, object keyValue, Dictionary<string, object> cols, bool insert)
         {
             List<object> args = new List<object> { keyValue };
             string names = key, vals = "@p0", set = "";
@@ -63,7 +63,7 @@ namespace DBUtility.PhoneInterface
             return FieldSql.Exec(DbName, insert ? "insert into " + table + "(" + names + ") values(" + vals + ")" : "update " + table + " set " + set + " where " + key + "=@p0", args.ToArray());
         }
 
-        private static decimal Dec(JObject j, string name)
+        private static decimal JsonDec(JObject j, string name)
         {
             decimal d;
             decimal.TryParse((string)j[name], out d);
@@ -75,8 +75,8 @@ namespace DBUtility.PhoneInterface
         /// </summary>
         private Dictionary<string, object> PtypeValues(JObject j)
         {
-            string[] c = PCols();
-            string f = Family();
+            string[] c = PtypeCols();
+            string f = EditionFamily();
             Dictionary<string, object> d = new Dictionary<string, object>
             {
                 { c[1], (string)j["FullName"] ?? "" }, { c[2], (string)j["UserCode"] ?? "" }, { c[4], (string)j["NamePy"] ?? "" }, { c[5], (string)j["Barcode"] ?? "" },
@@ -90,11 +90,11 @@ namespace DBUtility.PhoneInterface
             }
             else if (f != "ERP")
             {
-                d["Preprice1"] = Dec(j, "SalePrice1");
-                d["Preprice2"] = Dec(j, "SalePrice2");
-                d["Preprice3"] = Dec(j, "SalePrice3");
-                d["Preprice4"] = Dec(j, "RetailPrice");
-                d["recprice"] = Dec(j, "BuyPrice1");
+                d["Preprice1"] = JsonDec(j, "SalePrice1");
+                d["Preprice2"] = JsonDec(j, "SalePrice2");
+                d["Preprice3"] = JsonDec(j, "SalePrice3");
+                d["Preprice4"] = JsonDec(j, "RetailPrice");
+                d["recprice"] = JsonDec(j, "BuyPrice1");
             }
             return d;
         }
@@ -116,7 +116,7 @@ namespace DBUtility.PhoneInterface
                 m["Sonnum"] = "0";
                 m["Soncount"] = "0";
             }
-            WriteRow(DbName, "Belrator_PType", "TypeID_", id, m, insert);
+            WriteTypeRow(DbName, "Belrator_PType", "TypeID_", id, m, insert);
             foreach (JToken img in (j["ImageList"] as JArray) ?? new JArray())
             {
                 if (string.IsNullOrEmpty((string)img["Image"])) continue;
@@ -131,7 +131,7 @@ namespace DBUtility.PhoneInterface
         /// </summary>
         private string SavePtype(string DbName, string id, JObject j)
         {
-            bool ok = WriteRow(DbName, "ptype", PCols()[0], id, PtypeValues(j), false) > 0;
+            bool ok = WriteTypeRow(DbName, "ptype", PtypeCols()[0], id, PtypeValues(j), false) > 0;
             if (ok) SyncPtype(DbName, id, j, false, null, 0);
             return ok ? "true" : "false";
         }
@@ -169,7 +169,7 @@ namespace DBUtility.PhoneInterface
         public string InsertPtype(string DbName, string BelratorValue)
         {
             JObject j = JObject.Parse(BelratorValue);
-            string[] c = PCols();
+            string[] c = PtypeCols();
             string Parid = string.IsNullOrEmpty((string)j["Parid"]) ? "00000" : (string)j["Parid"];
             int leveal, n;
             string id = NewTypeID(DbName, "ptype", c[0], Parid, out leveal, out n);
@@ -179,7 +179,7 @@ namespace DBUtility.PhoneInterface
             d[c[3]] = 0;
             d["Soncount"] = 0;
             d["deleted"] = 0;
-            if (WriteRow(DbName, "ptype", c[0], id, d, true) <= 0)
+            if (WriteTypeRow(DbName, "ptype", c[0], id, d, true) <= 0)
             {
                 return "-1";
             }

@@ -10,7 +10,7 @@ namespace DBUtility.PhoneInterface
         /// <summary>
         /// 手机分页：第 1 页 18 行，以后每页 20 行（同 001 的分页）
         /// </summary>
-        private static DataTable Page(DataTable dt, string CountNub)
+        private static DataTable PhonePage(DataTable dt, string CountNub)
         {
             int page;
             int.TryParse(CountNub, out page);
@@ -43,7 +43,7 @@ namespace DBUtility.PhoneInterface
         public DataTable ManageNoticeGetList(string DbName, string strWhere, string LoginID, string CountNub, string MsgType)
         {
             string who = MsgType == "1" ? " and n.EmployeeID=@p0" : " and exists(select 1 from Belrator_NoticeReciveUser r where r.NoticeID=n.NoticeID_ and r.ReciveID=@p0)";
-            return Page(FieldSql.Table(DbName, "select n.* from Belrator_ManageNotice n where isnull(n.DeleteD,'0')!='1'" + who
+            return PhonePage(FieldSql.Table(DbName, "select n.* from Belrator_ManageNotice n where isnull(n.DeleteD,'0')!='1'" + who
                 + (string.IsNullOrEmpty(strWhere) ? "" : " and " + strWhere) + " order by n.Time desc", LoginID), CountNub);
         }
 

@@ -20,7 +20,7 @@ namespace DBUtility.PhoneInterface
         /// <summary>
         /// 业务员当天（取 model.Time 的日期）最近一次签到；bType 非空时限于该客户
         /// </summary>
-        private DataTable LastSign(string DbName, Model.Belrator_Signing model, string bType, string cond)
+        private DataTable LastSignRow(string DbName, Model.Belrator_Signing model, string bType, string cond)
         {
             return FieldSql.Table(DbName, "select top 1 * from Belrator_Signing where EmployeeID=@p0 and substring(Time,1,10)=@p1 and (@p2='' or BtypeID=@p2)" + cond + " order by Time desc,Nub desc",
                 model.EmployeeID, (model.Time ?? FieldSql.Now()).Substring(0, 10), bType ?? "");
@@ -29,7 +29,7 @@ namespace DBUtility.PhoneInterface
         /// <summary>
         /// 两个时刻相差的分钟数
         /// </summary>
-        private static string Minutes(object from, string to)
+        private static string MinutesBetween(object from, string to)
         {
             DateTime a, b;
             return DateTime.TryParse(Convert.ToString(from), out a) && DateTime.TryParse(to, out b) ? ((int)(b - a).TotalMinutes).ToString() : "0";
@@ -94,7 +94,7 @@ namespace DBUtility.PhoneInterface
         /// </summary>
         public bool TodayExists(string DbName, Model.Belrator_Signing Signing)
         {
-            return LastSign(DbName, Signing, "", "").Rows.Count > 0;
+            return LastSignRow(DbName, Signing, "", "").Rows.Count > 0;
         }
 
         /// <summary>
@@ -102,7 +102,7 @@ namespace DBUtility.PhoneInterface
         /// </summary>
         public bool AddBtypeSign(string DbName, string EtypeId, string BtypeId, string BetweenTime, string LeaveAddress)
         {
-            DataTable last = LastSign(DbName, new Model.Belrator_Signing { EmployeeID = EtypeId, Time = FieldSql.Now() }, BtypeId, "");
+            DataTable last = LastSignRow(DbName, new Model.Belrator_Signing { EmployeeID = EtypeId, Time = FieldSql.Now() }, BtypeId, "");
             return last.Rows.Count > 0 && FieldSql.Exec(DbName, "update Belrator_Signing set EndTime=@p1,BetweenTime=@p2,LeaveAddress=@p3 where Nub=@p0",
                 last.Rows[0]["Nub"], FieldSql.Now(), BetweenTime, LeaveAddress ?? "") > 0;
         }
@@ -112,8 +112,8 @@ namespace DBUtility.PhoneInterface
         /// </summary>
         public string GetBetweenTime(string DbName, Model.Belrator_Signing model)
         {
-            DataTable last = LastSign(DbName, model, model.BtypeId, "");
-            return last.Rows.Count > 0 ? Minutes(last.Rows[0]["Time"], model.Time) : "0";
+            DataTable last = LastSignRow(DbName, model, model.BtypeId, "");
+            return last.Rows.Count > 0 ? MinutesBetween(last.Rows[0]["Time"], model.Time) : "0";
         }
 
         /// <summary>
@@ -137,8 +137,8 @@ namespace DBUtility.PhoneInterface
         /// </summary>
         public string GetLoadTime(string DbName, Model.Belrator_Signing model)
         {
-            DataTable last = LastSign(DbName, model, "", " and isnull(EndTime,'')!=''");
-            return last.Rows.Count > 0 ? Minutes(last.Rows[0]["EndTime"], model.Time) : "0";
+            DataTable last = LastSignRow(DbName, model, "", " and isnull(EndTime,'')!=''");
+            return last.Rows.Count > 0 ? MinutesBetween(last.Rows[0]["EndTime"], model.Time) : "0";
         }
 
         /// <summary>
@@ -146,7 +146,7 @@ namespace DBUtility.PhoneInterface
         /// </summary>
         public bool TodayendtimeExists(string DbName, Model.Belrator_Signing model)
         {
-            return LastSign(DbName, model, "", " and isnull(EndTime,'')!=''").Rows.Count > 0;
+            return LastSignRow(DbName, model, "", " and isnull(EndTime,'')!=''").Rows.Count > 0;
         }
 
         /// <summary>
@@ -163,7 +163,7 @@ namespace DBUtility.PhoneInterface
         /// </summary>
         public string[] GetDstance(string DbName, Model.Belrator_Signing model)
         {
-            DataTable last = LastSign(DbName, model, "", "");
+            DataTable last = LastSignRow(DbName, model, "", "");
             double lat1, lng1, lat2, lng2, day;
             if (last.Rows.Count == 0 || !double.TryParse(last.Rows[0]["latitude"].ToString(), out lat1) || !double.TryParse(last.Rows[0]["longitude"].ToString(), out lng1)
                 || !double.TryParse(model.latitude, out lat2) || !double.TryParse(model.longitude, out lng2))

@@ -72,7 +72,7 @@ namespace DBUtility.PhoneInterface
             return ok;
         }
 
-        private static Model.JsonClass.ReturnList Result(bool ok)
+        private static Model.JsonClass.ReturnList PlanResult(bool ok)
         {
             return new Model.JsonClass.ReturnList { Success = ok ? "1" : "0", MsgType = "", Detail = ok ? "保存成功" : "保存失败" };
         }
@@ -101,7 +101,7 @@ namespace DBUtility.PhoneInterface
                 int sort;
                 rows.Add(new object[] { v.BTypeID, v.BTypeName, v.Comment, v.LodeID, int.TryParse(v.Sort, out sort) ? sort : ++i });
             }
-            return Result(SavePlan(DbName, BillNumberID, UserID, UserName, "", begindate, string.IsNullOrEmpty(enddate) ? begindate : enddate, "", rows));
+            return PlanResult(SavePlan(DbName, BillNumberID, UserID, UserName, "", begindate, string.IsNullOrEmpty(enddate) ? begindate : enddate, "", rows));
         }
 
         /// <summary>
@@ -113,7 +113,7 @@ namespace DBUtility.PhoneInterface
             bool ok = FieldSql.Exec(DbName, "insert into Belrator_CusNotVisitList(BillID,LoginID,BTypeID,LodeID,BillDate,DateTime,ReasonID,State,StateDate,Comment,VisitComment) values(@p0,@p1,@p2,@p3,@p4,@p5,@p6,0,'',@p7,@p8)",
                 BillID, LoginID, BTypeID, LodeID ?? "", now.Substring(0, 10), now, ReasonID, Comment ?? "", Reason ?? "") > 0;
             FieldSql.Exec(DbName, "update Belrator_EmBaiCusPlan_list set NotVisitDate=@p2 where BillId=@p0 and Customerid=@p1", BillID, BTypeID, now);
-            return Result(ok);
+            return PlanResult(ok);
         }
 
         /// <summary>

@@ -66,7 +66,7 @@ namespace DBUtility.PhoneInterface
         /// </summary>
         public DataTable GetDepartmentList(string DBName, string loginid, string Parid)
         {
-            string table = Family() == "HHII"
+            string table = EditionFamily() == "HHII"
                 ? "(select DTypeID TypeID,ParID,DFullName FullName,Dsonnum Sonnum,DUserCode UserCode,deleted from Department) d"
                 : "(select TypeID,ParID,FullName,Sonnum,UserCode,deleted from Department) d";
             return TreeList(DBName, table, "TypeID,ParID,FullName,Sonnum,UserCode", Parid, "deleted!='1' and TypeID<>'00000'", new string[0]);
@@ -77,7 +77,7 @@ namespace DBUtility.PhoneInterface
         /// </summary>
         public DataTable GetSTypeList(string DBName, string loginid, string parid)
         {
-            string table = Family() == "FZ"
+            string table = EditionFamily() == "FZ"
                 ? "(select BranchID TypeID,ParID,Leveal,FullName,Sonnum,UserCode,deleted from Branch) s"
                 : "(select TypeID,ParID,Leveal,FullName,Sonnum,UserCode,deleted from SType) s";
             return TreeList(DBName, table, "TypeID,ParID,Leveal,FullName,Sonnum,UserCode", parid, "deleted!='1' and TypeID<>'00000'", new string[0]);
