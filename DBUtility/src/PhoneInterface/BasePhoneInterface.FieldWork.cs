@@ -180,7 +180,7 @@ namespace DBUtility.PhoneInterface
 
         /// <summary>
         /// 新增客户：在上级类下生成编号（上级编号 + 5 位序号）写入 btype 与 Belrator_Customer，
-        /// 并记分类/片区/拜访天数/等级与坐标；返回新客户编号，失败返回 "-1"
+        /// 并记分类/片区/拜访天数/等级、坐标与线路（Belrator_BtypeCusLode）；返回新客户编号，失败返回 "-1"
         /// </summary>
         public string AddBtype(string DbName, string editionname, string Parid, string UserCode, string FullName, string TelAndAddress,
             string LinkMan1, string LinkMobile1, string LinkTel1, string LinkComment1, string pricetype, string ETypeID, string UpdateReason,
@@ -191,11 +191,13 @@ namespace DBUtility.PhoneInterface
             if (string.IsNullOrEmpty(Parid)) Parid = "00000";
             int leveal, n;
             string id = NewTypeID(DbName, "btype", c[0], Parid, out leveal, out n);
-            string cols = c[0] + ",ParID,Leveal," + c[7] + ",Soncount," + c[2] + "," + c[1] + "," + c[3] + "," + c[4] + "," + c[5] + ",deleted";
-            string vals = "@p0,@p1,@p2,0,0,@p3,@p4,@p5,@p6,@p7,0";
-            if (c[6] != "") { cols += "," + c[6]; vals += ",@p8"; }
-            if (FieldSql.Exec(DbName, "insert into btype(" + cols + ") values(" + vals + ")",
-                id, Parid, leveal + 1, UserCode, FullName, TelAndAddress, LinkTel1, LinkMan1, LinkMobile1) <= 0)
+            Dictionary<string, object> d = new Dictionary<string, object>
+            {
+                { "ParID", Parid }, { "Leveal", leveal + 1 }, { c[7], 0 }, { "Soncount", 0 }, { c[2], UserCode }, { c[1], FullName },
+                { c[3], TelAndAddress }, { c[4], LinkTel1 }, { c[5], LinkMan1 }, { "deleted", 0 }
+            };
+            if (c[6] != "") d[c[6]] = LinkMobile1;
+            if (WriteTypeRow(DbName, "btype", c[0], id, d, true) <= 0)
             {
                 return "-1";
             }
@@ -209,6 +211,10 @@ namespace DBUtility.PhoneInterface
             if (!string.IsNullOrEmpty(Longitude))
             {
                 FieldSql.Exec(DbName, "insert into Belrator_Latitude(Btypeid,Longitude,Latitude,zalteliotime) values(@p0,@p1,@p2,@p3)", id, Longitude, Latitude, FieldSql.Now());
+            }
+            if (!string.IsNullOrEmpty(LineID))
+            {
+                FieldSql.Exec(DbName, "insert into Belrator_BtypeCusLode(Btypeid,Lodeid,loginid) values(@p0,@p1,@p2)", id, LineID, LoginId);
             }
             return id;
         }

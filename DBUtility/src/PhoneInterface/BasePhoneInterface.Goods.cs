@@ -71,30 +71,26 @@ namespace DBUtility.PhoneInterface
         }
 
         /// <summary>
-        /// 手机商品 JSON 中要写入 ptype 的列（价格、单位列只在 ptype 上带价格的版本族写入）
+        /// 手机商品 JSON 中带有的、要写入 ptype 的列（单位列 ERP 以外、颜色尺码列服装版、价格列只在 ptype 上带价格的版本族）
         /// </summary>
         private Dictionary<string, object> PtypeValues(JObject j)
         {
             string[] c = PtypeCols();
             string f = EditionFamily();
-            Dictionary<string, object> d = new Dictionary<string, object>
+            Dictionary<string, object> d = new Dictionary<string, object>();
+            string[,] map = { { c[1], "FullName" }, { c[2], "UserCode" }, { c[4], "NamePy" }, { c[5], "Barcode" }, { "Standard", "Standard" }, { "Type", "Type" }, { "Area", "Area" }, { c[6], "Comment" },
+                { f == "ERP" ? "" : "Unit1", "Unit1" }, { f == "FZ" ? "ColorIdList" : "", "ColorIdList" }, { f == "FZ" ? "SizeIdList" : "", "SizeIdList" } };
+            for (int i = 0; i < map.GetLength(0); i++)
             {
-                { c[1], (string)j["FullName"] ?? "" }, { c[2], (string)j["UserCode"] ?? "" }, { c[4], (string)j["NamePy"] ?? "" }, { c[5], (string)j["Barcode"] ?? "" },
-                { "Standard", (string)j["Standard"] ?? "" }, { "Type", (string)j["Type"] ?? "" }, { "Area", (string)j["Area"] ?? "" }, { c[6], (string)j["Comment"] ?? "" }
-            };
-            if (f != "ERP") d["Unit1"] = (string)j["Unit1"] ?? "";
-            if (f == "FZ")
-            {
-                d["ColorIdList"] = (string)j["ColorIdList"] ?? "";
-                d["SizeIdList"] = (string)j["SizeIdList"] ?? "";
+                if (map[i, 0] != "" && j[map[i, 1]] != null) d[map[i, 0]] = (string)j[map[i, 1]] ?? "";
             }
-            else if (f != "ERP")
+            if (f != "ERP" && f != "FZ")
             {
-                d["Preprice1"] = JsonDec(j, "SalePrice1");
-                d["Preprice2"] = JsonDec(j, "SalePrice2");
-                d["Preprice3"] = JsonDec(j, "SalePrice3");
-                d["Preprice4"] = JsonDec(j, "RetailPrice");
-                d["recprice"] = JsonDec(j, "BuyPrice1");
+                string[,] price = { { "Preprice1", "SalePrice1" }, { "Preprice2", "SalePrice2" }, { "Preprice3", "SalePrice3" }, { "Preprice4", "RetailPrice" }, { "recprice", "BuyPrice1" } };
+                for (int i = 0; i < price.GetLength(0); i++)
+                {
+                    if (j[price[i, 1]] != null) d[price[i, 0]] = JsonDec(j, price[i, 1]);
+                }
             }
             return d;
         }
@@ -104,11 +100,11 @@ namespace DBUtility.PhoneInterface
         /// </summary>
         private void SyncPtype(string DbName, string id, JObject j, bool insert, string Parid, int leveal)
         {
-            Dictionary<string, object> m = new Dictionary<string, object>
+            Dictionary<string, object> m = new Dictionary<string, object>();
+            foreach (string k in new[] { "UserCode", "FullName", "Barcode", "Standard", "Type", "Area", "NamePy", "Unit1", "Comment" })
             {
-                { "UserCode", (string)j["UserCode"] ?? "" }, { "FullName", (string)j["FullName"] ?? "" }, { "BarCode", (string)j["Barcode"] ?? "" }, { "Standard", (string)j["Standard"] ?? "" },
-                { "Type", (string)j["Type"] ?? "" }, { "Area", (string)j["Area"] ?? "" }, { "NamePy", (string)j["NamePy"] ?? "" }, { "Unit1", (string)j["Unit1"] ?? "" }, { "Comment", (string)j["Comment"] ?? "" }
-            };
+                if (j[k] != null) m[k == "Barcode" ? "BarCode" : k] = (string)j[k] ?? "";
+            }
             if (insert)
             {
                 m["ParID"] = Parid;
@@ -116,7 +112,7 @@ namespace DBUtility.PhoneInterface
                 m["Sonnum"] = "0";
                 m["Soncount"] = "0";
             }
-            WriteTypeRow(DbName, "Belrator_PType", "TypeID_", id, m, insert);
+            if (m.Count > 0) WriteTypeRow(DbName, "Belrator_PType", "TypeID_", id, m, insert);
             foreach (JToken img in (j["ImageList"] as JArray) ?? new JArray())
             {
                 if (string.IsNullOrEmpty((string)img["Image"])) continue;
@@ -209,11 +205,13 @@ namespace DBUtility.PhoneInterface
 
         #region 商品收藏
         /// <summary>
-        /// 商品收藏（条件不带 where）
+        /// 商品收藏及商品名称、编码与操作员名（同 006 PtypeCollectionDal；条件不带 where）
         /// </summary>
         public DataTable GetPtypeCollection(string DbName, string strWhere)
         {
-            return Db(DbName).Query("select * from Belrator_PtypeCollection" + (string.IsNullOrEmpty(strWhere) ? "" : " where " + strWhere) + " order by createdate").Tables[0];
+            string[] c = PtypeCols();
+            return Db(DbName).Query("select * from (select a.*,b." + c[1] + " fullname,b." + c[2] + " usercode,u.LoginName loginname from Belrator_PtypeCollection a join ptype b on a.Ptypeid_=b." + c[0]
+                + " join Belrator_User u on a.LoginId=u.LoginID) t" + (string.IsNullOrEmpty(strWhere) ? "" : " where " + strWhere) + " order by createdate").Tables[0];
         }
 
         /// <summary>
@@ -221,8 +219,9 @@ namespace DBUtility.PhoneInterface
         /// </summary>
         public bool AddBelrator_PtypeCollection(string DbName, Model.Belrator_PtypeCollectionEntity model)
         {
-            return FieldSql.Exec(DbName, "insert into Belrator_PtypeCollection(LoginId,Ptypeid_,createdate,zalteliotime) values(@p0,@p1,@p2,@p3)",
-                model.LoginId, model.Ptypeid_, string.IsNullOrEmpty(model.Createdate) ? FieldSql.Now() : model.Createdate, FieldSql.Now()) > 0;
+            return FieldSql.Exec(DbName, "insert into Belrator_PtypeCollection(Nub,LoginId,Ptypeid_,createdate,zalteliotime) values(@p4,@p0,@p1,@p2,@p3)",
+                model.LoginId, model.Ptypeid_, string.IsNullOrEmpty(model.Createdate) ? FieldSql.Now() : model.Createdate, FieldSql.Now(),
+                string.IsNullOrEmpty(model.Nub) ? Guid.NewGuid().ToString() : model.Nub) > 0;
         }
 
         /// <summary>
