@@ -263,30 +263,51 @@ namespace DBUtility.PhoneInterface
 
         #region 经销商
         /// <summary>
-        /// 经销商手机注册：已注册且未停用的手机返回 "true"；ifupdate 为 "1" 时更新手机信息；
-        /// 新手机只在注册用户数（系统库 Belrator_DealersData.RegisterUsercount）之内才登记，否则返回 "false"
+        /// 经销商手机注册，授权取系统库 Belrator_DealersData（同手机注册 Belrator_Data 的检查：停用、系统日期回调、注册到期、试用 15 天到期）。
+        /// 已登记且未停用的手机为成功（ifupdate 为 "1" 时更新手机资料）；新手机只在在用台数小于注册用户数时登记。
+        /// 返回 {"success":"True|False","msg":"..."}
         /// </summary>
         public string Register(string DbName, string ifupdate, string Phonenum, string PhoneType, string PhoneTel, string loginid, string loginname, string UsePeople)
         {
-            const string active = " from Belrator_DealersRegisterUser where (Virtual is null or Virtual='') and isnull(Deleted,'0')!='1' and isnull(IsStop,'0')!='1'";
-            if (FieldSql.Has(DbName, "select 1" + active + " and Imie=@p0", Phonenum))
+            const string active = " from Belrator_DealersRegisterUser where (Virtual is null or Virtual='') and isnull(Deleted,'0')!='1'";
+            DataTable lic = FieldSql.Table("RalmevelSystemData", "select top 1 FirstStartTime,NowLoginDate,RegisterEndTime,RegisterUsercount,IsStop from Belrator_DealersData where (Virtual is null or Virtual='') order by Num");
+            DateTime today = DateTime.Today, d;
+            string msg = "", ok = "注册成功！";
+            int licensed = 0, used;
+            if (lic.Rows.Count == 0) msg = "服务器未初始化注册信息，请联系开发商！";
+            else if (lic.Rows[0]["IsStop"].ToString().Trim() == "1") msg = "您的软件已停用,请联系开发商！";
+            else if (DateTime.TryParse(lic.Rows[0]["NowLoginDate"].ToString(), out d) && today < d.Date) msg = "系统日期错误，请调整后再次运行程序！";
+            else if (lic.Rows[0]["RegisterEndTime"].ToString().Trim() != "")
             {
-                if (ifupdate == "1")
+                if (!DateTime.TryParse(lic.Rows[0]["RegisterEndTime"].ToString(), out d) || today > d.Date) msg = "您的软件已注册到期,请尽快注册！";
+            }
+            else if (!DateTime.TryParse(lic.Rows[0]["FirstStartTime"].ToString(), out d) || today > d.Date.AddDays(15) || today < d.Date) msg = "您的软件已试用到期,请尽快注册！";
+            if (msg == "")
+            {
+                int.TryParse(lic.Rows[0]["RegisterUsercount"].ToString().Trim(), out licensed);
+                DataTable dev = FieldSql.Table(DbName, "select top 1 IsStop" + active + " and Imie=@p0 order by Num", Phonenum);
+                if (dev.Rows.Count > 0)
                 {
-                    FieldSql.Exec(DbName, "update Belrator_DealersRegisterUser set PhoneType=@p1,PhoneTel=@p2,UsePeople=@p3,Loginid=@p4,UserName=@p5,logindate=@p6 where Imie=@p0",
-                        Phonenum, PhoneType, PhoneTel, UsePeople, loginid, loginname, FieldSql.Now());
+                    ok = "此设备已注册！";
+                    if (dev.Rows[0]["IsStop"].ToString().Trim() == "1") msg = "此设备已停用，请联系管理员！";
+                    else if (ifupdate == "1")
+                    {
+                        FieldSql.Exec(DbName, "update Belrator_DealersRegisterUser set PhoneType=@p1,PhoneTel=@p2,UsePeople=@p3,UpID=@p4,logindate=@p5 where Imie=@p0",
+                            Phonenum, PhoneType, PhoneTel, UsePeople, loginid, DateTime.Now.ToString("yyyy-MM-dd"));
+                    }
                 }
-                return "true";
+                else if (int.TryParse(FieldSql.Cell(DbName, "select count(*)" + active), out used) && used >= licensed)
+                {
+                    msg = "在用设备台数已达注册用户数（" + licensed + "），请联系管理员！";
+                }
+                else if (FieldSql.Exec(DbName, "insert into Belrator_DealersRegisterUser(Guid,Loginid,UserName,UsePeople,Imie,PhoneType,UniqueNum,PhoneTel,IsStop,Virtual,UpID,Deleted,logindate) "
+                    + "values(@p0,@p1,@p2,@p3,@p4,@p5,'',@p6,'0','',@p1,'0',@p7)", Guid.NewGuid().ToString("N"), loginid, loginname, UsePeople, Phonenum, PhoneType, PhoneTel,
+                    DateTime.Now.ToString("yyyy-MM-dd")) <= 0)
+                {
+                    msg = "注册失败！";
+                }
             }
-            int licensed, used;
-            int.TryParse(FieldSql.Cell("RalmevelSystemData", "select top 1 RegisterUsercount from Belrator_DealersData where (Virtual is null or Virtual='')"), out licensed);
-            int.TryParse(FieldSql.Cell(DbName, "select count(*)" + active), out used);
-            if (used >= licensed)
-            {
-                return "false";
-            }
-            return FieldSql.Exec(DbName, "insert into Belrator_DealersRegisterUser(Guid,Loginid,UserName,UsePeople,Imie,PhoneType,PhoneTel,IsStop,Deleted,logindate) values(@p0,@p1,@p2,@p3,@p4,@p5,@p6,'0','0',@p7)",
-                Guid.NewGuid().ToString(), loginid, loginname, UsePeople, Phonenum, PhoneType, PhoneTel, FieldSql.Now()) > 0 ? "true" : "false";
+            return Newtonsoft.Json.JsonConvert.SerializeObject(new { success = (msg == "").ToString(), msg = msg == "" ? ok : msg });
         }
 
         /// <summary>
