@@ -129,12 +129,9 @@ namespace BLL.Interface
 					{
 					model.DetailRowID=dt.Rows[n]["DetailRowID"].ToString();
 					}
-					// The DetailType_ column is written into PTypeID_, and the PTypeID_ column
-					// below overwrites it whenever that column has a value, so DetailType_
-					// survives only when PTypeID_ is empty.
 					if (dt.Rows[n]["DetailType_"] != null && dt.Rows[n]["DetailType_"].ToString() != "")
 					{
-					model.PTypeID_=dt.Rows[n]["DetailType_"].ToString();
+					model.DetailType_=dt.Rows[n]["DetailType_"].ToString();
 					}
 					if(dt.Rows[n]["PTypeID_"]!=null && dt.Rows[n]["PTypeID_"].ToString()!="")
 					{

@@ -124,11 +124,9 @@ namespace BLL.Interface
 					{
 					model.DetailRowID=dt.Rows[n]["DetailRowID"].ToString();
 					}
-					// The DetailType_ value is written into PTypeID_ and is replaced by the
-					// PTypeID_ column whenever that column is not empty.
 					if (dt.Rows[n]["DetailType_"] != null && dt.Rows[n]["DetailType_"].ToString() != "")
 					{
-					model.PTypeID_=dt.Rows[n]["DetailType_"].ToString();
+					model.DetailType_=dt.Rows[n]["DetailType_"].ToString();
 					}
 					if(dt.Rows[n]["PTypeID_"]!=null && dt.Rows[n]["PTypeID_"].ToString()!="")
 					{

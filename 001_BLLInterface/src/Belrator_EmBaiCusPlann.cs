@@ -656,11 +656,9 @@ namespace BLL.Interface
                     dt2.Address = dt.Rows[i]["Address"].ToString().Trim();
                     dt2.QiandaoAddress = dt.Rows[i]["QiandaoAddress"].ToString().Trim();
                     dt2.QiandaoDate = dt.Rows[i]["QiandaoDate"].ToString().Trim();
-                    // Plan rows from state "4" are labelled ZT "2", not "4". Callers therefore see
-                    // them in the same state as visited customers. This branch also reads the ID
-                    // from "BtypeID" and the name from "fullname", where the other branches use
-                    // "customerid" and "FullName".
-                    dt2.ZT = "2";
+                    // This branch reads the ID from "BtypeID" and the name from "fullname", where
+                    // the other branches use "customerid" and "FullName".
+                    dt2.ZT = "4";
                     dt2.LodeId = dt.Rows[i]["lodeid"].ToString().Trim();
                     dt2.LodeName = dt.Rows[i]["lodename"].ToString().Trim();
                     dt2.LodelLoginId = dt.Rows[i]["lodeloginid"].ToString().Trim();

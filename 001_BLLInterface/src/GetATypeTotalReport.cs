@@ -137,16 +137,19 @@ namespace BLL.Interface
             }
             double Increase = 0, Reduce = 0, SumIncrease = 0, SumReduce = 0;
             // The sums cover all rows, not just the page. A blank cell adds nothing, and
-            // non-numeric text throws.
+            // non-numeric text throws. The rows before the page also carry the running balance
+            // forward, so a later page starts from the balance where the previous page ended.
             for (int i = 0; i < dt.Rows.Count; i++)
             {
                 if (!String.IsNullOrEmpty(dt.Rows[i]["Increase"].ToString().Trim()))
                 {
                     SumIncrease = SumIncrease + double.Parse(dt.Rows[i]["Increase"].ToString().Trim());
+                    if (i < begin) Balance = Balance + double.Parse(dt.Rows[i]["Increase"].ToString().Trim());
                 }
                 if (!String.IsNullOrEmpty(dt.Rows[i]["Reduce"].ToString().Trim()))
                 {
                     SumReduce = SumReduce + double.Parse(dt.Rows[i]["Reduce"].ToString().Trim());
+                    if (i < begin) Balance = Balance - double.Parse(dt.Rows[i]["Reduce"].ToString().Trim());
                 }
             }
             // A blank Increase or Reduce is read as 0 before parsing, so a row lacking either
@@ -172,6 +175,7 @@ namespace BLL.Interface
                 model.Total = dt.Rows[j]["Total"].ToString().Trim();
                 model.Increase = Increase.ToString();
                 model.Reduce = Reduce.ToString();
+                model.Balance = Balance.ToString();
                 model.BillCode = dt.Rows[j]["Number"].ToString().Trim();
                 model.Comment = dt.Rows[j]["Comment"].ToString().Trim();
                 model.BTypeid = dt.Rows[j]["BtypeID"].ToString().Trim();

@@ -557,7 +557,7 @@ namespace BLL.Interface
                         string BillType = "";
                         // Only these raw type codes get a display name in BillTypeName. Other
                         // codes go to the else branch, where BillTypeName stays null.
-                        if (get_list.Rows[i]["BillType"].ToString().Trim() == "66" || get_list.Rows[i]["BillType"].ToString().Trim() == "34" || get_list.Rows[i]["BillType"].ToString().Trim() == "301" || get_list.Rows[i]["BillType"].ToString().Trim() == "4" || get_list.Rows[i]["BillType"].ToString().Trim() == "139" || get_list.Rows[i]["BillType"].ToString().Trim() == "201" || get_list.Rows[i]["BillType"].ToString().Trim() == "202" || get_list.Rows[i]["BillType"].ToString().Trim() == "17" || get_list.Rows[i]["BillType"].ToString().Trim() == "159")
+                        if (get_list.Rows[i]["BillType"].ToString().Trim() == "66" || get_list.Rows[i]["BillType"].ToString().Trim() == "34" || get_list.Rows[i]["BillType"].ToString().Trim() == "301" || get_list.Rows[i]["BillType"].ToString().Trim() == "4" || get_list.Rows[i]["BillType"].ToString().Trim() == "139" || get_list.Rows[i]["BillType"].ToString().Trim() == "201" || get_list.Rows[i]["BillType"].ToString().Trim() == "202" || get_list.Rows[i]["BillType"].ToString().Trim() == "17" || get_list.Rows[i]["BillType"].ToString().Trim() == "159" || get_list.Rows[i]["BillType"].ToString().Trim() == "12")
                         {
                             if (get_list.Rows[i]["BillType"].ToString().Trim() == "66")
                             {

@@ -19,7 +19,7 @@ namespace BLL.Interface
     {
         /// <summary>
         /// Returns one page of check-in records for the filters given. It pages exactly like the
-        /// sales report: page 1 is rows 0 to 17, and page n of 2 or more is rows 20n-22 to 20n-23.
+        /// sales report: page 1 is rows 0 to 17, and page n of 2 or more is rows 20n-22 to 20n-3.
         /// </summary>
         public List<GetTableByDataa> GetTableByData(string DbName, string EditionName, string starttime, string endtime, string EtypeId, string BtypeId, string CountNub,string loginid)
         {

@@ -10,9 +10,7 @@ namespace BLL.Interface
     public class GetBusinessBillListReport
     {
         /// <summary>
-        /// Builds the line items of one bill. Every row of the source table becomes one item;
-        /// CountNub is parsed and a page window worked out, but only the check that the page starts
-        /// past the last row affects the result.
+        /// Builds one page of the line items of one bill; CountNub is the 1-based page number.
         /// </summary>
         public List<BusinessBillListReport> GetList(string EditionName, string SortID, string UsedType, string IsBusiness, string BillTypeID, string BillNumberID, string CountNub, string DbName)
         {
@@ -251,8 +249,8 @@ namespace BLL.Interface
             // replaced per row with that row's Remark. For any other IsBusiness every item gets
             // PassQty "0".
             string NewPassQty = "0";
-            // Walks every row, not only the page window, so the list holds the whole bill.
-            for (int i = 0; i < dt.Rows.Count; i++)
+            // Walks the rows of the page window.
+            for (int i = StartId; i < EndId; i++)
             {
                 if (IsBusiness == "Woolorder")//采购订单
                 {
@@ -281,7 +279,7 @@ namespace BLL.Interface
                     UnitQty = dt.Rows[i]["UnitQty"].ToString().Trim(),
                     Price = dt.Rows[i]["Price"].ToString().Trim(),
                     Total = dt.Rows[i]["Total"].ToString().Trim(),
-                    Discount = dt.Rows[i]["Discount"].ToString().Trim() == null ? "1" : dt.Rows[i]["Discount"].ToString().Trim(),
+                    Discount = dt.Rows[i]["Discount"].ToString().Trim() == "" ? "1" : dt.Rows[i]["Discount"].ToString().Trim(),
                     DiscountPrice = dt.Rows[i]["DiscountPrice"].ToString().Trim(),
                     ColorID = dt.Rows[i]["ColorID"].ToString().Trim(),
                     SizeID = dt.Rows[i]["SizeID"].ToString().Trim(),

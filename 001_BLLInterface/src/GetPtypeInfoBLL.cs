@@ -162,7 +162,7 @@ namespace BLL.Interface
         }
 
         /// <summary>
-        /// 接口未涉及的功能函数,暂时以假数据返回  
+        /// 客户端获取某商品某单位的价格列表
         /// </summary>
         /// <param name="EditionName"></param>
         /// <param name="DbName"></param>
@@ -178,19 +178,18 @@ namespace BLL.Interface
             dataTable = phoneInterface.GetPTypePriceList(DbName, LoginID, PTypeID, UnitID);
             int rowCount = dataTable.Rows.Count;
 
-            // One entry is produced per returned row, but every field is set to an empty string,
-            // so only the count of rows reaches the client.
+            // One entry per price type of the product unit.
             for (int i = 0; i < rowCount; i++)
             {
                 pTypePriceList.Add(new GetPTypePriceListReport()
                 {
-                    PTypeID_ = "".Trim(),
-                    UnitID = "".Trim(),
-                    UnitNum = "".Trim(),
-                    PriceType = "".Trim(),
-                    SaleOrBuy = "".Trim(),
-                    FullName = "".Trim(),
-                    Price = "".Trim(),
+                    PTypeID_ = dataTable.Rows[i]["PTypeID_"].ToString().Trim(),
+                    UnitID = dataTable.Rows[i]["UnitID"].ToString().Trim(),
+                    UnitNum = dataTable.Rows[i]["UnitNum"].ToString().Trim(),
+                    PriceType = dataTable.Rows[i]["PriceType"].ToString().Trim(),
+                    SaleOrBuy = dataTable.Rows[i]["SaleOrBuy"].ToString().Trim(),
+                    FullName = dataTable.Rows[i]["FullName"].ToString().Trim(),
+                    Price = dataTable.Rows[i]["Price"].ToString().Trim(),
                 });
             }
 

@@ -315,7 +315,7 @@ namespace BLL.Interface
             #endregion
 
             // The paging rule is shared by every list method in this class. Page 1 covers rows 0
-            // to 17 (18 rows). Page n (n ≥ 2) covers rows 20n−22 to 20n−23 (20 rows). For example,
+            // to 17 (18 rows). Page n (n ≥ 2) covers rows 20n−22 to 20n−3 (20 rows). For example,
             // page 2 covers rows 18 to 37 and page 3 covers rows 38 to 57, so pages follow each
             // other with no gap or overlap.
             int count = table.Rows.Count;//总条数
@@ -400,11 +400,11 @@ namespace BLL.Interface
                     {
                         dgg1 = Convert.ToDouble(table.Rows[i]["UnitRate2"]);
                         dgg2 = Convert.ToDouble(table.Rows[i]["UnitRate3"]);
-                        // This branch runs only when UnitRate2 ≥ UnitRate3. Example: Qty 50,
-                        // UnitRate2 24, UnitRate3 6. Then xzhl = 8, yzhl = floor((50 % 6) / 24) =
-                        // 0 and lzhl = 2 % 24 = 2. That gives "8" + unit3 + "2" + unit, and the
+                        // unit3 is the largest unit (UnitRate3 ≥ UnitRate2). Example: Qty 50,
+                        // UnitRate2 6, UnitRate3 24. Then xzhl = 2, yzhl = floor((50 % 24) / 6) =
+                        // 0 and lzhl = 2 % 6 = 2. That gives "2" + unit3 + "2" + unit, and the
                         // zero part is left out.
-                        if (dgg1 >= dgg2)
+                        if (dgg2 >= dgg1)
                         {
                             xzhl = (int)Math.Floor(dsl / dgg2);
                             // The rates are cast to int before the % operation, so a fractional
@@ -468,7 +468,7 @@ namespace BLL.Interface
                     Total = table.Rows[i]["Total"].ToString().Trim(),
                     MTotal = table.Rows[i]["MTotal"].ToString().Trim(),
                     MlRate = table.Rows[i]["MlRate"].ToString().Trim(),
-                    sUnitQty = table.Rows[i]["sUnitQty"].ToString().Trim(),
+                    sUnitQty = table.Rows[i]["sUnitQty"].ToString().Trim() == "" ? zh : table.Rows[i]["sUnitQty"].ToString().Trim(),
                     SumQty = SumQty.ToString(),
                     SumTotal = SumTotal.ToString(),
                     SumMTotal = SumMTotal.ToString(),

@@ -1517,12 +1517,13 @@ namespace BLL.Interface
             {
                 BeforeData = -double.Parse(qcje.Rows[0][0].ToString().Trim()=="" ? "0" : qcje.Rows[0][0].ToString().Trim());
             }
-            // The running balance starts at 0 on every page. It is not carried over from rows on
-            // earlier pages, and the opening balance is not added to it. For example, two rows
-            // with increase 100/reduce 30 and increase 0/reduce 20 give 70 and then 50.
-            double nystotal = 0;
+            // The running balance starts at the opening balance and runs through the rows of
+            // the earlier pages too, so every page continues where the one before ended. For
+            // example, opening 10 and two rows with increase 100/reduce 30 and increase
+            // 0/reduce 20 give 80 and then 60.
+            double nystotal = BeforeData;
               
-            for (int i = begin; i < end; i++)
+            for (int i = 0; i < end; i++)
             {
                 
                 
@@ -1534,6 +1535,8 @@ namespace BLL.Interface
                 
                 // For receivables the balance goes up by the increase and down by the reduction.
                 nystotal = nystotal + naddtotal - Rectotal;
+                // Rows before the page only carry the balance forward.
+                if (i < begin) continue;
                 string billtypeName = DBUtility.Billtype.GetBillType(EditionName, dt.Rows[i]["vchtype"].ToString());
                 
                 list.Add(new BTypeDetailReport()
@@ -1613,8 +1616,10 @@ namespace BLL.Interface
             {
                 BeforeData = -double.Parse(qcje.Rows[0][0].ToString().Trim() == "" ? "0" : qcje.Rows[0][0].ToString().Trim());
             }
-            double nystotal = 0;
-            for (int i = begin; i < end; i++)
+            // As in the receivable ledger, the balance starts at the opening balance and runs
+            // through the rows of the earlier pages.
+            double nystotal = BeforeData;
+            for (int i = 0; i < end; i++)
             {
                 double naddtotal = double.Parse(dt.Rows[i]["increase"].ToString().Trim() == "" ? "0" : dt.Rows[i]["increase"].ToString().Trim());
                 double Rectotal = double.Parse(dt.Rows[i]["reduce"].ToString().Trim() == "" ? "0" : dt.Rows[i]["reduce"].ToString().Trim());
@@ -1623,6 +1628,7 @@ namespace BLL.Interface
                 // lowers the balance and a reduction raises it. For example, increase 100 and
                 // reduce 30 give -70.
                 nystotal = nystotal - naddtotal + Rectotal;
+                if (i < begin) continue;
 
                 string billtypeName = DBUtility.Billtype.GetBillType(EditionName, dt.Rows[i]["vchtype"].ToString());
                 list.Add(new BTypeDetailReport()

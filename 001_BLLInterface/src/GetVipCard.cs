@@ -112,10 +112,11 @@ namespace BLL.Interface
             }
             // Holds the display name for CardState codes 0 to 3. The values are 停用, 启用, 挂失 and 作废,
             // in the same order as the CardState field comment.
-            string CardStateName = "";
             // Each field is trimmed because backends may return fixed-width, space-padded text.
             for (int i = countStart; i < countEnd; i++)
             {
+                // Reset per row, so a row with another code gets "" and not the previous row's name.
+                string CardStateName = "";
                 if (dt.Rows[i]["CardState"].ToString() == "0")
                 {
                     CardStateName = "停用";
@@ -380,9 +381,9 @@ namespace BLL.Interface
             }
 
             // The card state codes map to the same four names as in GetList.
-            string CardStateName = "";
             for (int i = countStart; i < countEnd; i++)
             {
+                string CardStateName = "";
                 if (dt.Rows[i]["CardState"].ToString() == "0")
                 {
                     CardStateName = "停用";

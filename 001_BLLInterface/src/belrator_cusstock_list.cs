@@ -116,7 +116,7 @@ namespace BLL.Interface
                     }
                     if (dt.Rows[n]["DetailType_"] != null && dt.Rows[n]["DetailType_"].ToString() != "")
                     {
-                        model.PTypeID_ = dt.Rows[n]["DetailType_"].ToString();
+                        model.DetailType_ = dt.Rows[n]["DetailType_"].ToString();
                     }
                     if (dt.Rows[n]["PTypeID_"] != null && dt.Rows[n]["PTypeID_"].ToString() != "")
                     {

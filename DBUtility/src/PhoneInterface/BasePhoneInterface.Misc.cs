@@ -129,11 +129,13 @@ namespace DBUtility.PhoneInterface
         }
 
         /// <summary>
-        /// 商品某单位的价格（PType_Price）
+        /// 商品某单位的各价格（Belrator_PTypePrice 每价格类型一行；UnitID 为 ERP 单位号，即 Belrator_PTypeUnits.UnitNum）
         /// </summary>
         public DataTable GetPTypePriceList(string DbName, string LoginID, string PTypeID, string UnitID)
         {
-            return Q(DbName, "select * from PType_Price where PTypeID=@p and UnitID=@u", "@p", PTypeID ?? "", "@u", UnitID ?? "");
+            return Q(DbName, "select p.PTypeID_,u.UnitNum as UnitID,u.UnitNum,p.PriceType,t.SaleOrBuy,t.FullName,p.Price from Belrator_PTypePrice p"
+                + " join Belrator_PTypeUnits u on u.PTypeID_=p.PTypeID_ and u.UnitID_=p.UnitID_ join Belrator_PriceType t on t.PriceType=p.PriceType"
+                + " where p.PTypeID_=@p and u.UnitNum=@u order by t.Num", "@p", PTypeID ?? "", "@u", UnitID ?? "");
         }
 
         /// <summary>
