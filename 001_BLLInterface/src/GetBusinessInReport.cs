@@ -448,6 +448,7 @@ namespace BLL.Interface
                     case "FZNetII66":
                     case "FZNetII81":
                     case "FZNetII90":
+                    case "FZNetII92":
                     case "FZNetII93":
                     case "FZNetII95":
                     case "FZNetII96":
