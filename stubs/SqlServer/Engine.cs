@@ -52,9 +52,9 @@ namespace SqlServerStub
         {
             if (TxId != 0) throw new Exception("USE is not allowed inside a transaction in this stand-in.");
             string real; var file = DbFile(name.Trim('[', ']'), out real);
-            var c = new SqliteConnection("Data Source=" + file + ";Version=3;");
+            var c = new SqliteConnection("Data Source=" + file + ";Version=3;Default Timeout=20;Journal Mode=WAL;Synchronous=Off;");
             c.Open();
-            Exec(c, "PRAGMA journal_mode=WAL; PRAGMA synchronous=OFF; PRAGMA busy_timeout=20000;");
+            Exec(c, "PRAGMA busy_timeout=20000;");
             if (con != null) con.Dispose();
             con = c; Database = real; attached.Clear();
         }
@@ -212,7 +212,7 @@ namespace SqlServerStub
                 {
                     case "GO": case "PRINT": return;
                     case "RETURN": throw new ReturnSignal();
-                    case "USE": Use(T[a + 1].S.Trim('[', ']')); return;
+                    case "USE": Use(T[a + 1].S.Trim('[', ']')); emit(new Result()); return;
                     case "BEGIN": Begin(); return;
                     case "COMMIT": Commit(); return;
                     case "ROLLBACK": Rollback(); return;
@@ -246,7 +246,7 @@ namespace SqlServerStub
                         {
                             string real, f = DbFile(T[a + 2].S.Trim('[', ']'), out real);
                             if (File.Exists(f)) throw new Exception("Database '" + real + "' already exists. Choose a different database name.");
-                            using (var c = new SqliteConnection("Data Source=" + f + ";Version=3;")) c.Open();
+                            using (var c = new SqliteConnection("Data Source=" + f + ";Version=3;Journal Mode=WAL;")) c.Open();
                             return;
                         }
                         break;

@@ -66,7 +66,8 @@ namespace SqlServerStub
                 byte type, status; byte[] msg;
                 while (ReadMessage(out type, out status, out msg))
                 {
-                    if ((status & 0x08) != 0 && loginDb != null) eng.Reset(loginDb); // RESETCONNECTION from the pool
+                    if ((status & 0x08) != 0 && loginDb != null) // RESETCONNECTION from the pool
+                        try { eng.Reset(loginDb); } catch (Exception e) { Console.Error.WriteLine("SqlServer stand-in: reset: " + e.Message); }
                     switch (type)
                     {
                         case 0x12: PreLogin(); break;
