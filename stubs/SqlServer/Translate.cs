@@ -160,8 +160,24 @@ namespace SqlServerStub
                             ns.Insert(vi, new Tok('x', "(" + string.Join(", ", cols.Where(c => !(Conv.ToLong(c[2]) == 1 && Conv.ToStr(c[1]) == "INTEGER")).Select(c => "[" + c[0] + "]")) + ")"));
                     }
                     break;
-                case "DELETE": if (n1 != "FROM") ns.Insert(1, new Tok('w', "FROM")); break;
-                case "TRUNCATE": return new List<string> { "DELETE FROM " + Emit(ns.Skip(2).ToList()) };
+                case "DELETE":
+                    if (n1 != "FROM" && ns.Count > 2 && Is(ns[2], "FROM")) ns.RemoveAt(1); // DELETE alias FROM table
+                    if (Up(ns[1]) != "FROM") ns.Insert(1, new Tok('w', "FROM"));
+                    int w = ns.FindIndex(t => Is(t, "WHERE")); if (w < 0) w = ns.Count;
+                    if (w == 4 && ns[3].K == 'w') ns.Insert(3, new Tok('w', "AS"));
+                    break;
+                case "UPDATE":
+                    for (int i = 3; i + 3 < ns.Count; i++) // SET t.col = ... : SQLite names the column alone
+                        if ((Is(ns[i - 1], "SET") || ns[i - 1].S == ",") && ns[i + 1].S == "." && ns[i + 3].S == "=" && ns[i + 2].K != 'o') { ns.RemoveRange(i, 2); }
+                    break;
+                case "TRUNCATE":
+                    {
+                        string tn = Emit(ns.Skip(2).ToList());
+                        var l = new List<string> { "DELETE FROM " + tn };
+                        if (!tn.Contains(".") && Query("SELECT 1 FROM sqlite_master WHERE name = 'sqlite_sequence'", 0, 0).Rows.Count > 0)
+                            l.Insert(0, "DELETE FROM sqlite_sequence WHERE name = '" + Unbr(tn).Replace("'", "''") + "' COLLATE NOCASE"); // TRUNCATE restarts IDENTITY
+                        return l;
+                    }
                 case "CREATE":
                     if (n1 == "TABLE") return new List<string> { CreateTable(ns) };
                     ns.RemoveAll(t => Is(t, "CLUSTERED") || Is(t, "NONCLUSTERED"));
@@ -266,6 +282,7 @@ namespace SqlServerStub
         /// <summary>Translates a token list (a statement, an expression or the inside of parentheses).</summary>
         string Emit(List<Tok> ns)
         {
+            if (ns.Count > 0 && Is(ns[0], "SELECT")) ns = SelectAliases(ns);
             var o = new List<Tok>(); string limit = null;
             for (int i = 0; i < ns.Count; i++)
             {
@@ -301,6 +318,26 @@ namespace SqlServerStub
             }
             var s = Chain(o);
             return limit != null ? s + " LIMIT " + limit : s;
+        }
+
+        /// <summary>SELECT name = expr, ... becomes SELECT expr AS name, ...</summary>
+        static List<Tok> SelectAliases(List<Tok> ns)
+        {
+            int end = ns.FindIndex(t => Is(t, "FROM") || Is(t, "INTO") || Is(t, "UNION") || Is(t, "WHERE")); if (end < 0) end = ns.Count;
+            var r = new List<Tok>(); int start = 0;
+            for (int i = 0; i <= end; i++)
+            {
+                if (i < end && !(ns[i].K == 'o' && ns[i].S == ",")) continue;
+                int a = start; while (a < i && (Is(ns[a], "SELECT") || Is(ns[a], "DISTINCT") || Is(ns[a], "TOP") || (a > 0 && Is(ns[a - 1], "TOP")))) a++;
+                r.AddRange(ns.Skip(start).Take(a - start));
+                if (i - a > 2 && (ns[a].K == 'w' || ns[a].K == 'q') && ns[a + 1].K == 'o' && ns[a + 1].S == "=")
+                { r.AddRange(ns.Skip(a + 2).Take(i - a - 2)); r.Add(new Tok('w', "AS")); r.Add(ns[a]); }
+                else r.AddRange(ns.Skip(a).Take(i - a));
+                if (i < end) r.Add(ns[i]);
+                start = i + 1;
+            }
+            r.AddRange(ns.Skip(end));
+            return r;
         }
 
         static bool Hint(Tok g) => g.K == 'g' && g.Kids.Count > 0 && g.Kids.All(t => (t.K == 'o' && t.S == ",") || (t.K == 'w' && Hints.Contains(t.S)));
