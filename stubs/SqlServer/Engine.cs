@@ -27,7 +27,8 @@ namespace SqlServerStub
 
         public Engine(string folder) { this.folder = folder; }
 
-        public static void Init() { Funcs.Register(); }
+        static bool inited;
+        public static void Init() { lock (Starters) { if (!inited) Funcs.Register(); inited = true; } }
 
         /// <summary>The file of a database name (case-insensitive), or a new one under the given name.</summary>
         public string DbFile(string name, out string realName)
@@ -70,7 +71,7 @@ namespace SqlServerStub
             if (string.IsNullOrEmpty(db) || db.Equals(Database, StringComparison.OrdinalIgnoreCase)) return "main";
             if (db.Equals("tempdb", StringComparison.OrdinalIgnoreCase)) return "temp";
             string real; var file = DbFile(db, out real);
-            if (!File.Exists(file)) throw new Exception("Database '" + db + "' does not exist. Make sure that the name is entered correctly.");
+            if (!File.Exists(file) && !real.Equals("master", StringComparison.OrdinalIgnoreCase)) throw new Exception("Database '" + db + "' does not exist. Make sure that the name is entered correctly.");
             var alias = "[" + real.ToLowerInvariant() + "]";
             if (attached.Add(real))
             {
