@@ -33,7 +33,7 @@ namespace SqlServerStub
         /// <summary>The file of a database name (case-insensitive), or a new one under the given name.</summary>
         public string DbFile(string name, out string realName)
         {
-            foreach (var f in Directory.GetFiles(folder, "*.db"))
+            foreach (var f in Files())
             {
                 var n = Path.GetFileNameWithoutExtension(f);
                 if (string.Equals(n, name, StringComparison.OrdinalIgnoreCase)) { realName = n; return f; }
@@ -42,9 +42,11 @@ namespace SqlServerStub
             return Path.Combine(folder, name + ".db");
         }
 
+        IEnumerable<string> Files() => Directory.GetFiles(folder, "*.db").Where(f => Path.GetExtension(f) == ".db");
+
         public IEnumerable<string> Databases()
         {
-            var l = Directory.GetFiles(folder, "*.db").Select(Path.GetFileNameWithoutExtension).ToList();
+            var l = Files().Select(Path.GetFileNameWithoutExtension).ToList();
             if (!l.Any(x => x.Equals("master", StringComparison.OrdinalIgnoreCase))) l.Insert(0, "master");
             return l;
         }
@@ -87,7 +89,7 @@ namespace SqlServerStub
             if (!db.Equals(Database, StringComparison.OrdinalIgnoreCase)) Use(db);
         }
 
-        public void Begin() { if (TxId == 0) { Exec(con, "BEGIN IMMEDIATE"); TxId = ++txCounter; } }
+        public void Begin() { if (TxId == 0) { Exec(con, "BEGIN IMMEDIATE"); TxId = System.Threading.Interlocked.Increment(ref txCounter); } }
         public void Commit() { if (TxId != 0) { TxId = 0; Exec(con, "COMMIT"); } }
         public void Rollback() { if (TxId != 0) { TxId = 0; Exec(con, "ROLLBACK"); } }
 
@@ -129,6 +131,7 @@ namespace SqlServerStub
                 if (t.K == 'o' && t.S == ";") return j;
                 if (t.K != 'w') continue;
                 string u = t.S.ToUpperInvariant();
+                if (u == "VALUES") sel = true; // INSERT .. VALUES (..) SELECT .. : the SELECT is a new statement
                 if (u == "CASE") { cas++; continue; }
                 if (u == "END" && cas > 0) { cas--; continue; }
                 if (cas > 0 || !Starters.Contains(u)) continue;
