@@ -167,6 +167,12 @@ namespace SqlServerStub
                     if (w == 4 && ns[3].K == 'w') ns.Insert(3, new Tok('w', "AS"));
                     break;
                 case "UPDATE":
+                    int fr = ns.FindIndex(t => Is(t, "FROM")); // UPDATE t SET .. FROM t [, u] WHERE .. : SQLite names t once
+                    if (fr > 0 && fr + 1 < ns.Count && ns[fr + 1].S.Equals(ns[1].S, StringComparison.OrdinalIgnoreCase))
+                    {
+                        if (fr + 2 < ns.Count && ns[fr + 2].S == ",") ns.RemoveRange(fr + 1, 2);
+                        else if (fr + 2 == ns.Count || Is(ns[fr + 2], "WHERE")) ns.RemoveRange(fr, 2);
+                    }
                     for (int i = 3; i + 3 < ns.Count; i++) // SET t.col = ... : SQLite names the column alone
                         if ((Is(ns[i - 1], "SET") || ns[i - 1].S == ",") && ns[i + 1].S == "." && ns[i + 3].S == "=" && ns[i + 2].K != 'o') { ns.RemoveRange(i, 2); }
                     break;
@@ -254,7 +260,7 @@ namespace SqlServerStub
                 string u = Up(d[i]);
                 if (u == "IDENTITY") { idn = true; if (i + 1 < d.Count && d[i + 1].K == 'g') i++; }
                 else if (u == "NOT") { extra.Add("NOT NULL"); i++; }
-                else if ((u == "PRIMARY" || u == "UNIQUE") && d.Skip(i).Take(4).Any(t => t.K == 'g'))
+                else if ((u == "PRIMARY" || u == "UNIQUE") && d.Skip(i + 1).TakeWhile(t => t.K != 'g').All(t => Is(t, "KEY") || Is(t, "CLUSTERED") || Is(t, "NONCLUSTERED")) && d.Skip(i + 1).Any(t => t.K == 'g'))
                 {
                     string tc = Def(d.Skip(i).ToList(), ident, alter); // a table constraint written without a comma
                     return Def(d.Take(i).ToList(), ident, alter) + (tc == null ? "" : ", " + tc);
