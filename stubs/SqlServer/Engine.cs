@@ -83,10 +83,15 @@ namespace SqlServerStub
             return alias;
         }
 
+        /// <summary>sp_reset_connection: no open transaction, no #temp tables, the login's database.</summary>
         public void Reset(string db)
         {
             if (TxId != 0) Rollback();
-            if (!db.Equals(Database, StringComparison.OrdinalIgnoreCase)) Use(db);
+            if (!db.Equals(Database, StringComparison.OrdinalIgnoreCase)) { Use(db); return; }
+            var names = new List<string>();
+            using (var cmd = new SqliteCommand("SELECT name FROM temp.sqlite_master WHERE type = 'table'", con))
+            using (var rd = cmd.ExecuteReader()) while (rd.Read()) names.Add(rd.GetString(0));
+            foreach (var n in names) Exec(con, "DROP TABLE temp.[" + n + "]");
         }
 
         public void Begin() { if (TxId == 0) { Exec(con, "BEGIN IMMEDIATE"); TxId = System.Threading.Interlocked.Increment(ref txCounter); } }
