@@ -95,7 +95,11 @@ namespace SqlServerStub
 
     abstract class Fn : SqliteFunction
     {
-        public override object Invoke(object[] a) { for (int i = 0; i < a.Length; i++) if (a[i] is DBNull) a[i] = null; return Run(a) ?? DBNull.Value; }
+        public override object Invoke(object[] a)
+        {
+            for (int i = 0; i < a.Length; i++) if (a[i] is DBNull) a[i] = null;
+            try { return Run(a) ?? DBNull.Value; } catch { return DBNull.Value; } // an exception must not cross SQLite's native callback
+        }
         protected abstract object Run(object[] a);
     }
 
