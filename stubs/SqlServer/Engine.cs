@@ -200,13 +200,13 @@ namespace SqlServerStub
 
         bool Cond1(int a, int b)
         {
-            var r = Query("SELECT CASE WHEN " + Translate(a, b, true) + " THEN 1 ELSE 0 END", a, b);
+            var r = Query("SELECT CASE WHEN " + Translate(a, b) + " THEN 1 ELSE 0 END", a, b);
             return r.Rows.Count > 0 && Conv.ToLong(r.Rows[0][0]) == 1;
         }
 
         object Scalar(int a, int b)
         {
-            var r = Query("SELECT " + Translate(a, b, true), a, b);
+            var r = Query("SELECT " + Translate(a, b), a, b);
             return r.Rows.Count > 0 ? r.Rows[0][0] : null;
         }
 
@@ -242,7 +242,7 @@ namespace SqlServerStub
                     case "EXECUTE":
                         if (T[a + 1].S == "(" || n1 == "SP_EXECUTESQL")
                         {
-                            int k = T[a + 1].S == "(" ? a + 2 : a + 2;
+                            int k = a + 2; // EXEC (@sql) or EXEC sp_executesql N'...'
                             object sql = T[k].K == 'p' ? vars[T[k].S] : Conv.Unquote(T[k].S);
                             RunText(Conv.ToStr(sql));
                             return;

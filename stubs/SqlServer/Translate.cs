@@ -126,7 +126,7 @@ namespace SqlServerStub
             return r;
         }
 
-        string Translate(int a, int b, bool expr) => Emit(Tree(a, b));
+        string Translate(int a, int b) => Emit(Tree(a, b));
 
         /// <summary>The SQLite statements for the plain T-SQL statement T[a..b).</summary>
         List<string> Statements(int a, int b)
@@ -197,7 +197,7 @@ namespace SqlServerStub
                 case "DROP":
                     if (n1 == "INDEX")
                     {
-                        var nm = ns[2].S; int dot = ns.Count > 3 && ns[3].S == "." ? 4 : 2;
+                        int dot = ns.Count > 3 && ns[3].S == "." ? 4 : 2;
                         return new List<string> { "DROP INDEX " + ns[dot].S };
                     }
                     break;
