@@ -21,12 +21,13 @@ function post(url, params, cb, json) {
     if (!json) for (k in params || {}) b.push(encodeURIComponent(k) + '=' + encodeURIComponent(params[k]));
     x.send(json ? JSON.stringify(params) : b.join('&'));
 }
-// POST a form with its files (multipart).
+// POST a form with its files (multipart); file fields left empty are not sent.
 function upload(url, formId, cb) {
-    var x = new XMLHttpRequest();
+    var x = new XMLHttpRequest(), f = $(formId), d = new FormData(f);
+    [].forEach.call(f.querySelectorAll('input[type=file]'), function (e) { if (!e.files.length) d.delete(e.name); });
     x.open('POST', url);
     x.onload = function () { (cb || show)(x.responseText); };
-    x.send(new FormData($(formId)));
+    x.send(d);
 }
 function show(t) { var m = $('msg'); if (m) m.textContent = t; else alert(t); }
 // The rows of a reply: an array, or the first array found in it ({rows:[..]}, {result:[..]}, a JSON string).
