@@ -77,3 +77,9 @@ function fillSelect(url, params, selId, v, t) {
         $(selId).innerHTML = h;
     });
 }
+// url with the fields of a form (or an object) as its query string, for actions that read Request.QueryString.
+function qs(url, params) {
+    var o = typeof params == 'string' ? vals(params) : params, b = [], k;
+    for (k in o) b.push(encodeURIComponent(k) + '=' + encodeURIComponent(o[k]));
+    return url + '?' + b.join('&');
+}
