@@ -27,12 +27,13 @@ namespace SqlServerStub
 
         public Engine(string folder) { this.folder = folder; }
 
-        public static void Init() { Funcs.Register(); }
+        static bool inited;
+        public static void Init() { lock (Starters) { if (!inited) Funcs.Register(); inited = true; } }
 
         /// <summary>The file of a database name (case-insensitive), or a new one under the given name.</summary>
         public string DbFile(string name, out string realName)
         {
-            foreach (var f in Directory.GetFiles(folder, "*.db"))
+            foreach (var f in Files())
             {
                 var n = Path.GetFileNameWithoutExtension(f);
                 if (string.Equals(n, name, StringComparison.OrdinalIgnoreCase)) { realName = n; return f; }
@@ -41,9 +42,11 @@ namespace SqlServerStub
             return Path.Combine(folder, name + ".db");
         }
 
+        IEnumerable<string> Files() => Directory.GetFiles(folder, "*.db").Where(f => Path.GetExtension(f) == ".db");
+
         public IEnumerable<string> Databases()
         {
-            var l = Directory.GetFiles(folder, "*.db").Select(Path.GetFileNameWithoutExtension).ToList();
+            var l = Files().Select(Path.GetFileNameWithoutExtension).ToList();
             if (!l.Any(x => x.Equals("master", StringComparison.OrdinalIgnoreCase))) l.Insert(0, "master");
             return l;
         }
@@ -52,9 +55,9 @@ namespace SqlServerStub
         {
             if (TxId != 0) throw new Exception("USE is not allowed inside a transaction in this stand-in.");
             string real; var file = DbFile(name.Trim('[', ']'), out real);
-            var c = new SqliteConnection("Data Source=" + file + ";Version=3;");
+            var c = new SqliteConnection("Data Source=" + file + ";Version=3;Default Timeout=20;Journal Mode=WAL;Synchronous=Off;");
             c.Open();
-            Exec(c, "PRAGMA journal_mode=WAL; PRAGMA synchronous=OFF; PRAGMA busy_timeout=20000;");
+            Exec(c, "PRAGMA busy_timeout=20000;");
             if (con != null) con.Dispose();
             con = c; Database = real; attached.Clear();
         }
@@ -70,7 +73,7 @@ namespace SqlServerStub
             if (string.IsNullOrEmpty(db) || db.Equals(Database, StringComparison.OrdinalIgnoreCase)) return "main";
             if (db.Equals("tempdb", StringComparison.OrdinalIgnoreCase)) return "temp";
             string real; var file = DbFile(db, out real);
-            if (!File.Exists(file)) throw new Exception("Database '" + db + "' does not exist. Make sure that the name is entered correctly.");
+            if (!File.Exists(file) && !real.Equals("master", StringComparison.OrdinalIgnoreCase)) throw new Exception("Database '" + db + "' does not exist. Make sure that the name is entered correctly.");
             var alias = "[" + real.ToLowerInvariant() + "]";
             if (attached.Add(real))
             {
@@ -80,13 +83,18 @@ namespace SqlServerStub
             return alias;
         }
 
+        /// <summary>sp_reset_connection: no open transaction, no #temp tables, the login's database.</summary>
         public void Reset(string db)
         {
             if (TxId != 0) Rollback();
-            if (!db.Equals(Database, StringComparison.OrdinalIgnoreCase)) Use(db);
+            if (!db.Equals(Database, StringComparison.OrdinalIgnoreCase)) { Use(db); return; }
+            var names = new List<string>();
+            using (var cmd = new SqliteCommand("SELECT name FROM temp.sqlite_master WHERE type = 'table'", con))
+            using (var rd = cmd.ExecuteReader()) while (rd.Read()) names.Add(rd.GetString(0));
+            foreach (var n in names) Exec(con, "DROP TABLE temp.[" + n + "]");
         }
 
-        public void Begin() { if (TxId == 0) { Exec(con, "BEGIN IMMEDIATE"); TxId = ++txCounter; } }
+        public void Begin() { if (TxId == 0) { Exec(con, "BEGIN IMMEDIATE"); TxId = System.Threading.Interlocked.Increment(ref txCounter); } }
         public void Commit() { if (TxId != 0) { TxId = 0; Exec(con, "COMMIT"); } }
         public void Rollback() { if (TxId != 0) { TxId = 0; Exec(con, "ROLLBACK"); } }
 
@@ -128,6 +136,7 @@ namespace SqlServerStub
                 if (t.K == 'o' && t.S == ";") return j;
                 if (t.K != 'w') continue;
                 string u = t.S.ToUpperInvariant();
+                if (u == "VALUES") sel = true; // INSERT .. VALUES (..) SELECT .. : the SELECT is a new statement
                 if (u == "CASE") { cas++; continue; }
                 if (u == "END" && cas > 0) { cas--; continue; }
                 if (cas > 0 || !Starters.Contains(u)) continue;
@@ -191,13 +200,13 @@ namespace SqlServerStub
 
         bool Cond1(int a, int b)
         {
-            var r = Query("SELECT CASE WHEN " + Translate(a, b, true) + " THEN 1 ELSE 0 END", a, b);
+            var r = Query("SELECT CASE WHEN " + Translate(a, b) + " THEN 1 ELSE 0 END", a, b);
             return r.Rows.Count > 0 && Conv.ToLong(r.Rows[0][0]) == 1;
         }
 
         object Scalar(int a, int b)
         {
-            var r = Query("SELECT " + Translate(a, b, true), a, b);
+            var r = Query("SELECT " + Translate(a, b), a, b);
             return r.Rows.Count > 0 ? r.Rows[0][0] : null;
         }
 
@@ -212,7 +221,7 @@ namespace SqlServerStub
                 {
                     case "GO": case "PRINT": return;
                     case "RETURN": throw new ReturnSignal();
-                    case "USE": Use(T[a + 1].S.Trim('[', ']')); return;
+                    case "USE": Use(T[a + 1].S.Trim('[', ']')); emit(new Result()); return;
                     case "BEGIN": Begin(); return;
                     case "COMMIT": Commit(); return;
                     case "ROLLBACK": Rollback(); return;
@@ -233,7 +242,7 @@ namespace SqlServerStub
                     case "EXECUTE":
                         if (T[a + 1].S == "(" || n1 == "SP_EXECUTESQL")
                         {
-                            int k = T[a + 1].S == "(" ? a + 2 : a + 2;
+                            int k = a + 2; // EXEC (@sql) or EXEC sp_executesql N'...'
                             object sql = T[k].K == 'p' ? vars[T[k].S] : Conv.Unquote(T[k].S);
                             RunText(Conv.ToStr(sql));
                             return;
@@ -246,7 +255,7 @@ namespace SqlServerStub
                         {
                             string real, f = DbFile(T[a + 2].S.Trim('[', ']'), out real);
                             if (File.Exists(f)) throw new Exception("Database '" + real + "' already exists. Choose a different database name.");
-                            using (var c = new SqliteConnection("Data Source=" + f + ";Version=3;")) c.Open();
+                            using (var c = new SqliteConnection("Data Source=" + f + ";Version=3;Journal Mode=WAL;")) c.Open();
                             return;
                         }
                         break;
