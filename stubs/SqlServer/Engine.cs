@@ -1,5 +1,5 @@
 // stubs/SqlServer: the session's database state and a small T-SQL interpreter (IF/ELSE, BEGIN/END, WHILE,
-// DECLARE/SET of variables, USE, transactions); each plain statement is translated (Translate.cs) and run by SQLite.
+// DECLARE/SET of variables, USE, transactions, EXEC of procedures (Procs.cs)); each plain statement is translated (Translate.cs) and run by SQLite.
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -11,7 +11,7 @@ namespace SqlServerStub
 {
     class Col { public string Name; public char T = 's'; public int Size; public int Scale; }
     class Result { public Col[] Cols; public List<object[]> Rows; public long Count = -1; public int CurCmd; }
-    class ReturnSignal : Exception { }
+    class ReturnSignal : Exception { public int Status; }
 
     partial class Engine : IDisposable
     {
@@ -105,7 +105,7 @@ namespace SqlServerStub
         {
             vars = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
             if (pars != null) foreach (var kv in pars) vars[kv.Key] = kv.Value;
-            emit = cb;
+            emit = cb; ReturnStatus = 0;
             RunText(sql);
         }
 
@@ -188,7 +188,7 @@ namespace SqlServerStub
                 if (U(i) == "ELSE") { i++; Step(ref i, run && !c); } else i = save;
                 return;
             }
-            int e = SimpleEnd(i);
+            int e = (u == "CREATE" || u == "ALTER") && (n1 == "PROC" || n1 == "PROCEDURE") ? T.Count : SimpleEnd(i);
             if (run) Simple(i, e);
             i = e;
         }
@@ -220,7 +220,7 @@ namespace SqlServerStub
                 switch (u)
                 {
                     case "GO": case "PRINT": return;
-                    case "RETURN": throw new ReturnSignal();
+                    case "RETURN": throw new ReturnSignal { Status = b > a + 1 ? (int)Conv.ToLong(Scalar(a + 1, b)) : 0 };
                     case "USE": Use(T[a + 1].S.Trim('[', ']')); emit(new Result()); return;
                     case "BEGIN": Begin(); return;
                     case "COMMIT": Commit(); return;
@@ -248,10 +248,12 @@ namespace SqlServerStub
                             return;
                         }
                         if (n1 == "SP_RENAME") { Rename(a + 2, b); return; }
-                        throw new Exception("stored procedure " + T[a + 1].S + " is not available in this stand-in");
+                        ExecProc(a, b); return;
                     case "SP_RENAME": Rename(a + 1, b); return;
+                    case "ALTER":
                     case "CREATE":
-                        if (n1 == "DATABASE")
+                        if (n1 == "PROC" || n1 == "PROCEDURE") { CreateProc(a, b, u == "ALTER"); return; }
+                        if (n1 == "DATABASE" && u == "CREATE")
                         {
                             string real, f = DbFile(T[a + 2].S.Trim('[', ']'), out real);
                             if (File.Exists(f)) throw new Exception("Database '" + real + "' already exists. Choose a different database name.");
@@ -260,6 +262,7 @@ namespace SqlServerStub
                         }
                         break;
                     case "DROP":
+                        if (n1 == "PROC" || n1 == "PROCEDURE") { DropProc(a, b); return; }
                         if (n1 == "DATABASE")
                         {
                             string real, f = DbFile(T[a + 2].S.Trim('[', ']'), out real);

@@ -1,7 +1,7 @@
 // stubs/SqlServer: a stand-in for SQL Server, for this project's tests and start command only (not a product).
 // It speaks the part of TDS 7.4 ([MS-TDS]) that Mono's System.Data.SqlClient uses (PRELOGIN without encryption,
-// LOGIN7, SQL batches, RPC sp_executesql, transaction manager requests, attention) on 127.0.0.1, and hands the
-// data work to SQLite (Mono.Data.Sqlite): one SQLite file per database name in the data folder.
+// LOGIN7, SQL batches, RPC sp_executesql and procedure calls by name, transaction manager requests, attention) on
+// 127.0.0.1, and hands the data work to SQLite (Mono.Data.Sqlite): one SQLite file per database name in the data folder.
 // Run: mono stubs/SqlServer/bin/SqlServer.exe <port> <data folder>
 using System;
 using System.Collections.Generic;
@@ -197,24 +197,24 @@ namespace SqlServerStub
 
         void Batch(byte[] m)
         {
-            int o = SkipHeaders(m);
-            Run(Encoding.Unicode.GetString(m, o, m.Length - o), null, false);
+            int o = SkipHeaders(m); string sql = Encoding.Unicode.GetString(m, o, m.Length - o);
+            Run(cb => eng.Execute(sql, null, cb), false);
         }
 
-        /// <summary>Runs T-SQL and writes result sets, DONE tokens and the error if any.</summary>
-        void Run(string sql, Dictionary<string, object> pars, bool rpc)
+        /// <summary>Runs T-SQL (or a procedure) and writes result sets, DONE tokens, the return status and the error if any.</summary>
+        void Run(Action<Action<Result>> work, bool rpc)
         {
             string oldDb = eng.Database; int done = rpc ? 0xFF : 0xFD; bool any = false;
             try
             {
-                eng.Execute(sql, pars, r =>
+                work(r =>
                 {
                     if (eng.Database != oldDb) { Env(1, eng.Database, oldDb); oldDb = eng.Database; }
                     if (r.Cols != null) WriteRows(r);
                     Done(done, 0x01 | (r.Count >= 0 ? 0x10 : 0), r.CurCmd, Math.Max(0, r.Count));
                     any = true;
                 });
-                if (rpc) { B(0x79); U32(0); Done(0xFE, 0, 0xE0, 0); }
+                if (rpc) { B(0x79); U32(eng.ReturnStatus); Done(0xFE, 0, 0xE0, 0); }
                 else if (!any) Done(0xFD, 0, 0, 0);
                 else SetFinal();
             }
@@ -240,24 +240,17 @@ namespace SqlServerStub
             if (nameLen == 0xFFFF) { int id = r.U16(); proc = id == 10 ? "sp_executesql" : "#" + id; }
             else proc = r.Chars(nameLen);
             r.U16(); // option flags
-            var pars = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase); var list = new List<object>();
+            var pars = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase); var list = new List<KeyValuePair<string, object>>();
             while (r.Pos < m.Length && m[r.Pos] != 0x80 && m[r.Pos] != 0xFF)
             {
                 string name = r.Chars(r.U8()); r.U8();
                 object v = r.Value();
-                list.Add(v);
+                list.Add(new KeyValuePair<string, object>(name, v));
                 if (name.Length > 0) pars[name.StartsWith("@") ? name : "@" + name] = v;
             }
             if (proc.Equals("sp_executesql", StringComparison.OrdinalIgnoreCase))
-            {
-                string stmt = list[0] as string;
-                Run(stmt ?? "", pars, true);
-            }
-            else
-            {
-                // a stored procedure call by name: run it as EXEC so the error names it.
-                Run("EXEC " + proc, pars, true);
-            }
+                Run(cb => eng.Execute(list[0].Value as string ?? "", pars, cb), true);
+            else Run(cb => eng.CallRpc(proc, list, cb), true); // a stored procedure by name
         }
 
         void Tm(byte[] m)

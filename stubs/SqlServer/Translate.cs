@@ -1,7 +1,7 @@
 // stubs/SqlServer: turns the T-SQL forms this project's statements use into SQLite SQL (and nothing beyond):
 // TOP n, WITH(NOLOCK), N'..', + between strings, ISNULL/GETDATE/LEN/CHARINDEX/SUBSTRING/LEFT/RIGHT/CONVERT/CAST/
 // DATEDIFF/DATEADD/DATEPART/NEWID/ISNUMERIC/OBJECT_ID, @@IDENTITY, db.dbo.table names, sysobjects/syscolumns/
-// sysdatabases, CREATE TABLE (IDENTITY, DEFAULT, constraints), ALTER TABLE ADD/DROP, SELECT INTO, TRUNCATE.
+// sysdatabases (sysobjects lists procedures too), CREATE TABLE (IDENTITY, DEFAULT, constraints), ALTER TABLE ADD/DROP, SELECT INTO, TRUNCATE.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -382,7 +382,8 @@ namespace SqlServerStub
             if (t == "sysdatabases")
                 return "SELECT column1 AS name, column2 AS dbid FROM (VALUES " + string.Join(", ", Databases().Select((d, k) => "('" + d.Replace("'", "''") + "', " + (k + 1) + ")")) + ")";
             if (t == "sysobjects")
-                return "SELECT rowid AS id, name COLLATE NOCASE AS name, CASE type WHEN 'table' THEN 'U' ELSE 'V' END AS xtype, CASE type WHEN 'table' THEN 'U' ELSE 'V' END AS type, 0 AS uid, 0 AS parent_obj FROM " + sch + ".sqlite_master WHERE type IN ('table','view') AND name NOT LIKE 'sqlite%'";
+                return "SELECT rowid AS id, name COLLATE NOCASE AS name, CASE type WHEN 'table' THEN 'U' ELSE 'V' END AS xtype, CASE type WHEN 'table' THEN 'U' ELSE 'V' END AS type, 0 AS uid, 0 AS parent_obj FROM " + sch + ".sqlite_master WHERE type IN ('table','view') AND name NOT LIKE 'sqlite%' AND name <> '" + ProcTable + "'"
+                    + (HasProcs(sch) ? " UNION ALL SELECT -rowid, name, 'P', 'P', 0, 0 FROM " + sch + "." + ProcTable : "");
             if (t == "sysindexes")
                 return "SELECT (SELECT rowid FROM " + sch + ".sqlite_master t WHERE t.type = 'table' AND t.name = i.tbl_name) AS id, i.name COLLATE NOCASE AS name FROM " + sch + ".sqlite_master i WHERE i.type = 'index'";
             return "SELECT m.rowid AS id, c.name COLLATE NOCASE AS name, c.cid + 1 AS colid, 0 AS cdefault, 0 AS xtype, 0 AS length FROM " + sch + ".sqlite_master m, pragma_table_info(m.name, '" + Unbr(sch) + "') c WHERE m.type = 'table'";
