@@ -330,7 +330,8 @@ namespace SqlServerStub
                         r.Cols = new Col[rd.FieldCount];
                         for (int i = 0; i < r.Cols.Length; i++)
                         {
-                            r.Cols[i] = Type(rd.GetName(i), rd.GetDataTypeName(i), r.Rows, i);
+                            int sc; string nm0 = rd.GetName(i) ?? "";
+                            r.Cols[i] = Type(nm0, rd.GetDataTypeName(i), r.Rows, i, decNames != null && (decNames.TryGetValue(nm0, out sc) || decNames.TryGetValue("#" + i, out sc)) ? sc : -1);
                             // an expression without alias has no name in SQL Server (the DataTable calls it Column1)
                             string nm = r.Cols[i].Name;
                             if (nm.IndexOfAny("()|' *+-/".ToCharArray()) >= 0 && !T.Skip(a).Take(b - a).Any(t => Unbr(t.S) == nm)) r.Cols[i].Name = "";
@@ -343,8 +344,9 @@ namespace SqlServerStub
             }
         }
 
-        /// <summary>The TDS type of a result column: from the declared type, else from the values.</summary>
-        static Col Type(string name, string decl, List<object[]> rows, int i)
+        /// <summary>The TDS type of a result column: from the declared type, else from the values (decimal with the
+        /// scale of the hint when the values are numbers).</summary>
+        static Col Type(string name, string decl, List<object[]> rows, int i, int hint)
         {
             var c = new Col { Name = name ?? "" };
             string d = (decl ?? "").ToLowerInvariant();
@@ -380,7 +382,8 @@ namespace SqlServerStub
                     else if (v is byte[]) bin = true;
                     else str = true;
                 }
-                c.T = str || (!lng && !dbl && !bin) ? 's' : bin && !lng && !dbl ? 'x' : dbl ? 'f' : 'i';
+                c.T = hint >= 0 && !str && !bin ? 'm' : str || (!lng && !dbl && !bin) ? 's' : bin && !lng && !dbl ? 'x' : dbl ? 'f' : 'i';
+                c.Scale = hint;
                 c.Size = c.T == 'f' ? 8 : 4;
             }
             if (c.T == 'i' && c.Size < 8)

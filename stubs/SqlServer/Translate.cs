@@ -132,6 +132,7 @@ namespace SqlServerStub
         List<string> Statements(int a, int b)
         {
             var ns = Tree(a, b); string u = Up(ns[0]), n1 = ns.Count > 1 ? Up(ns[1]) : "";
+            decNames = null;
             switch (u)
             {
                 case "SELECT":
@@ -146,6 +147,7 @@ namespace SqlServerStub
                         l.AddRange(ns.GetRange(0, into)); l.AddRange(ns.Skip(from));
                         ns = l;
                     }
+                    else DecimalHints(ns);
                     break;
                 case "INSERT":
                     if (n1 != "INTO") ns.Insert(1, new Tok('w', "INTO"));
@@ -175,6 +177,7 @@ namespace SqlServerStub
                     }
                     for (int i = 3; i + 3 < ns.Count; i++) // SET t.col = ... : SQLite names the column alone
                         if ((Is(ns[i - 1], "SET") || ns[i - 1].S == ",") && ns[i + 1].S == "." && ns[i + 3].S == "=" && ns[i + 2].K != 'o') { ns.RemoveRange(i, 2); }
+                    ns = UpdateFrom(ns);
                     break;
                 case "TRUNCATE":
                     {
@@ -203,6 +206,54 @@ namespace SqlServerStub
                     break;
             }
             return new List<string> { Emit(ns) };
+        }
+
+        static bool IsName(Tok t) => (t.K == 'w' && !Keywords.Contains(t.S)) || t.K == 'q';
+
+        /// <summary>UPDATE t|alias SET .. FROM .. t [AS] alias ..: SQLite names the target outside FROM, so it takes the alias
+        /// when FROM holds nothing else, else it is matched to its FROM instance by rowid (its bare columns qualified).</summary>
+        List<Tok> UpdateFrom(List<Tok> ns)
+        {
+            int set = ns.FindIndex(t => Is(t, "SET")), fr = ns.FindIndex(t => Is(t, "FROM"));
+            if (fr < 0 || set < 0) return ns;
+            int wh = ns.FindIndex(fr, t => Is(t, "WHERE")); if (wh < 0) wh = ns.Count;
+            string tgt = Unbr(ns[set - 1].S);
+            for (int j = fr + 1; j < wh; j++)
+            {
+                int al = j + 1 < wh && Is(ns[j + 1], "AS") ? j + 2 : j + 1;
+                if (!IsName(ns[j]) || (j > fr + 1 && ns[j - 1].S != "." && ns[j - 1].S != "," && !Is(ns[j - 1], "JOIN"))) continue;
+                bool named = Unbr(ns[j].S).Equals(tgt, StringComparison.OrdinalIgnoreCase);
+                if (al >= wh || !IsName(ns[al])) { if (!named) continue; al = j; }
+                else if (!named && !(set == 2 && Unbr(ns[al].S).Equals(tgt, StringComparison.OrdinalIgnoreCase))) continue;
+                int ts = j; while (ts - 2 > fr && ns[ts - 1].S == ".") ts -= 2;
+                var table = ns.GetRange(ts, j + 1 - ts); string alias = ns[al].S;
+                var r = new List<Tok> { ns[0] }; r.AddRange(table); r.Add(new Tok('w', "AS"));
+                if (ts == fr + 1 && al + 1 == wh)
+                {
+                    r.Add(ns[al]); r.AddRange(ns.GetRange(set, fr - set)); r.AddRange(ns.Skip(wh));
+                    return r;
+                }
+                var cols = new HashSet<string>(Query("SELECT name FROM pragma_table_info('" + Unbr(ns[j].S).Replace("'", "''") + "')", 0, 0).Rows.Select(c => (string)c[0]), StringComparer.OrdinalIgnoreCase);
+                Action<List<Tok>, int, int> qualify = null;
+                qualify = (l, a, b) =>
+                {
+                    for (int k = a; k < b; k++)
+                    {
+                        var t = l[k];
+                        if ((t.K == 'g' && !(t.Kids.Count > 0 && Is(t.Kids[0], "SELECT"))) || t.K == 'c') qualify(t.Kids, 0, t.Kids.Count);
+                        else if (IsName(t) && cols.Contains(Unbr(t.S)) && !(k > 0 && l[k - 1].S == ".") && !(k + 1 < b && (l[k + 1].S == "." || l[k + 1].K == 'g'))
+                            && !(l == ns && k < fr && k + 1 < b && l[k + 1].S == "=" && (Is(l[k - 1], "SET") || l[k - 1].S == ",")))
+                            l[k] = X(alias + "." + t.S);
+                    }
+                };
+                qualify(ns, set + 1, fr); qualify(ns, wh + 1, ns.Count);
+                r.Add(X("__t")); r.AddRange(ns.GetRange(set, ts - set));
+                r.Add(X("(SELECT rowid AS __rid, * FROM " + Emit(table) + ") " + alias)); r.AddRange(ns.GetRange(al + 1, wh - al - 1));
+                r.Add(X("WHERE __t.rowid = " + alias + ".__rid" + (wh < ns.Count ? " AND" : "")));
+                if (wh < ns.Count) r.Add(new Tok('g', "") { Kids = ns.Skip(wh + 1).ToList() });
+                return r;
+            }
+            return ns;
         }
 
         string CreateTable(List<Tok> ns)
@@ -344,6 +395,87 @@ namespace SqlServerStub
             }
             r.AddRange(ns.Skip(end));
             return r;
+        }
+
+        Dictionary<string, int> decNames; // result columns (by name; "#i" for unnamed ones) SQL Server types decimal, with their scale
+
+        /// <summary>Finds the select items (at any depth) that SQL Server types decimal: SUM/MIN/MAX/AVG/ISNULL/ABS/ROUND, CASE
+        /// and arithmetic over decimal/numeric/money columns of the tables named, and CAST/CONVERT to those types.</summary>
+        void DecimalHints(List<Tok> ns)
+        {
+            var names = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
+            Action<List<Tok>> collect = null;
+            collect = l => { foreach (var t in l) if (t.Kids != null) collect(t.Kids); else if (IsName(t)) names.Add(Unbr(t.S)); };
+            collect(ns);
+            var cols = new Dictionary<string, int>(StringComparer.OrdinalIgnoreCase);
+            if (names.Count > 0)
+                foreach (var r in Query("SELECT c.name, c.type FROM sqlite_master m, pragma_table_info(m.name) c WHERE m.type IN ('table','view') AND m.name IN ("
+                    + string.Join(", ", names.Select(n => "'" + n.Replace("'", "''") + "'")) + ") AND (c.type LIKE 't_dec%' OR c.type LIKE 't_num%' OR c.type LIKE 't_%money%')", 0, 0).Rows)
+                    cols[(string)r[0]] = Math.Max(cols.ContainsKey((string)r[0]) ? cols[(string)r[0]] : 0, Scale((string)r[1]));
+            decNames = new Dictionary<string, int>(StringComparer.OrdinalIgnoreCase);
+            Walk(ns, cols, true);
+        }
+
+        static int Scale(string type)
+        {
+            var m = Regex.Match(type, @"^(?:t_)?(decimal|numeric|money|smallmoney)\s*(?:\(\s*\d+\s*(?:,\s*(\d+))?)?", RegexOptions.IgnoreCase);
+            return !m.Success ? -1 : m.Groups[1].Value.ToLowerInvariant().EndsWith("money") ? 4 : m.Groups[2].Success ? int.Parse(m.Groups[2].Value) : 0;
+        }
+
+        /// <summary>The items of the select list starting at l[sel]: expression and alias (null when none).</summary>
+        static List<KeyValuePair<List<Tok>, string>> Items(List<Tok> l, int sel)
+        {
+            int end = l.FindIndex(sel + 1, t => Is(t, "FROM") || Is(t, "INTO") || Is(t, "UNION") || Is(t, "WHERE") || Is(t, "EXCEPT") || Is(t, "INTERSECT")); if (end < 0) end = l.Count;
+            var body = l.GetRange(sel + 1, end - sel - 1);
+            if (body.Count > 0 && Is(body[0], "DISTINCT")) body.RemoveAt(0);
+            if (body.Count > 1 && Is(body[0], "TOP")) body.RemoveRange(0, Is(body.ElementAtOrDefault(2), "PERCENT") ? 3 : 2);
+            return Split(SelectAliases(new List<Tok> { l[sel] }.Concat(body).ToList()).Skip(1).ToList()).Select(e =>
+            {
+                int n = e.Count; bool al = n > 1 && IsName(e[n - 1]) && (Is(e[n - 2], "AS") || (e[n - 2].S != "." && e[n - 2].K != 'o'));
+                return new KeyValuePair<List<Tok>, string>(al ? e.Take(Is(e[n - 2], "AS") ? n - 2 : n - 1).ToList() : e, al ? Unbr(e[n - 1].S) : null);
+            }).ToList();
+        }
+
+        void Walk(List<Tok> l, Dictionary<string, int> cols, bool top)
+        {
+            foreach (var t in l) if (t.Kids != null) Walk(t.Kids, cols, false); // inner lists first: the outer names win
+            for (int s = 0, n = 0; s < l.Count; s++)
+                if (Is(l[s], "SELECT"))
+                    foreach (var it in Items(l, s))
+                    {
+                        int k = n++;
+                        if (it.Key.All(t => IsName(t) || t.S == ".")) continue; // a bare column keeps its own type
+                        if (it.Value != null) decNames[it.Value] = Dec(it.Key, cols);
+                        else if (top && Dec(it.Key, cols) >= 0) decNames["#" + k] = Dec(it.Key, cols);
+                    }
+        }
+
+        /// <summary>The decimal scale SQL Server gives the expression, or -1 when it is not decimal.</summary>
+        static int Dec(List<Tok> e, Dictionary<string, int> cols)
+        {
+            int best = -1; bool div = false;
+            for (int i = 0; i < e.Count; i++)
+            {
+                var t = e[i];
+                if (t.K == 'w' && i + 1 < e.Count && e[i + 1].K == 'g')
+                {
+                    var kids = e[++i].Kids; string f = t.S.ToLowerInvariant();
+                    if (f == "cast") { int asI = kids.FindLastIndex(x => Is(x, "AS")); best = Math.Max(best, Scale(string.Join("", kids.Skip(asI + 1).Select(x => x.Kids != null ? "(" + string.Join("", x.Kids.Select(y => y.S)) + ")" : x.S)))); }
+                    else if (f == "convert") best = Math.Max(best, Scale(string.Join("", Split(kids)[0].Select(x => x.Kids != null ? "(" + string.Join("", x.Kids.Select(y => y.S)) + ")" : Unbr(x.S)))));
+                    else if (Regex.IsMatch(f, "^(sum|min|max|avg|isnull|abs|round|ceiling|floor)$")) best = Math.Max(best, Dec(Split(kids)[0], cols));
+                }
+                else if (t.K == 'g') best = Math.Max(best, t.Kids.Count > 0 && Is(t.Kids[0], "SELECT") ? (Items(t.Kids, 0).Select(x => Dec(x.Key, cols)).FirstOrDefault()) : Dec(t.Kids, cols));
+                else if (t.K == 'c')
+                    for (int j = 0; j < t.Kids.Count; j++)
+                    {
+                        if (!Is(t.Kids[j], "THEN") && !Is(t.Kids[j], "ELSE")) continue;
+                        int k = t.Kids.FindIndex(j + 1, x => Is(x, "WHEN") || Is(x, "ELSE") || Is(x, "END"));
+                        best = Math.Max(best, Dec(t.Kids.GetRange(j + 1, k - j - 1), cols));
+                    }
+                else if (IsName(t) && !(i + 1 < e.Count && e[i + 1].S == ".") && cols.ContainsKey(Unbr(t.S))) best = Math.Max(best, cols[Unbr(t.S)]);
+                else if (t.K == 'o' && t.S == "/") div = true;
+            }
+            return div && best >= 0 ? Math.Max(best, 6) : best;
         }
 
         static bool Hint(Tok g) => g.K == 'g' && g.Kids.Count > 0 && g.Kids.All(t => (t.K == 'o' && t.S == ",") || (t.K == 'w' && Hints.Contains(t.S)));
