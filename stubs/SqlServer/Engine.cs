@@ -1,5 +1,6 @@
-// stubs/SqlServer: the session's database state and a small T-SQL interpreter (IF/ELSE, BEGIN/END, WHILE,
-// DECLARE/SET of variables, USE, transactions, EXEC of procedures (Procs.cs)); each plain statement is translated (Translate.cs) and run by SQLite.
+// stubs/SqlServer: the session's database state and a small T-SQL interpreter (IF/ELSE, BEGIN/END, WHILE, variables
+// by DECLARE/SET/SELECT @v = .., USE, transactions, EXEC of procedures (Procs.cs)); each plain statement is translated
+// (Translate.cs) and run by SQLite.
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -250,6 +251,7 @@ namespace SqlServerStub
                         if (n1 == "SP_RENAME") { Rename(a + 2, b); return; }
                         ExecProc(a, b); return;
                     case "SP_RENAME": Rename(a + 1, b); return;
+                    case "SELECT": if (T[a + 1].K == 'p' && T[a + 2].S == "=") { SelectAssign(a, b); return; } break;
                     case "ALTER":
                     case "CREATE":
                         if (n1 == "PROC" || n1 == "PROCEDURE") { CreateProc(a, b, u == "ALTER"); return; }
@@ -291,6 +293,32 @@ namespace SqlServerStub
         {
             string text = string.Join(" ", T.Skip(a).Take(b - a).Select(t => t.S));
             return new StmtException(e.Message.Replace("SQLite error", "").Trim() + " [statement: " + (text.Length > 600 ? text.Substring(0, 600) + " ..." : text) + "]");
+        }
+
+        /// <summary>SELECT @v = expr, ... [FROM ..]: assigns row by row (@v = @v + expr accumulates); the last row's values stay.</summary>
+        void SelectAssign(int a, int b)
+        {
+            var toks = new List<Tok> { T[a] }; var targets = new List<string>(); var acc = new List<bool>();
+            for (int i = a + 1, s = i, depth = 0; i <= b; i++)
+            {
+                if (i < b && T[i].K == 'o') depth += T[i].S == "(" ? 1 : T[i].S == ")" ? -1 : 0;
+                bool from = i == b || (depth == 0 && U(i) == "FROM");
+                if (!from && !(depth == 0 && T[i].K == 'o' && T[i].S == ",")) continue;
+                int e0 = s + 2; bool ac = e0 + 1 < i && T[e0].S.Equals(T[s].S, StringComparison.OrdinalIgnoreCase) && T[e0 + 1].S == "+";
+                if (toks.Count > 1) toks.Add(new Tok('o', ","));
+                toks.AddRange(T.Skip(ac ? e0 + 2 : e0).Take(i - (ac ? e0 + 2 : e0))); targets.Add(T[s].S); acc.Add(ac);
+                s = i + 1;
+                if (from) { toks.AddRange(T.Skip(i).Take(b - i)); break; }
+            }
+            var save = T; T = toks; Result r;
+            try { r = Query(Translate(0, T.Count), 0, T.Count); } finally { T = save; }
+            foreach (var row in r.Rows)
+                for (int k = 0; k < targets.Count; k++)
+                {
+                    object cur = vars[targets[k]], x = row[k];
+                    vars[targets[k]] = !acc[k] ? x : cur == null || x == null ? null : cur is string || x is string ? Conv.ToStr(cur) + Conv.ToStr(x)
+                        : cur is long && x is long ? (long)cur + (long)x : (object)(Conv.ToDouble(cur) + Conv.ToDouble(x));
+                }
         }
 
         void Rename(int a, int b)

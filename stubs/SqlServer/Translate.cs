@@ -1,7 +1,8 @@
 // stubs/SqlServer: turns the T-SQL forms this project's statements use into SQLite SQL (and nothing beyond):
 // TOP n, WITH(NOLOCK), N'..', + between strings, ISNULL/GETDATE/LEN/CHARINDEX/SUBSTRING/LEFT/RIGHT/CONVERT/CAST/
-// DATEDIFF/DATEADD/DATEPART/NEWID/ISNUMERIC/OBJECT_ID, @@IDENTITY, db.dbo.table names, sysobjects/syscolumns/
-// sysdatabases (sysobjects lists procedures too), CREATE TABLE (IDENTITY, DEFAULT, constraints), ALTER TABLE ADD/DROP, SELECT INTO, TRUNCATE.
+// DATEDIFF/DATEADD/DATEPART/NEWID/ISNUMERIC/OBJECT_ID, @@IDENTITY, db.dbo.table names, sysobjects (procedures too)/
+// syscolumns/sysdatabases, CREATE TABLE (IDENTITY, DEFAULT, constraints), ALTER TABLE ADD/DROP, SELECT INTO, TRUNCATE,
+// UPDATE .. FROM with the target aliased or joined there; it marks the select items SQL Server types decimal.
 using System;
 using System.Collections.Generic;
 using System.Linq;
