@@ -218,14 +218,15 @@ namespace SqlServerStub
             int set = ns.FindIndex(t => Is(t, "SET")), fr = ns.FindIndex(t => Is(t, "FROM"));
             if (fr < 0 || set < 0) return ns;
             int wh = ns.FindIndex(fr, t => Is(t, "WHERE")); if (wh < 0) wh = ns.Count;
-            string tgt = Unbr(ns[set - 1].S);
+            string tgt = Unbr(ns[set - 1].S); // tgt.col written beside "tgt alias" in FROM: the alias is another instance
+            bool own = ns.Where((t, k) => k > set && k + 1 < ns.Count && ns[k + 1].S == "." && Unbr(t.S).Equals(tgt, StringComparison.OrdinalIgnoreCase)).Any();
             for (int j = fr + 1; j < wh; j++)
             {
                 int al = j + 1 < wh && Is(ns[j + 1], "AS") ? j + 2 : j + 1;
                 if (!IsName(ns[j]) || (j > fr + 1 && ns[j - 1].S != "." && ns[j - 1].S != "," && !Is(ns[j - 1], "JOIN"))) continue;
                 bool named = Unbr(ns[j].S).Equals(tgt, StringComparison.OrdinalIgnoreCase);
                 if (al >= wh || !IsName(ns[al])) { if (!named) continue; al = j; }
-                else if (!named && !(set == 2 && Unbr(ns[al].S).Equals(tgt, StringComparison.OrdinalIgnoreCase))) continue;
+                else if (named ? own : !(set == 2 && Unbr(ns[al].S).Equals(tgt, StringComparison.OrdinalIgnoreCase))) continue;
                 int ts = j; while (ts - 2 > fr && ns[ts - 1].S == ".") ts -= 2;
                 var table = ns.GetRange(ts, j + 1 - ts); string alias = ns[al].S;
                 var r = new List<Tok> { ns[0] }; r.AddRange(table); r.Add(new Tok('w', "AS"));
