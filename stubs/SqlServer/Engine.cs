@@ -1,5 +1,6 @@
-// stubs/SqlServer: the session's database state and a small T-SQL interpreter (IF/ELSE, BEGIN/END, WHILE,
-// DECLARE/SET of variables, USE, transactions); each plain statement is translated (Translate.cs) and run by SQLite.
+// stubs/SqlServer: the session's database state and a small T-SQL interpreter (IF/ELSE, BEGIN/END, WHILE, variables
+// by DECLARE/SET/SELECT @v = .., USE, transactions, EXEC of procedures (Procs.cs)); each plain statement is translated
+// (Translate.cs) and run by SQLite.
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -11,7 +12,7 @@ namespace SqlServerStub
 {
     class Col { public string Name; public char T = 's'; public int Size; public int Scale; }
     class Result { public Col[] Cols; public List<object[]> Rows; public long Count = -1; public int CurCmd; }
-    class ReturnSignal : Exception { }
+    class ReturnSignal : Exception { public int Status; }
 
     partial class Engine : IDisposable
     {
@@ -105,7 +106,7 @@ namespace SqlServerStub
         {
             vars = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
             if (pars != null) foreach (var kv in pars) vars[kv.Key] = kv.Value;
-            emit = cb;
+            emit = cb; ReturnStatus = 0;
             RunText(sql);
         }
 
@@ -188,7 +189,7 @@ namespace SqlServerStub
                 if (U(i) == "ELSE") { i++; Step(ref i, run && !c); } else i = save;
                 return;
             }
-            int e = SimpleEnd(i);
+            int e = (u == "CREATE" || u == "ALTER") && (n1 == "PROC" || n1 == "PROCEDURE") ? T.Count : SimpleEnd(i);
             if (run) Simple(i, e);
             i = e;
         }
@@ -220,7 +221,7 @@ namespace SqlServerStub
                 switch (u)
                 {
                     case "GO": case "PRINT": return;
-                    case "RETURN": throw new ReturnSignal();
+                    case "RETURN": throw new ReturnSignal { Status = b > a + 1 ? (int)Conv.ToLong(Scalar(a + 1, b)) : 0 };
                     case "USE": Use(T[a + 1].S.Trim('[', ']')); emit(new Result()); return;
                     case "BEGIN": Begin(); return;
                     case "COMMIT": Commit(); return;
@@ -248,10 +249,13 @@ namespace SqlServerStub
                             return;
                         }
                         if (n1 == "SP_RENAME") { Rename(a + 2, b); return; }
-                        throw new Exception("stored procedure " + T[a + 1].S + " is not available in this stand-in");
+                        ExecProc(a, b); return;
                     case "SP_RENAME": Rename(a + 1, b); return;
+                    case "SELECT": if (T[a + 1].K == 'p' && T[a + 2].S == "=") { SelectAssign(a, b); return; } break;
+                    case "ALTER":
                     case "CREATE":
-                        if (n1 == "DATABASE")
+                        if (n1 == "PROC" || n1 == "PROCEDURE") { CreateProc(a, b, u == "ALTER"); return; }
+                        if (n1 == "DATABASE" && u == "CREATE")
                         {
                             string real, f = DbFile(T[a + 2].S.Trim('[', ']'), out real);
                             if (File.Exists(f)) throw new Exception("Database '" + real + "' already exists. Choose a different database name.");
@@ -260,6 +264,7 @@ namespace SqlServerStub
                         }
                         break;
                     case "DROP":
+                        if (n1 == "PROC" || n1 == "PROCEDURE") { DropProc(a, b); return; }
                         if (n1 == "DATABASE")
                         {
                             string real, f = DbFile(T[a + 2].S.Trim('[', ']'), out real);
@@ -288,6 +293,32 @@ namespace SqlServerStub
         {
             string text = string.Join(" ", T.Skip(a).Take(b - a).Select(t => t.S));
             return new StmtException(e.Message.Replace("SQLite error", "").Trim() + " [statement: " + (text.Length > 600 ? text.Substring(0, 600) + " ..." : text) + "]");
+        }
+
+        /// <summary>SELECT @v = expr, ... [FROM ..]: assigns row by row (@v = @v + expr accumulates); the last row's values stay.</summary>
+        void SelectAssign(int a, int b)
+        {
+            var toks = new List<Tok> { T[a] }; var targets = new List<string>(); var acc = new List<bool>();
+            for (int i = a + 1, s = i, depth = 0; i <= b; i++)
+            {
+                if (i < b && T[i].K == 'o') depth += T[i].S == "(" ? 1 : T[i].S == ")" ? -1 : 0;
+                bool from = i == b || (depth == 0 && U(i) == "FROM");
+                if (!from && !(depth == 0 && T[i].K == 'o' && T[i].S == ",")) continue;
+                int e0 = s + 2; bool ac = e0 + 1 < i && T[e0].S.Equals(T[s].S, StringComparison.OrdinalIgnoreCase) && T[e0 + 1].S == "+";
+                if (toks.Count > 1) toks.Add(new Tok('o', ","));
+                toks.AddRange(T.Skip(ac ? e0 + 2 : e0).Take(i - (ac ? e0 + 2 : e0))); targets.Add(T[s].S); acc.Add(ac);
+                s = i + 1;
+                if (from) { toks.AddRange(T.Skip(i).Take(b - i)); break; }
+            }
+            var save = T; T = toks; Result r;
+            try { r = Query(Translate(0, T.Count), 0, T.Count); } finally { T = save; }
+            foreach (var row in r.Rows)
+                for (int k = 0; k < targets.Count; k++)
+                {
+                    object cur = vars[targets[k]], x = row[k];
+                    vars[targets[k]] = !acc[k] ? x : cur == null || x == null ? null : cur is string || x is string ? Conv.ToStr(cur) + Conv.ToStr(x)
+                        : cur is long && x is long ? (long)cur + (long)x : (object)(Conv.ToDouble(cur) + Conv.ToDouble(x));
+                }
         }
 
         void Rename(int a, int b)
@@ -327,7 +358,8 @@ namespace SqlServerStub
                         r.Cols = new Col[rd.FieldCount];
                         for (int i = 0; i < r.Cols.Length; i++)
                         {
-                            r.Cols[i] = Type(rd.GetName(i), rd.GetDataTypeName(i), r.Rows, i);
+                            int sc; string nm0 = rd.GetName(i) ?? "";
+                            r.Cols[i] = Type(nm0, rd.GetDataTypeName(i), r.Rows, i, decNames != null && (decNames.TryGetValue(nm0, out sc) || decNames.TryGetValue("#" + i, out sc)) ? sc : -1);
                             // an expression without alias has no name in SQL Server (the DataTable calls it Column1)
                             string nm = r.Cols[i].Name;
                             if (nm.IndexOfAny("()|' *+-/".ToCharArray()) >= 0 && !T.Skip(a).Take(b - a).Any(t => Unbr(t.S) == nm)) r.Cols[i].Name = "";
@@ -340,8 +372,9 @@ namespace SqlServerStub
             }
         }
 
-        /// <summary>The TDS type of a result column: from the declared type, else from the values.</summary>
-        static Col Type(string name, string decl, List<object[]> rows, int i)
+        /// <summary>The TDS type of a result column: from the declared type, else from the values (decimal with the
+        /// scale of the hint when the values are numbers).</summary>
+        static Col Type(string name, string decl, List<object[]> rows, int i, int hint)
         {
             var c = new Col { Name = name ?? "" };
             string d = (decl ?? "").ToLowerInvariant();
@@ -377,7 +410,8 @@ namespace SqlServerStub
                     else if (v is byte[]) bin = true;
                     else str = true;
                 }
-                c.T = str || (!lng && !dbl && !bin) ? 's' : bin && !lng && !dbl ? 'x' : dbl ? 'f' : 'i';
+                c.T = hint >= 0 && !str && !bin ? 'm' : str || (!lng && !dbl && !bin) ? 's' : bin && !lng && !dbl ? 'x' : dbl ? 'f' : 'i';
+                c.Scale = hint;
                 c.Size = c.T == 'f' ? 8 : 4;
             }
             if (c.T == 'i' && c.Size < 8)
