@@ -1071,39 +1071,7 @@ namespace LanvaTro
                 DbHelperSQL.ExecuteSql(sB.ToString());
                 #endregion
                 sB = new StringBuilder();
-                // Belrator_PType is created here with only obligate to obligate2.
-                sB.Append("  CREATE TABLE [Belrator_PType](   ");
-                sB.Append(" [STypeID_] [varchar](100)  default '',  ");
-                sB.Append("  [TypeID_] [nvarchar](500),     ");
-                sB.Append("  [ParID] [nvarchar](600),  ");
-                sB.Append("  [Leveal] [nvarchar](10),  ");
-                sB.Append("  [Sonnum] [nvarchar](10),   ");
-                sB.Append("  [Soncount] [nvarchar](10),   ");
-                sB.Append(" [UserCode] [nvarchar](2000) DEFAULT (''),  ");
-                sB.Append("  [FullName] [nvarchar](600) DEFAULT (''),   ");
-                sB.Append(" [BarCode] [nvarchar](600)  DEFAULT (''),  ");
-                sB.Append(" [Standard] [nvarchar](600) DEFAULT (''),   ");
-                sB.Append(" [Type] [nvarchar](60) DEFAULT (''), ");
-                sB.Append("  [Area] [nvarchar](60) DEFAULT (''),    ");
-                sB.Append(" [NamePy] [nvarchar](60) DEFAULT (''),   ");
-                sB.Append(" [Unit1] [nvarchar](60) DEFAULT (''),   ");
-                sB.Append(" [ColorIdList] [nvarchar](2000) DEFAULT (''),   ");
-                sB.Append(" [SizeIdList] [nvarchar](2000) DEFAULT (''),  ");
-                // UseLifeDay numeric(6,0) holds whole numbers up to 999999.
-                sB.Append(" [UseLifeDay] [Numeric](6,0),   ");
-                sB.Append(" [PerMitNo] [nvarchar](200),   ");
-                sB.Append(" [Comment] [nvarchar](300) DEFAULT ('') , ");
-                sB.Append(" [Address] [nvarchar](3000) DEFAULT ('') , ");
-                sB.Append(" [Tel] [nvarchar](3000) DEFAULT ('') , ");
-                sB.Append("  [obligate] [varchar] (500)  default '' ,  ");
-                sB.Append("  [obligate1] [varchar] (500)  default '' ,  ");
-                sB.Append("  [obligate2] [varchar] (500)  default '' ");
-                sB.Append("  );  ");
-                // Indexes on TypeID_ and on ParID are separate, so a lookup by both columns can
-                // use only one of them.
-                sB.Append("  create index PType_Index  on Belrator_PType(TypeID_);  ");
-                sB.Append("  create index PType_Index1 on Belrator_PType(ParID);  ");
-                DbHelperSQL.ExecuteSql(sB.ToString());
+                // Belrator_PType is created once, further down (obligate to obligate12): a second CREATE here made the install stop there.
                 sB = new StringBuilder();
                 add = null;
                 add = "Belrator_PcSet";
@@ -2671,14 +2639,7 @@ namespace LanvaTro
                     sB.Append("  );  ");
                     DbHelperSQL.ExecuteSql(sB.ToString());
                     sB = new StringBuilder();
-                    sB.Append(" CREATE TABLE Belrator_PRight( ");
-                    sB.Append(" [Etypeid] [nvarchar](150),");
-                    sB.Append(" [RightID] [nvarchar](150),");
-                    sB.Append(" zalteliotime varchar(100)    ,");
-                    sB.Append(" [RState] [varchar] (100) default '' );  ");
-                    sB.Append(" Create index Belrator_PRightTrack1 on Belrator_PRight(Etypeid,RightID);");
-                    DbHelperSQL.ExecuteSql(sB.ToString());
-                    sB = new StringBuilder();
+                    // Belrator_PRight is created once, in the first part of this method.
                     // Belrator_DealersPRight has no existence check.
                     sB.Append(" CREATE TABLE Belrator_DealersPRight( ");
                     sB.Append(" [Etypeid] [nvarchar](150),");

@@ -843,10 +843,9 @@ namespace LanvaTro
             DbHelperSQL.ExecuteSql(strSql.ToString());
             // 单价计算加索引
             strSql.Length = 0;
-            // These index creations have no existence check. Every run after the first tries to
-            // create indexes that already exist.
-            strSql.Append(" Create index Belrator_PTypeUnits_PTypeID_ on Belrator_PTypeUnits(PTypeID_);");
-            strSql.Append(" Create index Belrator_PTypeUnits_UnitID_ on Belrator_PTypeUnits(UnitID_);");
+            // SQLInstallTable already creates these indexes, so each is created only when missing.
+            strSql.Append(" if not exists(select * from sysindexes where id=object_id('Belrator_PTypeUnits') and name='Belrator_PTypeUnits_PTypeID_') Create index Belrator_PTypeUnits_PTypeID_ on Belrator_PTypeUnits(PTypeID_);");
+            strSql.Append(" if not exists(select * from sysindexes where id=object_id('Belrator_PTypeUnits') and name='Belrator_PTypeUnits_UnitID_') Create index Belrator_PTypeUnits_UnitID_ on Belrator_PTypeUnits(UnitID_);");
             DbHelperSQL.ExecuteSql(strSql.ToString());
             // 价格类型
             strSql = new StringBuilder();
@@ -2553,7 +2552,7 @@ namespace LanvaTro
             sbStr.Append(" Alter Table Belrator_UserKaoQinDate add [TeamID] [varchar] (100)  DEFAULT '' ; ");
             sbStr.Append(" End ; ");
             // This index creation is outside the guard and runs on every startup.
-            sbStr.Append(" CREATE INDEX Belrator_UserKaoQinDate_TeamID ON Belrator_UserKaoQinDate(TeamID);");
+            sbStr.Append(" if not exists(select * from sysindexes where id=object_id('Belrator_UserKaoQinDate') and name='Belrator_UserKaoQinDate_TeamID') CREATE INDEX Belrator_UserKaoQinDate_TeamID ON Belrator_UserKaoQinDate(TeamID);");
             DbHelperSQL.ExecuteSql(sbStr.ToString());
 
             strSql = new StringBuilder();

@@ -235,11 +235,18 @@ namespace SqlServerStub
         }
     }
 
+    /// <summary>Names in the system views compare as SQL Server compares them: case-insensitive, trailing spaces ignored.</summary>
+    [SqliteFunction(Name = "t_name", FuncType = FunctionType.Collation)]
+    class FNameCollation : SqliteFunction
+    {
+        public override int Compare(string a, string b) => string.Compare(a.TrimEnd(' '), b.TrimEnd(' '), StringComparison.OrdinalIgnoreCase);
+    }
+
     static class Funcs
     {
         public static void Register()
         {
-            foreach (var t in new[] { typeof(FAdd), typeof(FConvert), typeof(FCharIndex), typeof(FLeft), typeof(FRight), typeof(FSpace), typeof(FReplicate), typeof(FNewId), typeof(FIsNumeric), typeof(FDateDiff), typeof(FDateAdd), typeof(FDatePart) })
+            foreach (var t in new[] { typeof(FAdd), typeof(FConvert), typeof(FCharIndex), typeof(FLeft), typeof(FRight), typeof(FSpace), typeof(FReplicate), typeof(FNewId), typeof(FIsNumeric), typeof(FDateDiff), typeof(FDateAdd), typeof(FDatePart), typeof(FNameCollation) })
                 SqliteFunction.RegisterFunction(t);
         }
 

@@ -382,10 +382,10 @@ namespace SqlServerStub
             if (t == "sysdatabases")
                 return "SELECT column1 AS name, column2 AS dbid FROM (VALUES " + string.Join(", ", Databases().Select((d, k) => "('" + d.Replace("'", "''") + "', " + (k + 1) + ")")) + ")";
             if (t == "sysobjects")
-                return "SELECT rowid AS id, name COLLATE NOCASE AS name, CASE type WHEN 'table' THEN 'U' ELSE 'V' END AS xtype, CASE type WHEN 'table' THEN 'U' ELSE 'V' END AS type, 0 AS uid, 0 AS parent_obj FROM " + sch + ".sqlite_master WHERE type IN ('table','view') AND name NOT LIKE 'sqlite%'";
+                return "SELECT rowid AS id, name COLLATE t_name AS name, CASE type WHEN 'table' THEN 'U' ELSE 'V' END AS xtype, CASE type WHEN 'table' THEN 'U' ELSE 'V' END AS type, 0 AS uid, 0 AS parent_obj FROM " + sch + ".sqlite_master WHERE type IN ('table','view') AND name NOT LIKE 'sqlite%'";
             if (t == "sysindexes")
-                return "SELECT (SELECT rowid FROM " + sch + ".sqlite_master t WHERE t.type = 'table' AND t.name = i.tbl_name) AS id, i.name COLLATE NOCASE AS name FROM " + sch + ".sqlite_master i WHERE i.type = 'index'";
-            return "SELECT m.rowid AS id, c.name COLLATE NOCASE AS name, c.cid + 1 AS colid, 0 AS cdefault, 0 AS xtype, 0 AS length FROM " + sch + ".sqlite_master m, pragma_table_info(m.name, '" + Unbr(sch) + "') c WHERE m.type = 'table'";
+                return "SELECT (SELECT rowid FROM " + sch + ".sqlite_master t WHERE t.type = 'table' AND t.name = i.tbl_name) AS id, i.name COLLATE t_name AS name FROM " + sch + ".sqlite_master i WHERE i.type = 'index'";
+            return "SELECT m.rowid AS id, c.name COLLATE t_name AS name, c.cid + 1 AS colid, 0 AS cdefault, 0 AS xtype, 0 AS length FROM " + sch + ".sqlite_master m, pragma_table_info(m.name, '" + Unbr(sch) + "') c WHERE m.type = 'table'";
         }
 
         Tok Func(string name, List<Tok> kids)

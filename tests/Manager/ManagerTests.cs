@@ -1,0 +1,154 @@
+using System;
+using System.Data;
+using Xunit;
+using static Tests.Manager.Mgr;
+
+namespace Tests.Manager
+{
+    /// <summary>
+    /// One test per job of the manager libraries (006_LanvaTro through the 004 IxmeRio facades), on the SQL Server
+    /// stand-in, then tests of the slips mended in 006 (gap list 004-005-006 §6).
+    /// </summary>
+    [Collection("sql")]
+    public class ManagerTests
+    {
+        public ManagerTests() { Installed(); }
+
+        [Fact]
+        public void Install_creates_the_system_and_account_set_tables_and_reruns_cleanly()
+        {
+            foreach (string step in new[] { "NewCreateDB", "SQLInstallTable", "CreateDB", "CreateDB again", "Initial_Belrator_UserLimit", "UpdateDataEdition" })
+                Assert.True(Steps[step] as bool? == true, step + ": " + Steps[step]);
+            Assert.Equal(new[] { "Belrator_Data", "Belrator_ZT" },
+                Col(On("RalmevelSystemData").Query("select name from sysobjects where name in ('Belrator_Data','Belrator_ZT') order by name").Tables[0], "name"));
+            Assert.Equal(12, Rows("select name from sysobjects where xtype='U' and name in ('Belrator_User','Belrator_UserLimit','Belrator_PRight','Belrator_Signing','Belrator_SignCount','Belrator_UserKaoQin','Belrator_BtypeLode','Belrator_UpLoadImage_list','Belrator_PType','Belrator_PromoRule','Belrator_DevicePigeon','Belrator_UserWeChat')").Rows.Count);
+        }
+
+        [Fact]
+        public void Account_sets_are_added_listed_renamed_classified_and_deleted()
+        {
+            IxmeRio.SetIntercalate zt = new IxmeRio.SetIntercalate();
+            Assert.True(zt.AddZTinfo("T01", "测试账套", "1", "CMBV160", "商贸宝", "MgrErp"));
+            Assert.Contains("测试账套", Col(zt.GetList(), "ZTname"));
+            Assert.True(zt.UpdateZTinfo("T01", "改名账套", "1", "CMBV160", "商贸宝", "MgrErp"));
+            Assert.False(zt.IsDbNameChanged("改名账套", "T01"));
+            Assert.True(zt.IsDbNameChanged("改名账套", "T02"));
+            Assert.True(zt.DELZTinfo("T01"));
+            Assert.DoesNotContain("改名账套", Col(zt.GetList(), "ZTname"));
+
+            On("MgrFood").ExecuteSql("create table sysdata (SubName varchar(50), SubValue varchar(50)); insert into sysdata values ('versionno','HH366')");
+            On("MgrPlain").ExecuteSql("create table Note (Num int)");
+            Assert.Equal("4", zt.GetZTinfo("MgrFood"));
+            Assert.Equal("", zt.GetZTinfo("MgrPlain"));
+        }
+
+        [Fact]
+        public void Licence_check_stays_unregistered_with_the_refusing_registration_server()
+        {
+            Assert.Equal("", new LanvaTro.Install().GetZhuCeinfo());
+            IxmeRio.Belrator_Data data = new IxmeRio.Belrator_Data();
+            Assert.False(data.IfRegister());
+            DataTable rows = On("RalmevelSystemData").Query("select RegisterEndTime, RegisterHardWareInfo from Belrator_Data").Tables[0];
+            Assert.Equal(1, rows.Rows.Count);
+            Assert.Equal("", rows.Rows[0]["RegisterEndTime"] + "" + rows.Rows[0]["RegisterHardWareInfo"]);
+        }
+
+        [Fact]
+        public void Users_get_the_rights_of_the_limit_types()
+        {
+            IxmeRio.Belrator_User user = new IxmeRio.Belrator_User();
+            Assert.True(user.ExecAddUserSql("insert into Belrator_User (SysType,LoginID,LoginCode,LoginName,PassWord,TypeID_,FullName,IsStop,Deleted) values ('0','u01','U01','张三','pw','E01','张三','0','0')", ""));
+            Assert.True(new IxmeRio.Install().Initial_Belrator_UserLimit("CMBV111"));
+            Assert.Equal("张三", user.GetBelratorUser("u01").Rows[0]["fullname"]);
+            Assert.NotEmpty(Col(user.Belrator_UserLimit("u01"), "LimitType"));
+            Assert.Contains("u01", Col(new IxmeRio.Install().GetLoginUserSqlStr("CMBV111")._InfoData, "TypeID_"));
+        }
+
+        [Fact]
+        public void Sign_ins_and_attendance_are_stored_and_read_back()
+        {
+            IxmeRio.Belrator_Signing signing = new IxmeRio.Belrator_Signing();
+            int nub = signing.Add(new Model.Belrator_Signing { EmployeeID = "E01", EmployeeName = "张三", BtypeId = "B01", Time = "2026-12-01 08:30:00", Address = "仓库" });
+            Assert.Equal("仓库", signing.GetModel(nub).Address);
+            IxmeRio.Belrator_SignCount count = new IxmeRio.Belrator_SignCount();
+            count.Add(new Model.Belrator_SignCount { EmployeeID = "E01", EmployeeName = "张三", Time = "2026-12-01" });
+            Assert.Equal(1, count.GetRecordCount("EmployeeID='E01'"));
+            Exec("insert into belrator_userkaoqindate (KaoqinDate, type) values ('2026-12-25', '1')");
+            Assert.Equal(1, new IxmeRio.Belrator_UserKaoQin().GETdAY("1", "2026-12").Rows.Count);
+        }
+
+        [Fact]
+        public void Routes_are_added_for_a_user_and_listed()
+        {
+            Exec("insert into Belrator_User (SysType,LoginID,LoginCode,LoginName,IsStop,Deleted) values ('0','u02','U02','李四','0','0')");
+            IxmeRio.Belrator_BtypeLode lode = new IxmeRio.Belrator_BtypeLode();
+            Assert.True(lode.Add(new Model.Belrator_BtypeLode { UserCode = "L01", FullName = "东线", ETypeId = "u02", Comment = "", Date = "2026-12-01" }) > 0);
+            DataTable dt = lode.GetTableBy("u02");
+            Assert.Equal("东线", dt.Rows[0]["FullName"]);
+            Assert.Equal("李四", dt.Rows[0]["EName"]);
+        }
+
+        [Fact]
+        public void Visit_images_move_into_the_image_tables_with_forward_slashes()
+        {
+            Exec(@"insert into Belrator_DispatchVisit (VisitDateTime, CusTypeID, DeviceID, GPS, EmpTypeID, Comment, Deleted, ImgIn) values ('2026-12-01 09:00:00', 'B01', 'D1', '', 'E01', '', '0', 'img\2026\a.jpg')");
+            new IxmeRio.Install().GetDataDeal();
+            Assert.Equal(new[] { "img/2026/a.jpg" }, Col(new IxmeRio.Belrator_Image().GetAllImage("2026-12-01 09:00:00", "00000"), "ImgIn"));
+        }
+
+        [Fact]
+        public void Products_are_added_and_read_back()
+        {
+            IxmeRio.Belrator_PType ptype = new IxmeRio.Belrator_PType();
+            Assert.True(ptype.Add(new Model.Belrator_PType { TypeID_ = "P01", ParID = "00000", UserCode = "SP01", FullName = "矿泉水", Sonnum = "0", Soncount = "0", Leveal = "1" }));
+            Assert.Equal("矿泉水", ptype.GetModel("P01").FullName);
+        }
+
+        [Fact]
+        public void Promotions_are_added_and_read_back()
+        {
+            IxmeRio.belrator_timepromotion promo = new IxmeRio.belrator_timepromotion();
+            promo.Add_Belrator_PromoRule(new Model.Belrator_PromoRule { BillNumberID = "PR1", BillCode = "CX-001", PromoName = "满十送一", PromoType = "0", StartDate = "2026-12-01", EndDate = "2026-12-31" });
+            Assert.Equal("满十送一", promo.GetAllPromotionData("PR1").Rows[0]["PromoName"]);
+        }
+
+        [Fact]
+        public void Device_push_and_WeChat_users_are_bound_to_a_login()
+        {
+            Exec("insert into Belrator_DevicePigeon (imie, LoginId, LoginName, deleted) values ('IMEI1', '', '', '0')");
+            IxmeRio.Pigeon pigeon = new IxmeRio.Pigeon();
+            Assert.True(pigeon.Update("u01", "张三", "IMEI1"));
+            Assert.Equal("IMEI1", pigeon.GetPigeonLoginId("u01").Rows[0]["imie"]);
+            IxmeRio.Belrator_UserWeChat wechat = new IxmeRio.Belrator_UserWeChat();
+            Assert.True(wechat.savedata("W1", "wx-openid-1", "u01", "13800000000", "张三", ""));
+            Assert.Equal("u01", wechat.getdatatable("WeChatID='wx-openid-1'").Rows[0]["LoginID"]);
+        }
+
+        [Fact]
+        public void Price_types_and_units_sync_from_the_ERP_tables_of_the_edition()
+        {
+            Exec("create table T_JXC_PtypePriceColumn (DataField varchar(50), FieldName varchar(50), Visible varchar(1)); create table T_Jxc_PtypeUnit (UnitName varchar(50))");
+            Exec("insert into T_JXC_PtypePriceColumn values ('RetailPrice','零售价','1'); insert into T_JXC_PtypePriceColumn values ('TradePrice1','批发价','1'); insert into T_JXC_PtypePriceColumn values ('TradePrice2','隐藏价','0'); insert into T_Jxc_PtypeUnit values (' 箱 ')");
+            Assert.True(new IxmeRio.Install().Belrator_PriceType("CMBV160"));
+            Assert.Equal(new[] { "00001|批发价", "88888|零售价" }, Col(Rows("select PriceTypeID + '|' + FullName p from Belrator_PriceType order by PriceTypeID"), "p"));
+            Assert.Contains("箱", Col(Rows("select FullName from Belrator_Units"), "FullName"));
+        }
+
+        // ---- slips mended in 006 (gap list §6) ----
+
+        [Fact]
+        public void Server_update_of_one_row_reports_success()
+        {
+            Exec("create table Belrator_Servers (SqlDbs varchar(100)); insert into Belrator_Servers values ('old')");
+            Assert.True(new IxmeRio.SetIntercalate().UpdateBelrator_Servers("MgrWork"));
+        }
+
+        [Fact]
+        public void Sysdata_work_fills_an_empty_attendance_time_and_keeps_the_team()
+        {
+            Exec("insert into Belrator_UserKaoQin (TeamID, TimeID) values ('7', '')");
+            new IxmeRio.Install().BelratorSysdataWork("MgrWork", "CMBV111", "127.0.0.1", "2008", true);
+            Assert.Equal(new[] { "7|1" }, Col(Rows("select TeamID + '|' + TimeID t from Belrator_UserKaoQin where TeamID='7'"), "t"));
+        }
+    }
+}
