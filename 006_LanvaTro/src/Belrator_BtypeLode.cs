@@ -645,6 +645,8 @@ namespace LanvaTro
             strSql.Append(" values (");
             strSql.Append(strSql2.ToString().Remove(strSql2.Length - 1));
             strSql.Append(");");
+            // 返回新线路的 Num
+            strSql.Append("select @@IDENTITY");
             object obj = DbHelperSQL.GetSingle(strSql.ToString());
             if (obj == null)
             {

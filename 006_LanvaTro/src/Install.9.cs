@@ -861,7 +861,7 @@ namespace LanvaTro
 
             strSql.Length = 0;
             // This index creation also has no existence check, unlike the one that follows.
-            strSql.Append(" Create index PriceType11 on Belrator_PriceType(PriceType);");
+            strSql.Append(" if not exists(select * from sysindexes where id=object_id('Belrator_PriceType') and name='PriceType11') Create index PriceType11 on Belrator_PriceType(PriceType);");
             DbHelperSQL.ExecuteSql(strSql.ToString());
             strSql = new StringBuilder();
             strSql.Append("if not exists(select * from sysindexes where id=object_id('Belrator_PTypePrice') and name='Belrator_PTypePricePriceType11') ");

@@ -322,6 +322,14 @@ namespace SqlServerStub
                 }
                 o.Add(n);
             }
+            // a text function compared with a number compares as a number, as in SQL Server (int outranks varchar)
+            Func<Tok, bool> num = t => t.K == 'n' && !t.S.StartsWith("X'");
+            for (int k = 1; k + 1 < o.Count; k++)
+                if (o[k].K == 'o' && "= < > <= >= <> !=".Split(' ').Contains(o[k].S))
+                {
+                    if (o[k - 1].K == 'x' && o[k - 1].Str && num(o[k + 1])) o[k - 1] = X("CAST(" + o[k - 1].S + " AS NUMERIC)");
+                    else if (o[k + 1].K == 'x' && o[k + 1].Str && num(o[k - 1])) o[k + 1] = X("CAST(" + o[k + 1].S + " AS NUMERIC)");
+                }
             var s = Chain(o);
             return limit != null ? s + " LIMIT " + limit : s;
         }

@@ -146,7 +146,7 @@ namespace Tests.Manager
         [Fact]
         public void Sysdata_work_fills_an_empty_attendance_time_and_keeps_the_team()
         {
-            Exec("insert into Belrator_UserKaoQin (TeamID, TimeID) values ('7', '')");
+            Exec("insert into Belrator_UserKaoQin (LoginID, TeamID, TimeID) values ('u07', '7', '')");
             new IxmeRio.Install().BelratorSysdataWork("MgrWork", "CMBV111", "127.0.0.1", "2008", true);
             Assert.Equal(new[] { "7|1" }, Col(Rows("select TeamID + '|' + TimeID t from Belrator_UserKaoQin where TeamID='7'"), "t"));
         }
