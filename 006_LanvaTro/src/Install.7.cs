@@ -122,7 +122,8 @@ namespace LanvaTro
             // system table, so a rerun adds no duplicates. Under SQL NOT IN rules, a single NULL
             // PCHardWareInfo in the target makes the filter reject every row.
             strSql.Length = 0;
-            strSql.Append(string.Format(@"insert into  RalmevelSystemData.dbo.belrator_data (PCHardWareInfo,FirstStartTime,NowLoginDate,RegisterTime,RegisterEndTime,RegisterUsercount,RegisterHardWareInfo,Type,RegisterType,Virtual,IsStop ) 
+            // Each copy from a legacy master table runs only when that table exists; a new server has none.
+            strSql.Append(string.Format(@" if object_id('master.dbo.belrator_data') is not null insert into  RalmevelSystemData.dbo.belrator_data (PCHardWareInfo,FirstStartTime,NowLoginDate,RegisterTime,RegisterEndTime,RegisterUsercount,RegisterHardWareInfo,Type,RegisterType,Virtual,IsStop ) 
             SELECT PCHardWareInfo,FirstStartTime,NowLoginDate,RegisterTime,RegisterEndTime,RegisterUsercount,RegisterHardWareInfo,Type,RegisterType,Virtual,IsStop  
              FROM  master.dbo.belrator_data WHERE PCHardWareInfo NOT IN (SELECT PCHardWareInfo FROM RalmevelSystemData.dbo.belrator_data)  ORDER BY num 
             "));
@@ -151,7 +152,7 @@ namespace LanvaTro
             // The Virtual column must be added to master's table before the copy further down,
             // because that SELECT reads Virtual and would fail on an older master table without
             // it.
-            strSql.Append(" if not exists(select 1 from syscolumns  where id=object_id('master.dbo.Belrator_ImieInfo') and name='Virtual') ");
+            strSql.Append(" if object_id('master.dbo.Belrator_ImieInfo') is not null and not exists(select 1 from syscolumns  where id=object_id('master.dbo.Belrator_ImieInfo') and name='Virtual') ");
             strSql.Append(" Begin  ");
             strSql.Append(" alter table master.dbo.Belrator_ImieInfo add Virtual varchar(1000) default ('')");
             strSql.Append(" End  ");
@@ -185,7 +186,7 @@ namespace LanvaTro
             strSql.Length = 0;
             // Rows are matched on PCHardWareInfo. A master row whose fingerprint is already
             // present is skipped even if its other columns differ.
-            strSql.Append(string.Format(@" insert into  RalmevelSystemData.dbo.Belrator_ImieInfo (RegisterUniqueID,PCHardWareInfo,Cusercode,Company,Sheng,Shi,RegisterType,Person,Tel,Usercount,Payfor,banben,IsStop,Virtual ) 
+            strSql.Append(string.Format(@" if object_id('master.dbo.Belrator_ImieInfo') is not null  insert into  RalmevelSystemData.dbo.Belrator_ImieInfo (RegisterUniqueID,PCHardWareInfo,Cusercode,Company,Sheng,Shi,RegisterType,Person,Tel,Usercount,Payfor,banben,IsStop,Virtual ) 
             SELECT RegisterUniqueID,PCHardWareInfo,Cusercode,Company,Sheng,Shi,RegisterType,Person,Tel,Usercount,Payfor,banben,IsStop,Virtual  FROM master.dbo.Belrator_ImieInfo  
             WHERE PCHardWareInfo NOT IN (SELECT PCHardWareInfo FROM RalmevelSystemData.dbo.Belrator_ImieInfo) ORDER BY num "));
             DbHelperSQL.ExecuteSqltestNew(strSql.ToString());
@@ -203,7 +204,7 @@ namespace LanvaTro
             DbHelperSQL.ExecuteSqltestNew(strSql.ToString());
 
             strSql.Length = 0;
-            strSql.Append("   insert into  RalmevelSystemData.dbo.Belrator_VirtualZT (SqlDatatBase,ZTname,EditionName  ) ");
+            strSql.Append(" if object_id('master.dbo.Belrator_VirtualZT') is not null    insert into  RalmevelSystemData.dbo.Belrator_VirtualZT (SqlDatatBase,ZTname,EditionName  ) ");
             // Account-set rows are matched on SqlDatatBase, so only one row per database name is
             // copied over.
             strSql.Append("SELECT SqlDatatBase,ZTname,EditionName  FROM master.dbo.Belrator_VirtualZT where SqlDatatBase NOT IN (SELECT SqlDatatBase FROM RalmevelSystemData.dbo.Belrator_VirtualZT)  ");
@@ -212,7 +213,7 @@ namespace LanvaTro
             strSql = new StringBuilder();
             // This runs for the same reason as the Belrator_ImieInfo alter: the copy below selects
             // Virtual from master.
-            strSql.Append(" if not exists(select 1 from syscolumns  where id=object_id('master.dbo.Belrator_ZT') and name='Virtual') ");
+            strSql.Append(" if object_id('master.dbo.Belrator_ZT') is not null and not exists(select 1 from syscolumns  where id=object_id('master.dbo.Belrator_ZT') and name='Virtual') ");
             strSql.Append(" Begin  ");
             strSql.Append(" alter table master.dbo.Belrator_ZT add Virtual varchar(1000) default ('')");
             strSql.Append(" End  ");
@@ -237,7 +238,7 @@ namespace LanvaTro
             DbHelperSQL.ExecuteSqltestNew(strSql.ToString());
 
             strSql.Length = 0;
-            strSql.Append("   insert into  RalmevelSystemData.dbo.belrator_zt (ZTCode,ZTname,EditionType,EditionName,ShowEditionName,SqlDatatBase,State,Virtual ) ");
+            strSql.Append(" if object_id('master.dbo.belrator_zt') is not null    insert into  RalmevelSystemData.dbo.belrator_zt (ZTCode,ZTname,EditionType,EditionName,ShowEditionName,SqlDatatBase,State,Virtual ) ");
             // Rows are matched on ZTCode, and ORDER BY nub keeps master's order when the new
             // identity values are assigned.
             strSql.Append(" SELECT ZTCode,ZTname,EditionType,EditionName,ShowEditionName,SqlDatatBase,State,Virtual  FROM master.dbo.belrator_zt  WHERE ZTCode NOT IN (SELECT ZTCode FROM RalmevelSystemData.dbo.belrator_zt) ");
@@ -248,7 +249,7 @@ namespace LanvaTro
             strSql = new StringBuilder();
             // This column is lower-case 'virtual'. The syscolumns check compares names under the
             // server's collation.
-            strSql.Append(" if not exists(select 1 from syscolumns  where id=object_id('master.dbo.Belrator_UserPCInfo') and name='virtual') ");
+            strSql.Append(" if object_id('master.dbo.Belrator_UserPCInfo') is not null and not exists(select 1 from syscolumns  where id=object_id('master.dbo.Belrator_UserPCInfo') and name='virtual') ");
             strSql.Append(" Begin  ");
             strSql.Append(" alter table master.dbo.Belrator_UserPCInfo add virtual varchar(500) default ('')");
             strSql.Append(" End  ");
@@ -276,7 +277,7 @@ namespace LanvaTro
 
             strSql.Length = 0;
             // SysID is left out of the column list, and rows are matched on WXSerUrl.
-            strSql.Append(" insert into  RalmevelSystemData.dbo.Belrator_UserPCInfo (Compary,Industry,Area,Person,Mobile,PCUrl,PCPort,Comment,WXSerUrl, virtual) ");
+            strSql.Append(" if object_id('master.dbo.Belrator_UserPCInfo') is not null  insert into  RalmevelSystemData.dbo.Belrator_UserPCInfo (Compary,Industry,Area,Person,Mobile,PCUrl,PCPort,Comment,WXSerUrl, virtual) ");
             strSql.Append(" SELECT Compary,Industry,Area,Person,Mobile,PCUrl,PCPort,Comment,WXSerUrl,virtual   FROM master.dbo.Belrator_UserPCInfo  ");
             strSql.Append(" WHERE WXSerUrl NOT IN (SELECT WXSerUrl FROM RalmevelSystemData.dbo.Belrator_UserPCInfo)  ");
             strSql.Append(" ORDER BY SysID ");
@@ -287,14 +288,14 @@ namespace LanvaTro
             // Both Virtual and IsStop must exist on master's dealer table before the copy below
             // selects them. Each is added in its own guarded batch, so an older table that lacks
             // either one gets upgraded.
-            strSql.Append(" if not exists(select 1 from syscolumns  where id=object_id('master.dbo.Belrator_DealersImieInfo') and name='Virtual') ");
+            strSql.Append(" if object_id('master.dbo.Belrator_DealersImieInfo') is not null and not exists(select 1 from syscolumns  where id=object_id('master.dbo.Belrator_DealersImieInfo') and name='Virtual') ");
             strSql.Append(" Begin  ");
             strSql.Append(" alter table master.dbo.Belrator_DealersImieInfo add Virtual varchar(1000) default ('')");
             strSql.Append(" End  ");
             DbHelperSQL.ExecuteSqltestNew(strSql.ToString());
 
             strSql = new StringBuilder();
-            strSql.Append(" if not exists(select 1 from syscolumns  where id=object_id('master.dbo.Belrator_DealersImieInfo') and name='IsStop') ");
+            strSql.Append(" if object_id('master.dbo.Belrator_DealersImieInfo') is not null and not exists(select 1 from syscolumns  where id=object_id('master.dbo.Belrator_DealersImieInfo') and name='IsStop') ");
             strSql.Append(" Begin  ");
             strSql.Append(" alter table master.dbo.Belrator_DealersImieInfo add IsStop varchar(1000) default ('')");
             strSql.Append(" End  ");
@@ -328,7 +329,7 @@ namespace LanvaTro
             DbHelperSQL.ExecuteSqltestNew(strSql.ToString());
 
             strSql.Length = 0;
-            strSql.Append(" INSERT INTO [RalmevelSystemData].[dbo].[Belrator_DealersImieInfo]([RegisterUniqueID],[PCHardWareInfo],[Cusercode],[Company],[Sheng],[Shi],[RegisterType],[Person],[Tel],[Usercount],[Payfor],[banben],[IsStop],[Virtual]) ");
+            strSql.Append(" if object_id('master.dbo.Belrator_DealersImieInfo') is not null  INSERT INTO [RalmevelSystemData].[dbo].[Belrator_DealersImieInfo]([RegisterUniqueID],[PCHardWareInfo],[Cusercode],[Company],[Sheng],[Shi],[RegisterType],[Person],[Tel],[Usercount],[Payfor],[banben],[IsStop],[Virtual]) ");
             strSql.Append(" SELECT [RegisterUniqueID],[PCHardWareInfo],[Cusercode],[Company],[Sheng],[Shi],[RegisterType] ,[Person],[Tel],[Usercount],[Payfor],[banben],[IsStop],[Virtual]  FROM [master].[dbo].[Belrator_DealersImieInfo] ");
             strSql.Append(" WHERE  PCHardWareInfo NOT IN (SELECT PCHardWareInfo FROM RalmevelSystemData.dbo.Belrator_DealersImieInfo) ");
             DbHelperSQL.ExecuteSqltestNew(strSql.ToString());

@@ -20,15 +20,6 @@ namespace Tests.Manager
         private static readonly object Gate = new object();
         private static Process register;
 
-        /// <summary>The legacy copies in master that NewCreateDB carries over into RalmevelSystemData (empty here).</summary>
-        private const string LegacyMaster = @"
-create table Belrator_Data (Num int identity(1,1), PCHardWareInfo nvarchar(4000), FirstStartTime nvarchar(3000), NowLoginDate nvarchar(1000), RegisterTime nvarchar(1000), RegisterEndTime nvarchar(700), RegisterUsercount nvarchar(500), RegisterHardWareInfo nvarchar(4000), Type nvarchar(500), RegisterType nvarchar(500), Virtual nvarchar(100), IsStop nvarchar(100));
-create table Belrator_ImieInfo (Num int identity(1,1), RegisterUniqueID nvarchar(3000), PCHardWareInfo nvarchar(3000), Cusercode nvarchar(3000), Company nvarchar(3000), Sheng nvarchar(3000), Shi nvarchar(3000), RegisterType nvarchar(600), Person nvarchar(3000), Tel nvarchar(3000), Usercount nvarchar(3000), Payfor nvarchar(3000), banben nvarchar(3000), IsStop nvarchar(3000));
-create table Belrator_DealersImieInfo (Num int identity(1,1), RegisterUniqueID nvarchar(3000), PCHardWareInfo nvarchar(3000), Cusercode nvarchar(3000), Company nvarchar(3000), Sheng nvarchar(3000), Shi nvarchar(3000), RegisterType nvarchar(600), Person nvarchar(3000), Tel nvarchar(3000), Usercount nvarchar(3000), Payfor nvarchar(3000), banben nvarchar(3000));
-create table Belrator_VirtualZT (SqlDatatBase nvarchar(150), ZTname nvarchar(150), EditionName nvarchar(150));
-create table Belrator_ZT (Nub int identity(1,1), ZTCode varchar(100), ZTname varchar(100), EditionType varchar(100), EditionName varchar(100), ShowEditionName varchar(100), SqlDatatBase varchar(100), State varchar(100));
-create table Belrator_UserPCInfo (SysID varchar(50), Compary varchar(1000), Industry varchar(50), Area varchar(50), Person varchar(50), Mobile varchar(50), PCUrl varchar(50), PCPort varchar(50), Comment varchar(500), WXSerUrl varchar(500))";
-
         /// <summary>Installs the system database and the working account set once (edition CMBV111) and returns the step results.</summary>
         public static Dictionary<string, object> Installed()
         {
@@ -36,7 +27,6 @@ create table Belrator_UserPCInfo (SysID varchar(50), Compary varchar(1000), Indu
             {
                 if (Steps.Count > 0) return Steps;
                 StartRegisterServer();
-                On("master").ExecuteSql(LegacyMaster);
                 IxmeRio.Install install = new IxmeRio.Install();
                 Step("NewCreateDB", () => install.NewCreateDB());
                 Step("SQLInstallTable", () => install.SQLInstallTable());
