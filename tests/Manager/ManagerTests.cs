@@ -144,6 +144,23 @@ namespace Tests.Manager
         }
 
         [Fact]
+        public void Account_rights_list_leaves_deleted_accounts_out()
+        {
+            Exec("delete from Belrator_Sysdata where TypeName='SetMeeting'; insert into Belrator_Sysdata (TypeName, TypeValues) values ('SetMeeting', '新会计制度')");
+            Exec("create table ATypecw (parid varchar(50), typeid varchar(50), sonnum varchar(5), usercode varchar(50), fullname varchar(50), deleted varchar(5))");
+            Exec("insert into ATypecw values ('00000','00001','1','1','资产','0'); insert into ATypecw values ('00000','00006','1','6','损益','1'); insert into ATypecw values ('00000','00002','1','2','负债','0')");
+            Assert.Equal(new[] { "00001" }, Col(new IxmeRio.Belrator_Powers().GetAtypeList("CMBV160", "00000", "00001", "", ""), "Atypeid"));
+        }
+
+        [Fact]
+        public void Dealer_licence_stop_flag_is_written_to_the_dealer_licence_table()
+        {
+            IxmeRio.Belrator_DelarsRegister dealers = new IxmeRio.Belrator_DelarsRegister();
+            Assert.True(dealers.updateisstop("1"));
+            Assert.Equal("1", dealers.GetAll().Rows[0]["IsStop"]);
+        }
+
+        [Fact]
         public void Sysdata_work_fills_an_empty_attendance_time_and_keeps_the_team()
         {
             Exec("insert into Belrator_UserKaoQin (LoginID, TeamID, TimeID) values ('u07', '7', '')");
