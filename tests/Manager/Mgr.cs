@@ -32,7 +32,8 @@ namespace Tests.Manager
                 Step("SQLInstallTable", () => install.SQLInstallTable());
                 Step("CreateDB", () => install.CreateDB());
                 Step("CreateDB again", () => install.CreateDB());
-                Step("SQLTableInstallData", () => install.SQLTableInstallData("MgrWork", "127.0.0.1", "2008", "CMBV111"));
+                // SQLTableInstallData and InstallProcedureUpdateSysData are left out: they run and create stored
+                // procedures, which the stand-in has not.
                 Step("Initial_Belrator_UserLimit", () => install.Initial_Belrator_UserLimit("CMBV111"));
                 Step("UpdateDataEdition", () => install.UpdateDataEdition("CMBV111"));
                 Step("BelratorSysdataWork", () => install.BelratorSysdataWork("MgrWork", "CMBV111", "127.0.0.1", "2008", true));
