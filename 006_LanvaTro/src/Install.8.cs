@@ -2637,14 +2637,7 @@ namespace LanvaTro
                     sB.Append("  );  ");
                     DbHelperSQL.ExecuteSql(sB.ToString());
                     sB = new StringBuilder();
-                    sB.Append(" CREATE TABLE Belrator_PRight( ");
-                    sB.Append(" [Etypeid] [nvarchar](150),");
-                    sB.Append(" [RightID] [nvarchar](150),");
-                    sB.Append(" zalteliotime varchar(100)    ,");
-                    sB.Append(" [RState] [varchar] (100) default '' );  ");
-                    sB.Append(" Create index Belrator_PRightTrack1 on Belrator_PRight(Etypeid,RightID);");
-                    DbHelperSQL.ExecuteSql(sB.ToString());
-                    sB = new StringBuilder();
+                    // Belrator_PRight is created once, in the first part of this method.
                     // Belrator_DealersPRight has no existence check.
                     sB.Append(" CREATE TABLE Belrator_DealersPRight( ");
                     sB.Append(" [Etypeid] [nvarchar](150),");

@@ -375,6 +375,14 @@ namespace SqlServerStub
                 }
                 o.Add(n);
             }
+            // a text function compared with a number compares as a number, as in SQL Server (int outranks varchar)
+            Func<Tok, bool> num = t => t.K == 'n' && !t.S.StartsWith("X'");
+            for (int k = 1; k + 1 < o.Count; k++)
+                if (o[k].K == 'o' && "= < > <= >= <> !=".Split(' ').Contains(o[k].S))
+                {
+                    if (o[k - 1].K == 'x' && o[k - 1].Str && num(o[k + 1])) o[k - 1] = X("CAST(" + o[k - 1].S + " AS NUMERIC)");
+                    else if (o[k + 1].K == 'x' && o[k + 1].Str && num(o[k - 1])) o[k + 1] = X("CAST(" + o[k + 1].S + " AS NUMERIC)");
+                }
             var s = Chain(o);
             return limit != null ? s + " LIMIT " + limit : s;
         }
@@ -516,11 +524,11 @@ namespace SqlServerStub
             if (t == "sysdatabases")
                 return "SELECT column1 AS name, column2 AS dbid FROM (VALUES " + string.Join(", ", Databases().Select((d, k) => "('" + d.Replace("'", "''") + "', " + (k + 1) + ")")) + ")";
             if (t == "sysobjects")
-                return "SELECT rowid AS id, name COLLATE NOCASE AS name, CASE type WHEN 'table' THEN 'U' ELSE 'V' END AS xtype, CASE type WHEN 'table' THEN 'U' ELSE 'V' END AS type, 0 AS uid, 0 AS parent_obj FROM " + sch + ".sqlite_master WHERE type IN ('table','view') AND name NOT LIKE 'sqlite%' AND name <> '" + ProcTable + "'"
+                return "SELECT rowid AS id, name COLLATE t_name AS name, CASE type WHEN 'table' THEN 'U' ELSE 'V' END AS xtype, CASE type WHEN 'table' THEN 'U' ELSE 'V' END AS type, 0 AS uid, 0 AS parent_obj FROM " + sch + ".sqlite_master WHERE type IN ('table','view') AND name NOT LIKE 'sqlite%' AND name <> '" + ProcTable + "'"
                     + (HasProcs(sch) ? " UNION ALL SELECT -rowid, name, 'P', 'P', 0, 0 FROM " + sch + "." + ProcTable : "");
             if (t == "sysindexes")
-                return "SELECT (SELECT rowid FROM " + sch + ".sqlite_master t WHERE t.type = 'table' AND t.name = i.tbl_name) AS id, i.name COLLATE NOCASE AS name FROM " + sch + ".sqlite_master i WHERE i.type = 'index'";
-            return "SELECT m.rowid AS id, c.name COLLATE NOCASE AS name, c.cid + 1 AS colid, 0 AS cdefault, 0 AS xtype, 0 AS length FROM " + sch + ".sqlite_master m, pragma_table_info(m.name, '" + Unbr(sch) + "') c WHERE m.type = 'table'";
+                return "SELECT (SELECT rowid FROM " + sch + ".sqlite_master t WHERE t.type = 'table' AND t.name = i.tbl_name) AS id, i.name COLLATE t_name AS name FROM " + sch + ".sqlite_master i WHERE i.type = 'index'";
+            return "SELECT m.rowid AS id, c.name COLLATE t_name AS name, c.cid + 1 AS colid, 0 AS cdefault, 0 AS xtype, 0 AS length FROM " + sch + ".sqlite_master m, pragma_table_info(m.name, '" + Unbr(sch) + "') c WHERE m.type = 'table'";
         }
 
         Tok Func(string name, List<Tok> kids)
