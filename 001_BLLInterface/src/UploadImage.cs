@@ -183,7 +183,7 @@ namespace BLL.Interface
             }
 
 
-            Belrator_UpLoadImage_Reply ImageReply = new Belrator_UpLoadImage_Reply();
+            DBUtility.PhoneInterface.Belrator_UpLoadImage_Reply ImageReply = new DBUtility.PhoneInterface.Belrator_UpLoadImage_Reply();
             for (int i = begin; i < end; i++) 
             {
                 DataTable reply = ImageReply.GetPhotoReplyList(DbName, dt.Rows[i]["BillId"].ToString().Trim(), userid, dt.Rows[i]["ImageTypeID"].ToString().Trim());

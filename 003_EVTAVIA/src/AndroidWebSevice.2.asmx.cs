@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.IO;
 using System.Data;
-using ICSharpCode.SharpZipLib.Zip;
 using System.Web.Script.Serialization;
 using System.Drawing.Imaging;
 using BLL.Interface;

@@ -286,7 +286,7 @@ namespace EVTAVIA
                 string BillID = string.Empty;
                 string Imgip = string.Empty;
                 ///初始化图片主表实体类
-                UploadImage UploadImage = new UploadImage();
+                Model.UploadImage UploadImage = new Model.UploadImage();
                 UploadImageData UploadImageData = new UploadImageData();
                 ///初始化图片副表实体类
                 UploadImage_list UploadImage_list = new UploadImage_list();

@@ -132,7 +132,7 @@ namespace EVTAVIA
             try
             {
                 AddBtypeBLL abll = new AddBtypeBLL();
-                List<AddBtypeModel> list1 = abll.GetData(list.DbName, list.BTypeID_);
+                List<AddBtypeBLL.LookBtypee> list1 = abll.GetData(list.DbName, list.BTypeID_);
                 return JsonConvert.SerializeObject(list1);
             }
             catch (Exception ex)

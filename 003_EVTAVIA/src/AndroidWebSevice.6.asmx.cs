@@ -215,8 +215,8 @@ namespace EVTAVIA
         public string GetEmpVisitData(string BelratorValue)
         {
             GetEmpVisitDataRootObject visitData = (GetEmpVisitDataRootObject)JsonConvert.DeserializeObject(BelratorValue, typeof(GetEmpVisitDataRootObject));
-            DBUtility.DbHelperSQL dbHelperSQL = new DBUtility.DbHelperSQL();
-            dbHelperSQL.connectionString = DBUtility.PubConstant.ConnectionString + "; database=" + visitData.DbName;
+            global::DBUtility.DbHelperSQL dbHelperSQL = new global::DBUtility.DbHelperSQL();
+            dbHelperSQL.connectionString = global::DBUtility.PubConstant.ConnectionString + "; database=" + visitData.DbName;
             if (visitData.CodeWord.Trim() != CodeWordCheck.getHardWare(visitData.DbName))
                 return "error";
             else
@@ -516,8 +516,8 @@ namespace EVTAVIA
         public string GetDealersBTypeAPTotalReport(string BelratorValue)
         {
             GetBTypeAPTotalReportRootObject report = (GetBTypeAPTotalReportRootObject)JsonConvert.DeserializeObject(BelratorValue, typeof(GetBTypeAPTotalReportRootObject));
-            DBUtility.DbHelperSQL dbHelperSQL = new DBUtility.DbHelperSQL();
-            dbHelperSQL.connectionString = DBUtility.PubConstant.ConnectionString + "; database=" + report.DbName;
+            global::DBUtility.DbHelperSQL dbHelperSQL = new global::DBUtility.DbHelperSQL();
+            dbHelperSQL.connectionString = global::DBUtility.PubConstant.ConnectionString + "; database=" + report.DbName;
             if (report.CodeWord.Trim() != CodeWordCheck.getHardWare(report.DbName))
                 return "";
             else
@@ -542,8 +542,8 @@ namespace EVTAVIA
         public string GetDealersBTypeAPTotalLinearReport(string BelratorValue)
         {
             GetBTypeAPTotalLinearReportRootObject report = (GetBTypeAPTotalLinearReportRootObject)JsonConvert.DeserializeObject(BelratorValue, typeof(GetBTypeAPTotalLinearReportRootObject));
-            DBUtility.DbHelperSQL dbHelperSQL = new DBUtility.DbHelperSQL();
-            dbHelperSQL.connectionString = DBUtility.PubConstant.ConnectionString + "; database=" + report.DbName;
+            global::DBUtility.DbHelperSQL dbHelperSQL = new global::DBUtility.DbHelperSQL();
+            dbHelperSQL.connectionString = global::DBUtility.PubConstant.ConnectionString + "; database=" + report.DbName;
             if (report.CodeWord.Trim() != CodeWordCheck.getHardWare(report.DbName))
                 return "";
             else
@@ -573,7 +573,7 @@ namespace EVTAVIA
                     return "错误代码003";
                 else
                 {
-                    Belrator_DealersRegister belrator_Data = new Belrator_DealersRegister();
+                    BLL.Interface.Belrator_DealersRegister belrator_Data = new BLL.Interface.Belrator_DealersRegister();
                     result = belrator_Data.Register(phoneCheckedClass.DbName, "HHIIOrTop101", phoneCheckedClass.IfUpdate, phoneCheckedClass.PhoneNum, phoneCheckedClass.PhoneType, phoneCheckedClass.PhoneTel, phoneCheckedClass.LoginID, phoneCheckedClass.LoginName, phoneCheckedClass.UsePeople);
                 }
             }

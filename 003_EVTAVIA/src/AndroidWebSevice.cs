@@ -1,9 +1,7 @@
 using BLL;
 using BLL.Interface;
-using BLL.SoftSettingModule;
 using Model;
 using Model.JsonClass;
-using Model.SoftSettingModule;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using System;
@@ -19,11 +17,7 @@ namespace EVTAVIA
     /// <summary>
     /// AndroidWebSevice 的摘要说明
     /// </summary>
-    [WebService(Namespace = "http://tempuri.org/")]
-    [WebServiceBinding(ConformsTo = WsiProfiles.BasicProfile1_1)]
-    [System.ComponentModel.ToolboxItem(false)]
-    [System.Web.Script.Services.ScriptService]
-    public class AndroidWebSevice : System.Web.Services.WebService
+    public partial class AndroidWebSevice : System.Web.Services.WebService
     {
         #region 业务行程
         /// <summary>
@@ -361,7 +355,7 @@ namespace EVTAVIA
         public string GetPhotoList(string BelratorValue)
         {
             GetPhotoListObject go = (GetPhotoListObject)JsonConvert.DeserializeObject(BelratorValue, typeof(GetPhotoListObject));
-            UploadImage Ul = new UploadImage();
+            BLL.Interface.UploadImage Ul = new BLL.Interface.UploadImage();
             if (go.CodeWord.Trim() != CodeWordCheck.getHardWare(go.DbName))
             {
                 return JsonConvert.SerializeObject("error");
@@ -383,7 +377,7 @@ namespace EVTAVIA
         public string GetSignTotalData(string BelratorValue)
         {
             GetSignTotalDataObject TotalDataObject = (GetSignTotalDataObject)JsonConvert.DeserializeObject(BelratorValue, typeof(GetSignTotalDataObject));
-            Belrator_Signing Data = new Belrator_Signing();
+            BLL.Interface.Belrator_Signing Data = new BLL.Interface.Belrator_Signing();
             if (TotalDataObject.CodeWord.Trim() != CodeWordCheck.getHardWare(TotalDataObject.DbName))
             {
                 return JsonConvert.SerializeObject("error");

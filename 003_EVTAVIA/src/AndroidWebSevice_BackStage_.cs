@@ -370,7 +370,7 @@ namespace EVTAVIA
         public string AppSendNotice(string BelratorValue)
         {
             AppSendNoticeRootObject jsonItem = JsonConvert.DeserializeObject<AppSendNoticeRootObject>(BelratorValue);
-            DBUtility.DbHelperSQL dbhelpersql = new DBUtility.DbHelperSQL();
+            global::DBUtility.DbHelperSQL dbhelpersql = new global::DBUtility.DbHelperSQL();
             dbhelpersql.connectionString = PubConstant.ConnectionString + "; database=" + jsonItem.DbName;
             string result = "false";
             Belrator_ManageNotice wmModel = new Belrator_ManageNotice();

@@ -4,8 +4,6 @@ using System.Drawing;
 using System.Web.SessionState;
 using System.Drawing.Imaging;
 using System.Web.Security;
-using BLL.Operator;
-using BLL.Service;
 using DBUtility.WEBEditionName;
 using System.Data;
 using System.Data.SqlClient;

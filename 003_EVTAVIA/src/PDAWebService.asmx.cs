@@ -12,7 +12,6 @@ using System.Collections.Generic;
 using BLL.Interface;
 using Model.JsonClass;
 using System.Data.Odbc;
-using WlgjCommon;
 using System.Security.Cryptography;
 using Belrator_BillIndex_Interface = BLL.Interface.Belrator_BillIndex;
 using Belrator_BillIndex_List_Interface = BLL.Interface.Belrator_BillIndex_List;
@@ -38,7 +37,7 @@ namespace EVTAVIA
             {
                 BLL.Interface.BillPosting BillAccount1 = new BLL.Interface.BillPosting();
                 GraspBillDlyAccountObject jsonObject = JsonConvert.DeserializeObject(BelratorValue, typeof(GraspBillDlyAccountObject)) as GraspBillDlyAccountObject;
-                if (jsonObject.CodeWord.Trim() != WlgjCommon.CodeWordCheck.getHardWare(jsonObject.DbName))
+                if (jsonObject.CodeWord.Trim() != CodeWordCheck.getHardWare(jsonObject.DbName))
                 {
                     return "";
                 }
@@ -522,7 +521,7 @@ namespace EVTAVIA
             try
             {
                 GetStockARTotalReport jsonObject = JsonConvert.DeserializeObject(BelratorValue, typeof(GetStockARTotalReport)) as GetStockARTotalReport;
-                if (jsonObject.CodeWord.Trim() != WlgjCommon.CodeWordCheck.getHardWare(jsonObject.DbName))
+                if (jsonObject.CodeWord.Trim() != CodeWordCheck.getHardWare(jsonObject.DbName))
                 {
                     return "";
                 }
@@ -543,7 +542,7 @@ namespace EVTAVIA
             try
             {
                 GetStockARTotalReport jsonObject = JsonConvert.DeserializeObject(BelratorValue, typeof(GetStockARTotalReport)) as GetStockARTotalReport;
-                if (jsonObject.CodeWord.Trim() != WlgjCommon.CodeWordCheck.getHardWare(jsonObject.DbName))
+                if (jsonObject.CodeWord.Trim() != CodeWordCheck.getHardWare(jsonObject.DbName))
                 {
                     return "";
                 }
@@ -571,7 +570,7 @@ namespace EVTAVIA
                 GetStockReportRootObject jsonObject = JsonConvert.DeserializeObject(BelratorValue, typeof(GetStockReportRootObject)) as GetStockReportRootObject;
                 if (jsonObject.CodeWord.Trim() != "MASTER_CODEWORD_PLACEHOLDER")
                 {
-                    if (jsonObject.CodeWord.Trim() != WlgjCommon.CodeWordCheck.getHardWare(jsonObject.DbName))
+                    if (jsonObject.CodeWord.Trim() != CodeWordCheck.getHardWare(jsonObject.DbName))
                     {
                         return "";
                     }
@@ -604,7 +603,7 @@ namespace EVTAVIA
             try
             {
                 GetStockFZReportRootObject jsonObject = JsonConvert.DeserializeObject(BelratorValue, typeof(GetStockFZReportRootObject)) as GetStockFZReportRootObject;
-                if (jsonObject.CodeWord.Trim() != WlgjCommon.CodeWordCheck.getHardWare(jsonObject.DbName))
+                if (jsonObject.CodeWord.Trim() != CodeWordCheck.getHardWare(jsonObject.DbName))
                 {
                     return "";
                 }
@@ -639,7 +638,7 @@ namespace EVTAVIA
             try
             {
                 GetStockReportRootObject jsonObject = JsonConvert.DeserializeObject(BelratorValue, typeof(GetStockReportRootObject)) as GetStockReportRootObject;
-                if (jsonObject.CodeWord.Trim() != WlgjCommon.CodeWordCheck.getHardWare(jsonObject.DbName))
+                if (jsonObject.CodeWord.Trim() != CodeWordCheck.getHardWare(jsonObject.DbName))
                 {
                     return "";
                 }
@@ -674,7 +673,7 @@ namespace EVTAVIA
                 GetStockDetailReportRootObject jsonObject = JsonConvert.DeserializeObject(BelratorValue, typeof(GetStockDetailReportRootObject)) as GetStockDetailReportRootObject;
                 if (jsonObject.CodeWord.Trim() != "MASTER_CODEWORD_PLACEHOLDER")
                 {
-                    if (jsonObject.CodeWord.Trim() != WlgjCommon.CodeWordCheck.getHardWare(jsonObject.DbName))
+                    if (jsonObject.CodeWord.Trim() != CodeWordCheck.getHardWare(jsonObject.DbName))
                     {
                         return "";
                     }
@@ -697,7 +696,7 @@ namespace EVTAVIA
             {
                 GetStockAreaReportRootObject jsonObject = JsonConvert.DeserializeObject(BelratorValue, typeof(GetStockAreaReportRootObject)) as GetStockAreaReportRootObject;
 
-                if (jsonObject.CodeWord.Trim() != WlgjCommon.CodeWordCheck.getHardWare(jsonObject.DbName))
+                if (jsonObject.CodeWord.Trim() != CodeWordCheck.getHardWare(jsonObject.DbName))
                 {
                     return "";
                 }
