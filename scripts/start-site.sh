@@ -1,6 +1,7 @@
 #!/bin/bash
 # Starts the site on http://127.0.0.1:8080/ from the built 003_EVTAVIA (it builds nothing):
-# the SQL Server stand-in (if stubs/SqlServer/bin/SqlServer.exe exists) on 127.0.0.1:14330, fastcgi-mono-server4 on
+# the SQL Server stand-in (if stubs/SqlServer/bin/SqlServer.exe exists) on 127.0.0.1:14330, the outside-services
+# stand-in (map, push; if stubs/OutsideServices/bin/OutsideServices.exe exists) on 127.0.0.1:14340, fastcgi-mono-server4 on
 # 127.0.0.1:9000 and nginx in front of it, all as this user's processes with their state under .run/.
 # Waits until ASP.NET answers; exits non-zero if it does not. Stop with scripts/stop-site.sh.
 set -e
@@ -10,6 +11,7 @@ RUN=$ROOT/.run
 SITE_PORT=${SITE_PORT:-8080}
 FASTCGI_PORT=${FASTCGI_PORT:-9000}
 SQL_PORT=14330
+OUTSIDE_PORT=14340
 WAIT=${SITE_WAIT:-90}
 mkdir -p "$RUN/sqldata"
 
@@ -24,7 +26,7 @@ fail() { echo "start-site: $*" >&2; "$ROOT/scripts/stop-site.sh" > /dev/null; ex
 alive() { [ -s "$1" ] && kill -0 "$(cat "$1")" 2> /dev/null; }
 port_open() { (exec 3<> "/dev/tcp/127.0.0.1/$1") 2> /dev/null; }
 
-for p in sqlserver fastcgi nginx; do
+for p in sqlserver outside fastcgi nginx; do
     if alive "$RUN/$p.pid"; then echo "start-site: $p is already running (pid $(cat "$RUN/$p.pid")); run scripts/stop-site.sh first" >&2; exit 1; fi
 done
 
@@ -32,6 +34,12 @@ if [ -f "$ROOT/stubs/SqlServer/bin/SqlServer.exe" ]; then
     start_bg "$RUN/sqlserver.pid" "$RUN/sqlserver.log" mono "$ROOT/stubs/SqlServer/bin/SqlServer.exe" "$SQL_PORT" "$RUN/sqldata"
     for _ in $(seq 1 100); do port_open "$SQL_PORT" && break; sleep 0.2; done
     port_open "$SQL_PORT" || fail "the SQL Server stand-in does not listen on 127.0.0.1:$SQL_PORT (see $RUN/sqlserver.log)"
+fi
+
+if [ -f "$ROOT/stubs/OutsideServices/bin/OutsideServices.exe" ]; then
+    start_bg "$RUN/outside.pid" "$RUN/outside.log" mono "$ROOT/stubs/OutsideServices/bin/OutsideServices.exe" "$OUTSIDE_PORT"
+    for _ in $(seq 1 50); do port_open "$OUTSIDE_PORT" && break; sleep 0.2; done
+    port_open "$OUTSIDE_PORT" || fail "the outside-services stand-in does not listen on 127.0.0.1:$OUTSIDE_PORT (see $RUN/outside.log)"
 fi
 
 MONO_IOMAP=all start_bg "$RUN/fastcgi.pid" "$RUN/fastcgi.log" \

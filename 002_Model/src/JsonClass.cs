@@ -5205,6 +5205,8 @@ namespace Model
             private string receivename;
             private string codeword;
 
+            public string EditionName { get; set; }
+
             public string DbName
             {
                 get { return dbname; }

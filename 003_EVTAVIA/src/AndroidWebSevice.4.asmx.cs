@@ -357,6 +357,7 @@ namespace EVTAVIA
                 {///循环图片表数据  注意这里的i用于画图片的下标计数器  让图片地址不一样  也不需要用Guid
                     for (int i = 0; i < intAint; i++)
                     {
+                        Imgip = string.Empty; //每行重置图片地址，没有图片的行不沿用上一行的地址
                         ///如果图片资料不为空则进行Base64解码
                         if (dt.Rows[i]["ImgIn"].ToString().Length != 0)
                         {

@@ -135,7 +135,8 @@ namespace EVTAVIA
 
             try
             {
-                string url = "http://api.map.baidu.com/geocoder/v2/?ak=YOUR_BAIDU_AK&callback=renderReverse&location=" + lat + "," + lng + "&output=xml&pois=1";
+                //地图服务的地址与密钥取自 Web.config 的 appSettings（MapGeocoderUrl 指向本机，MapAK）
+                string url = System.Configuration.ConfigurationManager.AppSettings["MapGeocoderUrl"] + "?ak=" + System.Configuration.ConfigurationManager.AppSettings["MapAK"] + "&callback=renderReverse&location=" + lat + "," + lng + "&output=xml&pois=1";
                 WebRequest request = WebRequest.Create(url);
                 request.Method = "POST";
                 XmlDocument xml = new XmlDocument();
