@@ -1,0 +1,258 @@
+using System;
+using System.Data;
+using Newtonsoft.Json.Linq;
+using Xunit;
+using static Tests.Site.SiteDb;
+
+namespace Tests.Site
+{
+    /// <summary>
+    /// One short test per phone job (P1-P20 of gaps/003_EVTAVIA.md §1c), each through a web method of
+    /// EVTAVIA.AndroidWebSevice called in-process on the SQL Server stand-in, with rows of its own.
+    /// </summary>
+    [Collection("sql")]
+    public class PhoneJobTests
+    {
+        [Fact]
+        public void P01_GetDateTime_behind_the_gate_gives_the_server_time()
+        {
+            JToken t = Parse(Service().GetDateTime(Req(new { })));
+            Assert.StartsWith(Today, (string)t["DateTime"]);
+        }
+
+        [Fact]
+        public void P02_Login_and_LogUpdatePwd_check_the_user_row()
+        {
+            var s = Service();
+            Exec("insert into Belrator_User (SysType, LoginID, LoginName, PassWord) values (1, 'li', N'李四', 'old')");
+            Assert.Equal("{\"success\":\"True\"}", s.Login(Req(new { LoginID = "li", PassWord = "old" })));
+            Assert.Equal("{\"success\":\"False\"}", s.Login(Req(new { LoginID = "li", PassWord = "bad" })));
+            Assert.Equal("{\"success\":\"True\"}", s.LogUpdatePwd(Req(new { LoginID = "li", OldPassWord = "old", NewPassWord = "new" })));
+            Assert.Equal("{\"success\":\"True\"}", s.Login(Req(new { LoginID = "li", PassWord = "new" })));
+        }
+
+        [Fact]
+        public void P08_GetSaleTopDataList_ranks_todays_sales_by_amount()
+        {
+            var s = Service();
+            SaleTables();
+            JArray a = (JArray)Parse(s.GetSaleTopDataList(Req(new { STypeID_ = "", Cmode = "1", ETypeID_ = "", SortID = "", DateType = "Day" })));
+            Assert.Equal(2, a.Count);
+            Assert.Equal("P02", (string)a[0]["UserCode"]);
+            Assert.Equal(8m, (decimal)a[0]["Qty"]);
+            Assert.Equal(40m, (decimal)a[0]["Total"]);
+            Assert.Equal(20m, (decimal)a[1]["Total"]);
+        }
+
+        /// <summary>
+        /// The ERP tables of the test account set, wide enough for the reports: goods, customers/suppliers, employees,
+        /// stores, accounts; today's bills (two sales, a sale return, a draft sale, a purchase, a fee), stock and serials.
+        /// Goods and customers carry both the common column names and the HHII ones (PTypeID/pFullName, BTypeID/BFullName).
+        /// </summary>
+        internal static void SaleTables()
+        {
+            lock (typeof(PhoneJobTests))
+            {
+                if (Convert.ToInt32(Db.GetFirstCell("select count(*) from sysobjects where name='SaleBill'")) != 0) return;
+                const string baseCols = "TypeID varchar(50), ParID varchar(50) default '00000', Leveal int default 1, sonnum int default 0, soncount int default 0, UserCode varchar(50), FullName nvarchar(100), NamePy varchar(50) default '', Standard nvarchar(50) default '', Type nvarchar(50) default '', Unit1 nvarchar(20) default '', Unit2 nvarchar(20) default '', Entrycode varchar(50) default '', Preprice4 decimal(18,4) default 0, UnitRate1 decimal(18,4) default 1, Area nvarchar(50) default '', TelAndAddress nvarchar(100) default '', Person nvarchar(50) default '', Comment nvarchar(100) default '', deleted int default 0";
+                foreach (string t in new[] { "Employee", "Stock", "AType", "Department", "SType" })
+                    Exec("create table " + t + " (" + baseCols + ")");
+                Exec("create table PType (" + baseCols + ", PTypeID varchar(50), pFullName nvarchar(100), pUserCode varchar(50), psonnum int default 0, pnamepy varchar(50) default '', BarCode varchar(50) default '', pComment nvarchar(100) default '')",
+                    "create table BType (" + baseCols + ", BTypeID varchar(50), BFullName nvarchar(100), BUserCode varchar(50), Bsonnum int default 0, Telandaddress2 nvarchar(10) default '', MoPhone varchar(50) default '')",
+                    "create table BillIndex (BillNumberId int, BillDate datetime, BillCode varchar(50), BillType int, btypeid varchar(50) default '', etypeid varchar(50) default '', ktypeid varchar(50) default '', ktypeid2 varchar(50) default '', DTypeId varchar(50) default '', Stypeid varchar(50) default '', atypeid varchar(50) default '', checke varchar(50) default '', checkTime datetime, IfAudit int default 0, Assessor varchar(50) default '', Audit_explain nvarchar(100) default '', draft int default 0, RedWord int default 0, Comment nvarchar(100) default '', explain nvarchar(100) default '', totalmoney decimal(18,4) default 0, totalqty decimal(18,4) default 0, preferencemoney decimal(18,4) default 0, CompleteTotal decimal(18,4) default 0)",
+                    "create table SaleBill (BillNumberId int, ID int, PtypeId varchar(50), KTypeID varchar(50), UnitRate decimal(18,4) default 1, Qty decimal(18,4), TaxTotal decimal(18,4), costprice decimal(18,4) default 0, SalePrice decimal(18,4) default 0, DiscountPrice decimal(18,4) default 0, discount decimal(18,4) default 1, comment nvarchar(100) default '', Serial varchar(50) default '', GoodsNumber varchar(50) default '', ProduceDate varchar(20) default '', ValidDate varchar(20) default '', GoodsOrder int default 0, UnitID int default 0, CompleteQTY decimal(18,4) default 0)",
+                    "create table BuyBill (BillNumberId int, ID int, PtypeId varchar(50), KTypeID varchar(50), UnitRate decimal(18,4) default 1, Qty decimal(18,4), TaxTotal decimal(18,4), costprice decimal(18,4) default 0, SalePrice decimal(18,4) default 0, DiscountPrice decimal(18,4) default 0, discount decimal(18,4) default 1, comment nvarchar(100) default '', Serial varchar(50) default '', GoodsNumber varchar(50) default '', ProduceDate varchar(20) default '', ValidDate varchar(20) default '', GoodsOrder int default 0, UnitID int default 0, CompleteQTY decimal(18,4) default 0)",
+                    "create table PayBill (BillNumberId int, AtypeId varchar(50), total decimal(18,4))",
+                    "create table GoodsStocks (PTypeID varchar(50), KTypeID varchar(50), Qty decimal(18,4), Total decimal(18,4))",
+                    "create table SerialNumberStock (KtypeID varchar(50), PtypeID varchar(50), Serial varchar(50), InKtypeTime datetime, Comment nvarchar(100) default '')",
+                    "insert into PType (TypeID, UserCode, FullName, PTypeID, pUserCode, pFullName) values ('00001', 'P01', N'矿泉水', '00001', 'P01', N'矿泉水')",
+                    "insert into PType (TypeID, UserCode, FullName, PTypeID, pUserCode, pFullName) values ('00002', 'P02', N'方便面', '00002', 'P02', N'方便面')",
+                    "insert into BType (TypeID, UserCode, FullName, BTypeID, BUserCode, BFullName) values ('00001', 'C01', N'客户一', '00001', 'C01', N'客户一')",
+                    "insert into BType (TypeID, UserCode, FullName, BTypeID, BUserCode, BFullName) values ('00002', 'S01', N'供应商一', '00002', 'S01', N'供应商一')",
+                    "insert into Employee (TypeID, UserCode, FullName) values ('00001', 'E01', N'张三')",
+                    "insert into Stock (TypeID, UserCode, FullName) values ('00001', 'K01', N'总仓')",
+                    "insert into AType (TypeID, UserCode, FullName) values ('00001', 'A01', N'差旅费')",
+                    "insert into GoodsStocks values ('00001', '00001', 50, 100)",
+                    "insert into GoodsStocks values ('00002', '00001', 20, 60)",
+                    "insert into SerialNumberStock (KtypeID, PtypeID, Serial, InKtypeTime) values ('00001', '00001', 'SN001', '" + Today + "')");
+                string[] bills = { "1,'XS-1',11,'00001',0", "2,'XS-2',11,'00001',0", "3,'XT-1',45,'00001',0", "4,'XS-3',11,'00001',1", "5,'JH-1',34,'00002',0", "6,'FY-1',36,'00001',0" };
+                foreach (string b in bills)
+                {
+                    string[] v = b.Split(',');
+                    Exec("insert into BillIndex (BillNumberId, BillCode, BillType, btypeid, draft, BillDate, etypeid, ktypeid) values (" + v[0] + "," + v[1] + "," + v[2] + "," + v[3] + "," + v[4] + ",'" + Today + "','00001','00001')");
+                }
+                Exec("insert into SaleBill (BillNumberId, ID, PtypeId, KTypeID, Qty, TaxTotal, costprice, SalePrice) values (1, 1, '00001', '00001', 10, 20, 1, 2)",
+                    "insert into SaleBill (BillNumberId, ID, PtypeId, KTypeID, Qty, TaxTotal, costprice, SalePrice) values (1, 2, '00002', '00001', 5, 25, 3, 5)",
+                    "insert into SaleBill (BillNumberId, ID, PtypeId, KTypeID, Qty, TaxTotal, costprice, SalePrice) values (2, 1, '00002', '00001', 4, 20, 3, 5)",
+                    "insert into SaleBill (BillNumberId, ID, PtypeId, KTypeID, Qty, TaxTotal, costprice, SalePrice) values (3, 1, '00002', '00001', 1, 5, 3, 5)",
+                    "insert into SaleBill (BillNumberId, ID, PtypeId, KTypeID, Qty, TaxTotal, costprice, SalePrice) values (4, 1, '00001', '00001', 100, 200, 1, 2)",
+                    "insert into BuyBill (BillNumberId, ID, PtypeId, KTypeID, Qty, TaxTotal, SalePrice) values (5, 1, '00001', '00001', 30, 30, 1)",
+                    "insert into PayBill values (6, '00001', 88)");
+            }
+        }
+
+        [Fact]
+        public void P12_AddPtypeCollection_then_GetPtypeCollection_lists_the_favourites()
+        {
+            var s = Service();
+            SaleTables();
+            Need("Belrator_PtypeCollection");
+            Assert.True(s.AddPtypeCollection(Req(new { LoginId = "zhang", PTypeIDList = new[] { "00001", "00002" } })));
+            string r = s.GetPtypeCollection(Req(new { LoginId = "zhang" }));
+            Assert.Contains("00002", r);
+        }
+
+        [Fact]
+        public void P13_InsertBTypeNote_then_LookBTypeNote_shows_the_memo()
+        {
+            var s = Service();
+            Need("Belrator_BTypeNote");
+            SaleTables();
+            string r = s.InsertBTypeNote(Req(new { BTypeID_ = "00001", Content = ("回访客户"), Comment = "" }));
+            Assert.NotEqual("error", r);
+            string l = s.LookBTypeNote(Req(new { UserID = "zhang", BTypeID_ = "00001", BeginDate = Today, EndDate = Today, State = "" }));
+            Assert.Contains("回访客户", l);
+        }
+
+        [Fact]
+        public void P18_AddPlan_then_GetPlan_returns_it()
+        {
+            var s = Service();
+            Need("Belrator_Plan");
+            Assert.NotEqual("\"error\"", s.AddPlan(Req(new { LoginName = ("张三"), DepartmentID = "D1", DepartmentName = "", Theme = ("拜访"), Content = ("带样品"), CustomerID = "00001", CustomerName = ("客户一"), obligate = "", obligate1 = "" })));
+            string r = s.GetPlan(Req(new { BeginDate = Today, EndDate = Today, CustomerID = "" }));
+            Assert.Contains("带样品", r);
+        }
+
+        [Fact]
+        public void P19_Pigeon_binds_the_device_for_push()
+        {
+            var s = Service();
+            Need("Belrator_DevicePigeon");
+            string r = s.Pigeon(Req(new { Imie = "IMEI1", AccessId = "A", SecretKey = "S", DeviceToken = "T1", LoginName = ("张三"), Tag = "" }));
+            Assert.NotEqual("\"error\"", r);
+            Assert.Equal("T1", Query("select DeviceToken from Belrator_DevicePigeon where LoginId='zhang'").Rows[0][0].ToString().Trim());
+        }
+
+        [Fact]
+        public void P20_GetEmployeeList_lists_the_employees()
+        {
+            var s = Service();
+            Need("Belrator_Employee");
+            Exec("insert into Belrator_Employee (TypeID_, ParID, UserCode, FullName) values ('00001', '00000', 'E01', N'张三')");
+            string r = s.GetEmployeeList(Req(new { Parid = "00000", CountNub = "1" }));
+            Assert.Contains("E01", r);
+        }
+
+        [Fact]
+        public void P03_GetPtypeImages_returns_the_goods_picture()
+        {
+            var s = Service();
+            Need("Belrator_PtypeImage");
+            Db.Write("insert into Belrator_PtypeImage (PtypeID_, NubCount, Image) values ('00001', '1', @image)", new byte[] { 1, 2, 3 });
+            string r = s.GetPtypeImages(Req(new { CountNub = "1", PTypeID_ = "00001" }));
+            Assert.Contains("00001", r);
+        }
+
+        [Fact]
+        public void P04_GetBillCodeFromGrasp_numbers_a_bill()
+        {
+            var s = Service();
+            string r = s.GetBillCodeFromGrasp(Req(new { nWork = "1", BillType = "11", BillDate = Today, oldBillCode = "" }));
+            Assert.NotEqual("", r);
+        }
+
+        [Fact]
+        public void P05_GetBillDateorPerson_reads_a_bill_head()
+        {
+            var s = Service();
+            SaleTables();
+            string r = s.GetBillDateorPerson(Req(new { STypeID_ = "", ETypeID_ = "", NBillID = "1", BillTypeID = "11" }));
+            Assert.Contains("XS-1", r);
+        }
+
+        [Fact]
+        public void P06_GetBusinessBillReport_reads_the_bill()
+        {
+            var s = Service();
+            SaleTables();
+            string r = s.GetBusinessBillReport(Req(new { SortID = "0", IsBusiness = "1", BillTypeID = "11", BillNumberID = "1" }));
+            Assert.Contains("XS-1", r);
+        }
+
+        [Fact]
+        public void P07_GetStockReport_lists_the_stock()
+        {
+            var s = Service();
+            SaleTables();
+            string r = s.GetStockReport(Req(new { SortID = "0", KTypeID_ = "", PTypeID_ = "", CountNub = "1", STypeID_ = "", classLinear = "0", NotZero = "0" }));
+            Assert.Contains("P01", r);
+        }
+
+        [Fact]
+        public void P09_GetProcurementSupplierStat_sums_purchases_by_supplier()
+        {
+            var s = Service();
+            SaleTables();
+            string r = s.GetProcurementSupplierStat(Req(new { beginDate = Today, EndDate = Today, PTypeID_ = "", BTypeID_ = "", ETypeID_ = "", KTypeID_ = "", DTypeID_ = "", STypeID_ = "", CountNub = "1", NotZero = "0" }));
+            Assert.Contains("S01", r);
+        }
+
+        [Fact]
+        public void P10_GetCostReport_sums_the_costs()
+        {
+            var s = Service();
+            SaleTables();
+            string r = s.GetCostReport(Req(new { STypeID_ = "", BeginDate = Today, EndDate = Today, ETypeID_ = "", ATypeID_ = "", CountNub = "1", NotZero = "0", HasDraft = "0" }));
+            Assert.NotEqual("\"error\"", r);
+        }
+
+        [Fact]
+        public void P11_GetSerial_finds_a_serial_number()
+        {
+            var s = Service();
+            SaleTables();
+            string r = s.GetSerial(Req(new { STypeID_ = "", KTypeID_ = "", Serial = "SN001" }));
+            Assert.Contains("SN001", r);
+        }
+
+        [Fact]
+        public void P14_GetVipCardBirthday_lists_members_with_a_birthday()
+        {
+            var s = Service();
+            string r = s.GetVipCardBirthday(Req(new { STypeID_ = "", BeginDate = Today, EndDate = Today, CountNub = "1" }));
+            Assert.Contains("V001", r);
+        }
+
+        [Fact]
+        public void P15_GetSignTotalData_counts_the_sign_ins()
+        {
+            var s = Service();
+            Need("Belrator_Signing");
+            Exec("insert into Belrator_Signing (EmployeeID, EmployeeName, BtypeID, Time, Address) values ('zhang', N'张三', '00001', '" + Today + " 09:00:00', N'门店')");
+            string r = s.GetSignTotalData(Req(new { BeginDate = Today, EndDate = Today, UserID = "zhang", btypeID_ = "", CountNub = "1" }));
+            Assert.NotEqual("\"error\"", r);
+        }
+
+        [Fact]
+        public void P16_GetBTypeVisitList_lists_customers_to_visit()
+        {
+            var s = Service();
+            SaleTables();
+            string r = s.GetBTypeVisitList(Req(new { ConditionType = "0", Condition = "", CountNub = "1" }));
+            Assert.NotEqual("error", r);
+        }
+
+        [Fact]
+        public void P17_SubmitKaoQinSay_then_GetUserKaoQinList()
+        {
+            var s = Service();
+            Need("Belrator_UserKaoQin");
+            Exec("insert into Belrator_UserKaoQin (LoginID, Date, SignType, SignTimer) values ('zhang', '" + Today + "', 1, '08:58')");
+            string r = s.SubmitKaoQinSay(Req(new { SignType = "1", SignID = "1", Date = Today, Say = "堵车", TeamID = "", TimeID = "" }));
+            Assert.Contains("\"Success\":\"1\"", r);
+            string l = s.GetUserKaoQinList(Req(new { BeginDate = Today, EndDate = Today, UseID = "zhang", State = "", OneSelf = "1", TeamID = "", CountNub = "1" }));
+            Assert.Contains("堵车", l);
+        }
+    }
+}
