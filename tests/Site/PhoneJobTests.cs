@@ -59,7 +59,7 @@ namespace Tests.Site
                     Exec("create table " + t + " (" + baseCols + ")");
                 Exec("create table PType (" + baseCols + ", PTypeID varchar(50), pFullName nvarchar(100), pUserCode varchar(50), psonnum int default 0, pnamepy varchar(50) default '', BarCode varchar(50) default '', pComment nvarchar(100) default '')",
                     "create table BType (" + baseCols + ", BTypeID varchar(50), BFullName nvarchar(100), BUserCode varchar(50), Bsonnum int default 0, Telandaddress2 nvarchar(10) default '', MoPhone varchar(50) default '')",
-                    "create table BillIndex (BillNumberId int, BillDate datetime, BillCode varchar(50), BillType int, btypeid varchar(50) default '', etypeid varchar(50) default '', ktypeid varchar(50) default '', ktypeid2 varchar(50) default '', DTypeId varchar(50) default '', Stypeid varchar(50) default '', atypeid varchar(50) default '', checke varchar(50) default '', checkTime datetime, IfAudit int default 0, Assessor varchar(50) default '', Audit_explain nvarchar(100) default '', draft int default 0, RedWord int default 0, Comment nvarchar(100) default '', explain nvarchar(100) default '', totalmoney decimal(18,4) default 0, totalqty decimal(18,4) default 0, preferencemoney decimal(18,4) default 0, CompleteTotal decimal(18,4) default 0)",
+                    "create table BillIndex (BillNumberId int, BillDate datetime, BillCode varchar(50), BillType int, btypeid varchar(50) default '', etypeid varchar(50) default '', ktypeid varchar(50) default '', ktypeid2 varchar(50) default '', DTypeId varchar(50) default '', Stypeid varchar(50) default '', atypeid varchar(50) default '', checke varchar(50) default '', VipCardID varchar(50) default '', checkTime datetime, IfAudit int default 0, Assessor varchar(50) default '', Audit_explain nvarchar(100) default '', draft int default 0, RedWord int default 0, Comment nvarchar(100) default '', explain nvarchar(100) default '', totalmoney decimal(18,4) default 0, totalqty decimal(18,4) default 0, preferencemoney decimal(18,4) default 0, CompleteTotal decimal(18,4) default 0)",
                     "create table SaleBill (BillNumberId int, ID int, PtypeId varchar(50), KTypeID varchar(50), UnitRate decimal(18,4) default 1, Qty decimal(18,4), TaxTotal decimal(18,4), costprice decimal(18,4) default 0, SalePrice decimal(18,4) default 0, DiscountPrice decimal(18,4) default 0, discount decimal(18,4) default 1, comment nvarchar(100) default '', Serial varchar(50) default '', GoodsNumber varchar(50) default '', ProduceDate varchar(20) default '', ValidDate varchar(20) default '', GoodsOrder int default 0, UnitID int default 0, CompleteQTY decimal(18,4) default 0)",
                     "create table BuyBill (BillNumberId int, ID int, PtypeId varchar(50), KTypeID varchar(50), UnitRate decimal(18,4) default 1, Qty decimal(18,4), TaxTotal decimal(18,4), costprice decimal(18,4) default 0, SalePrice decimal(18,4) default 0, DiscountPrice decimal(18,4) default 0, discount decimal(18,4) default 1, comment nvarchar(100) default '', Serial varchar(50) default '', GoodsNumber varchar(50) default '', ProduceDate varchar(20) default '', ValidDate varchar(20) default '', GoodsOrder int default 0, UnitID int default 0, CompleteQTY decimal(18,4) default 0)",
                     "create table PayBill (BillNumberId int, AtypeId varchar(50), total decimal(18,4))",
@@ -167,8 +167,12 @@ namespace Tests.Site
         {
             var s = Service();
             SaleTables();
-            string r = s.GetBillDateorPerson(Req(new { STypeID_ = "", ETypeID_ = "", NBillID = "1", BillTypeID = "11" }));
-            Assert.Contains("XS-1", r);
+            Exec("update BillIndex set IfAudit=1, Assessor='00001', checkTime='" + Today + " 10:30:00', Audit_explain=N'同意' where BillNumberId=2");
+            JArray a = (JArray)Parse(s.GetBillDateorPerson(Req(new { STypeID_ = "", ETypeID_ = "", NBillID = "2", BillTypeID = "11" })));
+            Assert.Equal("审核通过", (string)a[0]["Audstate"]);
+            Assert.Equal("张三", (string)a[0]["EFullName"]);
+            Assert.Equal("同意", (string)a[0]["AuditReson"]);
+            Assert.StartsWith(Today + " 10:30", (string)a[0]["BillDate"]);
         }
 
         [Fact]
@@ -220,8 +224,15 @@ namespace Tests.Site
         public void P14_GetVipCardBirthday_lists_members_with_a_birthday()
         {
             var s = Service();
+            Need("create table nVipCardType (TypeID varchar(50), FullName nvarchar(50))",
+                "create table nVipCardSign (VipCardCode varchar(50), VipCardName nvarchar(50), VipCardPhone varchar(50), Birthday datetime, CardActivateDate datetime, CardState int default 1, CardTypeID varchar(50), CardholderAddress nvarchar(100) default '', CardholderID varchar(50) default '', CardholderOrganization nvarchar(100) default '', SaveMoney decimal(18,4), LjTotal decimal(18,4), STypeID varchar(50) default '', Deleted int default 0)");
+            Exec("insert into nVipCardType values ('01', N'金卡')",
+                "insert into nVipCardSign (VipCardCode, VipCardName, VipCardPhone, Birthday, CardActivateDate, CardTypeID, SaveMoney, LjTotal) values ('V001', N'王五', '139', '1990" + Today.Substring(4) + "', '2020-01-01', '01', 100, 500)",
+                "insert into nVipCardSign (VipCardCode, VipCardName, VipCardPhone, Birthday, CardActivateDate, CardTypeID, SaveMoney, LjTotal) values ('V002', N'赵六', '138', '1990-01-01', '2020-01-01', '01', 0, 0)");
             string r = s.GetVipCardBirthday(Req(new { STypeID_ = "", BeginDate = Today, EndDate = Today, CountNub = "1" }));
-            Assert.Contains("V001", r);
+            JArray a = (JArray)Parse(r);
+            Assert.Single(a);
+            Assert.Equal("V001", (string)a[0]["VipCardCode"]);
         }
 
         [Fact]
@@ -238,16 +249,20 @@ namespace Tests.Site
         public void P16_GetBTypeVisitList_lists_customers_to_visit()
         {
             var s = Service();
-            SaleTables();
-            string r = s.GetBTypeVisitList(Req(new { ConditionType = "0", Condition = "", CountNub = "1" }));
-            Assert.NotEqual("error", r);
+            Need("Belrator_Signing", "Belrator_EmBaiCusPlan", "Belrator_EmBaiCusPlan_list", "Belrator_Customer", "Belrator_BtypeLode", "Belrator_Latitude", "Belrator_BTypeExtendInfo", "Belrator_BTypeClass");
+            string added = s.AddBTypeVisit(Req(new { BillDate = Today, EndDate = Today, UserID = "zhang", UserName = "张三", BillNumberID = "", IsHighModle = "0",
+                Visitplan = new[] { new { BTypeID = "00001", BTypeName = "客户一", Comment = "", LodeID = "", Sort = "1" } } }));
+            Assert.Contains("\"Success\":\"1\"", added);
+            JArray a = (JArray)Parse(s.GetBTypeVisitList(Req(new { ConditionType = "0", Condition = "", CountNub = "1" })));
+            Assert.Equal("00001", (string)a[0]["BTypeID"]);
+            Assert.Equal("2", (string)a[0]["State"]);
         }
 
         [Fact]
         public void P17_SubmitKaoQinSay_then_GetUserKaoQinList()
         {
             var s = Service();
-            Need("Belrator_UserKaoQin");
+            Need("Belrator_UserKaoQin", "Belrator_UserKaoQinTime");
             Exec("insert into Belrator_UserKaoQin (LoginID, Date, SignType, SignTimer) values ('zhang', '" + Today + "', 1, '08:58')");
             string r = s.SubmitKaoQinSay(Req(new { SignType = "1", SignID = "1", Date = Today, Say = "堵车", TeamID = "", TimeID = "" }));
             Assert.Contains("\"Success\":\"1\"", r);
