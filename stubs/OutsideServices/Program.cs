@@ -46,7 +46,7 @@ namespace OutsideServicesStub
             string path = ctx.Request.Url.AbsolutePath.TrimEnd('/');
             string body;
             using (StreamReader reader = new StreamReader(ctx.Request.InputStream, Encoding.UTF8)) body = reader.ReadToEnd();
-            Console.WriteLine(ctx.Request.HttpMethod + " " + ctx.Request.Url.PathAndQuery + " (" + body.Length + " bytes)");
+            Console.WriteLine(ctx.Request.HttpMethod + " " + ctx.Request.Url.PathAndQuery + " " + body);
             if (path.EndsWith("/geocoder/v2", StringComparison.OrdinalIgnoreCase))
                 Geocode(ctx);
             else if (path.EndsWith("/push", StringComparison.OrdinalIgnoreCase))
