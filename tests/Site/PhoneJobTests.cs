@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Linq;
 using Newtonsoft.Json.Linq;
 using Xunit;
 using static Tests.Site.SiteDb;
@@ -98,8 +99,8 @@ namespace Tests.Site
             SaleTables();
             Need("Belrator_PtypeCollection");
             Assert.True(s.AddPtypeCollection(Req(new { LoginId = "zhang", PTypeIDList = new[] { "00001", "00002" } })));
-            string r = s.GetPtypeCollection(Req(new { LoginId = "zhang" }));
-            Assert.Contains("00002", r);
+            JArray a = (JArray)Parse(s.GetPtypeCollection(Req(new { LoginId = "zhang" })));
+            Assert.Equal(new[] { "矿泉水", "方便面" }, a.Select(t => (string)t["fullname"]).OrderByDescending(n => n == "矿泉水").ToArray());
         }
 
         [Fact]
@@ -108,10 +109,12 @@ namespace Tests.Site
             var s = Service();
             Need("Belrator_BTypeNote");
             SaleTables();
-            string r = s.InsertBTypeNote(Req(new { BTypeID_ = "00001", Content = ("回访客户"), Comment = "" }));
-            Assert.NotEqual("error", r);
-            string l = s.LookBTypeNote(Req(new { UserID = "zhang", BTypeID_ = "00001", BeginDate = Today, EndDate = Today, State = "" }));
-            Assert.Contains("回访客户", l);
+            string r = s.InsertBTypeNote(Req(new { BTypeID_ = "00001", Content = "回访客户", Comment = "" }));
+            Assert.Equal("true", r);
+            JArray a = (JArray)Parse(s.LookBTypeNote(Req(new { UserID = "zhang", BTypeID_ = "00001", BeginDate = Today, EndDate = Today, State = "" })));
+            Assert.Equal("回访客户", (string)a[0]["Content"]);
+            Assert.Equal("1", (string)a[0]["State"]);
+            Assert.Equal("客户一", (string)a[0]["BTypeName"]);
         }
 
         [Fact]
@@ -119,9 +122,10 @@ namespace Tests.Site
         {
             var s = Service();
             Need("Belrator_Plan");
-            Assert.NotEqual("\"error\"", s.AddPlan(Req(new { LoginName = ("张三"), DepartmentID = "D1", DepartmentName = "", Theme = ("拜访"), Content = ("带样品"), CustomerID = "00001", CustomerName = ("客户一"), obligate = "", obligate1 = "" })));
-            string r = s.GetPlan(Req(new { BeginDate = Today, EndDate = Today, CustomerID = "" }));
-            Assert.Contains("带样品", r);
+            Assert.Equal("true", s.AddPlan(Req(new { LoginName = "张三", DepartmentID = "D1", DepartmentName = "", Theme = "拜访", Content = "带样品", CustomerID = "00001", CustomerName = "客户一", obligate = "", obligate1 = "" })));
+            JArray a = (JArray)Parse(s.GetPlan(Req(new { BeginDate = Today, EndDate = Today, CustomerID = "" })));
+            Assert.Equal("带样品", (string)a.Single()["Content"]);
+            Assert.Equal("zhang", (string)a[0]["EmployeeID"]);
         }
 
         [Fact]
@@ -129,8 +133,8 @@ namespace Tests.Site
         {
             var s = Service();
             Need("Belrator_DevicePigeon");
-            string r = s.Pigeon(Req(new { Imie = "IMEI1", AccessId = "A", SecretKey = "S", DeviceToken = "T1", LoginName = ("张三"), Tag = "" }));
-            Assert.NotEqual("\"error\"", r);
+            string r = s.Pigeon(Req(new { Imie = "IMEI1", AccessId = "A", SecretKey = "S", DeviceToken = "T1", LoginName = "张三", Tag = "" }));
+            Assert.Equal("{\"success\":\"True\"}", r);
             Assert.Equal("T1", Query("select DeviceToken from Belrator_DevicePigeon where LoginId='zhang'").Rows[0][0].ToString().Trim());
         }
 
@@ -140,8 +144,9 @@ namespace Tests.Site
             var s = Service();
             Need("Belrator_Employee");
             Exec("insert into Belrator_Employee (TypeID_, ParID, UserCode, FullName) values ('00001', '00000', 'E01', N'张三')");
-            string r = s.GetEmployeeList(Req(new { Parid = "00000", CountNub = "1" }));
-            Assert.Contains("E01", r);
+            JArray a = (JArray)Parse(s.GetEmployeeList(Req(new { Parid = "00000", CountNub = "1" })));
+            Assert.Equal("E01", (string)a.Single()["UserCode"]);
+            Assert.Equal("张三", (string)a[0]["FullName"]);
         }
 
         [Fact]
@@ -150,16 +155,18 @@ namespace Tests.Site
             var s = Service();
             Need("Belrator_PtypeImage");
             Db.Write("insert into Belrator_PtypeImage (PtypeID_, NubCount, Image) values ('00001', '1', @image)", new byte[] { 1, 2, 3 });
-            string r = s.GetPtypeImages(Req(new { CountNub = "1", PTypeID_ = "00001" }));
-            Assert.Contains("00001", r);
+            JArray a = (JArray)Parse(s.GetPtypeImages(Req(new { CountNub = "1", PTypeID_ = "00001" })));
+            Assert.Equal("00001", (string)a[0]["PTypeID_"]);
+            Assert.Equal(Convert.ToBase64String(new byte[] { 1, 2, 3 }), (string)a[0]["Image"]);
         }
 
         [Fact]
         public void P04_GetBillCodeFromGrasp_numbers_a_bill()
         {
             var s = Service();
-            string r = s.GetBillCodeFromGrasp(Req(new { nWork = "1", BillType = "11", BillDate = Today, oldBillCode = "" }));
-            Assert.NotEqual("", r);
+            JArray a = (JArray)Parse(s.GetBillCodeFromGrasp(Req(new { nWork = "1", BillType = "11", BillDate = Today, oldBillCode = "" })));
+            Assert.Equal("1", (string)a[0]["ReturnType"]);
+            Assert.Equal(Today.Replace("-", "") + "-0001", (string)a[0]["ReturnValue"]);
         }
 
         [Fact]
@@ -180,8 +187,10 @@ namespace Tests.Site
         {
             var s = Service();
             SaleTables();
-            string r = s.GetBusinessBillReport(Req(new { SortID = "0", IsBusiness = "1", BillTypeID = "11", BillNumberID = "1" }));
-            Assert.Contains("XS-1", r);
+            JArray a = (JArray)Parse(s.GetBusinessBillReport(Req(new { SortID = "0", IsBusiness = "1", BillTypeID = "11", BillNumberID = "1" })));
+            Assert.Equal("XS-1", (string)a[0]["BillCode"]);
+            Assert.Equal("客户一", (string)a[0]["BTypeName"]);
+            Assert.Equal("总仓", (string)a[0]["KTypeName"]);
         }
 
         [Fact]
@@ -189,8 +198,12 @@ namespace Tests.Site
         {
             var s = Service();
             SaleTables();
-            string r = s.GetStockReport(Req(new { SortID = "0", KTypeID_ = "", PTypeID_ = "", CountNub = "1", STypeID_ = "", classLinear = "0", NotZero = "0" }));
-            Assert.Contains("P01", r);
+            JArray a = (JArray)Parse(s.GetStockReport(Req(new { SortID = "0", KTypeID_ = "", PTypeID_ = "", CountNub = "1", STypeID_ = "", classLinear = "0", NotZero = "0" })));
+            Assert.Equal(2, a.Count);
+            Assert.Equal("P01", (string)a[0]["UserCode"]);
+            Assert.Equal(50m, (decimal)a[0]["Qty"]);
+            Assert.Equal(100m, (decimal)a[0]["Total"]);
+            Assert.Equal(160m, (decimal)a[1]["SumTotal"]);
         }
 
         [Fact]
@@ -198,8 +211,11 @@ namespace Tests.Site
         {
             var s = Service();
             SaleTables();
-            string r = s.GetProcurementSupplierStat(Req(new { beginDate = Today, EndDate = Today, PTypeID_ = "", BTypeID_ = "", ETypeID_ = "", KTypeID_ = "", DTypeID_ = "", STypeID_ = "", CountNub = "1", NotZero = "0" }));
-            Assert.Contains("S01", r);
+            JArray a = (JArray)Parse(s.GetProcurementSupplierStat(Req(new { beginDate = Today, EndDate = Today, PTypeID_ = "", BTypeID_ = "", ETypeID_ = "", KTypeID_ = "", DTypeID_ = "", STypeID_ = "", CountNub = "1", NotZero = "0" })));
+            JToken supplier = a.First(t => (string)t["UserCode"] == "S01");
+            Assert.Equal(30m, (decimal)supplier["Qty"]);
+            Assert.Equal(30m, (decimal)supplier["Total"]);
+            Assert.Equal(0m, (decimal)a.First(t => (string)t["UserCode"] == "C01")["Total"]);
         }
 
         [Fact]
@@ -207,8 +223,9 @@ namespace Tests.Site
         {
             var s = Service();
             SaleTables();
-            string r = s.GetCostReport(Req(new { STypeID_ = "", BeginDate = Today, EndDate = Today, ETypeID_ = "", ATypeID_ = "", CountNub = "1", NotZero = "0", HasDraft = "0" }));
-            Assert.NotEqual("\"error\"", r);
+            JArray a = (JArray)Parse(s.GetCostReport(Req(new { STypeID_ = "", BeginDate = Today, EndDate = Today, ETypeID_ = "", ATypeID_ = "", CountNub = "1", NotZero = "0", HasDraft = "0" })));
+            Assert.Equal("差旅费", (string)a[0]["ATypeName"]);
+            Assert.Equal(88m, (decimal)a[0]["Total"]);
         }
 
         [Fact]
@@ -216,8 +233,9 @@ namespace Tests.Site
         {
             var s = Service();
             SaleTables();
-            string r = s.GetSerial(Req(new { STypeID_ = "", KTypeID_ = "", Serial = "SN001" }));
-            Assert.Contains("SN001", r);
+            JArray a = (JArray)Parse(s.GetSerial(Req(new { STypeID_ = "", KTypeID_ = "", Serial = "SN001" })));
+            Assert.Equal("00001", (string)a.Single()["PTypeID_"]);
+            Assert.Empty((JArray)Parse(s.GetSerial(Req(new { STypeID_ = "", KTypeID_ = "", Serial = "SN404" }))));
         }
 
         [Fact]
@@ -241,8 +259,9 @@ namespace Tests.Site
             var s = Service();
             Need("Belrator_Signing");
             Exec("insert into Belrator_Signing (EmployeeID, EmployeeName, BtypeID, Time, Address) values ('zhang', N'张三', '00001', '" + Today + " 09:00:00', N'门店')");
-            string r = s.GetSignTotalData(Req(new { BeginDate = Today, EndDate = Today, UserID = "zhang", btypeID_ = "", CountNub = "1" }));
-            Assert.NotEqual("\"error\"", r);
+            JArray a = (JArray)Parse(s.GetSignTotalData(Req(new { BeginDate = Today, EndDate = Today, UserID = "zhang", btypeID_ = "", CountNub = "1" })));
+            Assert.Equal("zhang", (string)a[0]["EmployeeID"]);
+            Assert.Equal(1, (int)a[0]["SignCount"]);
         }
 
         [Fact]
