@@ -135,7 +135,8 @@ namespace EVTAVIA
 
             try
             {
-                string url = "http://api.map.baidu.com/geocoder/v2/?ak=YOUR_BAIDU_AK&callback=renderReverse&location=" + lat + "," + lng + "&output=xml&pois=1";
+                //地图服务的地址与密钥取自 Web.config 的 appSettings（MapGeocoderUrl 指向本机，MapAK）
+                string url = System.Configuration.ConfigurationManager.AppSettings["MapGeocoderUrl"] + "?ak=" + System.Configuration.ConfigurationManager.AppSettings["MapAK"] + "&callback=renderReverse&location=" + lat + "," + lng + "&output=xml&pois=1";
                 WebRequest request = WebRequest.Create(url);
                 request.Method = "POST";
                 XmlDocument xml = new XmlDocument();
@@ -215,8 +216,8 @@ namespace EVTAVIA
         public string GetEmpVisitData(string BelratorValue)
         {
             GetEmpVisitDataRootObject visitData = (GetEmpVisitDataRootObject)JsonConvert.DeserializeObject(BelratorValue, typeof(GetEmpVisitDataRootObject));
-            DBUtility.DbHelperSQL dbHelperSQL = new DBUtility.DbHelperSQL();
-            dbHelperSQL.connectionString = DBUtility.PubConstant.ConnectionString + "; database=" + visitData.DbName;
+            global::DBUtility.DbHelperSQL dbHelperSQL = new global::DBUtility.DbHelperSQL();
+            dbHelperSQL.connectionString = global::DBUtility.PubConstant.ConnectionString + "; database=" + visitData.DbName;
             if (visitData.CodeWord.Trim() != CodeWordCheck.getHardWare(visitData.DbName))
                 return "error";
             else
@@ -516,8 +517,8 @@ namespace EVTAVIA
         public string GetDealersBTypeAPTotalReport(string BelratorValue)
         {
             GetBTypeAPTotalReportRootObject report = (GetBTypeAPTotalReportRootObject)JsonConvert.DeserializeObject(BelratorValue, typeof(GetBTypeAPTotalReportRootObject));
-            DBUtility.DbHelperSQL dbHelperSQL = new DBUtility.DbHelperSQL();
-            dbHelperSQL.connectionString = DBUtility.PubConstant.ConnectionString + "; database=" + report.DbName;
+            global::DBUtility.DbHelperSQL dbHelperSQL = new global::DBUtility.DbHelperSQL();
+            dbHelperSQL.connectionString = global::DBUtility.PubConstant.ConnectionString + "; database=" + report.DbName;
             if (report.CodeWord.Trim() != CodeWordCheck.getHardWare(report.DbName))
                 return "";
             else
@@ -542,8 +543,8 @@ namespace EVTAVIA
         public string GetDealersBTypeAPTotalLinearReport(string BelratorValue)
         {
             GetBTypeAPTotalLinearReportRootObject report = (GetBTypeAPTotalLinearReportRootObject)JsonConvert.DeserializeObject(BelratorValue, typeof(GetBTypeAPTotalLinearReportRootObject));
-            DBUtility.DbHelperSQL dbHelperSQL = new DBUtility.DbHelperSQL();
-            dbHelperSQL.connectionString = DBUtility.PubConstant.ConnectionString + "; database=" + report.DbName;
+            global::DBUtility.DbHelperSQL dbHelperSQL = new global::DBUtility.DbHelperSQL();
+            dbHelperSQL.connectionString = global::DBUtility.PubConstant.ConnectionString + "; database=" + report.DbName;
             if (report.CodeWord.Trim() != CodeWordCheck.getHardWare(report.DbName))
                 return "";
             else
@@ -573,7 +574,7 @@ namespace EVTAVIA
                     return "错误代码003";
                 else
                 {
-                    Belrator_DealersRegister belrator_Data = new Belrator_DealersRegister();
+                    BLL.Interface.Belrator_DealersRegister belrator_Data = new BLL.Interface.Belrator_DealersRegister();
                     result = belrator_Data.Register(phoneCheckedClass.DbName, "HHIIOrTop101", phoneCheckedClass.IfUpdate, phoneCheckedClass.PhoneNum, phoneCheckedClass.PhoneType, phoneCheckedClass.PhoneTel, phoneCheckedClass.LoginID, phoneCheckedClass.LoginName, phoneCheckedClass.UsePeople);
                 }
             }
