@@ -349,7 +349,7 @@ public static string FilterVal(string Val)
             DateTime TKeepNowDate = DateTime.Now;
             DateTime TNowDate = DateTime.Parse(TKeepNowDate.ToString("yyyy-MM-dd"));
 
-            bool yes = (Convert.ToInt32(DBUtility.DBManager.SQLDBManger.getDbHelper("RalmevelSystemData").GetFirstCell("Select Count(*) From sysobjects where name='Belrator_Data'")) > 0) ? true : false;
+            bool yes = (Convert.ToInt32(global::DBUtility.DBManager.SQLDBManger.getDbHelper("RalmevelSystemData").GetFirstCell("Select Count(*) From sysobjects where name='Belrator_Data'")) > 0) ? true : false;
 
             //步骤1、取得三个日期：NowLoginDate：已登陆最大日期，RegisterEndTime：注册到期日期,NowTryDay：试用基础日期
 
@@ -366,7 +366,7 @@ public static string FilterVal(string Val)
                 string x_endday = "";
                 if (yes)
                 {
-                    System.Data.DataTable dtin = DBUtility.DBManager.SQLDBManger.getDbHelper("RalmevelSystemData").Query("select RegisterEndTime,IsStop from Belrator_Data where (Virtual is null or Virtual=''); ").Tables[0];
+                    System.Data.DataTable dtin = global::DBUtility.DBManager.SQLDBManger.getDbHelper("RalmevelSystemData").Query("select RegisterEndTime,IsStop from Belrator_Data where (Virtual is null or Virtual=''); ").Tables[0];
                     if (dtin.Rows.Count > 0)
                     {
                         try
@@ -471,7 +471,7 @@ public static string FilterVal(string Val)
             try
             {
                 if (yes)
-                    s_lastnowday = DBUtility.DBManager.SQLDBManger.getDbHelper("RalmevelSystemData").GetFirstCell("select top 1 NowLoginDate from Belrator_Data where (Virtual is null or Virtual=''); ").ToString();
+                    s_lastnowday = global::DBUtility.DBManager.SQLDBManger.getDbHelper("RalmevelSystemData").GetFirstCell("select top 1 NowLoginDate from Belrator_Data where (Virtual is null or Virtual=''); ").ToString();
                 TKeepNowDate = DateTime.Parse(TNowDate.ToString());
                 DateTime tk4 = DateTime.Parse(TKeepNowDate.ToString("yyyy-MM-dd"));
                 TKeepNowDate = DateTime.Parse(s_lastnowday);
@@ -488,7 +488,7 @@ public static string FilterVal(string Val)
             //如果得到的最大日期为空<是首次登陆，则将当前时间写进NowLoginDate字段里
             try
             {
-                DBUtility.DBManager.SQLDBManger.getDbHelper("RalmevelSystemData").ExcueNoQuery("update Belrator_Data set NowLoginDate = '" + s_maxnowDate.ToString().Replace("'", "''") + "' where(Virtual is null or Virtual = '')");
+                global::DBUtility.DBManager.SQLDBManger.getDbHelper("RalmevelSystemData").ExcueNoQuery("update Belrator_Data set NowLoginDate = '" + s_maxnowDate.ToString().Replace("'", "''") + "' where(Virtual is null or Virtual = '')");
             }
             catch
             {
@@ -499,7 +499,7 @@ public static string FilterVal(string Val)
 
             if (yes)
             {
-                System.Data.DataTable EndDate = DBUtility.DBManager.SQLDBManger.getDbHelper("RalmevelSystemData").Query("select RegisterEndTime,IsStop from Belrator_Data where (Virtual is null or Virtual=''); ").Tables[0];
+                System.Data.DataTable EndDate = global::DBUtility.DBManager.SQLDBManger.getDbHelper("RalmevelSystemData").Query("select RegisterEndTime,IsStop from Belrator_Data where (Virtual is null or Virtual=''); ").Tables[0];
 
                 string enddatestr = string.Empty;
                 if (EndDate.Rows.Count > 0)
@@ -515,7 +515,7 @@ public static string FilterVal(string Val)
                 }
 
 
-                if (Convert.ToInt32(DBUtility.DBManager.SQLDBManger.getDbHelper("RalmevelSystemData").Query("select RegisterEndTime from Belrator_Data where (Virtual is null or Virtual = '');").Tables[0].Rows[0][0].ToString().Trim() == "" ? 0 : 1) != 0)    //如果不为空则执行原方法
+                if (Convert.ToInt32(global::DBUtility.DBManager.SQLDBManger.getDbHelper("RalmevelSystemData").Query("select RegisterEndTime from Belrator_Data where (Virtual is null or Virtual = '');").Tables[0].Rows[0][0].ToString().Trim() == "" ? 0 : 1) != 0)    //如果不为空则执行原方法
                 {
 
                     TKeepNowDate = DateTime.Parse(enddatestr);
