@@ -8,7 +8,6 @@ using System.Web.Security;
 using System.Web.Script.Serialization;
 using System.Data;
 using EVTAVIA.DBUtility;
-using System.Data.Linq.Mapping;
 using System.Reflection;
 
 namespace EVTAVIA.Controllers

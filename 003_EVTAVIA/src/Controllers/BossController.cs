@@ -6,7 +6,6 @@ using System.Web.Security;
 using EVTAVIA.DBUtility;
 using DBUtility.DBManager;
 using DBUtility.WEBEditionName;
-using ICSharpCode.SharpZipLib.Zip;
 
 namespace EVTAVIA.Controllers
 {

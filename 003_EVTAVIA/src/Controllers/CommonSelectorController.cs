@@ -2,18 +2,15 @@ using System;
 using System.Linq;
 using System.Web;
 using System.Web.Mvc;
-using Microsoft.VisualBasic;
 using EVTAVIA;
 using DBUtility;
 using EVTAVIA.DBUtility;
 using System.Data;
 using Model;
 using Newtonsoft.Json;
-using ICSharpCode.SharpZipLib.Zip;
 
 using DBUtility.DBManager;
 using DBUtility.WEBEditionName;
-using Common;
 using BLL;
 using DBManager = DBUtility.DBManager;
 

@@ -1,6 +1,5 @@
 using BLL;
 using Model;
-using ONION;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -282,7 +281,7 @@ public static string FilterVal(string Val)
             {
                 string MutiSendAdresses = "http://" + url + "/wlgjzc/MD5Decrypt.asmx";
                 Dictionary<string, object> paras = new Dictionary<string, object>();
-                XmlDocument xmlDoc = ONION.SeviceHelper.QuerySoapWebService(MutiSendAdresses, "GetDatetime", paras);
+                XmlDocument xmlDoc = global::DBUtility.SeviceHelperr.QuerySoapWebService(MutiSendAdresses, "GetDatetime", paras);
 
                 XmlNodeList nodeList = null;
                 XmlElement rootElement = xmlDoc.DocumentElement;
@@ -325,7 +324,7 @@ public static string FilterVal(string Val)
                 paras.Add("CodeWord", "RalmevelAdrID");
 
                 MutiSendAdresses = "http://" + isping() + "/wlgjzc/MD5Decrypt.asmx";
-                xmlDoc = ONION.SeviceHelper.QuerySoapWebService(MutiSendAdresses, "PCCheckPhone", paras);
+                xmlDoc = global::DBUtility.SeviceHelperr.QuerySoapWebService(MutiSendAdresses, "PCCheckPhone", paras);
                 nodeList = null;
                 rootElement = xmlDoc.DocumentElement;
                 nodeList = rootElement.ChildNodes;
@@ -388,7 +387,7 @@ public static string FilterVal(string Val)
                     paras = new Dictionary<string, object>();
                     string sqlText = "";
                     MutiSendAdresses = "http://" + isping() + "/wlgjzc/MD5Decrypt.asmx";
-                    xmlDoc = ONION.SeviceHelper.QuerySoapWebService(MutiSendAdresses, "GetDatetime", paras);
+                    xmlDoc = global::DBUtility.SeviceHelperr.QuerySoapWebService(MutiSendAdresses, "GetDatetime", paras);
 
                     nodeList = null;
                     rootElement = xmlDoc.DocumentElement;

@@ -8,7 +8,6 @@ using Newtonsoft.Json;
 using System.Data;
 using System.Data.OleDb;
 using EVTAVIA.DBUtility;
-using Jurisdiction;
 using System.Text;
 using System.Data.SqlClient;
 using System.IO;
@@ -17,8 +16,6 @@ using NPOI.HSSF.UserModel;
 using NPOI.SS.UserModel;
 using NPOI.XSSF.UserModel;
 using BLL;
-using MODEL;
-using IBLL;
 using Newtonsoft.Json.Linq;
 
 namespace EVTAVIA.Controllers

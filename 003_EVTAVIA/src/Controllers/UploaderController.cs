@@ -7,8 +7,6 @@ using System.Drawing.Drawing2D;
 using System.Drawing.Imaging;
 using System.IO;
 using Newtonsoft.Json;
-using ICSharpCode.SharpZipLib;
-using ICSharpCode.SharpZipLib.Zip;
 using EVTAVIA.DBUtility;
 using WEBEditionName = DBUtility.WEBEditionName;
 
