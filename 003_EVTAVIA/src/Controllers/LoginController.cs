@@ -250,24 +250,27 @@ public static string FilterVal(string Val)
 
         public string isping()
         {
+            // 注册服务器地址取自配置文件 appSettings["RegisterServer"]，备用地址取自 appSettings["RegisterServerBackup"]
+            string server = System.Configuration.ConfigurationManager.AppSettings["RegisterServer"];
+            string server1 = System.Configuration.ConfigurationManager.AppSettings["RegisterServerBackup"];
             try
             {
-                string tStr = GetDate("license.example");
+                string tStr = GetDate(server);
                 if (tStr == "false" || tStr == "")
                 {
-                    string tStr1 = GetDate("203.0.113.10");
+                    string tStr1 = GetDate(server1);
                     if (tStr1 == "false" || tStr1 == "")
                     {
                         return "false";
                     }
                     else
                     {
-                        return "203.0.113.10";
+                        return server1;
                     }
                 }
                 else
                 {
-                    return "license.example";
+                    return server;
                 }
             }
             catch

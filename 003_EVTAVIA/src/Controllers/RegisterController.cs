@@ -466,7 +466,7 @@ namespace EVTAVIA.Controllers
                     ha.Add("Series", chkObjs);
                     ha.Add("RegType", zctype);
 
-                    string uri = "http://register.example/MD5Decrypt.asmx"; //新注册地址
+                    string uri = "http://" + System.Configuration.ConfigurationManager.AppSettings["RegisterServer"] + "/MD5Decrypt.asmx"; //新注册地址
                     XmlDocument doc = global::DBUtility.SeviceHelperr.QuerySoapWebService(uri, "RegMessSixTwoData", ha);
                     XmlNodeList nodeList = null;
                     XmlElement root = doc.DocumentElement;
@@ -581,7 +581,7 @@ namespace EVTAVIA.Controllers
                         ha.Add("Series", chkObjs);
                         ha.Add("RegType", regtype);
 
-                        string uri = "http://register.example/MD5Decrypt.asmx";//激活地址
+                        string uri = "http://" + System.Configuration.ConfigurationManager.AppSettings["RegisterServer"] + "/MD5Decrypt.asmx";//激活地址
                         XmlDocument doc = global::DBUtility.SeviceHelperr.QuerySoapWebService(uri, "GetActivateRegInfo", ha);
                         XmlNodeList nodeList = null;
                         XmlElement root = doc.DocumentElement;
@@ -1041,7 +1041,7 @@ namespace EVTAVIA.Controllers
             ha.Add("ztcode", ZTCode);
             ha.Add("states", state);//状态1绑定，2解除
             ha.Add("zctype", "0");
-            string uri = "http://register.example/MD5Decrypt.asmx";
+            string uri = "http://" + System.Configuration.ConfigurationManager.AppSettings["RegisterServer"] + "/MD5Decrypt.asmx";
             XmlDocument doc = global::DBUtility.Lineway.QuerySoapWebService(uri, "ExchangeMobileSixTwo", ha);
             XmlNodeList nodeList = null;
             XmlElement root = doc.DocumentElement;
@@ -1164,7 +1164,7 @@ namespace EVTAVIA.Controllers
             ha.Add("MobileNumber", imiee);
             ha.Add("ztcode", ZTCode);
             ha.Add("zctype", "0");
-            string uri = "http://register.example/MD5Decrypt.asmx";
+            string uri = "http://" + System.Configuration.ConfigurationManager.AppSettings["RegisterServer"] + "/MD5Decrypt.asmx";
             XmlDocument doc = global::DBUtility.Lineway.QuerySoapWebService(uri, "RecoveryExchangeMobile", ha);
             XmlNodeList nodeList = null;
             XmlElement root = doc.DocumentElement;
@@ -1189,7 +1189,7 @@ namespace EVTAVIA.Controllers
             Param.Add("IsDealer", "0");
             Param.Add("ZTCode", ZTCode);
             Param.Add("Skey", "YOUR_SERVICE_KEY");
-            string uri = "http://register.example/MD5Decrypt.asmx";
+            string uri = "http://" + System.Configuration.ConfigurationManager.AppSettings["RegisterServer"] + "/MD5Decrypt.asmx";
             XmlDocument doc = global::DBUtility.SeviceHelperr.QuerySoapWebService(uri, "GetDeviceList", Param);
             XmlNodeList nodeList = null;
             XmlElement root = doc.DocumentElement;

@@ -84,7 +84,7 @@ namespace EVTAVIA.Controllers
             md.State = dt.Rows[0]["State"].ToString();
             md.Comment = dt.Rows[0]["Comment"].ToString();
             md.Cfilldt = dt.Rows[0]["Cfilldt"].ToString();
-            string WXSerUrl = "assistant.example";
+            string WXSerUrl = System.Configuration.ConfigurationManager.AppSettings["WeChatServer"];
 
             //表示列表
             string jsonvalue = JsonConvert.SerializeObject(md, new DataTableConverter());
@@ -141,7 +141,7 @@ namespace EVTAVIA.Controllers
                 ViewBag.persontel = dt.Rows[0]["mobile"].ToString();
                 if (string.IsNullOrEmpty(dt.Rows[0]["WXSerUrl"].ToString()))
                 {
-                    ViewBag.WXSerUrl = "assistant.example";
+                    ViewBag.WXSerUrl = System.Configuration.ConfigurationManager.AppSettings["WeChatServer"];
                 }
                 else
                 {
@@ -156,7 +156,7 @@ namespace EVTAVIA.Controllers
             else
             {
                 ViewBag.comparyid = Guid.NewGuid().ToString();
-                ViewBag.WXSerUrl = "assistant.example";
+                ViewBag.WXSerUrl = System.Configuration.ConfigurationManager.AppSettings["WeChatServer"];
                 return false;
             }
             return true;
@@ -276,7 +276,7 @@ namespace EVTAVIA.Controllers
         /// </summary>
         private void setcompapi(DataTable dt)
         {
-            string WXSerUrl = "assistant.example";
+            string WXSerUrl = System.Configuration.ConfigurationManager.AppSettings["WeChatServer"];
             //表示终端的信息
             Belrator_UserPCInfoModel md = new Belrator_UserPCInfoModel();
             BaseWEBEditionName dao = WEBEditionNameManger.getPhoneInterfaceVersion(EditionName);
@@ -541,7 +541,7 @@ namespace EVTAVIA.Controllers
         {
             BaseWEBEditionName dao = WEBEditionNameManger.getPhoneInterfaceVersion(EditionName);
             DataTable dtzt = dao.NewGetlistVirtual(EditionName, readataVirual(), DBName);
-            string WXSerUrl = "assistant.example";
+            string WXSerUrl = System.Configuration.ConfigurationManager.AppSettings["WeChatServer"];
             //表示终端的信息
             Belrator_UserWeChatModel md = new Belrator_UserWeChatModel();
             string pcid = dao.GetPCMACaddress(readataVirual());
@@ -591,7 +591,7 @@ namespace EVTAVIA.Controllers
                 pcid = "ELBERIX" + pcid;
             }
             string no = pcid;
-            string WXSerUrl = "assistant.example";
+            string WXSerUrl = System.Configuration.ConfigurationManager.AppSettings["WeChatServer"];
             DataTable dts = dao.Newgetdatatable(" 1=1 and virtual='" + virsualpath + "' ");
             if (dts != null && dts.Rows.Count != 0)
             {
