@@ -135,7 +135,7 @@ namespace EVTAVIA.Controllers
             {
                 ViewBag.editionName = "财工贸系列";
             }
-            else if (EditionName.ToUpper().Contains("SYLS") || EditionName.ToUpper().Contains("Food"))
+            else if (EditionName.ToUpper().Contains("SYLS") || EditionName.ToUpper().Contains("FOOD"))  //原为 Contains("Food")：ToUpper() 之后永不成立
             {
                 ViewBag.editionName = "食品系列";
             }
@@ -1108,7 +1108,9 @@ namespace EVTAVIA.Controllers
             else
             {
                 int num = (int)global::DBUtility.DBManager.SQLDBManger.getDbHelper(DBName).GetFirstCell("SELECT COUNT(NUM) FROM BELRATOR_REGISTERUSER WHERE DELETED='0'");//在用台数
-                int ipnum = global::DBUtility.DBManager.SQLDBManger.getDbHelper(DBName).GetFirstCell("SELECT REGISTERUSERCOUNT FROM WLTSYSTEMDATA.DBO.BELRATOR_DATA") == "" ? 0 : (int)global::DBUtility.DBManager.SQLDBManger.getDbHelper(DBName).GetFirstCell("SELECT REGISTERUSERCOUNT FROM WLTSYSTEMDATA.DBO.BELRATOR_DATA");
+                //注册用户数：原为 object 与 "" 的引用比较（永不成立）并直接 (int) 拆箱 nvarchar 列，且查的是不存在的 WLTSYSTEMDATA 库；改为按字符串比较、转数字，查系统库 RalmevelSystemData
+                string ipcount = Convert.ToString(global::DBUtility.DBManager.SQLDBManger.getDbHelper(DBName).GetFirstCell("SELECT REGISTERUSERCOUNT FROM RalmevelSystemData.DBO.BELRATOR_DATA")).Trim();
+                int ipnum = ipcount == "" ? 0 : Convert.ToInt32(ipcount);
                 if (num == ipnum)
                 {
                     return Content("本操作将导致在用设备台数超出注册用户数，请先解除其他设备再进行恢复操作");
