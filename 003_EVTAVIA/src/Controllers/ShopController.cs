@@ -6,7 +6,6 @@ using System.Web.Mvc;
 
 using Newtonsoft.Json;
 using System.Data;
-using System.Data.OleDb;
 using EVTAVIA.DBUtility;
 using System.Text;
 using System.Data.SqlClient;
@@ -1146,20 +1145,24 @@ namespace EVTAVIA.Controllers
         }
         public DataTable ReadExcelToTable(string path)
         {
-            //连接字符串
-            string connstring = "Provider=Microsoft.ACE.OLEDB.12.0;Data Source=" + path + ";" +
-            "Extended Properties='Excel 8.0;HDR=NO;IMEX=1';"; // 此连接可以操作.xls与.xlsx文件
-            using (OleDbConnection conn = new OleDbConnection(connstring))
+            //原用 Microsoft.ACE.OLEDB.12.0（Mono 下没有此提供程序）：改用 NPOI 读第一个工作表（.xls 与 .xlsx），
+            //列名 F1、F2…，首行也作为数据行（同 HDR=NO），值均取文本（同 IMEX=1，日期取 yyyy-MM-dd）
+            DataTable dt = new DataTable();
+            using (FileStream fs = System.IO.File.OpenRead(path))
             {
-                conn.Open();
-                var sheetTable = conn.GetOleDbSchemaTable(OleDbSchemaGuid.Tables, new object[] { null, null, null, "Table" });
-                string sheetname = sheetTable.Rows[0][2].ToString();
-                string sql = string.Format("SELECT * FROM [{0}]", sheetname);
-                OleDbDataAdapter ada = new OleDbDataAdapter(sql, connstring);
-                DataSet set = new DataSet();
-                ada.Fill(set);
-                return set.Tables[0];
+                ISheet sheet = WorkbookFactory.Create(fs).GetSheetAt(0);
+                for (int r = sheet.FirstRowNum; r <= sheet.LastRowNum; r++)
+                {
+                    IRow row = sheet.GetRow(r);
+                    if (row == null) continue;
+                    while (dt.Columns.Count < row.LastCellNum) dt.Columns.Add("F" + (dt.Columns.Count + 1));
+                    DataRow dr = dt.NewRow();
+                    foreach (ICell c in row.Cells)
+                        dr[c.ColumnIndex] = c.CellType == CellType.Numeric && DateUtil.IsCellDateFormatted(c) ? c.DateCellValue.ToString("yyyy-MM-dd") : c.ToString();
+                    dt.Rows.Add(dr);
+                }
             }
+            return dt;
         }
         /// <summary>
         /// 下载模板文件
