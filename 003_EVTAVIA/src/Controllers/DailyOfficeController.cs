@@ -353,7 +353,7 @@ namespace EVTAVIA.Controllers
         private static string GetCharSpellCode(string CnChar)
         {
             long iCnChar;
-            byte[] ZW = System.Text.Encoding.Default.GetBytes(CnChar);
+            byte[] ZW = System.Text.Encoding.GetEncoding("GB2312").GetBytes(CnChar);  //按 GB2312 区位取首字母（原为 Encoding.Default：Mono 下为 UTF-8，得不到区位码）
             if (ZW.Length == 1)
             {
                 return CnChar.ToUpper();
@@ -1128,7 +1128,7 @@ namespace EVTAVIA.Controllers
         public string GetPYChar(string c)
         {
             byte[] array = new byte[2];
-            array = System.Text.Encoding.Default.GetBytes(c);
+            array = System.Text.Encoding.GetEncoding("GB2312").GetBytes(c);  //同上：原为 Encoding.Default
             if (array.Length < 2) return "*";
             int i = array[0] * 256 + array[1];
             if (i < 45217) return "*";

@@ -1,0 +1,247 @@
+using System;
+using System.IO;
+using System.Text;
+using Xunit;
+
+namespace Tests.Site
+{
+    /// <summary>
+    /// One short test per page job W1-W16 (gap list 003 §1d), each through the started site: a person logs in through
+    /// Login/getLogin, keeps the cookie and opens pages and JSON actions. Each test creates the tables and rows it reads
+    /// in the SQL Server stand-in (the account set ZT001 of SiteFixture).
+    /// </summary>
+    [Collection("site")]
+    public class PageJobTests
+    {
+        private readonly SiteFixture site;
+
+        public PageJobTests(SiteFixture site)
+        {
+            this.site = site;
+        }
+
+        /// <summary>Creates a table unless it is there already (columns as the manager's install writes them, only those read).</summary>
+        private void Table(string name, string columns, string db = "ZT001")
+        {
+            site.Sql(db, "IF NOT EXISTS (SELECT * FROM sysobjects WHERE id=OBJECT_ID('" + name + "')) CREATE TABLE " + name + " (" + columns + ")");
+        }
+
+        [Fact]
+        public void W01_LogIn_ListsAccountSets_IssuesTicket_LogOut()
+        {
+            var b = new Browser();
+            Assert.Contains("测试帐套", b.Get("Login/Default"));
+            b.Get("Home/Default");
+            Assert.Equal(302, b.Status);
+            Assert.StartsWith("/Login/Default", b.Location);
+            Assert.Contains("登录成功", b.Post("Login/getLogin", "zt", "测试帐套", "username", "张三", "ztcode", "001", "password", "123"));
+            b.Get("Home/Default");
+            Assert.Equal(200, b.Status);
+            b.Get("Login/Cancellation");
+            Assert.Equal(302, b.Status);
+            b.Get("Home/Default");
+            Assert.Equal(302, b.Status);
+        }
+
+        [Fact]
+        public void W01_WrongPassword_OrUnknownAccountSet_GivesNoTicket()
+        {
+            var b = new Browser();
+            Assert.Contains("用户名或密码错误", b.Post("Login/getLogin", "username", "张三", "ztcode", "001", "password", "bad"));
+            b.Post("Login/getLogin", "username", "张三", "ztcode", "999", "password", "123");
+            Assert.NotEqual(200, b.Status);
+            b.Get("Home/Default");
+            Assert.Equal(302, b.Status);
+        }
+
+        [Fact]
+        public void W02_Home_PageAndMenuPermission()
+        {
+            Table("Belrator_UserLimit", "TypeID_ varchar(100), LimitType varchar(100), LimitValue int");
+            site.Sql("ZT001", "insert into Belrator_UserLimit(TypeID_,LimitType,LimitValue) values ('00001','W_Visit',1)");
+            var b = site.LoggedIn();
+            Assert.Contains("7.1.0", b.Get("Home/Default"));
+            Assert.Equal("yes", b.Get("Home/Permissions?limit=W_Visit"));
+            Assert.Equal("no", b.Get("Home/Permissions?limit=W_Other"));
+        }
+
+        [Fact]
+        public void W03_Register_ProvincesCities_AndTheRegistrationServerRefuses()
+        {
+            Table("Belrator_ImieInfo", "Num int IDENTITY(1,1) NOT NULL, RegisterUniqueID nvarchar(3000) DEFAULT '', PCHardWareInfo nvarchar(3000) DEFAULT '', Cusercode nvarchar(3000) DEFAULT '', "
+                + "Company nvarchar(3000) DEFAULT '', Sheng nvarchar(3000) DEFAULT '', Shi nvarchar(3000) DEFAULT '', RegisterType nvarchar(600) DEFAULT '', Person nvarchar(3000) DEFAULT '', "
+                + "Tel nvarchar(3000) DEFAULT '', Usercount nvarchar(3000) DEFAULT '', Payfor nvarchar(3000) DEFAULT '', banben nvarchar(3000) DEFAULT '', Virtual varchar(1000) default '', IsStop nvarchar(3000) DEFAULT '0'", "RalmevelSystemData");
+            var b = site.LoggedIn();
+            Assert.Contains("\"河北省\"", b.Get("Register/GetProvincelist"));
+            Assert.Contains("保定市", b.Get("Register/GetCitylist?pid=" + Uri.EscapeDataString("河北省")));
+            string answer = b.Post("Register/SaveRegSoftware", "usercode", "C01", "userfullname", "测试公司", "person", "李四", "persontel", "139", "zcnum", "5",
+                "zctype", "0001000001", "regtype", "1", "province", "河北省", "city", "保定市", "chkObjs", "ERP");
+            Assert.Equal("此账户已停用,请联系开发商！", answer);
+        }
+
+        [Fact]
+        public void W04_DealerEdition_DateServerIsTheRefusingStandIn()
+        {
+            var b = site.LoggedIn();
+            Assert.Equal("127.0.0.1:" + SiteFixture.RegisterPort, b.Get("DealerEdition/isping"));
+            Assert.Equal("Stop", b.Get("DealerEdition/GetDate?url=127.0.0.1:" + SiteFixture.RegisterPort));
+            Assert.Contains("石家庄市", b.Get("DealerEdition/GetCitylist?pid=" + Uri.EscapeDataString("河北省")));
+        }
+
+        [Fact]
+        public void W05_DealerEdition_SystemSettingsListHoldsItsRows()
+        {
+            Table("Belrator_DealersSysdata", "SysID int, TypeClass nvarchar(100), TypeName varchar(100), FullName nvarchar(100), TypeValues nvarchar(500), Comment nvarchar(100)");
+            site.Sql("ZT001", "insert into Belrator_DealersSysdata(SysID,TypeClass,TypeName,FullName,TypeValues,Comment) values (1,N'B系统功能控制','UserPower',N'基本信息授权','1','')");
+            string json = site.LoggedIn().Get("DealerEdition/GetDealersSysdata");
+            Assert.Contains("\"TypeName\":\"UserPower\"", json);
+            Assert.Contains("\"total\":1", json);
+        }
+
+        [Fact]
+        public void W06_CommonSelector_SalesmanPicker()
+        {
+            string json = site.LoggedIn().Get("CommonSelector/GetUserListMore?selType=&nameORcode=&pagesize=10&page=0&strWhere=");
+            Assert.Contains("张三", json);
+        }
+
+        [Fact]
+        public void W07_DailyOffice_Documents_FolderUploadListDownload()
+        {
+            Table("Belrator_DocumentClass", "Num int IDENTITY(1,1), TypeID varchar(100), ParID varchar(100), Leveal int, Sonnum int, Soncount int, UserCode varchar(100), FullName nvarchar(200), NamePy varchar(200), Deleted int default 0, Comment nvarchar(200), ZalteLioTime varchar(100)");
+            Table("Belrator_Document", "Num int IDENTITY(1,1), ClassID varchar(100), LoginID varchar(100), UploadDate varchar(100), FileID varchar(200), FileName nvarchar(200), FileUrl nvarchar(500), FileSize varchar(100), FileType varchar(100), ModifyDate varchar(100), Deleted int default 0, Comment nvarchar(200), ZalteLioTime varchar(100)");
+            if (site.Sql("ZT001", "select count(*) from Belrator_DocumentClass") == "0")
+                site.Sql("ZT001", "insert into Belrator_DocumentClass(TypeID,ParID,Leveal,Sonnum,Soncount,UserCode,FullName,NamePy,Deleted) values ('00000','',0,0,0,'00000',N'全部分类','qbfl',0)");
+            var b = site.LoggedIn();
+            Assert.Contains("\"success\":true,\"error\":null", b.PostBody("DailyOffice/createFolderUrl", "{\"newPath\":\"/合同\"}"));
+            string up = Encoding.UTF8.GetString(b.Upload("DailyOffice/UploadDocumentFiles", "说明.txt", Encoding.UTF8.GetBytes("hello"), "destination", "/合同"));
+            Assert.Contains("\"error\":null", up);
+            string list = b.PostBody("DailyOffice/GetDocumentList", "{\"path\":\"/合同\"}");
+            Assert.Contains("说明.txt", list);
+            string fileid = list.Substring(list.IndexOf("\"fileid\":\"") + 10).Split('"')[0];
+            Assert.StartsWith("hello", b.Get("DailyOffice/downloadFileUrl?fileid=" + fileid + "&filename=a.txt"));
+            Assert.Equal("合同", site.Sql("ZT001", "select FullName from Belrator_DocumentClass where NamePy='HT'"));
+        }
+
+        [Fact]
+        public void W08_DailyOffice_PhoneSerialNumbers()
+        {
+            Table("Belrator_RegisterUser", "Num int IDENTITY(1,1), Guid varchar(100), Loginid varchar(100), UserName nvarchar(100), UsePeople nvarchar(100), Imie varchar(100), PhoneType varchar(100), UniqueNum varchar(100), PhoneTel varchar(100), IsStop varchar(10) default '0', Deleted varchar(10) default '0', logindate varchar(50)");
+            site.Sql("ZT001", "insert into Belrator_RegisterUser(Guid,Loginid,UserName,UsePeople,Imie,PhoneType,UniqueNum,PhoneTel) values ('g1','00001',N'张三',N'张三','860000000000001','Android','u1','139')");
+            string json = site.LoggedIn().Get("DailyOffice/GetPhoneSerialNNumber");
+            Assert.Contains("860000000000001", json);
+            Assert.Contains("\"result\":true", json);
+        }
+
+        [Fact]
+        public void W09_WeChatAssistant_CompanyAndCustomer_ThroughTheWeChatStandIn()
+        {
+            Table("Belrator_UserPCInfo", "SysID varchar(50) NOT NULL, Compary varchar(1000) NOT NULL, Industry varchar(50), Area varchar(50), Person varchar(50), Mobile varchar(50), "
+                + "PCUrl varchar(50), PCPort varchar(50), Comment varchar(500), virtual varchar(500), WXSerUrl varchar(500)", "RalmevelSystemData");
+            Table("Belrator_UserWeChat", "SysID varchar(50) NOT NULL, WeChatID varchar(1000) NOT NULL, LoginID varchar(50), Mobile varchar(50), Person varchar(50), State varchar(50), cfilldt varchar(50), Comment varchar(50)");
+            Table("Belrator_WXSend", "SendID varchar(50) NOT NULL, SendName varchar(50), MsgID varchar(50), State varchar(50), Comment varchar(500)");
+            Table("Belrator_WXSendDetail", "SysID varchar(50) NOT NULL, SendID varchar(50), UserSysID varchar(50), SendTimer varchar(50), Content varchar(1000), State varchar(50), Comment varchar(500)");
+            var b = site.LoggedIn();
+            Assert.Equal("保存成功", b.Post("WeChatAssistant/SaveCompanyinformation", "comparyid", "", "userfullname", "测试公司", "person", "李四", "persontel", "139",
+                "hangye", "食品", "province", "河北省", "city", "保定市", "PCUrl", "127.0.0.1", "PCPort", "80", "WXSerUrl", "", "comment", ""));
+            Assert.Equal("测试公司", site.Sql("RalmevelSystemData", "select Compary from Belrator_UserPCInfo"));
+            Assert.Equal("True", b.Post("WeChatAssistant/SaveCustomer", "wxuserid", "", "yzm", "wx0001", "tel", "139", "fullname", "王五", "comment", "", "person", "王五"));
+        }
+
+        [Fact]
+        public void W10_Shop_OrderSheetList()
+        {
+            Table("btype", "TypeID varchar(50), ParID varchar(50) default '00000', FullName nvarchar(100), UserCode nvarchar(50), Sonnum int default 0, TelAndAddress nvarchar(200) default '', LinkTel1 varchar(50) default '', Tel1 varchar(50) default '', LinkMan1 nvarchar(50) default '', AreaTypeID varchar(50) default '', deleted int default 0");
+            Table("Belrator_HttpBillindex", "Num int IDENTITY(1,1), BillId nvarchar(150), Billhttpname nvarchar(150), BillDate varchar(50), BillArriveDate varchar(50), BTypeid varchar(50), isstop varchar(10) default '0', deleted varchar(10) default '0'");
+            site.Sql("ZT001", "insert into btype(TypeID,FullName,UserCode) values ('0000100009',N'九号超市','KH009')");
+            site.Sql("ZT001", "insert into Belrator_HttpBillindex(BillId,Billhttpname,BillDate,BillArriveDate,BTypeid) values ('HB1',N'周订单','2026-01-05','2026-01-06','0000100009')");
+            string json = site.LoggedIn().Get("Shop/GetHttpBillindex?btypeid=0000100009&date=&endate=&pagesize=10&page=0");
+            Assert.Contains("周订单", json);
+        }
+
+        [Fact]
+        public void W11_Shop_RouteTemplates()
+        {
+            Table("Belrator_BTypeLodeTemplate", "Num int IDENTITY(1,1), UserCode nvarchar(60), FullName nvarchar(100), Comment nvarchar(100) default '', Deleted int default 0");
+            Table("Belrator_BTypeCusLodeTemplate", "Num int IDENTITY(1,1), LodeID nvarchar(100), BTypeID nvarchar(100), Deleted int default 0");
+            site.Sql("ZT001", "insert into Belrator_BTypeLodeTemplate(UserCode,FullName) values ('T01',N'西线模板')");
+            Assert.Contains("西线模板", site.LoggedIn().Get("Shop/GetBtypeLodeList?pagesize=10&page=0"));
+        }
+
+        [Fact]
+        public void W12_Shop_VisitPlanExcel_TemplateImportAndExport()
+        {
+            W10_Shop_OrderSheetList();
+            Table("Belrator_BtypeLode", "Num int IDENTITY(1,1), UserCode nvarchar(60), FullName nvarchar(100), Comment nvarchar(100) default '', ETypeId varchar(100), obligate1 varchar(10) default '', LodeTemplate varchar(100) default '', Date varchar(50) default ''");
+            Table("Belrator_BtypeCusLode", "Num int IDENTITY(1,1), Btypeid varchar(100), Lodeid varchar(100), loginid varchar(100), Deleted int default 0, Sort int default 0");
+            Table("Belrator_EmBaiCusPlan", "Num int IDENTITY(1,1), BillId nvarchar(150), Days int, Name nvarchar(100), ETypeid nvarchar(150), ETypeName nvarchar(100), BillDate varchar(50), EndDate varchar(50), LoginID varchar(100), comment nvarchar(100), deleted varchar(10), isstop varchar(10), obgate1 varchar(10), obgate2 varchar(10), obgate3 varchar(10), obgate4 varchar(10), obgate5 varchar(10), zalteliotime varchar(50)");
+            Table("Belrator_EmBaiCusPlan_list", "Num int IDENTITY(1,1), Sort int, Address nvarchar(200), BillId nvarchar(150), Customerid nvarchar(150), CustomerName nvarchar(100), comment nvarchar(100), deleted varchar(10), isstop varchar(10), obgate4 varchar(10), obgate5 varchar(10), zalteliotime varchar(50), Lodeid varchar(100)");
+            site.Sql("ZT001", "insert into Belrator_BtypeLode(UserCode,FullName,ETypeId) values ('L09',N'九号线','00001')");
+            string lode = site.Sql("ZT001", "select Num from Belrator_BtypeLode where FullName=N'九号线'");
+            site.Sql("ZT001", "insert into Belrator_BtypeCusLode(Btypeid,Lodeid,loginid) values ('0000100009','" + lode + "','00001')");
+            var b = site.LoggedIn();
+            byte[] template = b.GetBytes("Shop/DownLoadExcel?filename=t.xlsx");
+            var wb = new NPOI.XSSF.UserModel.XSSFWorkbook(new MemoryStream(template));
+            var sheet = wb.GetSheetAt(0);
+            Assert.Equal("拜访日期", sheet.GetRow(0).GetCell(0).StringCellValue);
+            string day = DateTime.Now.AddDays(3).ToString("yyyy-MM-dd");
+            var row = sheet.CreateRow(1);
+            string[] values = { day, "zs", "张三", "KH009", "九号超市", "九号线" };
+            for (int i = 0; i < values.Length; i++) row.CreateCell(i).SetCellValue(values[i]);
+            var filled = new MemoryStream();
+            wb.Write(filled);
+            Assert.Equal("Excel导入成功！", Encoding.UTF8.GetString(b.Upload("Shop/CallPlanningExcel", "plan.xlsx", filled.ToArray())));
+            Assert.Equal("九号超市", site.Sql("ZT001", "select l.CustomerName from Belrator_EmBaiCusPlan p join Belrator_EmBaiCusPlan_list l on l.BillId=p.BillId where p.BillDate='" + day + "'"));
+            Assert.Equal("Excel中出现了已存在的拜访日期", Encoding.UTF8.GetString(b.Upload("Shop/CallPlanningExcel", "plan.xlsx", filled.ToArray())));
+        }
+
+        [Fact]
+        public void W13_Shop_MemoQuery()
+        {
+            Table("Belrator_Daily", "Nub int IDENTITY(1,1), EmployeeID varchar(100), EmployeeName nvarchar(100), DepartmentID varchar(100) default '', DepartmentName nvarchar(100) default '', Theme nvarchar(200), Time varchar(50), PlanTime varchar(50), Content nvarchar(500), CustomerID varchar(100) default '', CustomerName nvarchar(100) default '', obligate varchar(10) default '0', obligate1 varchar(10) default ''");
+            site.Sql("ZT001", "insert into Belrator_Daily(EmployeeID,EmployeeName,Theme,Time,PlanTime,Content) values ('00001',N'张三',N'回访九号超市','2026-01-05 09:00','2026-01-06',N'带样品')");
+            Assert.Contains("回访九号超市", site.LoggedIn().Get("Shop/GetMemoList?page=0&pagesize=10&begindate=2026-01-01&enddate=2026-01-31&userid=&fullname=&state="));
+        }
+
+        [Fact]
+        public void W14_Uploader_PayQrImage()
+        {
+            var bmp = new System.Drawing.Bitmap(8, 6);
+            var png = new MemoryStream();
+            bmp.Save(png, System.Drawing.Imaging.ImageFormat.Png);
+            string json = Encoding.UTF8.GetString(site.LoggedIn().Upload("Uploader/ImagesUploader", "qr.png", png.ToArray(), "QRtype", "QrCodeWeChat"));
+            Assert.Contains("\"status\":\"success\"", json);
+            Assert.Contains("\"width\":8,\"height\":6", json);
+        }
+
+        [Fact]
+        public void W15_Users_AdminListAsWritten()
+        {
+            string json = site.LoggedIn().Get("Users/GetAdminList?pagesize=5&page=0");
+            Assert.Contains("\"account\":\"account0\"", json);
+            Assert.Contains("\"total\":100", json);
+        }
+
+        [Fact]
+        public void W16_Boss_OneTable_NeedsTheUsersPasswordHash()
+        {
+            var b = new Browser();
+            Assert.Equal("请先登录", b.Post("Boss/GetData"));
+            Assert.Equal("身份验证失败", b.Post("Boss/GetData", "LoginID", "00001", "DBName", "ZT001", "EditionName", "ERP", "PassWord", "bad", "CodeWord", ""));
+            string answer = b.Post("Boss/GetData", "LoginID", "00001", "DBName", "ZT001", "EditionName", "ERP", "PassWord", "202cb962ac59075b964b07152d234b70", "CodeWord", "", "type", "today", "STypeID", "", "ETypeID", "");
+            Assert.NotEqual("身份验证失败", answer);
+        }
+
+        [Fact]
+        public void AllPagesOfTheLoggedInUserRender()
+        {
+            var b = site.LoggedIn();
+            foreach (string page in new[] { "Home/HomePage", "Help/RemoteAssistance", "Register/RegistrationInformation", "DealerEdition/DealerUserConfiguration",
+                "CommonSelector/ClientSelector", "DailyOffice/DocumentManagement", "Shop/V_LineSetting", "Users/Index", "WeChatAssistant/InformationSetting" })
+            {
+                b.Get(page);
+                Assert.True(b.Status == 200, page + " answered " + b.Status);
+            }
+        }
+    }
+}
