@@ -7,7 +7,6 @@ using System.Security.Principal;
 using System.Web.Security;
 using System.Web.Script.Serialization;
 using System.Data;
-using EVTAVIA.DBUtility;
 using System.Reflection;
 
 namespace EVTAVIA.Controllers

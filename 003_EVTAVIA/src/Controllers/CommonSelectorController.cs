@@ -2,16 +2,12 @@ using System;
 using System.Linq;
 using System.Web;
 using System.Web.Mvc;
-using EVTAVIA;
 using DBUtility;
 using EVTAVIA.DBUtility;
 using System.Data;
-using Model;
 using Newtonsoft.Json;
 
-using DBUtility.DBManager;
 using DBUtility.WEBEditionName;
-using BLL;
 using DBManager = DBUtility.DBManager;
 
 namespace EVTAVIA.Controllers

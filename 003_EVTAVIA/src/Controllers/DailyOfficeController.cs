@@ -5,7 +5,6 @@ using System.Web;
 using System.Web.Mvc;
 using System.Data;
 using System.Text;
-using DBUtility;
 using System.IO;
 using DBUtility.DBManager;
 using DBUtility.WEBEditionName;

@@ -3,7 +3,6 @@ using System.Linq;
 using System.Web;
 using System.Web.Mvc;
 using EVTAVIA.DBUtility;
-using EVTAVIA.DBUtility;
 using Newtonsoft.Json;
 using System.Text;
 using DBUtility.WEBEditionName;

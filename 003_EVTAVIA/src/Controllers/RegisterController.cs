@@ -5,16 +5,12 @@ using System.Linq;
 using System.Web;
 using System.Web.Mvc;
 using System.Data;
-using BLL;
 using Model;
 using System.Text;
 using System.Xml;
-using EVTAVIA.DBUtility;
 using System.Net.NetworkInformation;
 using Microsoft.Win32;
-using DBUtility.WEBEditionName;
 using ClassLibraryMD;
-using EVTAVIA.Models;
 using System.Security.Cryptography;
 using System.Diagnostics;
 

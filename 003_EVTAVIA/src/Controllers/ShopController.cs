@@ -13,7 +13,6 @@ using System.IO;
 using DBUtility.WEBEditionName;
 using NPOI.HSSF.UserModel;
 using NPOI.SS.UserModel;
-using NPOI.XSSF.UserModel;
 using BLL;
 using Newtonsoft.Json.Linq;
 
