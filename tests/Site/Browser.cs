@@ -67,7 +67,19 @@ namespace Tests.Site
 
         private static string Text(byte[] b) => Encoding.UTF8.GetString(b);
 
+        /// <summary>
+        /// Sends once more after a 502 (nginx found no answer from fastcgi-mono-server4, which now and then drops a
+        /// connection under Mono).
+        /// </summary>
         private byte[] Send(string path, string method, string type, byte[] body)
+        {
+            byte[] answer = SendOnce(path, method, type, body);
+            if (Status != 502) return answer;
+            System.Threading.Thread.Sleep(1000);
+            return SendOnce(path, method, type, body);
+        }
+
+        private byte[] SendOnce(string path, string method, string type, byte[] body)
         {
             var req = (HttpWebRequest)WebRequest.Create(SiteFixture.Url + path);
             req.Method = method;
