@@ -225,11 +225,18 @@ namespace Tests.Site
         [Fact]
         public void W16_Boss_OneTable_NeedsTheUsersPasswordHash()
         {
+            Table("BillIndex", "BillNumberId int, BillType int, BillDate datetime, draft int default 0, RedWord int default 0, Stypeid varchar(50) default '', etypeid varchar(50) default '', totalmoney numeric(18,2) default 0");
+            Table("SaleBill", "BillNumberId int, Qty numeric(18,2), TaxTotal numeric(18,2)");
+            Table("BuyBill", "BillNumberId int, Qty numeric(18,2), TaxTotal numeric(18,2)");
+            site.Sql("ZT001", "insert into BillIndex(BillNumberId,BillType,BillDate) values (16,11,GETDATE()); insert into SaleBill(BillNumberId,Qty,TaxTotal) values (16,3,30)");
             var b = new Browser();
             Assert.Equal("请先登录", b.Post("Boss/GetData"));
             Assert.Equal("身份验证失败", b.Post("Boss/GetData", "LoginID", "00001", "DBName", "ZT001", "EditionName", "ERP", "PassWord", "bad", "CodeWord", ""));
-            string answer = b.Post("Boss/GetData", "LoginID", "00001", "DBName", "ZT001", "EditionName", "ERP", "PassWord", "202cb962ac59075b964b07152d234b70", "CodeWord", "", "type", "today", "STypeID", "", "ETypeID", "");
-            Assert.NotEqual("身份验证失败", answer);
+            // MD5("123"), the password of 00001; the account set has no RegisterHardWareInfo, so its code word is "".
+            string md5 = "202cb962ac59075b964b07152d234b70";
+            Assert.Equal("身份验证失败", b.Post("Boss/GetData", "LoginID", "00001", "DBName", "ZT001", "EditionName", "ERP", "PassWord", md5, "CodeWord", "ABCD"));
+            string answer = b.Post("Boss/GetData", "LoginID", "00001", "DBName", "ZT001", "EditionName", "ERP", "PassWord", md5, "CodeWord", "", "type", "today", "STypeID", "", "ETypeID", "");
+            Assert.Contains("\"saleqty\":3", answer);
         }
 
         [Fact]
