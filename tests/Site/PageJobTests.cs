@@ -152,6 +152,7 @@ namespace Tests.Site
         public void W10_Shop_OrderSheetList()
         {
             Table("btype", "TypeID varchar(50), ParID varchar(50) default '00000', FullName nvarchar(100), UserCode nvarchar(50), Sonnum int default 0, TelAndAddress nvarchar(200) default '', LinkTel1 varchar(50) default '', Tel1 varchar(50) default '', LinkMan1 nvarchar(50) default '', AreaTypeID varchar(50) default '', deleted int default 0");
+            Table("AreaType", "typeId varchar(50), name nvarchar(50)");
             Table("Belrator_HttpBillindex", "Num int IDENTITY(1,1), BillId nvarchar(150), Billhttpname nvarchar(150), BillDate varchar(50), BillArriveDate varchar(50), BTypeid varchar(50), isstop varchar(10) default '0', deleted varchar(10) default '0'");
             site.Sql("ZT001", "insert into btype(TypeID,FullName,UserCode) values ('0000100009',N'九号超市','KH009')");
             site.Sql("ZT001", "insert into Belrator_HttpBillindex(BillId,Billhttpname,BillDate,BillArriveDate,BTypeid) values ('HB1',N'周订单','2026-01-05','2026-01-06','0000100009')");
@@ -175,7 +176,8 @@ namespace Tests.Site
             Table("Belrator_BtypeLode", "Num int IDENTITY(1,1), UserCode nvarchar(60), FullName nvarchar(100), Comment nvarchar(100) default '', ETypeId varchar(100), obligate1 varchar(10) default '', LodeTemplate varchar(100) default '', Date varchar(50) default ''");
             Table("Belrator_BtypeCusLode", "Num int IDENTITY(1,1), Btypeid varchar(100), Lodeid varchar(100), loginid varchar(100), Deleted int default 0, Sort int default 0");
             Table("Belrator_EmBaiCusPlan", "Num int IDENTITY(1,1), BillId nvarchar(150), Days int, Name nvarchar(100), ETypeid nvarchar(150), ETypeName nvarchar(100), BillDate varchar(50), EndDate varchar(50), LoginID varchar(100), comment nvarchar(100), deleted varchar(10), isstop varchar(10), obgate1 varchar(10), obgate2 varchar(10), obgate3 varchar(10), obgate4 varchar(10), obgate5 varchar(10), zalteliotime varchar(50)");
-            Table("Belrator_EmBaiCusPlan_list", "Num int IDENTITY(1,1), Sort int, Address nvarchar(200), BillId nvarchar(150), Customerid nvarchar(150), CustomerName nvarchar(100), comment nvarchar(100), deleted varchar(10), isstop varchar(10), obgate4 varchar(10), obgate5 varchar(10), zalteliotime varchar(50), Lodeid varchar(100)");
+            Table("Belrator_EmBaiCusPlan_list", "Num int IDENTITY(1,1), Sort int, Address nvarchar(200), BillId nvarchar(150), Customerid nvarchar(150), CustomerName nvarchar(100), comment nvarchar(100), deleted varchar(10), isstop varchar(10), obgate4 varchar(10), obgate5 varchar(10), zalteliotime varchar(50), Lodeid varchar(100), State int DEFAULT 0, SignID nvarchar(150) DEFAULT ''");
+            Table("Belrator_Signing", "Nub int IDENTITY(1,1), EmployeeID varchar(100), Time varchar(100), Address varchar(500), Accuracy varchar(100)");
             site.Sql("ZT001", "insert into Belrator_BtypeLode(UserCode,FullName,ETypeId) values ('L09',N'九号线','00001')");
             string lode = site.Sql("ZT001", "select Num from Belrator_BtypeLode where FullName=N'九号线'");
             site.Sql("ZT001", "insert into Belrator_BtypeCusLode(Btypeid,Lodeid,loginid) values ('0000100009','" + lode + "','00001')");
@@ -184,15 +186,24 @@ namespace Tests.Site
             var wb = new NPOI.XSSF.UserModel.XSSFWorkbook(new MemoryStream(template));
             var sheet = wb.GetSheetAt(0);
             Assert.Equal("拜访日期", sheet.GetRow(0).GetCell(0).StringCellValue);
+            // The visit date as Excel keeps a typed date: a number with a date format.
             string day = DateTime.Now.AddDays(3).ToString("yyyy-MM-dd");
             var row = sheet.CreateRow(1);
-            string[] values = { day, "zs", "张三", "KH009", "九号超市", "九号线" };
-            for (int i = 0; i < values.Length; i++) row.CreateCell(i).SetCellValue(values[i]);
+            var date = row.CreateCell(0);
+            date.SetCellValue(DateTime.Now.Date.AddDays(3));
+            date.CellStyle = wb.CreateCellStyle();
+            date.CellStyle.DataFormat = wb.CreateDataFormat().GetFormat("yyyy-mm-dd");
+            string[] values = { "zs", "张三", "KH009", "九号超市", "九号线" };
+            for (int i = 0; i < values.Length; i++) row.CreateCell(i + 1).SetCellValue(values[i]);
             var filled = new MemoryStream();
             wb.Write(filled);
             Assert.Equal("Excel导入成功！", Encoding.UTF8.GetString(b.Upload("Shop/CallPlanningExcel", "plan.xlsx", filled.ToArray())));
             Assert.Equal("九号超市", site.Sql("ZT001", "select l.CustomerName from Belrator_EmBaiCusPlan p join Belrator_EmBaiCusPlan_list l on l.BillId=p.BillId where p.BillDate='" + day + "'"));
             Assert.Equal("Excel中出现了已存在的拜访日期", Encoding.UTF8.GetString(b.Upload("Shop/CallPlanningExcel", "plan.xlsx", filled.ToArray())));
+            string billid = site.Sql("ZT001", "select BillId from Belrator_EmBaiCusPlan where BillDate='" + day + "'");
+            byte[] xls = b.GetBytes("Shop/GetExcelVisitDetailList?page=0&pagesize=20&state=&billid=" + billid + "&billdate=" + day + "&enddate=" + day);
+            Assert.True(xls.Length > 0 && xls[0] == 0xD0, Encoding.UTF8.GetString(xls)); // an OLE2 (.xls) file, not an error page
+            Assert.True(new NPOI.HSSF.UserModel.HSSFWorkbook(new MemoryStream(xls)).GetSheetAt(0).LastRowNum >= 1); // the heading and the planned customer
         }
 
         [Fact]
