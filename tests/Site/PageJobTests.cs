@@ -217,10 +217,9 @@ namespace Tests.Site
         [Fact]
         public void W14_Uploader_PayQrImage()
         {
-            var bmp = new System.Drawing.Bitmap(8, 6);
-            var png = new MemoryStream();
-            bmp.Save(png, System.Drawing.Imaging.ImageFormat.Png);
-            string json = Encoding.UTF8.GetString(site.LoggedIn().Upload("Uploader/ImagesUploader", "qr.png", png.ToArray(), "QRtype", "QrCodeWeChat"));
+            // A red 8 x 6 PNG.
+            byte[] png = Convert.FromBase64String("iVBORw0KGgoAAAANSUhEUgAAAAgAAAAGCAIAAABxZ0isAAAAEklEQVR4nGP4z8CAFWEXpZMEADMoL9HswQX5AAAAAElFTkSuQmCC");
+            string json = Encoding.UTF8.GetString(site.LoggedIn().Upload("Uploader/ImagesUploader", "qr.png", png, "QRtype", "QrCodeWeChat"));
             Assert.Contains("\"status\":\"success\"", json);
             Assert.Contains("\"width\":8,\"height\":6", json);
         }
