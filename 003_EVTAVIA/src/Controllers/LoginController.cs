@@ -1,6 +1,4 @@
 using BLL;
-using Model;
-using ONION;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -8,7 +6,6 @@ using System.IO;
 using System.Linq;
 using System.Text;
 using System.Web;
-using System.Web.Configuration;
 using System.Web.Mvc;
 using System.Web.Security;
 using System.Web.UI;
@@ -251,24 +248,27 @@ public static string FilterVal(string Val)
 
         public string isping()
         {
+            // 注册服务器地址取自配置文件 appSettings["RegisterServer"]，备用地址取自 appSettings["RegisterServerBackup"]
+            string server = System.Configuration.ConfigurationManager.AppSettings["RegisterServer"];
+            string server1 = System.Configuration.ConfigurationManager.AppSettings["RegisterServerBackup"];
             try
             {
-                string tStr = GetDate("license.example");
+                string tStr = GetDate(server);
                 if (tStr == "false" || tStr == "")
                 {
-                    string tStr1 = GetDate("203.0.113.10");
+                    string tStr1 = GetDate(server1);
                     if (tStr1 == "false" || tStr1 == "")
                     {
                         return "false";
                     }
                     else
                     {
-                        return "203.0.113.10";
+                        return server1;
                     }
                 }
                 else
                 {
-                    return "license.example";
+                    return server;
                 }
             }
             catch
@@ -282,7 +282,7 @@ public static string FilterVal(string Val)
             {
                 string MutiSendAdresses = "http://" + url + "/wlgjzc/MD5Decrypt.asmx";
                 Dictionary<string, object> paras = new Dictionary<string, object>();
-                XmlDocument xmlDoc = ONION.SeviceHelper.QuerySoapWebService(MutiSendAdresses, "GetDatetime", paras);
+                XmlDocument xmlDoc = global::DBUtility.SeviceHelperr.QuerySoapWebService(MutiSendAdresses, "GetDatetime", paras);
 
                 XmlNodeList nodeList = null;
                 XmlElement rootElement = xmlDoc.DocumentElement;
@@ -325,7 +325,7 @@ public static string FilterVal(string Val)
                 paras.Add("CodeWord", "RalmevelAdrID");
 
                 MutiSendAdresses = "http://" + isping() + "/wlgjzc/MD5Decrypt.asmx";
-                xmlDoc = ONION.SeviceHelper.QuerySoapWebService(MutiSendAdresses, "PCCheckPhone", paras);
+                xmlDoc = global::DBUtility.SeviceHelperr.QuerySoapWebService(MutiSendAdresses, "PCCheckPhone", paras);
                 nodeList = null;
                 rootElement = xmlDoc.DocumentElement;
                 nodeList = rootElement.ChildNodes;
@@ -349,7 +349,7 @@ public static string FilterVal(string Val)
             DateTime TKeepNowDate = DateTime.Now;
             DateTime TNowDate = DateTime.Parse(TKeepNowDate.ToString("yyyy-MM-dd"));
 
-            bool yes = (Convert.ToInt32(DBUtility.DBManager.SQLDBManger.getDbHelper("RalmevelSystemData").GetFirstCell("Select Count(*) From sysobjects where name='Belrator_Data'")) > 0) ? true : false;
+            bool yes = (Convert.ToInt32(global::DBUtility.DBManager.SQLDBManger.getDbHelper("RalmevelSystemData").GetFirstCell("Select Count(*) From sysobjects where name='Belrator_Data'")) > 0) ? true : false;
 
             //步骤1、取得三个日期：NowLoginDate：已登陆最大日期，RegisterEndTime：注册到期日期,NowTryDay：试用基础日期
 
@@ -366,7 +366,7 @@ public static string FilterVal(string Val)
                 string x_endday = "";
                 if (yes)
                 {
-                    System.Data.DataTable dtin = DBUtility.DBManager.SQLDBManger.getDbHelper("RalmevelSystemData").Query("select RegisterEndTime,IsStop from Belrator_Data where (Virtual is null or Virtual=''); ").Tables[0];
+                    System.Data.DataTable dtin = global::DBUtility.DBManager.SQLDBManger.getDbHelper("RalmevelSystemData").Query("select RegisterEndTime,IsStop from Belrator_Data where (Virtual is null or Virtual=''); ").Tables[0];
                     if (dtin.Rows.Count > 0)
                     {
                         try
@@ -388,7 +388,7 @@ public static string FilterVal(string Val)
                     paras = new Dictionary<string, object>();
                     string sqlText = "";
                     MutiSendAdresses = "http://" + isping() + "/wlgjzc/MD5Decrypt.asmx";
-                    xmlDoc = ONION.SeviceHelper.QuerySoapWebService(MutiSendAdresses, "GetDatetime", paras);
+                    xmlDoc = global::DBUtility.SeviceHelperr.QuerySoapWebService(MutiSendAdresses, "GetDatetime", paras);
 
                     nodeList = null;
                     rootElement = xmlDoc.DocumentElement;
@@ -471,7 +471,7 @@ public static string FilterVal(string Val)
             try
             {
                 if (yes)
-                    s_lastnowday = DBUtility.DBManager.SQLDBManger.getDbHelper("RalmevelSystemData").GetFirstCell("select top 1 NowLoginDate from Belrator_Data where (Virtual is null or Virtual=''); ").ToString();
+                    s_lastnowday = global::DBUtility.DBManager.SQLDBManger.getDbHelper("RalmevelSystemData").GetFirstCell("select top 1 NowLoginDate from Belrator_Data where (Virtual is null or Virtual=''); ").ToString();
                 TKeepNowDate = DateTime.Parse(TNowDate.ToString());
                 DateTime tk4 = DateTime.Parse(TKeepNowDate.ToString("yyyy-MM-dd"));
                 TKeepNowDate = DateTime.Parse(s_lastnowday);
@@ -488,7 +488,7 @@ public static string FilterVal(string Val)
             //如果得到的最大日期为空<是首次登陆，则将当前时间写进NowLoginDate字段里
             try
             {
-                DBUtility.DBManager.SQLDBManger.getDbHelper("RalmevelSystemData").ExcueNoQuery("update Belrator_Data set NowLoginDate = '" + s_maxnowDate.ToString().Replace("'", "''") + "' where(Virtual is null or Virtual = '')");
+                global::DBUtility.DBManager.SQLDBManger.getDbHelper("RalmevelSystemData").ExcueNoQuery("update Belrator_Data set NowLoginDate = '" + s_maxnowDate.ToString().Replace("'", "''") + "' where(Virtual is null or Virtual = '')");
             }
             catch
             {
@@ -499,7 +499,7 @@ public static string FilterVal(string Val)
 
             if (yes)
             {
-                System.Data.DataTable EndDate = DBUtility.DBManager.SQLDBManger.getDbHelper("RalmevelSystemData").Query("select RegisterEndTime,IsStop from Belrator_Data where (Virtual is null or Virtual=''); ").Tables[0];
+                System.Data.DataTable EndDate = global::DBUtility.DBManager.SQLDBManger.getDbHelper("RalmevelSystemData").Query("select RegisterEndTime,IsStop from Belrator_Data where (Virtual is null or Virtual=''); ").Tables[0];
 
                 string enddatestr = string.Empty;
                 if (EndDate.Rows.Count > 0)
@@ -515,7 +515,7 @@ public static string FilterVal(string Val)
                 }
 
 
-                if (Convert.ToInt32(DBUtility.DBManager.SQLDBManger.getDbHelper("RalmevelSystemData").Query("select RegisterEndTime from Belrator_Data where (Virtual is null or Virtual = '');").Tables[0].Rows[0][0].ToString().Trim() == "" ? 0 : 1) != 0)    //如果不为空则执行原方法
+                if (Convert.ToInt32(global::DBUtility.DBManager.SQLDBManger.getDbHelper("RalmevelSystemData").Query("select RegisterEndTime from Belrator_Data where (Virtual is null or Virtual = '');").Tables[0].Rows[0][0].ToString().Trim() == "" ? 0 : 1) != 0)    //如果不为空则执行原方法
                 {
 
                     TKeepNowDate = DateTime.Parse(enddatestr);

@@ -5,18 +5,12 @@ using System.Linq;
 using System.Web;
 using System.Web.Mvc;
 using System.Data;
-using BLL;
 using Model;
 using System.Text;
 using System.Xml;
-using WlgjCommon;
-using EVTAVIA.DBUtility;
 using System.Net.NetworkInformation;
 using Microsoft.Win32;
-using DBUtility.WEBEditionName;
 using ClassLibraryMD;
-using ClassLibraryMD.Log;
-using EVTAVIA.Models;
 using System.Security.Cryptography;
 using System.Diagnostics;
 
@@ -137,7 +131,7 @@ namespace EVTAVIA.Controllers
             {
                 ViewBag.editionName = "财工贸系列";
             }
-            else if (EditionName.ToUpper().Contains("SYLS") || EditionName.ToUpper().Contains("Food"))
+            else if (EditionName.ToUpper().Contains("SYLS") || EditionName.ToUpper().Contains("FOOD"))  //原为 Contains("Food")：ToUpper() 之后永不成立
             {
                 ViewBag.editionName = "食品系列";
             }
@@ -468,7 +462,7 @@ namespace EVTAVIA.Controllers
                     ha.Add("Series", chkObjs);
                     ha.Add("RegType", zctype);
 
-                    string uri = "http://register.example/MD5Decrypt.asmx"; //新注册地址
+                    string uri = "http://" + System.Configuration.ConfigurationManager.AppSettings["RegisterServer"] + "/MD5Decrypt.asmx"; //新注册地址
                     XmlDocument doc = global::DBUtility.SeviceHelperr.QuerySoapWebService(uri, "RegMessSixTwoData", ha);
                     XmlNodeList nodeList = null;
                     XmlElement root = doc.DocumentElement;
@@ -583,7 +577,7 @@ namespace EVTAVIA.Controllers
                         ha.Add("Series", chkObjs);
                         ha.Add("RegType", regtype);
 
-                        string uri = "http://register.example/MD5Decrypt.asmx";//激活地址
+                        string uri = "http://" + System.Configuration.ConfigurationManager.AppSettings["RegisterServer"] + "/MD5Decrypt.asmx";//激活地址
                         XmlDocument doc = global::DBUtility.SeviceHelperr.QuerySoapWebService(uri, "GetActivateRegInfo", ha);
                         XmlNodeList nodeList = null;
                         XmlElement root = doc.DocumentElement;
@@ -1043,7 +1037,7 @@ namespace EVTAVIA.Controllers
             ha.Add("ztcode", ZTCode);
             ha.Add("states", state);//状态1绑定，2解除
             ha.Add("zctype", "0");
-            string uri = "http://register.example/MD5Decrypt.asmx";
+            string uri = "http://" + System.Configuration.ConfigurationManager.AppSettings["RegisterServer"] + "/MD5Decrypt.asmx";
             XmlDocument doc = global::DBUtility.Lineway.QuerySoapWebService(uri, "ExchangeMobileSixTwo", ha);
             XmlNodeList nodeList = null;
             XmlElement root = doc.DocumentElement;
@@ -1110,7 +1104,9 @@ namespace EVTAVIA.Controllers
             else
             {
                 int num = (int)global::DBUtility.DBManager.SQLDBManger.getDbHelper(DBName).GetFirstCell("SELECT COUNT(NUM) FROM BELRATOR_REGISTERUSER WHERE DELETED='0'");//在用台数
-                int ipnum = global::DBUtility.DBManager.SQLDBManger.getDbHelper(DBName).GetFirstCell("SELECT REGISTERUSERCOUNT FROM WLTSYSTEMDATA.DBO.BELRATOR_DATA") == "" ? 0 : (int)global::DBUtility.DBManager.SQLDBManger.getDbHelper(DBName).GetFirstCell("SELECT REGISTERUSERCOUNT FROM WLTSYSTEMDATA.DBO.BELRATOR_DATA");
+                //注册用户数：原为 object 与 "" 的引用比较（永不成立）并直接 (int) 拆箱 nvarchar 列，且查的是不存在的 WLTSYSTEMDATA 库；改为按字符串比较、转数字，查系统库 RalmevelSystemData
+                string ipcount = Convert.ToString(global::DBUtility.DBManager.SQLDBManger.getDbHelper(DBName).GetFirstCell("SELECT REGISTERUSERCOUNT FROM RalmevelSystemData.DBO.BELRATOR_DATA")).Trim();
+                int ipnum = ipcount == "" ? 0 : Convert.ToInt32(ipcount);
                 if (num == ipnum)
                 {
                     return Content("本操作将导致在用设备台数超出注册用户数，请先解除其他设备再进行恢复操作");
@@ -1166,7 +1162,7 @@ namespace EVTAVIA.Controllers
             ha.Add("MobileNumber", imiee);
             ha.Add("ztcode", ZTCode);
             ha.Add("zctype", "0");
-            string uri = "http://register.example/MD5Decrypt.asmx";
+            string uri = "http://" + System.Configuration.ConfigurationManager.AppSettings["RegisterServer"] + "/MD5Decrypt.asmx";
             XmlDocument doc = global::DBUtility.Lineway.QuerySoapWebService(uri, "RecoveryExchangeMobile", ha);
             XmlNodeList nodeList = null;
             XmlElement root = doc.DocumentElement;
@@ -1191,7 +1187,7 @@ namespace EVTAVIA.Controllers
             Param.Add("IsDealer", "0");
             Param.Add("ZTCode", ZTCode);
             Param.Add("Skey", "YOUR_SERVICE_KEY");
-            string uri = "http://register.example/MD5Decrypt.asmx";
+            string uri = "http://" + System.Configuration.ConfigurationManager.AppSettings["RegisterServer"] + "/MD5Decrypt.asmx";
             XmlDocument doc = global::DBUtility.SeviceHelperr.QuerySoapWebService(uri, "GetDeviceList", Param);
             XmlNodeList nodeList = null;
             XmlElement root = doc.DocumentElement;
