@@ -1,7 +1,7 @@
 #!/bin/bash
 # Starts the site on http://127.0.0.1:8080/ from the built 003_EVTAVIA (it builds nothing):
-# the SQL Server stand-in (if stubs/SqlServer/bin/SqlServer.exe exists) on 127.0.0.1:14330, the outside-services
-# stand-in (map, push; if stubs/OutsideServices/bin/OutsideServices.exe exists) on 127.0.0.1:14340, fastcgi-mono-server4 on
+# the stand-ins of stubs/ that are built (SQL Server on 127.0.0.1:14330, outside services (map, push) on 14340,
+# registration server on 8731, WeChat server on 8732), fastcgi-mono-server4 on
 # 127.0.0.1:9000 and nginx in front of it, all as this user's processes with their state under .run/.
 # Waits until ASP.NET answers; exits non-zero if it does not. Stop with scripts/stop-site.sh.
 set -e
@@ -26,21 +26,22 @@ fail() { echo "start-site: $*" >&2; "$ROOT/scripts/stop-site.sh" > /dev/null; ex
 alive() { [ -s "$1" ] && kill -0 "$(cat "$1")" 2> /dev/null; }
 port_open() { (exec 3<> "/dev/tcp/127.0.0.1/$1") 2> /dev/null; }
 
-for p in sqlserver outside fastcgi nginx; do
+for p in sqlserver outside register wechat fastcgi nginx; do
     if alive "$RUN/$p.pid"; then echo "start-site: $p is already running (pid $(cat "$RUN/$p.pid")); run scripts/stop-site.sh first" >&2; exit 1; fi
 done
 
-if [ -f "$ROOT/stubs/SqlServer/bin/SqlServer.exe" ]; then
-    start_bg "$RUN/sqlserver.pid" "$RUN/sqlserver.log" mono "$ROOT/stubs/SqlServer/bin/SqlServer.exe" "$SQL_PORT" "$RUN/sqldata"
-    for _ in $(seq 1 100); do port_open "$SQL_PORT" && break; sleep 0.2; done
-    port_open "$SQL_PORT" || fail "the SQL Server stand-in does not listen on 127.0.0.1:$SQL_PORT (see $RUN/sqlserver.log)"
-fi
-
-if [ -f "$ROOT/stubs/OutsideServices/bin/OutsideServices.exe" ]; then
-    start_bg "$RUN/outside.pid" "$RUN/outside.log" mono "$ROOT/stubs/OutsideServices/bin/OutsideServices.exe" "$OUTSIDE_PORT"
-    for _ in $(seq 1 50); do port_open "$OUTSIDE_PORT" && break; sleep 0.2; done
-    port_open "$OUTSIDE_PORT" || fail "the outside-services stand-in does not listen on 127.0.0.1:$OUTSIDE_PORT (see $RUN/outside.log)"
-fi
+# Starts a stand-in of stubs/ when it is built, and waits for its port: name exe port args...
+start_stub() {
+    local name=$1 exe=$ROOT/stubs/$2 port=$3; shift 3
+    [ -f "$exe" ] || return 0
+    start_bg "$RUN/$name.pid" "$RUN/$name.log" mono "$exe" "$@"
+    for _ in $(seq 1 100); do port_open "$port" && return 0; sleep 0.2; done
+    fail "the $name stand-in does not listen on 127.0.0.1:$port (see $RUN/$name.log)"
+}
+start_stub sqlserver SqlServer/bin/SqlServer.exe "$SQL_PORT" "$SQL_PORT" "$RUN/sqldata"
+start_stub outside OutsideServices/bin/OutsideServices.exe "$OUTSIDE_PORT" "$OUTSIDE_PORT"
+start_stub register RegisterServer/bin/RegisterServer.exe 8731 http://127.0.0.1:8731/
+start_stub wechat WeChatServer/bin/WeChatServer.exe 8732 http://127.0.0.1:8732/
 
 MONO_IOMAP=all start_bg "$RUN/fastcgi.pid" "$RUN/fastcgi.log" \
     fastcgi-mono-server4 "/applications=/:$SITE" "/socket=tcp:127.0.0.1:$FASTCGI_PORT"

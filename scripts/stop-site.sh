@@ -1,9 +1,9 @@
 #!/bin/bash
-# Stops what scripts/start-site.sh started (nginx, fastcgi-mono-server4, the outside-services and SQL Server stand-ins), by their pid files
+# Stops what scripts/start-site.sh started (nginx, fastcgi-mono-server4 and the stand-ins), by their pid files
 # under .run/.
 ROOT=$(cd "$(dirname "$0")/.." && pwd)
 RUN=$ROOT/.run
-for p in nginx fastcgi outside sqlserver; do
+for p in nginx fastcgi outside register wechat sqlserver; do
     f=$RUN/$p.pid
     [ -s "$f" ] || continue
     pid=$(cat "$f")
