@@ -50,7 +50,7 @@ namespace Tests.Manager
         private static void StartRegisterServer()
         {
             string port = System.Configuration.ConfigurationManager.AppSettings["RegisterServer"].Split(':')[1];
-            register = Process.Start(new ProcessStartInfo("mono", "\"" + Path.Combine(SqlServerFixture.Root, "stubs/RegisterServer/bin/Debug/RegisterServer.exe") + "\" http://127.0.0.1:" + port + "/") { UseShellExecute = false });
+            register = Process.Start(new ProcessStartInfo("mono", "\"" + Path.Combine(SqlServerFixture.Root, "stubs/RegisterServer/bin/RegisterServer.exe") + "\" http://127.0.0.1:" + port + "/") { UseShellExecute = false });
             AppDomain.CurrentDomain.DomainUnload += (s, e) => Stop();
             AppDomain.CurrentDomain.ProcessExit += (s, e) => Stop();
             System.Threading.Thread.Sleep(1500);

@@ -44,6 +44,10 @@ namespace Tests.ObtaTix
             dt.Rows.Add("苹果", 3);
             dt.Rows.Add("O'Brien", 12);
 
+            // The wait form's image is read once beforehand, so the export can't end (and abort the wait thread) while
+            // that thread is still in the resource reader.
+            typeof(MD).Assembly.GetType("ObtaTix.My.Resources.Resources")
+                .GetProperty("Export", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic).GetValue(null);
             using (AnswerSaveDialog(path))
             {
                 MD.Export_Dt_Excel_App(dt);
