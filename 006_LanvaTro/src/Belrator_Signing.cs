@@ -16,7 +16,7 @@ namespace LanvaTro
         { }
 
         /// <summary>
-        /// 签到明细及客户名称(管家婆辉煌版的往来单位表用 btypeid、bfullname，其它版本用 typeid、fullname)
+        /// 签到明细及客户名称(辉煌版的往来单位表用 btypeid、bfullname，其它版本用 typeid、fullname)
         /// </summary>
         private static string SelectWithBtype(string EditionName)
         {

@@ -1087,6 +1087,17 @@ namespace LanvaTro
                 sB.Append(" End ");
                 DbHelperSQL.ExecuteSql(sB.ToString());
 
+                // 帮助指南与 PDA 配置模板：Install.SQLTableInstallData 写入的行
+                sB = new StringBuilder();
+                sB.Append(" IF Not exists (Select * From dbo.sysobjects where id = object_id(N'[dbo].[Belrator_PDAInFo]') And xtype='U')");
+                sB.Append(" Begin CREATE TABLE [dbo].[Belrator_PDAInFo] ([Num] [int] IDENTITY (1, 1) NOT NULL, [Sys] [varchar] (10) DEFAULT (''), ");
+                sB.Append("[FullName] [nvarchar] (200) DEFAULT (''), [RegID] [varchar] (100) DEFAULT (''), [Comment] [nvarchar] (500) DEFAULT ('')) End ");
+                sB.Append(" IF Not exists (Select * From dbo.sysobjects where id = object_id(N'[dbo].[Belrator_SysGuide]') And xtype='U')");
+                sB.Append(" Begin CREATE TABLE [dbo].[Belrator_SysGuide] ([Num] [int] IDENTITY (1, 1) NOT NULL, [Sort] [varchar] (50) DEFAULT (''), ");
+                sB.Append("[TypeClass] [varchar] (100) DEFAULT (''), [TypeName] [nvarchar] (200) DEFAULT (''), [FullName] [nvarchar] (500) DEFAULT (''), ");
+                sB.Append("[Say] [nvarchar] (1000) DEFAULT (''), [Comment] [nvarchar] (500) DEFAULT ('')) End ");
+                DbHelperSQL.ExecuteSql(sB.ToString());
+
 
                 sB = new StringBuilder();
                 // OBJECT_ID without a schema resolves in the caller's default schema. Begin/End

@@ -113,12 +113,12 @@ namespace DBUtility
         }
 
         /// <summary>
-        /// 返回第一行第 col 列的文本，无行时为 ""
+        /// 返回第一行第 col 列的文本，无结果集或无行时为 ""
         /// </summary>
         public string sqltoname(string SQLString, int col)
         {
-            DataTable dt = Query(SQLString).Tables[0];
-            return dt.Rows.Count > 0 ? dt.Rows[0][col].ToString() : "";
+            DataSet ds = Query(SQLString);
+            return ds.Tables.Count > 0 && ds.Tables[0].Rows.Count > 0 ? ds.Tables[0].Rows[0][col].ToString() : "";
         }
     }
 }

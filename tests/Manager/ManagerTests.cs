@@ -17,10 +17,11 @@ namespace Tests.Manager
         [Fact]
         public void Install_creates_the_system_and_account_set_tables_and_reruns_cleanly()
         {
-            foreach (string step in new[] { "NewCreateDB", "SQLInstallTable", "CreateDB", "CreateDB again", "Initial_Belrator_UserLimit", "UpdateDataEdition" })
+            foreach (string step in new[] { "NewCreateDB", "SQLInstallTable", "CreateDB", "CreateDB again", "SQLTableInstallData", "Initial_Belrator_UserLimit", "UpdateDataEdition" })
                 Assert.True(Steps[step] as bool? == true, step + ": " + Steps[step]);
             Assert.Equal(new[] { "Belrator_Data", "Belrator_ZT" },
                 Col(On("RalmevelSystemData").Query("select name from sysobjects where name in ('Belrator_Data','Belrator_ZT') order by name").Tables[0], "name"));
+            Assert.Equal(2, Rows("select name from sysobjects where xtype='P' and name in ('Belrator_SetBaseRight','pr_Belrator_Updateunitsprice')").Rows.Count);
             Assert.Equal(12, Rows("select name from sysobjects where xtype='U' and name in ('Belrator_User','Belrator_UserLimit','Belrator_PRight','Belrator_Signing','Belrator_SignCount','Belrator_UserKaoQin','Belrator_BtypeLode','Belrator_UpLoadImage_list','Belrator_PType','Belrator_PromoRule','Belrator_DevicePigeon','Belrator_UserWeChat')").Rows.Count);
         }
 

@@ -32,8 +32,9 @@ namespace Tests.Manager
                 Step("SQLInstallTable", () => install.SQLInstallTable());
                 Step("CreateDB", () => install.CreateDB());
                 Step("CreateDB again", () => install.CreateDB());
-                // SQLTableInstallData and InstallProcedureUpdateSysData are left out: they run and create stored
-                // procedures, which the stand-in has not.
+                // Reports false (it drops PR_BelratorRestore, whose script is absent), but installs the shipped procedures.
+                Step("InstallProcedureUpdateSysData", () => install.InstallProcedureUpdateSysData("2008", "CMBV160", "CMBV160"));
+                Step("SQLTableInstallData", () => install.SQLTableInstallData("MgrWork", "2008", "CMBV160", "CMBV160"));
                 Step("Initial_Belrator_UserLimit", () => install.Initial_Belrator_UserLimit("CMBV111"));
                 Step("UpdateDataEdition", () => install.UpdateDataEdition("CMBV111"));
                 Step("BelratorSysdataWork", () => install.BelratorSysdataWork("MgrWork", "CMBV111", "127.0.0.1", "2008", true));
