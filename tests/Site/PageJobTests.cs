@@ -44,6 +44,15 @@ namespace Tests.Site
         }
 
         [Fact]
+        public void Phone_lists_and_checks_the_account_sets_the_manager_keeps_in_the_system_database()
+        {
+            var b = new Browser();
+            Assert.Contains("测试帐套", b.Post("AndroidWebSevice.asmx/GetZTData", "CodeWord", "RalmevelWord"));
+            Assert.Contains(">true<", b.Post("AndroidWebSevice.asmx/TestZT", "ZTCode", "001", "DbName", "ZT001"));
+            Assert.Contains(">false<", b.Post("AndroidWebSevice.asmx/TestZT", "ZTCode", "999", "DbName", "ZT001"));
+        }
+
+        [Fact]
         public void W01_WrongPassword_OrUnknownAccountSet_GivesNoTicket()
         {
             var b = new Browser();

@@ -5,7 +5,8 @@ using DBUtility.DBManager;
 namespace DBUtility.PhoneInterface
 {
     /// <summary>
-    /// 手机读取、检测账套（Belrator_ZT，同管理端 SetIntercalate.GetList / GetezistSql）：旧系统库 master
+    /// 手机读取、检测账套（Belrator_ZT，同管理端 SetIntercalate.GetList / GetezistSql）：系统库 RalmevelSystemData，
+    /// 管理端在那里建账套表（Install.NewCreateDB），站点的 GetZTData、TestZT 经由本类读取
     /// </summary>
     public class TestZT
     {
@@ -14,7 +15,7 @@ namespace DBUtility.PhoneInterface
         /// </summary>
         protected virtual string SystemDb
         {
-            get { return "master"; }
+            get { return "RalmevelSystemData"; }
         }
 
         private static string VirtualWhere(string name)
