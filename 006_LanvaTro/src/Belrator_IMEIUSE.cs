@@ -5,7 +5,7 @@ namespace LanvaTro
 {
     /// <summary>
     /// 数据访问类:Belrator_IMEIUSE(系统客户使用的设备)
-    /// 表 Belrator_IMEIUSE 在任何安装脚本中都未创建，列取自 Model.Belrator_IMEIUSE，主键 IMEI
+    /// 表 Belrator_IMEIUSE 由 Install.SQLInstallTable 创建（列同 Model.Belrator_IMEIUSE，主键 IMEI）
     /// </summary>
     public class Belrator_IMEIUSE
     {

@@ -1096,6 +1096,14 @@ namespace LanvaTro
                 sB.Append(" Begin CREATE TABLE [dbo].[Belrator_SysGuide] ([Num] [int] IDENTITY (1, 1) NOT NULL, [Sort] [varchar] (50) DEFAULT (''), ");
                 sB.Append("[TypeClass] [varchar] (100) DEFAULT (''), [TypeName] [nvarchar] (200) DEFAULT (''), [FullName] [nvarchar] (500) DEFAULT (''), ");
                 sB.Append("[Say] [nvarchar] (1000) DEFAULT (''), [Comment] [nvarchar] (500) DEFAULT ('')) End ");
+                // 系统客户使用的设备：IxmeRio/LanvaTro.Belrator_IMEIUSE 读写，主键 IMEI
+                sB.Append(" IF Not exists (Select * From dbo.sysobjects where id = object_id(N'[dbo].[Belrator_IMEIUSE]') And xtype='U')");
+                sB.Append(" Begin CREATE TABLE [dbo].[Belrator_IMEIUSE] ([IMEI] [varchar] (100) NOT NULL PRIMARY KEY");
+                foreach (string col in new[] { "CDKEY", "KEYS", "TYPE", "TypeBanBen", "CompanyName", "DeviceName", "UseName", "SalesName", "Phone", "Area", "Test", "REMARK", "REMARK1", "REMARK2", "REMARK3", "REMARK4" })
+                {
+                    sB.Append(", [" + col + "] [nvarchar] (500) DEFAULT ('')");
+                }
+                sB.Append(") End ");
                 DbHelperSQL.ExecuteSql(sB.ToString());
 
 
