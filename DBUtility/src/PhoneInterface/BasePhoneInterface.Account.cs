@@ -25,7 +25,7 @@ namespace DBUtility.PhoneInterface
         {
             Cond c = new Cond();
             return TreeReport(DbName, c, "AType", "d.TypeID as ATypeID_,d.ParID,d.sonnum as Sonnum,d.UserCode,d.FullName as ATypeName",
-                "d.TypeID,d.ParID,d.sonnum,d.UserCode,d.FullName", "select TypeID as ATypeID,total as Total from AType where sonnum=0", "ATypeID",
+                "d.TypeID,d.ParID,d.sonnum,d.UserCode,d.FullName", "select a.TypeID as ATypeID,a.total as Total from AType a where a.sonnum=0", "ATypeID",
                 "isnull(sum(f.Total),0) as Total", ATypeID_, false, "", Sort(SortID, "d.UserCode", "d.FullName", "isnull(sum(f.Total),0) desc"));
         }
 
@@ -43,11 +43,11 @@ namespace DBUtility.PhoneInterface
         /// </summary>
         public DataTable GetATypeTotalDetailList(string DbName, string BeginDate, string EndDate, string STypeID_, string ATypeID_, string UserID, out DataTable dt1, int HasDraft)
         {
-            dt1 = Q(DbName, "select isnull((select sum(total00) from AType where sonnum=0 and TypeID like @a+'%'),0)"
+            dt1 = Q(DbName, "select isnull((select sum(a.total00) from AType a where a.sonnum=0 and a.TypeID like @a+'%'),0)"
                 + "+isnull((select sum(f.Total) from (" + PayFact(HasDraft) + ") f where f.AtypeID like @a+'%' and convert(varchar(10),f.BillDate,120)<@b),0) as Total",
                 "@a", ATypeID_ ?? "", "@b", BeginDate ?? "");
             Cond c = new Cond().Tree("f.AtypeID", ATypeID_).Days("f.BillDate", BeginDate, EndDate).Tree("f.Stypeid", STypeID_);
-            return c.Run(DbName, "select f.BillNumberId as Vchcode,f.BillCode as Number,convert(varchar(10),f.BillDate,120) as Date,f.BillType as BillTypeID,f.BillType as vchtype,"
+            return Run(DbName, c, "select f.BillNumberId as Vchcode,f.BillCode as Number,convert(varchar(10),f.BillDate,120) as Date,f.BillType as BillTypeID,f.BillType as vchtype,"
                 + BillNameCase.Replace("i.BillType", "f.BillType") + " as BillChineseTypeName,f.AtypeID,isnull(a.FullName,'') as AfullName,f.btypeid as BtypeID,isnull(b.FullName,'') as BfullName,"
                 + "f.etypeid as EtypeID,isnull(e.FullName,'') as EfullName,f.Comment,case when f.Total>0 then f.Total else 0 end as Increase,"
                 + "case when f.Total<0 then -f.Total else 0 end as Reduce,f.Total"
@@ -70,7 +70,7 @@ namespace DBUtility.PhoneInterface
         /// <summary>
         /// 往来余额（树形或末级列表），BType_ArApTotal 的应收应付
         /// </summary>
-        private static DataTable ArApTree(string DbName, string BTypeID_, bool linear)
+        private DataTable ArApTree(string DbName, string BTypeID_, bool linear)
         {
             return TreeReport(DbName, new Cond(), "BType", "d.TypeID as BTypeID_,d.ParID,d.sonnum as Sonnum,d.UserCode as BTypeCode,d.FullName as BTypeName",
                 "d.TypeID,d.ParID,d.sonnum,d.UserCode,d.FullName", "select BTypeID,ARTotal,APTotal from BType_ArApTotal", "BTypeID",
@@ -112,7 +112,7 @@ namespace DBUtility.PhoneInterface
         /// <summary>
         /// 往来明细：add 为增加往来的单据类型，rec 为减少的；期初 BeforeData 为期前单据累计，nystotal 为逐行余额
         /// </summary>
-        private static DataTable ArApList(string DbName, string STypeID_, string BeginDate, string EndDate, string BTypeID_, string add, string back, string rec)
+        private DataTable ArApList(string DbName, string STypeID_, string BeginDate, string EndDate, string BTypeID_, string add, string back, string rec)
         {
             string amount = "case when i.BillType=" + add + " then isnull(i.totalmoney,0) when i.BillType=" + back + " then -isnull(i.totalmoney,0) else 0 end";
             string recv = "case when i.BillType=" + rec + " then isnull(i.totalmoney,0) else 0 end";
@@ -120,7 +120,7 @@ namespace DBUtility.PhoneInterface
             object before = Q(DbName, "select isnull(sum(" + amount + "-" + recv + "),0) from BillIndex i where i.btypeid=@bt and convert(varchar(10),i.BillDate,120)<@b" + types,
                 "@bt", BTypeID_ ?? "", "@b", BeginDate ?? "").Rows[0][0];
             Cond c = new Cond().Eq("i.btypeid", BTypeID_).Days("i.BillDate", BeginDate, EndDate).Tree("i.Stypeid", STypeID_);
-            DataTable dt = c.Run(DbName, "select i.BillNumberId,convert(varchar(10),i.BillDate,120) as BillDate,i.BillCode,i.BillType," + BillNameCase + " as BillName,"
+            DataTable dt = Run(DbName, c, "select i.BillNumberId,convert(varchar(10),i.BillDate,120) as BillDate,i.BillCode,i.BillType," + BillNameCase + " as BillName,"
                 + BillNameCase + " as BilllTypeName,i.Comment,i.btypeid as BtypeId,isnull(b.UserCode,'') as UserCode,isnull(b.FullName,'') as FullName,"
                 + amount + " as addtotal," + amount + " as naddtotal," + recv + " as rectotal,0.0 as nystotal,1 as rate,'' as cfullname,i.RedWord,0.0 as BeforeData"
                 + " from BillIndex i left join BType b on b.TypeID=i.btypeid where 1=1" + types + "{0} order by i.BillDate,i.BillNumberId");
@@ -163,7 +163,7 @@ namespace DBUtility.PhoneInterface
         /// <summary>
         /// 服装版往来明细（DlyNdx）：qcje 首格为期初余额的相反数（调用方取反）
         /// </summary>
-        private static DataTable ArApListFZ(string DbName, string STypeID_, string BeginDate, string EndDate, string BTypeID_, string add, string back, string rec, out DataTable qcje)
+        private DataTable ArApListFZ(string DbName, string STypeID_, string BeginDate, string EndDate, string BTypeID_, string add, string back, string rec, out DataTable qcje)
         {
             string inc = "case when n.Vchtype=" + add + " then isnull(n.Total,0) else 0 end";
             string red = "case when n.Vchtype in (" + back + "," + rec + ") then isnull(n.Total,0) else 0 end";
@@ -171,7 +171,7 @@ namespace DBUtility.PhoneInterface
             qcje = Q(DbName, "select -isnull(sum(" + inc + "-" + red + "),0) as qcje from DlyNdx n where n.BtypeID=@bt and convert(varchar(10),n.Date,120)<@b" + types,
                 "@bt", BTypeID_ ?? "", "@b", BeginDate ?? "");
             Cond c = new Cond().Eq("n.BtypeID", BTypeID_).Days("n.Date", BeginDate, EndDate).Tree("n.StypeID", STypeID_);
-            DataTable dt = c.Run(DbName, "select n.Vchcode as vchcode,n.Vchtype as vchtype,convert(varchar(10),n.Date,120) as date,n.Number as number,n.Comment,"
+            DataTable dt = Run(DbName, c, "select n.Vchcode as vchcode,n.Vchtype as vchtype,convert(varchar(10),n.Date,120) as date,n.Number as number,n.Comment,"
                 + inc + " as increase," + red + " as reduce," + inc + " as addtotal," + red + " as rectotal,0.0 as nystotal,1 as rate,'' as cfullname,n.RedWord,0.0 as BeforeData"
                 + " from DlyNdx n where 1=1" + types + "{0} order by n.Date,n.Vchcode");
             RunningBalance(dt, -System.Convert.ToDecimal(qcje.Rows[0][0]), "increase", "reduce");
@@ -214,7 +214,7 @@ namespace DBUtility.PhoneInterface
                 + row + "'库存金额',(select isnull(sum(Total),0) from GoodsStocks)"
                 + row + "'应收合计',(select isnull(sum(ARTotal),0) from BType_ArApTotal)"
                 + row + "'应付合计',(select isnull(sum(APTotal),0) from BType_ArApTotal)"
-                + " union all select TypeID,sonnum,ParID,FullName,total from AType where ParID='00001' and deleted<>'1'", c.P.ToArray());
+                + " union all select a.TypeID,a.sonnum,a.ParID,a.FullName,a.total from AType a where a.ParID='00001' and a.deleted<>'1'", c.P.ToArray());
         }
     }
 }

@@ -77,7 +77,7 @@ namespace DBUtility.PhoneInterface
             Cond c = AuditCond(STypeID_, StartDate, EndDate, BillCode, strReturn, Comment).Add("and i.draft=1");
             if (string.IsNullOrEmpty(AudState) || AudState.Trim() == "") c.Add("and isnull(i.IfAudit,'0')<>'1'");
             else c.Eq("isnull(i.IfAudit,'0')", AudState);
-            return c.Run(DbName, "select " + AuditCols + AuditFrom);
+            return Run(DbName, c, "select " + AuditCols + AuditFrom);
         }
 
         /// <summary>
@@ -87,7 +87,7 @@ namespace DBUtility.PhoneInterface
         {
             Cond c = AuditCond(STypeID_, StartDate, EndDate, BillCode, strReturn, Comment).Add("and isnull(i.Assessor,'')<>''");
             c.Eq("isnull(i.IfAudit,'0')", string.IsNullOrEmpty(IfAudit) || IfAudit.Trim() == "" ? "1" : IfAudit);
-            return c.Run(DbName, "select " + AuditCols + ",1 as AuditingStep,i.BillType as BillIndexType" + AuditFrom);
+            return Run(DbName, c, "select " + AuditCols + ",1 as AuditingStep,i.BillType as BillIndexType" + AuditFrom);
         }
     }
 }

@@ -36,7 +36,7 @@ namespace DBUtility.PhoneInterface
                 c.Add("and exists(select 1 from SaleBill s where s.BillNumberId=i.BillNumberId and s.PtypeId like " + p + "+'%'"
                     + " union all select 1 from BuyBill s where s.BillNumberId=i.BillNumberId and s.PtypeId like " + p + "+'%')");
             }
-            return c.Run(DbName, "select " + BillHeadCols + ",case when isnull(i.CompleteTotal,0)>=isnull(i.totalmoney,0) then 1 else 0 end as IsOver,"
+            return Run(DbName, c, "select " + BillHeadCols + ",case when isnull(i.CompleteTotal,0)>=isnull(i.totalmoney,0) then 1 else 0 end as IsOver,"
                 + "isnull(e.FullName,'') as UserName,isnull(cu.Address,'') as Address,isnull(cu.Person,'') as Person,isnull(cu.Tel,'') as Mobile,"
                 + "isnull(la.Longitude,'') as Longitude,isnull(la.Latitude,'') as Latitude,'' as PStandard,'' as PType"
                 + BillHeadJoins + " left join Belrator_Customer cu on cu.TypeID_=i.btypeid left join Belrator_Latitude la on la.Btypeid=i.btypeid where 1=1{0}"
@@ -150,7 +150,7 @@ namespace DBUtility.PhoneInterface
         public DataTable GetDocuments(string DbName, string ClassID, string Condition, string CountNub)
         {
             Cond c = new Cond().Tree("d.ClassID", ClassID).Has("d.FileName", Condition);
-            return Page(c.Run(DbName, "select d.FileID,d.FileName,d.ClassID,isnull(cl.FullName,'') as ClassName,d.LoginID,isnull(u.LoginName,'') as LoginName,"
+            return Page(Run(DbName, c, "select d.FileID,d.FileName,d.ClassID,isnull(cl.FullName,'') as ClassName,d.LoginID,isnull(u.LoginName,'') as LoginName,"
                 + "d.FileType,d.FileSize,d.UploadDate,d.ModifyDate,d.Comment from Belrator_Document d left join Belrator_DocumentClass cl on cl.TypeID=d.ClassID"
                 + " left join Belrator_User u on u.LoginID=d.LoginID where d.Deleted=0{0} order by d.UploadDate desc"), CountNub);
         }

@@ -69,16 +69,11 @@ namespace DBUtility.PhoneInterface
     {
         #region 版本族的往来单位（btype）列
         /// <summary>
-        /// 版本族：HHII 辉煌二代（HH366/HHII/普及）、HH 辉煌2005/2008、ERP 分销（含全品）、FZ 服装、FOOD 食品（含 SYLS、QF）、CM 财贸/工贸及其余
+        /// 版本族（见 EditionCols.Family）
         /// </summary>
         private string EditionFamily()
         {
-            string e = EditionName.ToUpper();
-            if (e.StartsWith("HH")) return e.StartsWith("HH2005") || e.StartsWith("HH2008") ? "HH" : "HHII";
-            if (e.StartsWith("ERP") || e.StartsWith("QP")) return "ERP";
-            if (e.StartsWith("FZ")) return "FZ";
-            if (e.StartsWith("FOOD") || e.StartsWith("SYLS") || e.StartsWith("QF")) return "FOOD";
-            return "CM";
+            return EditionCols.Family(EditionName);
         }
 
         /// <summary>

@@ -48,7 +48,7 @@ namespace DBUtility.PhoneInterface
         public DataTable GetSerialStock(string DbName, string STypeID_, string KtypeId, string PtypeId)
         {
             Cond c = new Cond().Tree("n.KtypeID", KtypeId).Eq("n.PtypeID", PtypeId);
-            return c.Run(DbName, "select n.Serial,p.UserCode as PUserCode,p.FullName as PFullName,n.State,isnull(k.FullName,'') as SFullName,isnull(b.FullName,'') as BFullName,"
+            return Run(DbName, c, "select n.Serial,p.UserCode as PUserCode,p.FullName as PFullName,n.State,isnull(k.FullName,'') as SFullName,isnull(b.FullName,'') as BFullName,"
                 + "convert(varchar(19),n.InKtypeTime,120) as InKtypeTime,n.Comment from SerialNumberStock n join PType p on p.TypeID=n.PtypeID left join Stock k on k.TypeID=n.KtypeID"
                 + " left join BType b on b.TypeID=n.BtypeID where 1=1{0} order by p.UserCode,n.Serial");
         }
@@ -59,7 +59,7 @@ namespace DBUtility.PhoneInterface
         public DataTable GetSerial(string DbName, string STypeID_, string KtypeId, string Serial)
         {
             Cond c = new Cond().Tree("KtypeID", KtypeId).Eq("Serial", Serial);
-            return c.Run(DbName, "select KtypeID as KTypeID_,PtypeID as PTypeID_,Serial from SerialNumberStock where 1=1{0}");
+            return Run(DbName, c, "select KtypeID as KTypeID_,PtypeID as PTypeID_,Serial from SerialNumberStock where 1=1{0}");
         }
 
         /// <summary>
@@ -88,7 +88,7 @@ namespace DBUtility.PhoneInterface
         {
             Cond c = new Cond().Days("i.BillDate", BeginDate, EndDate).Has("i.BillCode", BillCode).Tree("i.ktypeid2", WTypeID_).Tree("s.ptypeid", PTypeID_)
                 .Eq("p.Entrycode", ScanBar).Has("i.Comment", Comment);
-            return c.Run(DbName, "select " + FactCols.Replace("s.comment as Comment", "i.Comment") + ",i.BillCode,convert(varchar(10),i.BillDate,120) as BillDate,"
+            return Run(DbName, c, "select " + FactCols.Replace("s.comment as Comment", "i.Comment") + ",i.BillCode,convert(varchar(10),i.BillDate,120) as BillDate,"
                 + "convert(varchar(10),i.BillDate,120) as DateBegin,'' as DateEnd,i.DealBTypeID as BTypeID,isnull(b.FullName,'') as BTypeName,i.ktypeid2 as WTypeID,"
                 + "isnull(w.UserCode,'') as WShopCode,isnull(w.FullName,'') as WShopName,i.etypeid as InputNo,isnull(e.FullName,'') as InputName"
                 + FactFrom + " left join BType b on b.TypeID=i.DealBTypeID left join Stock w on w.TypeID=i.ktypeid2 left join Employee e on e.TypeID=i.etypeid"
@@ -109,14 +109,14 @@ namespace DBUtility.PhoneInterface
         public DataTable GetPTypeInfoList(string DbName, string LoginID, string Condition, string ParID, string KTypeID)
         {
             Cond c = new Cond();
-            if (string.IsNullOrEmpty(Condition) || Condition.Trim() == "") c.Add("and ParID=" + c.Par(None(ParID) ? "00000" : ParID.Trim()));
+            if (string.IsNullOrEmpty(Condition) || Condition.Trim() == "") c.Add("and p.ParID=" + c.Par(None(ParID) ? "00000" : ParID.Trim()));
             else
             {
                 string v = c.Par(Condition.Trim());
-                c.Tree("TypeID", ParID).Add("and sonnum=0 and (UserCode like '%'+" + v + "+'%' or FullName like '%'+" + v + "+'%' or PyCode like '%'+" + v + "+'%' or Entrycode like '%'+" + v + "+'%')");
+                c.Tree("p.TypeID", ParID).Add("and p.sonnum=0 and (p.UserCode like '%'+" + v + "+'%' or p.FullName like '%'+" + v + "+'%' or p.PyCode like '%'+" + v + "+'%' or p.Entrycode like '%'+" + v + "+'%')");
             }
-            return c.Run(DbName, "select TypeID as typeid,ParID as parid,sonnum,UserCode as usercode,FullName as fullname,Standard,Type,Area,PyCode as pnamepy,"
-                + "Entrycode as BarCode,Unit1,Comment as comment from PType where deleted<>'1' and TypeID<>'00000'{0} order by UserCode");
+            return Run(DbName, c, "select p.TypeID as typeid,p.ParID as parid,p.sonnum,p.UserCode as usercode,p.FullName as fullname,p.Standard,p.Type,p.Area,p.PyCode as pnamepy,"
+                + "p.Entrycode as BarCode,p.Unit1,p.Comment as comment from PType p where p.deleted<>'1' and p.TypeID<>'00000'{0} order by p.UserCode");
         }
 
         /// <summary>
@@ -154,7 +154,7 @@ namespace DBUtility.PhoneInterface
         public DataTable GetDaySaleList(string LoginID, string DbName, string STypeID_, string KTypeID_, string BillDate, string DataType, string CountNub, ref string SumQty, ref string SumTotal)
         {
             Cond c = DayCond(LoginID, STypeID_, KTypeID_, BillDate).Eq("h.BillType", string.IsNullOrEmpty(DataType) || DataType.Trim() == "" ? "Sale" : DataType);
-            DataTable dt = c.Run(DbName, "select l.PTypeID_ as TypeID_,p.UserCode as PTypeCode,p.FullName,p.Standard as standard,p.Type as type,p.Area,"
+            DataTable dt = Run(DbName, c, "select l.PTypeID_ as TypeID_,p.UserCode as PTypeCode,p.FullName,p.Standard as standard,p.Type as type,p.Area,"
                 + "cast(sum(l.BillQTY*l.UintRate) as int) as Qty,case when sum(l.BillQTY*l.UintRate)=0 then 0 else sum(l.BillTotal)/sum(l.BillQTY*l.UintRate) end as Price,sum(l.BillTotal) as Total,"
                 + "p.Unit1 as UnitName,p.Unit2 as UnitName1,'' as UnitName2,case when isnull(p.UnitRate1,0)>1 then p.UnitRate1 end as rate1,cast(null as decimal(24,10)) as rate2"
                 + " from Belrator_Billindex h join Belrator_Billindex_List l on l.BillNumberID=h.BillNumberID join PType p on p.TypeID=l.PTypeID_ where 1=1{0}"
@@ -183,7 +183,7 @@ namespace DBUtility.PhoneInterface
         public DataTable GetDaySaleBTypeList(string LoginID, string DbName, string STypeID_, string KTypeID_, string BillDate, string CountNub, ref DataTable dtCount)
         {
             Cond c = DayCond(LoginID, STypeID_, KTypeID_, BillDate);
-            DataTable dt = c.Run(DbName, "select h.BTypeID_,isnull(b.UserCode,'') as UserCode,max(h.BTypeName) as BTypeName," + DayAggs
+            DataTable dt = Run(DbName, c, "select h.BTypeID_,isnull(b.UserCode,'') as UserCode,max(h.BTypeName) as BTypeName," + DayAggs
                 + " from Belrator_Billindex h left join BType b on b.TypeID=h.BTypeID_ where 1=1{0} group by h.BTypeID_,b.UserCode order by b.UserCode");
             dtCount = new DataTable();
             DataRow sum = dtCount.NewRow();
@@ -204,7 +204,7 @@ namespace DBUtility.PhoneInterface
         /// </summary>
         public DataTable GetDaySaleUserData(string DbName, string STypeID_, string KTypeID_, string BillDate, string LoginID)
         {
-            return DayCond(LoginID, STypeID_, KTypeID_, BillDate).Run(DbName, "select " + DayAggs + " from Belrator_Billindex h where 1=1{0}");
+            return Run(DbName, DayCond(LoginID, STypeID_, KTypeID_, BillDate), "select " + DayAggs + " from Belrator_Billindex h where 1=1{0}");
         }
 
         /// <summary>
@@ -215,7 +215,7 @@ namespace DBUtility.PhoneInterface
             Cond c = new Cond().Eq("s.EmployeeID", EtypeId).Eq("s.BtypeID", BtypeId).Add("and isnull(s.BtypeID,'')<>''");
             if (!string.IsNullOrEmpty(starttime)) c.Add("and left(s.Time,10)>=" + c.Par(starttime.Trim()));
             if (!string.IsNullOrEmpty(endtime)) c.Add("and left(s.Time,10)<=" + c.Par(endtime.Trim()));
-            return c.Run(DbName, "select s.BtypeID as BtypeId,isnull(b.FullName,'') as BName,s.EmployeeName as EName,isnull(lo.FullName,'') as LName,s.Time,s.EndTime,s.longitude as Longitude,"
+            return Run(DbName, c, "select s.BtypeID as BtypeId,isnull(b.FullName,'') as BName,s.EmployeeName as EName,isnull(lo.FullName,'') as LName,s.Time,s.EndTime,s.longitude as Longitude,"
                 + "s.latitude as Latitude,s.Address as ADDRESS,s.Accuracy as ACCURACY,s.LeaveAddress,s.Mileage,s.DayMileage,s.BetweenTime,s.LoadTime"
                 + " from Belrator_Signing s left join BType b on b.TypeID=s.BtypeID left join Belrator_BtypeLode lo on cast(lo.Num as varchar(20))=s.LodeID where 1=1{0} order by s.Time desc");
         }
@@ -246,10 +246,10 @@ namespace DBUtility.PhoneInterface
             Cond c = new Cond().Days("n.Date", StartTime, EndTime).Tree("n.StypeID", stypeid).Add("and n.Draft=0");
             string d = "convert(varchar(10),n.Date,120)";
             string sum = "sum(case when n.Vchtype={0} then s.{1} else 0 end)";
-            dt_aty = c.Run(DbName, "select n.KtypeID," + d + " as date,a.AtypeID as AtypeId,isnull(t.FullName,'') as FullName,sum(a.Total) as Total from DlyA a join DlyNdx n on n.Vchcode=a.Vchcode"
+            dt_aty = Run(DbName, c, "select n.KtypeID," + d + " as date,a.AtypeID as AtypeId,isnull(t.FullName,'') as FullName,sum(a.Total) as Total from DlyA a join DlyNdx n on n.Vchcode=a.Vchcode"
                 + " left join AType t on t.TypeID=a.AtypeID where 1=1{0} group by n.KtypeID," + d + ",a.AtypeID,t.FullName");
-            dt_num = c.Run(DbName, "select distinct a.AtypeID as AtypeId,isnull(t.FullName,'') as FullName from DlyA a join DlyNdx n on n.Vchcode=a.Vchcode left join AType t on t.TypeID=a.AtypeID where 1=1{0}");
-            return c.Run(DbName, "select n.KtypeID,isnull(k.FullName,'') as KtypeName," + d + " as BillDate,"
+            dt_num = Run(DbName, c, "select distinct a.AtypeID as AtypeId,isnull(t.FullName,'') as FullName from DlyA a join DlyNdx n on n.Vchcode=a.Vchcode left join AType t on t.TypeID=a.AtypeID where 1=1{0}");
+            return Run(DbName, c, "select n.KtypeID,isnull(k.FullName,'') as KtypeName," + d + " as BillDate,"
                 + string.Format(sum, 11, "Qty") + " as saleqty," + string.Format(sum, 11, "Total") + " as saletotal," + string.Format(sum, 45, "Qty") + " as saletuiqty,"
                 + string.Format(sum, 45, "Total") + " as saletuitotal," + string.Format(sum, 45, "Total") + " as SaleBackTotal," + string.Format(sum, 34, "Qty") + " as purchaseqty,"
                 + string.Format(sum, 34, "Total") + " as purchasetotal," + string.Format(sum, 34, "Total") + " as BuyTotal," + string.Format(sum, 6, "Qty") + " as purchasetuiqty,"

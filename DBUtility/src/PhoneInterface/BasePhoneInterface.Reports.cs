@@ -7,7 +7,7 @@ namespace DBUtility.PhoneInterface
 {
     /// <summary>
     /// 手机报表的公用部分：查询、条件拼接、排序、树形汇总
-    /// ERP 表按分销版（PType/BType/Employee/Stock/AType，BillIndex+SaleBill/BuyBill）读取；
+    /// ERP 表按分销版（PType/BType/Employee/Stock/AType，BillIndex+SaleBill/BuyBill）的列名写，执行前按版本换成该版本的基础表列名（EditionCols.Sql）；
     /// 服装版（EditionName 含 FZ）的单据在 DlyNdx/DlySale（账户 DlyA），库存的颜色尺码在 GoodsStockDetail。
     /// 调用方自行分页（第 1 页 18 行，以后每页 20 行），这里返回全部行。
     /// </summary>
@@ -19,19 +19,19 @@ namespace DBUtility.PhoneInterface
         protected bool IsFZ { get { return EditionName.ToUpper().Contains("FZ"); } }
 
         /// <summary>
-        /// 执行查询，参数成对给出：参数名, 值
+        /// 执行查询（基础表列名按版本换过），参数成对给出：参数名, 值
         /// </summary>
-        protected static DataTable Q(string DbName, string sql, params object[] nv)
+        protected DataTable Q(string DbName, string sql, params object[] nv)
         {
-            return Db(DbName).Query(sql, Pars(nv)).Tables[0];
+            return Db(DbName).Query(EditionCols.Sql(EditionName, sql), Pars(nv)).Tables[0];
         }
 
         /// <summary>
         /// 执行更新，参数成对给出：参数名, 值；返回影响行数
         /// </summary>
-        protected static int X(string DbName, string sql, params object[] nv)
+        protected int X(string DbName, string sql, params object[] nv)
         {
-            return Db(DbName).ExecuteSql(sql, Pars(nv));
+            return Db(DbName).ExecuteSql(EditionCols.Sql(EditionName, sql), Pars(nv));
         }
 
         /// <summary>
@@ -119,11 +119,14 @@ namespace DBUtility.PhoneInterface
                 return this;
             }
 
-            /// <summary>执行：sql 中 {0} 处放条件</summary>
-            public DataTable Run(string DbName, string sql)
-            {
-                return Q(DbName, string.Format(sql, W.ToString()), P.ToArray());
-            }
+        }
+
+        /// <summary>
+        /// 执行带条件 c 的查询：sql 中 {0} 处放条件
+        /// </summary>
+        protected DataTable Run(string DbName, Cond c, string sql)
+        {
+            return Q(DbName, string.Format(sql, c.W.ToString()), c.P.ToArray());
         }
 
         /// <summary>
@@ -131,7 +134,7 @@ namespace DBUtility.PhoneInterface
         /// 每行把事实子查询 fact 中编号以本行编号开头的行汇总。
         /// dim: 基础表（别名 d），cols: d 的输出列，keyCol: fact 中的编号列，aggs: 汇总列（别名 f），having: 汇总后条件
         /// </summary>
-        protected static DataTable TreeReport(string DbName, Cond c, string dim, string cols, string groupCols,
+        protected DataTable TreeReport(string DbName, Cond c, string dim, string cols, string groupCols,
             string fact, string keyCol, string aggs, string parid, bool linear, string having, string order)
         {
             string p = c.Par(None(parid) ? "00000" : parid.Trim());

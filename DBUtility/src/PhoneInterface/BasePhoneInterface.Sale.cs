@@ -23,7 +23,7 @@ namespace DBUtility.PhoneInterface
         /// <summary>
         /// 按基础资料树汇总销售：dim 为基础表，key 为 SaleFact 的编号列，parid 为上级
         /// </summary>
-        private static DataTable SaleTree(string DbName, string SortID, string dim, string prefix, string extraCols, string extraGroup,
+        private DataTable SaleTree(string DbName, string SortID, string dim, string prefix, string extraCols, string extraGroup,
             string key, string parid, bool linear, int NotZero, string BeginDate, string EndDate, string STypeID_, string KTypeID_,
             string PTypeID_, string ETypeID, string BTypeID_, string DTypeID_, bool buy = false)
         {
@@ -110,7 +110,7 @@ namespace DBUtility.PhoneInterface
         /// <summary>
         /// 销售/进货明细行
         /// </summary>
-        private static DataTable DetailRows(string DbName, FactBuilder fb, string sortid, string stypeid_, string BeginDate, string EndDate, string KTypeID_, string PTypeID_, string ETypeID, string BTypeID_, int NotZero, string DTypeID_)
+        private DataTable DetailRows(string DbName, FactBuilder fb, string sortid, string stypeid_, string BeginDate, string EndDate, string KTypeID_, string PTypeID_, string ETypeID, string BTypeID_, int NotZero, string DTypeID_)
         {
             Cond c = new Cond();
             string fact = fb(c, BeginDate, EndDate, stypeid_, KTypeID_, PTypeID_, ETypeID, BTypeID_, DTypeID_);
@@ -133,7 +133,7 @@ namespace DBUtility.PhoneInterface
         {
             Cond c = new Cond().Days("n.Date", BeginDate, EndDate).Tree("s.KtypeID", KTypeID_).Tree("s.PtypeID", PTypeID_)
                 .Tree("n.EtypeID", ETypeID).Tree("n.BtypeID", BTypeID_);
-            return c.Run(DbName, "select n.Number as BillCode,convert(varchar(10),n.Date,120) as date,case n.Vchtype when 11 then '销售出库单' else '销售退货单' end as BillName,"
+            return Run(DbName, c, "select n.Number as BillCode,convert(varchar(10),n.Date,120) as date,case n.Vchtype when 11 then '销售出库单' else '销售退货单' end as BillName,"
                 + "n.BtypeID as BJSTypeID_,isnull(b.UserCode,'') as BJSTypeCode,isnull(b.FullName,'') as BJSTypeName,isnull(b.UserCode,'') as busercode,isnull(b.FullName,'') as bfullname,"
                 + "n.EtypeID as EtypeID,isnull(e.UserCode,'') as EUserCode,isnull(e.FullName,'') as EFullname,s.KtypeID as STtypeId,isnull(k.UserCode,'') as STUserCode,isnull(k.FullName,'') as STFullName,"
                 + "s.PtypeID as PTypeID_,p.UserCode as PTypeCode,p.FullName as PTypeName,p.Standard as PStandard,p.Type as PType,p.Type,p.Area,p.Unit1 as Unit,p.Unit1 as unit1,"
@@ -162,7 +162,7 @@ namespace DBUtility.PhoneInterface
                 .Tree("n.KtypeID", KtypeID_).Tree("n.KtypeID2", KtypeID2_).Tree("n.StypeID", StypeID_);
             if (State == "0" || State == "1") c.Add("and n.Draft=" + (State == "0" ? "1" : "0"));
             if (!None(PtypeID_)) c.Add("and exists(select 1 from DlySale s where s.Vchcode=n.Vchcode and s.PtypeID like " + c.Par(PtypeID_.Trim()) + "+'%')");
-            return c.Run(DbName, "select n.Vchcode as vchcode,n.Vchtype as VCHTYPE,'同价调拨单' as vchname,n.Number as number,convert(varchar(10),n.Date,120) as date,"
+            return Run(DbName, c, "select n.Vchcode as vchcode,n.Vchtype as VCHTYPE,'同价调拨单' as vchname,n.Number as number,convert(varchar(10),n.Date,120) as date,"
                 + "n.EtypeID as etypeid,isnull(e.FullName,'') as efullname,n.KtypeID as ktypeid,isnull(k.FullName,'') as KTypeName,n.KtypeID2 as ktypeid2,isnull(k2.FullName,'') as KType2Name,"
                 + "n.StypeID as BcTypeId,isnull(st.FullName,'') as stypename,isnull(st.FullName,'') as STFullName,n.Summary,n.Comment as COMMENT,n.Total,"
                 + "(select isnull(sum(Qty),0) from DlySale s where s.Vchcode=n.Vchcode) as qty,'' as phname,"
@@ -190,7 +190,7 @@ namespace DBUtility.PhoneInterface
         {
             Cond c = new Cond().Days("i.BillDate", BeginDate, EndDate).Tree("i.Stypeid", STypeID_).Tree("s.KTypeID", KTypeID_)
                 .Tree("i.btypeid", BTypeID_).Tree("i.etypeid", ETypeID_).Tree("s.PtypeId", PTypeID_);
-            DataTable dt = c.Run(DbName, "select p.TypeID as PTypeID,p.UserCode as PUserCode,p.FullName as PFullName,p.sonnum as SonNum,p.Unit1 as Unit,"
+            DataTable dt = Run(DbName, c, "select p.TypeID as PTypeID,p.UserCode as PUserCode,p.FullName as PFullName,p.sonnum as SonNum,p.Unit1 as Unit,"
                 + "sum(s.Qty) as OrderQty,sum(isnull(s.CompleteQTY,0)) as OrderToQty,sum(s.TaxTotal) as OrderTotal,"
                 + "case when sum(s.Qty)=0 then 0 else sum(isnull(s.CompleteQTY,0))*100/sum(s.Qty) end as CompleteRate,"
                 + "(select isnull(sum(Qty),0) from GoodsStocks g where g.PTypeID=p.TypeID) as StockQty,(select isnull(sum(Total),0) from GoodsStocks g where g.PTypeID=p.TypeID) as StockTotal"
@@ -222,7 +222,7 @@ namespace DBUtility.PhoneInterface
         /// <summary>
         /// 销售排行：from/to 为日期区间，按 Cmode（1 按金额，否则按数量）取前 10 名
         /// </summary>
-        private static DataTable SaleTop(string DbName, string from, string to, string STypeID_, string ETypeID_, string Cmode, string maxName)
+        private DataTable SaleTop(string DbName, string from, string to, string STypeID_, string ETypeID_, string Cmode, string maxName)
         {
             Cond c = new Cond();
             string fact = SaleFact(c, from, to, STypeID_, "", "", ETypeID_, "", "");

@@ -140,7 +140,7 @@ namespace DBUtility.PhoneInterface
         public DataTable GetStockCargoReport(string DbName, string KTypeID_, string LoginID, string CargoID)
         {
             Cond c = new Cond().Tree("g.KTypeID", KTypeID_).Eq("g.CargoID", CargoID);
-            return c.Run(DbName, "select g.CargoID,isnull(ca.FullName,'') as CargoName,d.TypeID as PTypeID_,d.UserCode as PTypeCode,d.FullName as PTypeName,"
+            return Run(DbName, c, "select g.CargoID,isnull(ca.FullName,'') as CargoName,d.TypeID as PTypeID_,d.UserCode as PTypeCode,d.FullName as PTypeName,"
                 + "d.Standard,d.Type,d.Area,d.Unit1 as Unit,'' as PerMitNo,'' as Vendor,sum(g.Qty) as Qty,"
                 + "case when isnull(d.UnitRate1,0)>1 then sum(g.Qty)/d.UnitRate1 else 0 end as UQty,sum(g.Total) as Total"
                 + " from GoodsStocks g join PType d on d.TypeID=g.PTypeID left join Cargo ca on ca.CargoID=g.CargoID where 1=1{0}"
@@ -192,7 +192,7 @@ namespace DBUtility.PhoneInterface
             isRestrict = "0";
             Cond c = new Cond().Days("i.BillDate", BeginDate, EndDate).Tree("x.PtypeId", PTypeID_).Tree("i.btypeid", BTypeID_)
                 .Tree("i.etypeid", ETypeID_).Tree("x.KTypeID", KTypeID_).Tree("i.Stypeid", STypeID_);
-            return c.Run(DbName, "select i.BillNumberId,convert(varchar(10),i.BillDate,120) as BillDate,i.BillCode,i.BillType as billtype," + BillNameCase + " as BillName,"
+            return Run(DbName, c, "select i.BillNumberId,convert(varchar(10),i.BillDate,120) as BillDate,i.BillCode,i.BillType as billtype," + BillNameCase + " as BillName,"
                 + "x.rqty,x.cqty,x.CostPrice,i.Comment as comment,p.TypeID as ptypeid,p.UserCode as puserCode,p.FullName as pfullname,p.Standard as PStandard,p.Type as PType,"
                 + "i.Stypeid as stypeid,isnull(st.UserCode,'') as susercode,isnull(st.FullName,'') as sfullname,'' as BeforeData"
                 + " from (select BillNumberId,PtypeId,KTypeID,0 as rqty,Qty as cqty,costprice as CostPrice from SaleBill"
@@ -207,9 +207,9 @@ namespace DBUtility.PhoneInterface
         public DataTable GetStockARTotalReport(string DbName, string stypeid, string KTypeID_, string Loginid)
         {
             Cond c = new Cond().Tree("KTypeID", KTypeID_);
-            return c.Run(DbName, "select (select isnull(sum(Qty),0) from GoodsStocks where 1=1{0}) as Qty,(select isnull(sum(Total),0) from GoodsStocks where 1=1{0}) as Total,"
+            return Run(DbName, c, "select (select isnull(sum(Qty),0) from GoodsStocks where 1=1{0}) as Qty,(select isnull(sum(Total),0) from GoodsStocks where 1=1{0}) as Total,"
                 + "(select isnull(sum(ARTotal),0) from BType_ArApTotal) as ARTotal,(select isnull(sum(APTotal),0) from BType_ArApTotal) as APTotal,"
-                + "(select isnull(sum(total),0) from AType where sonnum=0 and (TypeID like '0000100001%' or TypeID like '0000100002%')) as AccountTotal");
+                + "(select isnull(sum(a.total),0) from AType a where a.sonnum=0 and (a.TypeID like '0000100001%' or a.TypeID like '0000100002%')) as AccountTotal");
         }
 
         /// <summary>
@@ -242,7 +242,7 @@ namespace DBUtility.PhoneInterface
         public DataTable GetGoodsNumber(string DbName, string KTypeid, string PTypeid)
         {
             Cond c = new Cond().Tree("g.KTypeID", KTypeid).Eq("g.PTypeID", PTypeid);
-            return c.Run(DbName, "select g.KTypeID as KTypeID_,k.UserCode as KUserCode,k.FullName as SFullName,g.PTypeID as PTypeID_,p.UserCode as PUserCode,p.FullName as PFullName,"
+            return Run(DbName, c, "select g.KTypeID as KTypeID_,k.UserCode as KUserCode,k.FullName as SFullName,g.PTypeID as PTypeID_,p.UserCode as PUserCode,p.FullName as PFullName,"
                 + "g.JobNumber as GoodsNumber,convert(varchar(10),g.OutFactoryDate,120) as ProduceDate,'' as ValidDate,g.GoodsOrder,g.Qty,g.Price as CostPrice,g.GoodsOrder as stockuniqueid"
                 + " from GoodsStocks g join PType p on p.TypeID=g.PTypeID join Stock k on k.TypeID=g.KTypeID where g.Qty<>0{0} order by g.JobNumber,g.GoodsOrder");
         }
@@ -261,7 +261,7 @@ namespace DBUtility.PhoneInterface
         public DataTable GetListTrack(string DbName, string KTypeid, string PTypeid, string JobNumber, string BeginDate, string EndDate, string LoginId)
         {
             Cond c = new Cond().Tree("x.KTypeID", KTypeid).Eq("x.PtypeId", PTypeid).Eq("x.jobnumber", JobNumber).Days("i.BillDate", BeginDate, EndDate);
-            return c.Run(DbName, "select i.BillNumberId as billid,i.BillCode as billcode,convert(varchar(10),i.BillDate,120) as billdate,i.BillType as billtype," + BillNameCase + " as BILLNAME,"
+            return Run(DbName, c, "select i.BillNumberId as billid,i.BillCode as billcode,convert(varchar(10),i.BillDate,120) as billdate,i.BillType as billtype," + BillNameCase + " as BILLNAME,"
                 + "i.btypeid,isnull(b.FullName,'') as btypeName,x.KTypeID as ktypeid,isnull(k.UserCode,'') as susercode,isnull(k.FullName,'') as sfullname,"
                 + "x.PtypeId as ptypeid,p.UserCode as pusercode,p.FullName as pfullname,x.jobnumber,convert(varchar(10),x.OutFactoryDate,120) as outfactorydate,x.ValidDate as validityperiod,x.Qty as qty"
                 + " from (select BillNumberId,PtypeId,KTypeID,jobnumber,OutFactoryDate,ValidDate,-Qty as Qty from SaleBill union all select BillNumberId,PtypeId,KTypeID,jobnumber,OutFactoryDate,ValidDate,Qty from BuyBill) x"

@@ -14,7 +14,7 @@ namespace DBUtility.PhoneInterface
         {
             Cond c = new Cond().Has("v.VipCardCode", VipCardCode).Has("v.VipCardName", VipCardName).Has("v.VipCardPhone", VipCardPhone)
                 .Days("v.CardActivateDate", BeginDate, EndDate).Tree("v.STypeID", STypeID_).Eq("v.CardTypeID", CardType).Eq("v.CardState", CardZT);
-            return c.Run(DbName, "select v.VipCardID as CardID,v.VipCardCode,v.VipCardName as FullName,v.VipCardPhone,convert(varchar(10),v.Birthday,120) as Birthday,"
+            return Run(DbName, c, "select v.VipCardID as CardID,v.VipCardCode,v.VipCardName as FullName,v.VipCardPhone,convert(varchar(10),v.Birthday,120) as Birthday,"
                 + "convert(varchar(10),v.CardActivateDate,120) as CardActivateDate,v.CardState,case v.CardState when '0' then '正常' when '1' then '挂失' when '2' then '停用' else '' end as CardStateName,"
                 + "isnull(t.FullName,'') as TypeName,isnull(t.Discount,1) as Discount,'' as Graph,v.STypeID as STypeID_,isnull(st.FullName,'') as STypeName,isnull(st.FullName,'') as BName,"
                 + "v.BeginCent,v.BeginMoney,v.SaveMoney,v.LjJf,v.LjTotal,v.UndoIntegral,v.Deleted,v.Comment,case when isnull(v.SaveMoney,0)>0 then 1 else 0 end as IFZhuzhi"
@@ -46,7 +46,7 @@ namespace DBUtility.PhoneInterface
         public DataTable GetVipCardRecharge(string DbName, string VipCardCode, string LoginId, string StratDate, string EndDate)
         {
             Cond c = new Cond().Eq("v.VipCardCode", VipCardCode).Days("i.BillDate", StratDate, EndDate);
-            return c.Run(DbName, "select v.VipCardCode as cardno,isnull(t.FullName,'') as cardType,convert(varchar(19),i.BillDate,120) as billdate,isnull(i.vipCZMoney,0) as cztotal,"
+            return Run(DbName, c, "select v.VipCardCode as cardno,isnull(t.FullName,'') as cardType,convert(varchar(19),i.BillDate,120) as billdate,isnull(i.vipCZMoney,0) as cztotal,"
                 + "isnull(i.totalmoney,0) as total,i.Comment as comment from BillIndex i join nVipCardSign v on v.VipCardID=i.VipCardID left join nVipCardType t on t.TypeID=v.CardTypeID"
                 + " where i.BillType=4 and i.draft=0{0} order by i.BillDate desc");
         }
@@ -58,7 +58,7 @@ namespace DBUtility.PhoneInterface
         {
             Cond c = new Cond().Has("v.VipCardCode", VipCardCode).Days("i.BillDate", StratDate, EndDate).Eq("v.CardTypeID", CardType)
                 .Has("v.VipCardName", VipCardName).Has("v.VipCardPhone", VipCardPhone);
-            return c.Run(DbName, "select i.BillNumberId as BillID,i.BillCode as billCode,convert(varchar(19),i.BillDate,120) as billDate,i.BillType,i.BillType as vchtype," + BillNameCase + " as billName,"
+            return Run(DbName, c, "select i.BillNumberId as BillID,i.BillCode as billCode,convert(varchar(19),i.BillDate,120) as billDate,i.BillType,i.BillType as vchtype," + BillNameCase + " as billName,"
                 + "v.VipCardCode as cardno,v.VipCardName,v.CardTypeID as cardType,isnull(t.FullName,'') as CardTypename,isnull(i.totalqty,0) as qty,isnull(i.totalmoney,0) as total,"
                 + "isnull(i.totalmoney,0) as SumTotal,isnull(i.vipCZMoney,0) as CZTotal,i.Comment as comment"
                 + " from BillIndex i join nVipCardSign v on v.VipCardID=i.VipCardID left join nVipCardType t on t.TypeID=v.CardTypeID"
@@ -73,7 +73,7 @@ namespace DBUtility.PhoneInterface
             Cond c = new Cond().Tree("v.STypeID", STypeID_);
             string md = "substring(convert(varchar(10),v.Birthday,120),6,5)";
             c.Add("and " + md + ">=substring(" + c.Par(BeginDate ?? "") + ",6,5) and " + md + "<=substring(" + c.Par(EndDate ?? "") + ",6,5)");
-            return c.Run(DbName, "select v.VipCardCode,v.VipCardName,v.VipCardPhone,convert(varchar(10),v.Birthday,120) as Birthday,convert(varchar(10),v.CardActivateDate,120) as CardActivateDate,"
+            return Run(DbName, c, "select v.VipCardCode,v.VipCardName,v.VipCardPhone,convert(varchar(10),v.Birthday,120) as Birthday,convert(varchar(10),v.CardActivateDate,120) as CardActivateDate,"
                 + "v.CardState,isnull(t.FullName,'') as CardType,v.CardholderAddress,v.CardholderID,v.CardholderOrganization,isnull(v.SaveMoney,0) as CZTotal,isnull(v.LjTotal,0) as SumTotal"
                 + " from nVipCardSign v left join nVipCardType t on t.TypeID=v.CardTypeID where isnull(v.Deleted,0)=0 and v.Birthday is not null{0} order by " + md);
         }

@@ -60,11 +60,11 @@ namespace DBUtility.WEBEditionName
     {
         #region 版本族的 ERP 基础表列
         /// <summary>
-        /// 辉煌二代（HHII/普及版）的基础表列带表前缀（BTypeID、EFullName…），同 006 Belrator_PtypeAgreementMain.GetHttpBillindex
+        /// 辉煌二代（HH366/HHII/普及版，见 EditionCols.Family）的基础表列带表前缀（BTypeID、EFullName…），同 006 Belrator_PtypeAgreementMain.GetHttpBillindex
         /// </summary>
         private bool IsHHII
         {
-            get { string e = EditionName.ToUpper(); return e.StartsWith("HHII") || e.StartsWith("HHPUJI"); }
+            get { return EditionCols.Family(EditionName) == "HHII"; }
         }
 
         /// <summary>
