@@ -48,7 +48,7 @@ namespace Tests.Site
         /// <summary>
         /// The ERP tables of the test account set, wide enough for the reports: goods, customers/suppliers, employees,
         /// stores, accounts; today's bills (two sales, a sale return, a draft sale, a purchase, a fee), stock and serials.
-        /// Goods and customers carry both the common column names and the HHII ones (PTypeID/pFullName, BTypeID/BFullName).
+        /// The base tables carry both the common column names and the HHII ones (PTypeID/pFullName, BTypeID/BFullName, ETypeID, KTypeID, ATypeID, DTypeID...).
         /// </summary>
         internal static void SaleTables()
         {
@@ -56,8 +56,8 @@ namespace Tests.Site
             {
                 if (Convert.ToInt32(Db.GetFirstCell("select count(*) from sysobjects where name='SaleBill'")) != 0) return;
                 const string baseCols = "TypeID varchar(50), ParID varchar(50) default '00000', Leveal int default 1, sonnum int default 0, soncount int default 0, UserCode varchar(50), FullName nvarchar(100), NamePy varchar(50) default '', Standard nvarchar(50) default '', Type nvarchar(50) default '', Unit1 nvarchar(20) default '', Unit2 nvarchar(20) default '', Entrycode varchar(50) default '', Preprice4 decimal(18,4) default 0, UnitRate1 decimal(18,4) default 1, Area nvarchar(50) default '', TelAndAddress nvarchar(100) default '', Person nvarchar(50) default '', Comment nvarchar(100) default '', deleted int default 0";
-                foreach (string t in new[] { "Employee", "Stock", "AType", "Department", "SType" })
-                    Exec("create table " + t + " (" + baseCols + ")");
+                foreach (string[] t in new[] { new[] { "Employee", "E" }, new[] { "Stock", "K" }, new[] { "AType", "A" }, new[] { "Department", "D" }, new[] { "SType", "" } })
+                    Exec("create table " + t[0] + " (" + baseCols + (t[1] == "" ? "" : string.Format(", {0}TypeID varchar(50), {0}UserCode varchar(50), {0}FullName nvarchar(100), {0}sonnum int default 0", t[1])) + ")");
                 Exec("create table PType (" + baseCols + ", PTypeID varchar(50), pFullName nvarchar(100), pUserCode varchar(50), psonnum int default 0, pnamepy varchar(50) default '', BarCode varchar(50) default '', pComment nvarchar(100) default '')",
                     "create table BType (" + baseCols + ", BTypeID varchar(50), BFullName nvarchar(100), BUserCode varchar(50), Bsonnum int default 0, Telandaddress2 nvarchar(10) default '', MoPhone varchar(50) default '')",
                     "create table BillIndex (BillNumberId int, BillDate datetime, BillCode varchar(50), BillType int, btypeid varchar(50) default '', etypeid varchar(50) default '', ktypeid varchar(50) default '', ktypeid2 varchar(50) default '', DTypeId varchar(50) default '', Stypeid varchar(50) default '', atypeid varchar(50) default '', checke varchar(50) default '', VipCardID varchar(50) default '', checkTime datetime, IfAudit int default 0, Assessor varchar(50) default '', Audit_explain nvarchar(100) default '', draft int default 0, RedWord int default 0, Comment nvarchar(100) default '', explain nvarchar(100) default '', totalmoney decimal(18,4) default 0, totalqty decimal(18,4) default 0, preferencemoney decimal(18,4) default 0, CompleteTotal decimal(18,4) default 0)",
@@ -70,9 +70,9 @@ namespace Tests.Site
                     "insert into PType (TypeID, UserCode, FullName, PTypeID, pUserCode, pFullName) values ('00002', 'P02', N'方便面', '00002', 'P02', N'方便面')",
                     "insert into BType (TypeID, UserCode, FullName, BTypeID, BUserCode, BFullName) values ('00001', 'C01', N'客户一', '00001', 'C01', N'客户一')",
                     "insert into BType (TypeID, UserCode, FullName, BTypeID, BUserCode, BFullName) values ('00002', 'S01', N'供应商一', '00002', 'S01', N'供应商一')",
-                    "insert into Employee (TypeID, UserCode, FullName) values ('00001', 'E01', N'张三')",
-                    "insert into Stock (TypeID, UserCode, FullName) values ('00001', 'K01', N'总仓')",
-                    "insert into AType (TypeID, UserCode, FullName) values ('00001', 'A01', N'差旅费')",
+                    "insert into Employee (TypeID, UserCode, FullName, ETypeID, EUserCode, EFullName) values ('00001', 'E01', N'张三', '00001', 'E01', N'张三')",
+                    "insert into Stock (TypeID, UserCode, FullName, KTypeID, KUserCode, KFullName) values ('00001', 'K01', N'总仓', '00001', 'K01', N'总仓')",
+                    "insert into AType (TypeID, UserCode, FullName, ATypeID, AUserCode, AFullName) values ('00001', 'A01', N'差旅费', '00001', 'A01', N'差旅费')",
                     "insert into GoodsStocks values ('00001', '00001', 50, 100)",
                     "insert into GoodsStocks values ('00002', '00001', 20, 60)",
                     "insert into SerialNumberStock (KtypeID, PtypeID, Serial, InKtypeTime) values ('00001', '00001', 'SN001', '" + Today + "')");

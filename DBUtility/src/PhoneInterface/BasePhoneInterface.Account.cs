@@ -24,7 +24,7 @@ namespace DBUtility.PhoneInterface
         public DataTable GetATypeTotalReport(string DbName, string SortID, string STypeID_, string ATypeID_, string ANum, string UserID, int HasDraft)
         {
             Cond c = new Cond();
-            return TreeReport(DbName, c, "AType", "d.TypeID as ATypeID_,d.ParID,d.sonnum as Sonnum,d.UserCode,d.FullName as ATypeName",
+            return TreeReport(DbName, c, "AType", "d.TypeID as ATypeID_,d.ParID,d.sonnum as Sonnum,d.UserCode as UserCode,d.FullName as ATypeName",
                 "d.TypeID,d.ParID,d.sonnum,d.UserCode,d.FullName", "select a.TypeID as ATypeID,a.total as Total from AType a where a.sonnum=0", "ATypeID",
                 "isnull(sum(f.Total),0) as Total", ATypeID_, false, "", Sort(SortID, "d.UserCode", "d.FullName", "isnull(sum(f.Total),0) desc"));
         }
@@ -43,7 +43,7 @@ namespace DBUtility.PhoneInterface
         /// </summary>
         public DataTable GetATypeTotalDetailList(string DbName, string BeginDate, string EndDate, string STypeID_, string ATypeID_, string UserID, out DataTable dt1, int HasDraft)
         {
-            dt1 = Q(DbName, "select isnull((select sum(a.total00) from AType a where a.sonnum=0 and a.TypeID like @a+'%'),0)"
+            dt1 = Q(DbName, "select isnull((select sum(t.total00) from AType t where t.sonnum=0 and t.TypeID like @a+'%'),0)"
                 + "+isnull((select sum(f.Total) from (" + PayFact(HasDraft) + ") f where f.AtypeID like @a+'%' and convert(varchar(10),f.BillDate,120)<@b),0) as Total",
                 "@a", ATypeID_ ?? "", "@b", BeginDate ?? "");
             Cond c = new Cond().Tree("f.AtypeID", ATypeID_).Days("f.BillDate", BeginDate, EndDate).Tree("f.Stypeid", STypeID_);
@@ -62,7 +62,7 @@ namespace DBUtility.PhoneInterface
         {
             Cond c = new Cond().Days("f.BillDate", StartTime, EndTime).Tree("f.etypeid", Etypeid_).Tree("f.Stypeid", STypeid);
             string fact = "select f.AtypeID,f.Total from (" + PayFact(HasDraft) + ") f where 1=1" + c.W;
-            return TreeReport(DbName, c, "AType", "d.TypeID as ATypeID_,d.ParID as ParID_,d.sonnum as Sonnum,d.UserCode,d.FullName as ATypeName",
+            return TreeReport(DbName, c, "AType", "d.TypeID as ATypeID_,d.ParID as ParID_,d.sonnum as Sonnum,d.UserCode as UserCode,d.FullName as ATypeName",
                 "d.TypeID,d.ParID,d.sonnum,d.UserCode,d.FullName", fact, "AtypeID", "isnull(sum(f.Total),0) as Total", ATypeID_, false,
                 NotZero == 1 ? "isnull(sum(f.Total),0)<>0" : "", " order by d.UserCode");
         }

@@ -115,7 +115,7 @@ namespace DBUtility.PhoneInterface
                 string v = c.Par(Condition.Trim());
                 c.Tree("p.TypeID", ParID).Add("and p.sonnum=0 and (p.UserCode like '%'+" + v + "+'%' or p.FullName like '%'+" + v + "+'%' or p.PyCode like '%'+" + v + "+'%' or p.Entrycode like '%'+" + v + "+'%')");
             }
-            return Run(DbName, c, "select p.TypeID as typeid,p.ParID as parid,p.sonnum,p.UserCode as usercode,p.FullName as fullname,p.Standard,p.Type,p.Area,p.PyCode as pnamepy,"
+            return Run(DbName, c, "select p.TypeID as typeid,p.ParID as parid,p.sonnum as sonnum,p.UserCode as usercode,p.FullName as fullname,p.Standard,p.Type,p.Area,p.PyCode as pnamepy,"
                 + "p.Entrycode as BarCode,p.Unit1,p.Comment as comment from PType p where p.deleted<>'1' and p.TypeID<>'00000'{0} order by p.UserCode");
         }
 
@@ -154,7 +154,7 @@ namespace DBUtility.PhoneInterface
         public DataTable GetDaySaleList(string LoginID, string DbName, string STypeID_, string KTypeID_, string BillDate, string DataType, string CountNub, ref string SumQty, ref string SumTotal)
         {
             Cond c = DayCond(LoginID, STypeID_, KTypeID_, BillDate).Eq("h.BillType", string.IsNullOrEmpty(DataType) || DataType.Trim() == "" ? "Sale" : DataType);
-            DataTable dt = Run(DbName, c, "select l.PTypeID_ as TypeID_,p.UserCode as PTypeCode,p.FullName,p.Standard as standard,p.Type as type,p.Area,"
+            DataTable dt = Run(DbName, c, "select l.PTypeID_ as TypeID_,p.UserCode as PTypeCode,p.FullName as FullName,p.Standard as standard,p.Type as type,p.Area,"
                 + "cast(sum(l.BillQTY*l.UintRate) as int) as Qty,case when sum(l.BillQTY*l.UintRate)=0 then 0 else sum(l.BillTotal)/sum(l.BillQTY*l.UintRate) end as Price,sum(l.BillTotal) as Total,"
                 + "p.Unit1 as UnitName,p.Unit2 as UnitName1,'' as UnitName2,case when isnull(p.UnitRate1,0)>1 then p.UnitRate1 end as rate1,cast(null as decimal(24,10)) as rate2"
                 + " from Belrator_Billindex h join Belrator_Billindex_List l on l.BillNumberID=h.BillNumberID join PType p on p.TypeID=l.PTypeID_ where 1=1{0}"

@@ -226,7 +226,7 @@ namespace DBUtility.PhoneInterface
         {
             Cond c = new Cond();
             string fact = SaleFact(c, from, to, STypeID_, "", "", ETypeID_, "", "");
-            DataTable dt = Q(DbName, "select top 10 p.TypeID as PTYPEID,p.UserCode,p.FullName as pfullname,p.Comment,sum(f.Qty) as QTY,sum(f.Total) as TOTAL,"
+            DataTable dt = Q(DbName, "select top 10 p.TypeID as PTYPEID,p.UserCode as UserCode,p.FullName as pfullname,p.Comment as Comment,sum(f.Qty) as QTY,sum(f.Total) as TOTAL,"
                 + "sum(f.Total) as sum_taxtotal,sum(f.Qty) as Qtyfact,sum(f.Total) as TotalFact from (" + fact + ") f join PType p on p.TypeID=f.PTypeID"
                 + " group by p.TypeID,p.UserCode,p.FullName,p.Comment order by " + (Cmode == "1" ? "sum(f.Total) desc" : "sum(f.Qty) desc"), c.P.ToArray());
             dt.Columns.Add(maxName);

@@ -178,7 +178,7 @@ namespace DBUtility.PhoneInterface
             object[] ps = c.P.ToArray();
             dtnum = Q(DbName, "select d.TypeID as PTypeID_,k.TypeID as KTypeID_,k.FullName as KTypeName" + cd + ",sum(f.Qty) as Qty,sum(f.Total) as Total"
                 + from.Replace(" where d.deleted", " join Stock k on k.TypeID=f.KTypeID where d.deleted") + " group by d.TypeID,k.TypeID,k.FullName,k.UserCode" + gd + " order by k.UserCode", ps);
-            ktypeid = Q(DbName, "select distinct k.TypeID as KTypeID_,k.FullName as KTypeName,k.UserCode"
+            ktypeid = Q(DbName, "select distinct k.TypeID as KTypeID_,k.FullName as KTypeName,k.UserCode as UserCode"
                 + from.Replace(" where d.deleted", " join Stock k on k.TypeID=f.KTypeID where d.deleted") + " order by k.UserCode", ps);
             return Q(DbName, "select d.TypeID as PTypeID_,d.sonnum as Sonnum,d.UserCode as PTypeCode,d.FullName as PTypeName" + cd
                 + ",sum(f.Qty) as Qty,sum(f.Total) as Total" + from + " group by d.TypeID,d.sonnum,d.UserCode,d.FullName" + gd + " order by d.UserCode", ps);
