@@ -8,12 +8,12 @@ namespace LanvaTro
     /// 数据访问类:Belrator_SignCount(考勤：每人每天一行，Time 为 yyyy-MM-dd，obligate 为当天签到次数)
     /// 按日明细取自 Belrator_Signing(Time 为 yyyy-MM-dd HH:mm:ss)
     /// </summary>
-    public class Belrator_SignCount
+    public class Belrator_SignCount : NubTableDal<Model.Belrator_SignCount>
     {
-        private const string Table = "Belrator_SignCount";
         private static readonly string[] Columns = { "EmployeeID", "EmployeeName", "DepartmentID", "DepartmentName", "Time", "BtypeId", "CountNum", "Comment", "obligate", "obligate1", "obligate2", "obligate3", "obligate4", "obligate5", "obligate6" };
 
         public Belrator_SignCount()
+            : base("Belrator_SignCount", Columns)
         { }
 
         /// <summary>
@@ -54,13 +54,6 @@ namespace LanvaTro
                 new SqlParameter("@loginid", loginid ?? ""), new SqlParameter("@begindate", begindate ?? ""), new SqlParameter("@enddate", enddate ?? ""));
         }
 
-        /// <summary>
-        /// 获取当前服务器的考勤记录的最大ID值
-        /// </summary>
-        public int GetMaxId()
-        {
-            return Convert.ToInt32(DbHelperSQL.Query("select isnull(max(Nub),0) from Belrator_SignCount").Tables[0].Rows[0][0]);
-        }
 
         /// <summary>
         /// 考勤参数-(指定月份的异常签到)：首次签到晚于迟到时间(Belrator_Sysdata 的 LastTime)的日子
@@ -107,79 +100,5 @@ namespace LanvaTro
             return DbHelperSQL.Query(" select COUNT(*) QianCount from Belrator_Signing where EmployeeID=@employeeid and SUBSTRING(Time,1,10)>=@starttime and SUBSTRING(Time,1,10)<=@endtime " + where,
                 new SqlParameter("@employeeid", employeeid ?? ""), new SqlParameter("@starttime", starttime ?? ""), new SqlParameter("@endtime", endtime ?? ""), new SqlParameter("@zt", zt ?? "")).Tables[0];
         }
-
-        #region  BasicMethod
-        /// <summary>
-        /// 是否存在该记录
-        /// </summary>
-        public bool Exists(int Nub)
-        {
-            return TableDal.Exists(Table, "Nub=@Nub", new SqlParameter("@Nub", Nub));
-        }
-
-        /// <summary>
-        /// 增加一条数据，返回新的Nub
-        /// </summary>
-        public int Add(Model.Belrator_SignCount model)
-        {
-            return TableDal.Add(Table, model, Columns, true);
-        }
-
-        /// <summary>
-        /// 更新一条数据
-        /// </summary>
-        public bool Update(Model.Belrator_SignCount model)
-        {
-            return TableDal.Update(Table, model, Columns, "Nub");
-        }
-
-        /// <summary>
-        /// 删除一条数据
-        /// </summary>
-        public bool Delete(int Nub)
-        {
-            return DbHelperSQL.ExecuteSql("delete from Belrator_SignCount where Nub=@Nub", new SqlParameter("@Nub", Nub)) > 0;
-        }
-
-        /// <summary>
-        /// 批量删除数据(Nub以逗号分隔)
-        /// </summary>
-        public bool DeleteList(string Nublist)
-        {
-            return TableDal.DeleteList(Table, "Nub", Nublist);
-        }
-
-        /// <summary>
-        /// 得到一个对象实体
-        /// </summary>
-        public Model.Belrator_SignCount GetModel(int Nub)
-        {
-            return TableDal.GetModel<Model.Belrator_SignCount>(Table, "Nub=@Nub", new SqlParameter("@Nub", Nub));
-        }
-
-        /// <summary>
-        /// 获得数据列表
-        /// </summary>
-        public DataSet GetList(string strWhere)
-        {
-            return TableDal.GetList(Table, 0, strWhere, "");
-        }
-
-        /// <summary>
-        /// 获取记录总数
-        /// </summary>
-        public int GetRecordCount(string strWhere)
-        {
-            return TableDal.GetRecordCount(Table, strWhere);
-        }
-
-        /// <summary>
-        /// 分页获取数据列表
-        /// </summary>
-        public DataSet GetListByPage(string strWhere, string orderby, int startIndex, int endIndex)
-        {
-            return TableDal.GetListByPage(Table, "Nub", strWhere, orderby, startIndex, endIndex);
-        }
-        #endregion  BasicMethod
     }
 }

@@ -7,12 +7,12 @@ namespace LanvaTro
     /// <summary>
     /// 数据访问类:Belrator_Signing(签到记录；Time、EndTime 为 yyyy-MM-dd HH:mm:ss 文本)
     /// </summary>
-    public class Belrator_Signing
+    public class Belrator_Signing : NubTableDal<Model.Belrator_Signing>
     {
-        private const string Table = "Belrator_Signing";
         private static readonly string[] Columns = { "EmployeeID", "EmployeeName", "DepartmentID", "DepartmentName", "BtypeID", "Time", "EndTime", "longitude", "latitude", "Address", "Accuracy", "SignTimeCount", "Comment", "obligate", "obligate1", "obligate2", "obligate3", "obligate4", "obligate5", "obligate6", "QianType", "OnLineType", "Mileage", "DayMileage", "BetweenTime", "LoadTime", "LodeID" };
 
         public Belrator_Signing()
+            : base("Belrator_Signing", Columns)
         { }
 
         /// <summary>
@@ -36,13 +36,6 @@ namespace LanvaTro
         }
 
         #region  BasicMethod
-        /// <summary>
-        /// 得到最大ID
-        /// </summary>
-        public int GetMaxId()
-        {
-            return Convert.ToInt32(DbHelperSQL.Query("select isnull(max(Nub),0) from Belrator_Signing").Tables[0].Rows[0][0]);
-        }
 
         /// <summary>
         /// 某客户在日期段内(含首尾两日)的签到记录
@@ -94,77 +87,6 @@ namespace LanvaTro
                 new SqlParameter("@starttime", starttime ?? ""), new SqlParameter("@endtime", endtime ?? ""), new SqlParameter("@time", time ?? ""));
         }
 
-        /// <summary>
-        /// 是否存在该记录
-        /// </summary>
-        public bool Exists(int Nub)
-        {
-            return TableDal.Exists(Table, "Nub=@Nub", new SqlParameter("@Nub", Nub));
-        }
-
-        /// <summary>
-        /// 增加一条数据，返回新的Nub
-        /// </summary>
-        public int Add(Model.Belrator_Signing model)
-        {
-            return TableDal.Add(Table, model, Columns, true);
-        }
-
-        /// <summary>
-        /// 更新一条数据
-        /// </summary>
-        public bool Update(Model.Belrator_Signing model)
-        {
-            return TableDal.Update(Table, model, Columns, "Nub");
-        }
-
-        /// <summary>
-        /// 删除一条数据
-        /// </summary>
-        public bool Delete(int Nub)
-        {
-            return DbHelperSQL.ExecuteSql("delete from Belrator_Signing where Nub=@Nub", new SqlParameter("@Nub", Nub)) > 0;
-        }
-
-        /// <summary>
-        /// 批量删除数据(Nub以逗号分隔)
-        /// </summary>
-        public bool DeleteList(string Nublist)
-        {
-            return TableDal.DeleteList(Table, "Nub", Nublist);
-        }
-
-        /// <summary>
-        /// 得到一个对象实体
-        /// </summary>
-        public Model.Belrator_Signing GetModel(int Nub)
-        {
-            return TableDal.GetModel<Model.Belrator_Signing>(Table, "Nub=@Nub", new SqlParameter("@Nub", Nub));
-        }
-
-        /// <summary>
-        /// 获得数据列表
-        /// </summary>
-        public DataSet GetList(string strWhere)
-        {
-            return TableDal.GetList(Table, 0, strWhere, "");
-        }
-
-        /// <summary>
-        /// 获取记录总数
-        /// </summary>
-        public int GetRecordCount(string strWhere)
-        {
-            return TableDal.GetRecordCount(Table, strWhere);
-        }
-
-        /// <summary>
-        /// 分页获取数据列表
-        /// </summary>
-        public DataSet GetListByPage(string strWhere, string orderby, int startIndex, int endIndex)
-        {
-            return TableDal.GetListByPage(Table, "Nub", strWhere, orderby, startIndex, endIndex);
-        }
         #endregion  BasicMethod
     }
 }

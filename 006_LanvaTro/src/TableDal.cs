@@ -173,4 +173,101 @@ namespace LanvaTro
             return property == null ? null : property.GetValue(model, null);
         }
     }
+
+    /// <summary>
+    /// 以自增列 Nub 为主键的单表的基本方法（Belrator_Signing、Belrator_SignCount 共用）
+    /// </summary>
+    public class NubTableDal<TModel> where TModel : new()
+    {
+        private readonly string Table;
+        private readonly string[] Columns;
+
+        protected NubTableDal(string table, string[] columns)
+        {
+            Table = table;
+            Columns = columns;
+        }
+
+        #region  BasicMethod
+        /// <summary>
+        /// 得到最大ID
+        /// </summary>
+        public int GetMaxId()
+        {
+            return Convert.ToInt32(DbHelperSQL.Query("select isnull(max(Nub),0) from " + Table).Tables[0].Rows[0][0]);
+        }
+
+        /// <summary>
+        /// 是否存在该记录
+        /// </summary>
+        public bool Exists(int Nub)
+        {
+            return TableDal.Exists(Table, "Nub=@Nub", new SqlParameter("@Nub", Nub));
+        }
+
+        /// <summary>
+        /// 增加一条数据，返回新的Nub
+        /// </summary>
+        public int Add(TModel model)
+        {
+            return TableDal.Add(Table, model, Columns, true);
+        }
+
+        /// <summary>
+        /// 更新一条数据
+        /// </summary>
+        public bool Update(TModel model)
+        {
+            return TableDal.Update(Table, model, Columns, "Nub");
+        }
+
+        /// <summary>
+        /// 删除一条数据
+        /// </summary>
+        public bool Delete(int Nub)
+        {
+            return DbHelperSQL.ExecuteSql("delete from " + Table + " where Nub=@Nub", new SqlParameter("@Nub", Nub)) > 0;
+        }
+
+        /// <summary>
+        /// 批量删除数据(Nub以逗号分隔)
+        /// </summary>
+        public bool DeleteList(string Nublist)
+        {
+            return TableDal.DeleteList(Table, "Nub", Nublist);
+        }
+
+        /// <summary>
+        /// 得到一个对象实体
+        /// </summary>
+        public TModel GetModel(int Nub)
+        {
+            return TableDal.GetModel<TModel>(Table, "Nub=@Nub", new SqlParameter("@Nub", Nub));
+        }
+
+        /// <summary>
+        /// 获得数据列表
+        /// </summary>
+        public DataSet GetList(string strWhere)
+        {
+            return TableDal.GetList(Table, 0, strWhere, "");
+        }
+
+        /// <summary>
+        /// 获取记录总数
+        /// </summary>
+        public int GetRecordCount(string strWhere)
+        {
+            return TableDal.GetRecordCount(Table, strWhere);
+        }
+
+        /// <summary>
+        /// 分页获取数据列表
+        /// </summary>
+        public DataSet GetListByPage(string strWhere, string orderby, int startIndex, int endIndex)
+        {
+            return TableDal.GetListByPage(Table, "Nub", strWhere, orderby, startIndex, endIndex);
+        }
+        #endregion  BasicMethod
+    }
 }
