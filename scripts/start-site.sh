@@ -14,6 +14,7 @@ SQL_PORT=14330
 OUTSIDE_PORT=14340
 WAIT=${SITE_WAIT:-90}
 mkdir -p "$RUN/sqldata"
+export PATH="$ROOT/stubs/getmac:$PATH" # Windows' getmac (stand-in)
 
 # Runs a command detached in its own session, writing its pid to a pid file.
 start_bg() { # pidfile logfile command...

@@ -44,12 +44,6 @@ namespace Tests.Site
             Start("mono", Quote(Path.Combine(root, "stubs/RegisterServer/bin/RegisterServer.exe")) + " http://127.0.0.1:" + RegisterPort + "/", RegisterPort);
             Start("mono", Quote(Path.Combine(root, "stubs/WeChatServer/bin/WeChatServer.exe")) + " http://127.0.0.1:" + WeChatPort + "/", WeChatPort);
             Seed();
-            // The manager's install leaves the machine's GUID in the registry (LanvaTro.Install); the pages read it as
-            // the machine code and start Windows' getmac when it is missing.
-            using (var key = Microsoft.Win32.Registry.CurrentUser.CreateSubKey(@"Software\WGUID\WID"))
-            {
-                if (key.GetValue("GUID") == null) key.SetValue("GUID", "0123456789abcdef");
-            }
             var fastcgi = new ProcessStartInfo("fastcgi-mono-server4", "/applications=/:" + site + " /socket=tcp:127.0.0.1:" + FastCgiPort) { UseShellExecute = false };
             fastcgi.EnvironmentVariables["MONO_IOMAP"] = "all";
             processes.Add(Process.Start(fastcgi));
