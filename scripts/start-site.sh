@@ -14,7 +14,7 @@ SQL_PORT=14330
 OUTSIDE_PORT=14340
 WAIT=${SITE_WAIT:-90}
 mkdir -p "$RUN/sqldata"
-export PATH="$ROOT/stubs/getmac:$PATH" # Windows' getmac (stand-in)
+export PATH="$ROOT/stubs/getmac:$PATH" LC_ALL=C.UTF-8 # Windows' getmac (stand-in); Mono reads its table as UTF-8
 
 # Runs a command detached in its own session, writing its pid to a pid file.
 start_bg() { # pidfile logfile command...

@@ -2,7 +2,7 @@
 # Builds everything and runs the tests (xunit console runner under mono, in a virtual X display for WinForms).
 set -euo pipefail
 cd "$(dirname "$0")/.."
-export PATH="$PWD/stubs/getmac:$PATH" # Windows' getmac (stand-in)
+export PATH="$PWD/stubs/getmac:$PATH" LC_ALL=C.UTF-8 # Windows' getmac (stand-in); Mono reads its table as UTF-8
 dotnet build BackEnd.sln -v q -nologo
 runner=$(find "$(dotnet nuget locals global-packages -l | sed 's/^global-packages: //')" -path '*xunit.runner.console/2.9.3/tools/net452/xunit.console.exe' | head -1)
 set +e
