@@ -79,9 +79,17 @@ namespace DBUtility
         }
 
         /// <summary>
-        /// 返回第一行第一列（无结果时为 null）
+        /// 返回第一行第一列（无结果时为 ""）
         /// </summary>
         public object GetFirstCell(string SQLString, params SqlParameter[] cmdParms)
+        {
+            return Scalar(SQLString, cmdParms) ?? "";
+        }
+
+        /// <summary>
+        /// 返回第一行第一列（无结果时为 null）
+        /// </summary>
+        private object Scalar(string SQLString, SqlParameter[] cmdParms)
         {
             using (SqlConnection connection = new SqlConnection(connectionString))
             {
@@ -98,7 +106,7 @@ namespace DBUtility
         /// </summary>
         public object GetSingle(string SQLString, params SqlParameter[] cmdParms)
         {
-            object obj = GetFirstCell(SQLString, cmdParms);
+            object obj = Scalar(SQLString, cmdParms);
             return (obj == null || obj == DBNull.Value) ? null : obj;
         }
 

@@ -36,7 +36,10 @@ namespace Tests.Site
         public string PostBody(string path, string body) => Text(Send(path, "POST", "application/json", Encoding.UTF8.GetBytes(body)));
 
         /// <summary>A multipart post with form fields and one file; returns the answer's bytes.</summary>
-        public byte[] Upload(string path, string fileName, byte[] file, params string[] pairs)
+        public byte[] Upload(string path, string fileName, byte[] file, params string[] pairs) => Upload(path, new[] { fileName }, new[] { file }, pairs);
+
+        /// <summary>A multipart post with form fields and files posted together; returns the answer's bytes.</summary>
+        public byte[] Upload(string path, string[] fileNames, byte[][] files, params string[] pairs)
         {
             string boundary = "----------------" + Guid.NewGuid().ToString("N");
             var ms = new MemoryStream();
@@ -45,9 +48,13 @@ namespace Tests.Site
             {
                 w("--" + boundary + "\r\nContent-Disposition: form-data; name=\"" + pairs[i] + "\"\r\n\r\n" + pairs[i + 1] + "\r\n");
             }
-            w("--" + boundary + "\r\nContent-Disposition: form-data; name=\"file\"; filename=\"" + fileName + "\"\r\nContent-Type: " + Type(fileName) + "\r\n\r\n");
-            ms.Write(file, 0, file.Length);
-            w("\r\n--" + boundary + "--\r\n");
+            for (int f = 0; f < files.Length; f++)
+            {
+                w("--" + boundary + "\r\nContent-Disposition: form-data; name=\"file\"; filename=\"" + fileNames[f] + "\"\r\nContent-Type: " + Type(fileNames[f]) + "\r\n\r\n");
+                ms.Write(files[f], 0, files[f].Length);
+                w("\r\n");
+            }
+            w("--" + boundary + "--\r\n");
             return Send(path, "POST", "multipart/form-data; boundary=" + boundary, ms.ToArray());
         }
 

@@ -129,6 +129,7 @@ namespace Tests.Site
             Assert.Contains("说明.txt", list);
             string fileid = list.Substring(list.IndexOf("\"fileid\":\"") + 10).Split('"')[0];
             Assert.StartsWith("hello", b.Get("DailyOffice/downloadFileUrl?fileid=" + fileid + "&filename=a.txt"));
+            Assert.Contains(":\"hello\"", b.PostBody("DailyOffice/getContentUrl", "{\"fileid\":\"" + fileid + "\"}")); // no NUL padding
             Assert.Equal("合同", site.Sql("ZT001", "select FullName from Belrator_DocumentClass where NamePy='HT'"));
         }
 
@@ -213,6 +214,11 @@ namespace Tests.Site
             byte[] xls = b.GetBytes("Shop/GetExcelVisitDetailList?page=0&pagesize=20&state=&billid=" + billid + "&billdate=" + day + "&enddate=" + day);
             Assert.True(xls.Length > 0 && xls[0] == 0xD0, Encoding.UTF8.GetString(xls)); // an OLE2 (.xls) file, not an error page
             Assert.True(new NPOI.HSSF.UserModel.HSSFWorkbook(new MemoryStream(xls)).GetSheetAt(0).LastRowNum >= 1); // the heading and the planned customer
+            Assert.Contains(billid, b.Get("Shop/GetSimpleCallPlanningTableList?page=0&pagesize=10&begindate=" + day + "&enddate=" + day + "&customerid=0000100009"));
+            // A plan saved on the page keeps the LoginID as written (text, leading zeros).
+            string day2 = DateTime.Now.AddDays(5).ToString("yyyy-MM-dd");
+            Assert.Equal("保存成功！", b.Post("Shop/SaveCallPlanning", "etypeid", "00001", "etypename", "张三", "strdate", day2, "enddate", day2, "customer", "0000100009:九号超市:"));
+            Assert.Equal("00001", site.Sql("ZT001", "select LoginID from Belrator_EmBaiCusPlan where BillDate='" + day2 + "'"));
         }
 
         [Fact]
@@ -231,6 +237,10 @@ namespace Tests.Site
             string json = Encoding.UTF8.GetString(site.LoggedIn().Upload("Uploader/ImagesUploader", "qr.png", png, "QRtype", "QrCodeWeChat"));
             Assert.Contains("\"status\":\"success\"", json);
             Assert.Contains("\"width\":8,\"height\":6", json);
+            // Two goods photos posted together take slots 1 and 2.
+            Table("Belrator_PtypeImage", "Nub int IDENTITY(1,1), PtypeID_ varchar(3000) default '', NubCount varchar(100) default '', Image image, zalteliotime nvarchar(1000) default ''");
+            Assert.Equal("{}", Encoding.UTF8.GetString(site.LoggedIn().Upload("Uploader/ImagesUploader", new[] { "a.png", "b.png" }, new[] { png, png }, "operation", "commodities", "ptypeid", "P14")));
+            Assert.Equal("1,2", site.Sql("ZT001", "select min(NubCount) + ',' + max(NubCount) from Belrator_PtypeImage where PtypeID_='P14'"));
         }
 
         [Fact]
@@ -250,6 +260,7 @@ namespace Tests.Site
             site.Sql("ZT001", "insert into BillIndex(BillNumberId,BillType,BillDate) values (16,11,GETDATE()); insert into SaleBill(BillNumberId,Qty,TaxTotal) values (16,3,30)");
             var b = new Browser();
             Assert.Equal("请先登录", b.Post("Boss/GetData"));
+            Assert.Equal("身份验证失败", b.Post("Boss/GetData", "LoginID", "nobody", "DBName", "ZT001", "EditionName", "ERP", "PassWord", "bad", "CodeWord", ""));
             Assert.Equal("身份验证失败", b.Post("Boss/GetData", "LoginID", "00001", "DBName", "ZT001", "EditionName", "ERP", "PassWord", "bad", "CodeWord", ""));
             // MD5("123"), the password of 00001; the account set has no RegisterHardWareInfo, so its code word is "".
             string md5 = "202cb962ac59075b964b07152d234b70";

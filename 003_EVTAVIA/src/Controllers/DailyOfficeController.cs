@@ -680,7 +680,7 @@ namespace EVTAVIA.Controllers
                         break;
                     byteread += temp;
                     size -= temp;
-                    filetext.Append(Encoding.Default.GetString(bytes));
+                    filetext.Append(Encoding.Default.GetString(bytes, 0, temp));
                 }
             }
 

@@ -1216,7 +1216,7 @@ namespace EVTAVIA.Controllers
                 }
                 if (!string.IsNullOrEmpty(cusid))
                 {
-                    where = where + " AND P.BILLID IN(SELECT BILLID FROM BELRATOR_EMBAICUSPLAN_LIST WHERE BTYPEID='" + cusid + "')";
+                    where = where + " AND P.BILLID IN(SELECT BILLID FROM BELRATOR_EMBAICUSPLAN_LIST WHERE Customerid='" + cusid + "')";
                 }
 
                 AjaxTableResult<object> table = new AjaxTableResult<object>();
@@ -1517,8 +1517,8 @@ namespace EVTAVIA.Controllers
                     TempData["billid"] = billid;
                     sb.Append("insert into Belrator_EmBaiCusPlan(billid,Days,name,etypeid,etypename,billdate,enddate,loginid,comment,deleted,isstop,obgate1,obgate2,obgate3,obgate4,obgate5,zalteliotime)  values('"
                         + billid + "'," + totaldays + ",'','" + etypeid + "','" + etypename + "','" + _begindate + "','" + _enddate +
-                        "'," + LoginId +
-                   ",'','0','0','0','0','0','0','0','" + System.DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") + "'); ");
+                        "','" + LoginId +
+                   "','','0','0','0','0','0','0','0','" + System.DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") + "'); ");
 
                     if (cusTable != null && cusTable.Rows.Count > 0)
                     {
@@ -1617,8 +1617,8 @@ namespace EVTAVIA.Controllers
                         billid = WEBEditionNameManger.getPhoneInterfaceVersion(EditionName).GenerateId();
                         TempData["billid"] = billid;
                         sb.Append(" insert into Belrator_EmBaiCusPlan(billid,Days,name,etypeid,etypename,billdate,enddate,loginid,comment,deleted,isstop,obgate1,obgate2,obgate3,obgate4,obgate5,zalteliotime)  values('" + billid + "'," + totaldays + ",'','"
-                              + SqlText(Request["etypeid"]) + "','" + SqlText(Request["ename"]) + "','" + SqlText(Request["startdate"]) + "','" + SqlText(Request["enddate"]) + "'," + LoginId +
-                                           ",'','0','0','0','0','0','0','0','" + System.DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") + "'); ");
+                              + SqlText(Request["etypeid"]) + "','" + SqlText(Request["ename"]) + "','" + SqlText(Request["startdate"]) + "','" + SqlText(Request["enddate"]) + "','" + LoginId +
+                                           "','','0','0','0','0','0','0','0','" + System.DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") + "'); ");
 
                         if (cusTable != null && cusTable.Rows.Count > 0)
                         {
@@ -1772,8 +1772,8 @@ namespace EVTAVIA.Controllers
                     string[] cusid = customer.Split(',');
                     StringBuilder sb = new StringBuilder();
                     sb.Append("insert into Belrator_EmBaiCusPlan(billid,Days,name,etypeid,etypename,billdate,enddate,loginid,comment,deleted,isstop,obgate1,obgate2,obgate3,obgate4,obgate5,zalteliotime)\r\n                                values('"
-                  + billid + "'," + days + ",'','" + etypeid + "','" + etypename + "','" + strdate + "','" + enddate + "'," + LoginId +
-                  ",'','0','0','0','0','0','0','0','" + System.DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") + "');");
+                  + billid + "'," + days + ",'','" + etypeid + "','" + etypename + "','" + strdate + "','" + enddate + "','" + LoginId +
+                  "','','0','0','0','0','0','0','0','" + System.DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") + "');");
                     for (int i = 0; i < cusid.Length; i++)
                     {
                         string[] strArr = cusid[i].Split(':');

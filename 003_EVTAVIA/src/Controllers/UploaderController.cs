@@ -110,6 +110,7 @@ namespace EVTAVIA.Controllers
                                     if (count3 > 0)
                                     {
                                         count1++;
+                                        count2++;
                                     }
                                     fstream.Dispose();
                                 }
