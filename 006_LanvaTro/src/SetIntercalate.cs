@@ -189,7 +189,7 @@ namespace LanvaTro
             if (dt.Rows.Count > 0)
             {
                 strdt = "SELECT * FROM dbo.sysinfo WHERE SysName='productflag' AND SysValue LIKE 'qf%'";//旧普九-网批
-                dt = DbHelperSQL.sql_table(strdt, dt);
+                dt = DbHelperSQL.QuerytestNewZT(strdt).Tables[0];
                 if (dt.Rows.Count > 0)
                 {
                     return "1";

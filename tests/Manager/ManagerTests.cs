@@ -41,6 +41,8 @@ namespace Tests.Manager
             On("MgrPlain").ExecuteSql("create table Note (Num int)");
             Assert.Equal("4", zt.GetZTinfo("MgrFood"));
             Assert.Equal("", zt.GetZTinfo("MgrPlain"));
+            On("MgrHH").ExecuteSql("create table sysinfo (SysName varchar(50), SysValue varchar(50)); insert into sysinfo values ('productflag','qf74')");
+            Assert.Equal("1", zt.GetZTinfo("MgrHH"));
         }
 
         [Fact]
