@@ -3,6 +3,7 @@
 // DATEDIFF/DATEADD/DATEPART/NEWID/ISNUMERIC/OBJECT_ID, @@IDENTITY, db.dbo.table names, sysobjects (procedures too)/
 // syscolumns/sysdatabases, CREATE TABLE (IDENTITY, DEFAULT, constraints), ALTER TABLE ADD/DROP, SELECT INTO, TRUNCATE,
 // UPDATE .. FROM with the target aliased or joined there; it marks the select items SQL Server types decimal.
+// A name that only SQLite reserves (the alias limit) becomes a quoted name.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -29,6 +30,10 @@ namespace SqlServerStub
           "ESCAPE", "TOP", "WITH", "CREATE", "TABLE", "ALTER", "DROP", "ADD", "COLUMN", "PRIMARY", "KEY", "DEFAULT",
           "CONSTRAINT", "IDENTITY", "REFERENCES", "FOREIGN", "UNIQUE", "INDEX", "CLUSTERED", "NONCLUSTERED", "COLLATE",
           "NULL", "LIMIT", "IF", "BEGIN", "WHILE", "EXEC", "DECLARE", "USE", "TRUNCATE", "PERCENT", "EXCEPT", "INTERSECT", "OVER" };
+
+        /// <summary>SQLite keywords that T-SQL leaves free as names (the alias limit, ...): lexed as quoted names.</summary>
+        static readonly HashSet<string> SqliteOnly = new HashSet<string>(StringComparer.OrdinalIgnoreCase)
+        { "LIMIT", "AUTOINCREMENT", "DEFERRABLE", "INDEXED", "NATURAL", "NOTHING", "NOTNULL", "RAISE", "RETURNING", "USING" };
 
         static readonly HashSet<string> Hints = new HashSet<string>(StringComparer.OrdinalIgnoreCase)
         { "NOLOCK", "ROWLOCK", "UPDLOCK", "READPAST", "HOLDLOCK", "TABLOCK", "TABLOCKX", "PAGLOCK", "XLOCK", "READUNCOMMITTED" };
@@ -79,7 +84,7 @@ namespace SqlServerStub
                 {
                     while (i < n && idc(s[i])) i++;
                     string w = s.Substring(st, i - st);
-                    l.Add(w[0] == '#' ? new Tok('q', "[" + w + "]") : new Tok('w', w));
+                    l.Add(w[0] == '#' || SqliteOnly.Contains(w) ? new Tok('q', "[" + w + "]") : new Tok('w', w));
                 }
                 else
                 {

@@ -137,6 +137,17 @@ namespace Tests.Manager
             Assert.Contains("箱", Col(Rows("select FullName from Belrator_Units"), "FullName"));
         }
 
+        [Fact]
+        public void Stock_limits_compare_a_customers_stock_with_its_alarm_setting()
+        {
+            Exec("create table employee (typeId varchar(50), FullName varchar(50)); create table btype (typeId varchar(50), FullName varchar(50)); create table ptype (typeId varchar(50), UserCode varchar(50), FullName varchar(50)); create table stock (typeId varchar(50), UserCode varchar(50), FullName varchar(50))");
+            Exec("insert into Belrator_CusStock (BillNumberID, BillTypeID, BillDate, BTypeID_, ETypeID_, KTypeID_) values ('S1', '520', '2026-12-01', 'B01', 'E01', 'K01')");
+            Exec("insert into Belrator_CusStock_List (BillNumberID, PTypeID_, KTypeID_, UintName, PDAQty) values ('S1', 'P01', 'K01', '箱', 4)");
+            Exec("insert into Belrator_CusPtypeAlarmSetting (BillNumberID, Btypeid) values ('A1', 'B01'); insert into Belrator_CusPtypeAlarmSetting_list (BillNumberID, Ptypeid, unitname, Max, min, deleted, isstop) values ('A1', 'P01', '箱', '10', '1', '0', '0')");
+            DataTable dt = new IxmeRio.Belrator_StockQuantity().GetList("CMBV160", "", "", "B01", "");
+            Assert.Equal("10|1|6.00", dt.Rows[0]["maxlimit"] + "|" + dt.Rows[0]["minlimit"] + "|" + dt.Rows[0]["maxcha"]);
+        }
+
         // ---- slips mended in 006 (gap list §6) ----
 
         [Fact]
