@@ -41,6 +41,8 @@ namespace Tests.Manager
             On("MgrPlain").ExecuteSql("create table Note (Num int)");
             Assert.Equal("4", zt.GetZTinfo("MgrFood"));
             Assert.Equal("", zt.GetZTinfo("MgrPlain"));
+            On("MgrHH").ExecuteSql("create table sysinfo (SysName varchar(50), SysValue varchar(50)); insert into sysinfo values ('productflag','qf74')");
+            Assert.Equal("1", zt.GetZTinfo("MgrHH"));
         }
 
         [Fact]
@@ -133,6 +135,17 @@ namespace Tests.Manager
             Assert.True(new IxmeRio.Install().Belrator_PriceType("CMBV160"));
             Assert.Equal(new[] { "00001|批发价", "88888|零售价" }, Col(Rows("select PriceTypeID + '|' + FullName p from Belrator_PriceType order by PriceTypeID"), "p"));
             Assert.Contains("箱", Col(Rows("select FullName from Belrator_Units"), "FullName"));
+        }
+
+        [Fact]
+        public void Stock_limits_compare_a_customers_stock_with_its_alarm_setting()
+        {
+            Exec("create table employee (typeId varchar(50), FullName varchar(50)); create table btype (typeId varchar(50), FullName varchar(50)); create table ptype (typeId varchar(50), UserCode varchar(50), FullName varchar(50)); create table stock (typeId varchar(50), UserCode varchar(50), FullName varchar(50))");
+            Exec("insert into Belrator_CusStock (BillNumberID, BillTypeID, BillDate, BTypeID_, ETypeID_, KTypeID_) values ('S1', '520', '2026-12-01', 'B01', 'E01', 'K01')");
+            Exec("insert into Belrator_CusStock_List (BillNumberID, PTypeID_, KTypeID_, UintName, PDAQty) values ('S1', 'P01', 'K01', '箱', 4)");
+            Exec("insert into Belrator_CusPtypeAlarmSetting (BillNumberID, Btypeid) values ('A1', 'B01'); insert into Belrator_CusPtypeAlarmSetting_list (BillNumberID, Ptypeid, unitname, Max, min, deleted, isstop) values ('A1', 'P01', '箱', '10', '1', '0', '0')");
+            DataTable dt = new IxmeRio.Belrator_StockQuantity().GetList("CMBV160", "", "", "B01", "");
+            Assert.Equal("10|1|6.00", dt.Rows[0]["maxlimit"] + "|" + dt.Rows[0]["minlimit"] + "|" + dt.Rows[0]["maxcha"]);
         }
 
         // ---- slips mended in 006 (gap list §6) ----
