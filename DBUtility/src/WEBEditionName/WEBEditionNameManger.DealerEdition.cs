@@ -157,11 +157,11 @@ namespace DBUtility.WEBEditionName
         }
 
         /// <summary>
-        /// 经销商注册用户数（master.Belrator_DealersData，未注册为 0）
+        /// 经销商注册用户数（RalmevelSystemData.Belrator_DealersData，未注册为 0）
         /// </summary>
         private static int DealerUserAllowed()
         {
-            DataTable reg = RegData(true, "", "master");
+            DataTable reg = RegData(true, "", "RalmevelSystemData");
             int allowed;
             return reg.Rows.Count > 0 && int.TryParse(reg.Rows[0]["RegisterUsercount"].ToString().Trim(), out allowed) ? allowed : 0;
         }

@@ -453,13 +453,13 @@ namespace DBUtility.WEBEditionName
 
         /// <summary>
         /// 离职（deleted="1"）或恢复（deleted="0"）终端。恢复只在在用终端数小于注册用户数时进行：
-        /// 注册用户数取系统库注册信息（产品版 RalmevelSystemData.Belrator_Data，经销商版 master.Belrator_DealersData）
+        /// 注册用户数取系统库注册信息（RalmevelSystemData：产品版 Belrator_Data，经销商版 Belrator_DealersData）
         /// </summary>
         private static bool UserLeave(bool dealer, string Guid, string deleted, string Virtual, string DbName)
         {
             if (deleted == "0")
             {
-                DataTable reg = RegData(dealer, Virtual, dealer ? "master" : "RalmevelSystemData");
+                DataTable reg = RegData(dealer, Virtual, "RalmevelSystemData");
                 int allowed;
                 if (reg.Rows.Count == 0 || !int.TryParse(reg.Rows[0]["RegisterUsercount"].ToString().Trim(), out allowed)
                     || UserCount(dealer, Virtual, DbName) >= allowed)
