@@ -88,6 +88,15 @@ namespace Tests.Site
             Assert.Equal("此账户已停用,请联系开发商！", answer);
         }
 
+        /// <summary>The dealer licence row in RalmevelSystemData, where Install.NewCreateDB keeps it (not master); it allows 5 users.</summary>
+        private void DealerLicence()
+        {
+            Table("Belrator_DealersData", "Num int IDENTITY(1,1) NOT NULL, PCHardWareInfo nvarchar(3000) DEFAULT '', FirstStartTime nvarchar(3000) DEFAULT '', RegisterTime nvarchar(1000) DEFAULT '', "
+                + "RegisterEndTime nvarchar(700) DEFAULT '', RegisterUsercount nvarchar(500) DEFAULT '', Type nvarchar(500) DEFAULT '', Virtual nvarchar(100) DEFAULT '', IsStop nvarchar(100) DEFAULT ''", "RalmevelSystemData");
+            if (site.Sql("RalmevelSystemData", "select count(*) from Belrator_DealersData") == "0")
+                site.Sql("RalmevelSystemData", "insert into Belrator_DealersData(PCHardWareInfo,RegisterUsercount) values ('PC1','5')");
+        }
+
         [Fact]
         public void W04_DealerEdition_DateServerIsTheRefusingStandIn()
         {
@@ -95,6 +104,26 @@ namespace Tests.Site
             Assert.Equal("127.0.0.1:" + SiteFixture.RegisterPort, b.Get("DealerEdition/isping"));
             Assert.Equal("Stop", b.Get("DealerEdition/GetDate?url=127.0.0.1:" + SiteFixture.RegisterPort));
             Assert.Contains("石家庄市", b.Get("DealerEdition/GetCitylist?pid=" + Uri.EscapeDataString("河北省")));
+            // Device list, abandon/restore and the dealer application read the dealer tables of RalmevelSystemData.
+            DealerLicence();
+            Table("Belrator_DealersImieInfo", "Num int IDENTITY(1,1) NOT NULL, RegisterUniqueID nvarchar(3000) DEFAULT '', PCHardWareInfo nvarchar(3000) DEFAULT '', Cusercode nvarchar(3000) DEFAULT '', "
+                + "Company nvarchar(3000) DEFAULT '', Sheng nvarchar(3000) DEFAULT '', Shi nvarchar(3000) DEFAULT '', RegisterType nvarchar(600) DEFAULT '', Person nvarchar(3000) DEFAULT '', "
+                + "Tel nvarchar(3000) DEFAULT '', Usercount nvarchar(3000) DEFAULT '', Payfor nvarchar(3000) DEFAULT '', banben nvarchar(3000) DEFAULT '', IsStop nvarchar(3000) DEFAULT '0', Virtual nvarchar(1000) DEFAULT ''", "RalmevelSystemData");
+            site.Sql("RalmevelSystemData", "insert into Belrator_DealersImieInfo(RegisterUniqueID,Company) values ('SN1',N'旧公司')");
+            Table("Belrator_DealersRegisterUser", "Num int IDENTITY(1,1), Guid nvarchar(100) DEFAULT '', Loginid nvarchar(500) DEFAULT '', UserName nvarchar(500) DEFAULT '', UsePeople nvarchar(500) DEFAULT '', "
+                + "Imie nvarchar(1000) DEFAULT '', PhoneType nvarchar(1000) DEFAULT '', UniqueNum nvarchar(1000) DEFAULT '', PhoneTel nvarchar(1000) DEFAULT '', IsStop nvarchar(3000) DEFAULT '', "
+                + "Virtual nvarchar(1000) DEFAULT '', UpID nvarchar(100) DEFAULT '', Deleted nvarchar(100) DEFAULT '', logindate nvarchar(400) DEFAULT ''");
+            site.Sql("ZT001", "insert into Belrator_DealersRegisterUser(Guid,Imie,Deleted) values ('g1','860000000000001','0'); insert into Belrator_DealersRegisterUser(Guid,Imie,Deleted) values ('g2','860000000000002','0')");
+            Assert.Contains("\"total\":2", b.Get("DealerEdition/GetDealerLoginInfo?username=&telxno=&telnumber=&telno=&pagesize=10&page=0"));
+            // Leaving reads jiebangstring as "Guid,id,device,name"; delete "0" abandons, any other restores.
+            Assert.Equal("操作成功！", b.Post("DealerEdition/Leaving", "jiebangstring", "g2,u2,860000000000002,李四", "delete", "0"));
+            Assert.Equal("操作成功！", b.Post("DealerEdition/Leaving", "jiebangstring", "g2,u2,860000000000002,李四", "delete", "1"));
+            Assert.Equal("0", site.Sql("ZT001", "select Deleted from Belrator_DealersRegisterUser where Guid='g2'"));
+            // The application is saved; registration then ends before the (refusing) server: "<DES_KEY>" is no DES key.
+            Assert.Equal("注册时发生网络错误，请重试！", b.Post("DealerEdition/SaveRegSoftware", "usercode", "C01", "userfullname", "测试公司", "person", "李四", "persontel", "139",
+                "zcnum", "5", "zctype", "0001000002", "regtype", "1", "province", "河北省", "city", "保定市", "chkObjs", "ERP"));
+            Assert.Equal("测试公司", site.Sql("RalmevelSystemData", "select Company from Belrator_DealersImieInfo where RegisterUniqueID='SN1'"));
+            Assert.Contains("SN1", b.Post("DealerEdition/GetDealerRegusers"));
         }
 
         [Fact]
@@ -105,6 +134,18 @@ namespace Tests.Site
             string json = site.LoggedIn().Get("DealerEdition/GetDealersSysdata");
             Assert.Contains("\"TypeName\":\"UserPower\"", json);
             Assert.Contains("\"total\":1", json);
+            // Re-enabling a dealer user and making a customer one check the licensed user count in RalmevelSystemData.
+            DealerLicence();
+            Table("Belrator_DealersUser", "Num bigint IDENTITY(1,1), SysType int DEFAULT 0, LoginID varchar(100) DEFAULT '', LoginName nvarchar(60) DEFAULT '', PassWord nvarchar(120) DEFAULT '', "
+                + "TypeID_ varchar(120) DEFAULT '', IsStop int DEFAULT 0, Deleted int DEFAULT 0, zalteliotime varchar(100) DEFAULT '', loginset varchar(100) DEFAULT '0', Comment nvarchar(150) DEFAULT '', "
+                + "Btypeid nvarchar(1000) DEFAULT '', Btypename varchar(1000) DEFAULT '0', loginuserid varchar(1000) DEFAULT '0'");
+            Table("Belrator_DealersUserLimitType", "Sort varchar(120), SortName varchar(120), LimitType nvarchar(120), LimitName nvarchar(120), LimitValue int DEFAULT 0, Comment nvarchar(150), Deleted int DEFAULT 0");
+            Table("Belrator_DealersUserLimit", "TypeID_ varchar(120), Sort varchar(120), SortName varchar(120), LimitType nvarchar(120), LimitName nvarchar(120), LimitValue int DEFAULT 0, zalteliotime varchar(100), Comment nvarchar(150)");
+            site.Sql("ZT001", "insert into Belrator_DealersUser(LoginID,LoginName,IsStop) values ('d01',N'经销商一',1)");
+            W10_Shop_OrderSheetList(); // the customer 0000100009
+            var b = site.LoggedIn();
+            Assert.Equal("操作成功！", b.Post("DealerEdition/LoginSetAndIsStop", "loginid", "d01", "operation", "isstop", "loginsetorisstop", "0"));
+            Assert.Equal("保存成功！", b.Post("DealerEdition/SetDealerUsers", "btypeid", "0000100009:0"));
         }
 
         [Fact]
