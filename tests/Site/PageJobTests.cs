@@ -176,14 +176,33 @@ namespace Tests.Site
             Table("Belrator_BTypeCusLodeTemplate", "Num int IDENTITY(1,1), LodeID nvarchar(100), BTypeID nvarchar(100), Deleted int default 0");
             site.Sql("ZT001", "insert into Belrator_BTypeLodeTemplate(UserCode,FullName) values ('T01',N'西线模板')");
             Assert.Contains("西线模板", site.LoggedIn().Get("Shop/GetBtypeLodeList?pagesize=10&page=0"));
+            // 复制线路: 00001's route with one customer; 00002's route is the newest. A copy from a salesman who doesn't
+            // own the route copies nothing and attaches no customer to another route.
+            RouteTables();
+            site.Sql("ZT001", "insert into Belrator_BtypeLode(UserCode,FullName,ETypeId) values ('L21',N'二一线','00001')");
+            string line = site.Sql("ZT001", "select max(Num) from Belrator_BtypeLode");
+            site.Sql("ZT001", "insert into Belrator_BtypeCusLode(Btypeid,Lodeid,loginid) values ('0000100021','" + line + "','00001');"
+                + "insert into Belrator_BtypeLode(UserCode,FullName,ETypeId) values ('L22',N'二二线','00002')");
+            var b = site.LoggedIn();
+            string attached = "select count(*) from Belrator_BtypeCusLode c join Belrator_BtypeLode l on c.Lodeid=l.Num where l.ETypeId='00002' and c.Btypeid='0000100021'";
+            Assert.Equal("复制失败！", b.Post("Shop/CopyeCustomerLodes", "etypeid", "00003", "copy", "00002", "linenums", line));
+            Assert.Equal("0", site.Sql("ZT001", attached));
+            Assert.Equal("复制成功！", b.Post("Shop/CopyeCustomerLodes", "etypeid", "00001", "copy", "00002", "linenums", line));
+            Assert.Equal("1", site.Sql("ZT001", attached + " and l.FullName=N'二一线'"));
+        }
+
+        /// <summary>The salesmen's routes and their customers (columns the route pages write).</summary>
+        private void RouteTables()
+        {
+            Table("Belrator_BtypeLode", "Num int IDENTITY(1,1), UserCode nvarchar(60), FullName nvarchar(100), Comment nvarchar(100) default '', ETypeId varchar(100), obligate1 varchar(10) default '', LodeTemplate varchar(100) default '', Date varchar(50) default '', zalteliotime varchar(100) default ''");
+            Table("Belrator_BtypeCusLode", "Num int IDENTITY(1,1), Btypeid varchar(100), Lodeid varchar(100), loginid varchar(100), Deleted int default 0, Sort int default 0, MonSignNum varchar(200) default '', zalteliotime varchar(100) default ''");
         }
 
         [Fact]
         public void W12_Shop_VisitPlanExcel_TemplateImportAndExport()
         {
             W10_Shop_OrderSheetList();
-            Table("Belrator_BtypeLode", "Num int IDENTITY(1,1), UserCode nvarchar(60), FullName nvarchar(100), Comment nvarchar(100) default '', ETypeId varchar(100), obligate1 varchar(10) default '', LodeTemplate varchar(100) default '', Date varchar(50) default ''");
-            Table("Belrator_BtypeCusLode", "Num int IDENTITY(1,1), Btypeid varchar(100), Lodeid varchar(100), loginid varchar(100), Deleted int default 0, Sort int default 0");
+            RouteTables();
             Table("Belrator_EmBaiCusPlan", "Num int IDENTITY(1,1), BillId nvarchar(150), Days int, Name nvarchar(100), ETypeid nvarchar(150), ETypeName nvarchar(100), BillDate varchar(50), EndDate varchar(50), LoginID varchar(100), comment nvarchar(100), deleted varchar(10), isstop varchar(10), obgate1 varchar(10), obgate2 varchar(10), obgate3 varchar(10), obgate4 varchar(10), obgate5 varchar(10), zalteliotime varchar(50)");
             Table("Belrator_EmBaiCusPlan_list", "Num int IDENTITY(1,1), Sort int, Address nvarchar(200), BillId nvarchar(150), Customerid nvarchar(150), CustomerName nvarchar(100), comment nvarchar(100), deleted varchar(10), isstop varchar(10), obgate4 varchar(10), obgate5 varchar(10), zalteliotime varchar(50), Lodeid varchar(100), State int DEFAULT 0, SignID nvarchar(150) DEFAULT ''");
             Table("Belrator_Signing", "Nub int IDENTITY(1,1), EmployeeID varchar(100), Time varchar(100), Address varchar(500), Accuracy varchar(100)");

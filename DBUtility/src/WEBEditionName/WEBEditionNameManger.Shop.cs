@@ -335,10 +335,11 @@ namespace DBUtility.WEBEditionName
                 foreach (string line in (linenums ?? "").Split(','))
                 {
                     if (to.Trim() == "" || line.Trim() == "") continue;
-                    n += Exe(DbName, "insert into Belrator_BtypeLode(UserCode,FullName,Comment,ETypeId,obligate1,LodeTemplate,Date,zalteliotime) "
+                    // 客户只挂到刚复制出的线路上，没复制出线路（线路不属该职员）时不挂
+                    n += Exe(DbName, "declare @lode int;insert into Belrator_BtypeLode(UserCode,FullName,Comment,ETypeId,obligate1,LodeTemplate,Date,zalteliotime) "
                         + "select UserCode,FullName,Comment,@to,'0',LodeTemplate,Date,@Now from Belrator_BtypeLode where Num=@line and ETypeId=@from;"
-                        + "insert into Belrator_BtypeCusLode(Btypeid,Lodeid,loginid,MonSignNum,Deleted,zalteliotime,Sort) "
-                        + "select Btypeid,(select max(Num) from Belrator_BtypeLode),@to,'','0',@Now,Sort from Belrator_BtypeCusLode where Lodeid=@line",
+                        + "if @@ROWCOUNT>0 begin set @lode=SCOPE_IDENTITY();insert into Belrator_BtypeCusLode(Btypeid,Lodeid,loginid,MonSignNum,Deleted,zalteliotime,Sort) "
+                        + "select Btypeid,@lode,@to,'','0',@Now,Sort from Belrator_BtypeCusLode where Lodeid=@line end",
                         "@to", to.Trim(), "@Now", NowText(), "@line", line.Trim(), "@from", etypeid ?? "");
                 }
             }
