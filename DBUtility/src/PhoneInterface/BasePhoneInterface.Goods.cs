@@ -235,7 +235,7 @@ namespace DBUtility.PhoneInterface
 
         #region 会员卡
         /// <summary>
-        /// 新增会员卡（ERP 会员表 nVipCardSign）：卡号已存在时返回 "false"，成功返回 "true"
+        /// 新增会员卡（ERP 会员表 nVipCardSign，状态 1 启用）：卡号已存在时返回 "false"，成功返回 "true"
         /// </summary>
         public string InsertVipCard(string DbName, Model.InsertVip back)
         {
@@ -245,7 +245,7 @@ namespace DBUtility.PhoneInterface
             }
             DateTime birthday;
             return FieldSql.Exec(DbName, "insert into nVipCardSign(VipCardCode,VipCardName,VipCardPhone,Birthday,CardTypeID,STypeID,CardActivateDate,CardState,Deleted,Comment,"
-                + "BeginCent,BeginMoney,SaveMoney,LjJf,LjTotal,UndoIntegral) values(@p0,@p1,@p2,@p3,@p4,@p5,getdate(),0,0,@p6,0,0,0,0,0,0)",
+                + "BeginCent,BeginMoney,SaveMoney,LjJf,LjTotal,UndoIntegral) values(@p0,@p1,@p2,@p3,@p4,@p5,getdate(),1,0,@p6,0,0,0,0,0,0)",
                 back.VipCardCode, back.VipCardName ?? "", back.VipCardPhone ?? "", DateTime.TryParse(back.Birthday, out birthday) ? (object)birthday : null,
                 back.CardTypeID ?? "", back.STypeID_ ?? "", "手机新增 " + (back.UserID ?? "")) > 0 ? "true" : "false";
         }
@@ -271,11 +271,11 @@ namespace DBUtility.PhoneInterface
         }
 
         /// <summary>
-        /// 过账结果（同 SubmitBill.Posting）：按单据编号找到已提交单据为 (1,'')，否则为 (-1,提示)
+        /// 过账结果（PDA 的 GraspBillDlyAccount 传单据 ID）：按单据 ID 找到已提交单据为 (1,'')，否则为 (-1,提示)
         /// </summary>
         public DataTable Posting(string DbName, string vchcode)
         {
-            return FieldSql.Table(DbName, "select case when count(1)>0 then 1 else -1 end as Result,case when count(1)>0 then '' else N'单据不存在或未提交' end as Msg from Belrator_Billindex where BillCode=@p0 and State=3", vchcode);
+            return FieldSql.Table(DbName, "select case when count(1)>0 then 1 else -1 end as Result,case when count(1)>0 then '' else N'单据不存在或未提交' end as Msg from Belrator_Billindex where BillNumberID=@p0 and State=3", vchcode);
         }
 
         /// <summary>

@@ -113,10 +113,10 @@ namespace DBUtility.PhoneInterface
             else
             {
                 string v = c.Par(Condition.Trim());
-                c.Tree("p.TypeID", ParID).Add("and p.sonnum=0 and (p.UserCode like '%'+" + v + "+'%' or p.FullName like '%'+" + v + "+'%' or p.PyCode like '%'+" + v + "+'%' or p.Entrycode like '%'+" + v + "+'%')");
+                c.Tree("p.TypeID", ParID).Add("and p.sonnum=0 and (p.UserCode like '%'+" + v + "+'%' or p.FullName like '%'+" + v + "+'%' or p.PyCode like '%'+" + v + "+'%' or p." + PtypeCols()[5] + " like '%'+" + v + "+'%')");
             }
             return Run(DbName, c, "select p.TypeID as typeid,p.ParID as parid,p.sonnum as sonnum,p.UserCode as usercode,p.FullName as fullname,p.Standard,p.Type,p.Area,p.PyCode as pnamepy,"
-                + "p.Entrycode as BarCode,p.Unit1,p.Comment as comment from PType p where p.deleted<>'1' and p.TypeID<>'00000'{0} order by p.UserCode");
+                + "p." + PtypeCols()[5] + " as BarCode,p.Unit1,p.Comment as comment from PType p where p.deleted<>'1' and p.TypeID<>'00000'{0} order by p.UserCode");
         }
 
         /// <summary>
@@ -155,7 +155,7 @@ namespace DBUtility.PhoneInterface
         {
             Cond c = DayCond(LoginID, STypeID_, KTypeID_, BillDate).Eq("h.BillType", string.IsNullOrEmpty(DataType) || DataType.Trim() == "" ? "Sale" : DataType);
             DataTable dt = Run(DbName, c, "select l.PTypeID_ as TypeID_,p.UserCode as PTypeCode,p.FullName as FullName,p.Standard as standard,p.Type as type,p.Area,"
-                + "cast(sum(l.BillQTY*l.UintRate) as int) as Qty,case when sum(l.BillQTY*l.UintRate)=0 then 0 else sum(l.BillTotal)/sum(l.BillQTY*l.UintRate) end as Price,sum(l.BillTotal) as Total,"
+                + "cast(sum(l.PDAQty*l.UintRate) as int) as Qty,case when sum(l.PDAQty*l.UintRate)=0 then 0 else sum(l.PDAQty*l.PDADistPrice)/sum(l.PDAQty*l.UintRate) end as Price,sum(l.PDAQty*l.PDADistPrice) as Total,"
                 + "p.Unit1 as UnitName,p.Unit2 as UnitName1,'' as UnitName2,case when isnull(p.UnitRate1,0)>1 then p.UnitRate1 end as rate1,cast(null as decimal(24,10)) as rate2"
                 + " from Belrator_Billindex h join Belrator_Billindex_List l on l.BillNumberID=h.BillNumberID join PType p on p.TypeID=l.PTypeID_ where 1=1{0}"
                 + " group by l.PTypeID_,p.UserCode,p.FullName,p.Standard,p.Type,p.Area,p.Unit1,p.Unit2,p.UnitRate1 order by p.UserCode");
@@ -174,7 +174,7 @@ namespace DBUtility.PhoneInterface
             + "sum(case when h.BillType='CollectionBill' then h.DlySumTotal else 0 end) as CollectionTotal,sum(case when h.BillType='PayBill' then h.DlySumTotal else 0 end) as PayTotal,"
             + "0 as YATotal,0 as YRTotal,sum(case when h.BillType='Sale' then h.DlySumTotal-isnull(h.PreferenceMoney,0)-cast(case when isnull(h.PayMoney,'')='' then '0' else h.PayMoney end as decimal(28,8))"
             + " when h.BillType='SaleBack' then -h.DlySumTotal else 0 end) as ATotal,"
-            + "sum((select isnull(sum(l.CostPrice*l.BillQTY*l.UintRate),0) from Belrator_Billindex_List l where l.BillNumberID=h.BillNumberID)) as CostTotal,"
+            + "sum((select isnull(sum(l.CostPrice*l.PDAQty*l.UintRate),0) from Belrator_Billindex_List l where l.BillNumberID=h.BillNumberID)) as CostTotal,"
             + "sum(cast(case when isnull(h.PayMoney,'')='' then '0' else h.PayMoney end as decimal(28,8))) as CashTotal";
 
         /// <summary>

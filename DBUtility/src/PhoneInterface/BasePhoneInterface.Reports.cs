@@ -149,7 +149,7 @@ namespace DBUtility.PhoneInterface
 
         /// <summary>
         /// 销售事实：销售单(11) 正、销售退货单(45) 负；列 PTypeID,BTypeID,ETypeID,KTypeID,DTypeID,STypeID,
-        /// BillNumberId,Qty,Total,CostTotal,BillDate。条件 c 用别名 i(单据) s(明细)
+        /// BillNumberId,Qty,Total,CostTotal,BillDate,Unit(商品基本单位)。条件 c 用别名 i(单据) s(明细)
         /// </summary>
         protected static string SaleFact(Cond c, string BeginDate, string EndDate, string STypeID_, string KTypeID_,
             string PTypeID_, string ETypeID, string BTypeID_, string DTypeID_)
@@ -160,7 +160,8 @@ namespace DBUtility.PhoneInterface
                 + "i.Stypeid as STypeID,i.BillNumberId,i.BillDate,i.BillCode,i.BillType,s.UnitRate,"
                 + "case when i.BillType=45 then -s.Qty else s.Qty end as Qty,"
                 + "case when i.BillType=45 then -s.TaxTotal else s.TaxTotal end as Total,"
-                + "case when i.BillType=45 then -s.Qty*s.costprice else s.Qty*s.costprice end as CostTotal,s.SalePrice,s.comment"
+                + "case when i.BillType=45 then -s.Qty*s.costprice else s.Qty*s.costprice end as CostTotal,s.SalePrice,s.comment,"
+                + "(select u.Unit1 from PType u where u.TypeID=s.PtypeId) as Unit"
                 + " from BillIndex i join SaleBill s on s.BillNumberId=i.BillNumberId"
                 + " where i.BillType in (11,45) and i.draft=0 and i.RedWord=0" + c.W;
         }

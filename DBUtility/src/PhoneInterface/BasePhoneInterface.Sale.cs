@@ -14,6 +14,8 @@ namespace DBUtility.PhoneInterface
         /// <summary>基础资料树的公用输出列，{0} 为列名前缀</summary>
         private const string DimCols = "d.TypeID as {0}TypeID_,d.ParID,d.sonnum as Sonnum,d.UserCode as {0}TypeCode,d.FullName as {0}TypeName";
         private const string DimGroup = "d.TypeID,d.ParID,d.sonnum,d.UserCode,d.FullName";
+        /// <summary>客户、部门汇总行的单位：所售商品的基本单位（SaleFact 的 Unit，商品单位不同时取最大的一个）</summary>
+        private const string FactUnit = ",isnull(max(f.Unit),'') as Unit";
 
         /// <summary>
         /// 事实子查询的构造方法（SaleFact、BuyFact）
@@ -61,7 +63,7 @@ namespace DBUtility.PhoneInterface
         /// </summary>
         public DataTable GetBTypeSaleReport(string DbName, string sortid, string STypeID_, string BeginDate, string EndDate, string KTypeID_, string PTypeID_, string ETypeID, string BTypeID_, int j, string UserId, string p11, string p12, string DTypeID_, string p14, int NotZero, int ClassLinear)
         {
-            return SaleTree(DbName, sortid, "BType", "B", "", "", "BTypeID", BTypeID_, ClassLinear == 1, NotZero,
+            return SaleTree(DbName, sortid, "BType", "B", FactUnit, "", "BTypeID", BTypeID_, ClassLinear == 1, NotZero,
                 BeginDate, EndDate, STypeID_, KTypeID_, PTypeID_, ETypeID, "", DTypeID_);
         }
 
@@ -73,7 +75,7 @@ namespace DBUtility.PhoneInterface
             string dim = EditionName.Contains("HH")
                 ? "(select dtypeid as TypeID,ParID,dsonnum as sonnum,dusercode as UserCode,dfullname as FullName,0 as deleted from TempDtype)"
                 : "(select typeid as TypeID,ParID,sonnum,usercode as UserCode,fullname as FullName,0 as deleted from TempDtype)";
-            return SaleTree(DbName, sortid, dim, "B", "", "", "DTypeID", DTypeID_, false, NotZero,
+            return SaleTree(DbName, sortid, dim, "B", FactUnit, "", "DTypeID", DTypeID_, false, NotZero,
                 BeginDate, EndDate, STypeID_, KTypeID_, PTypeID_, ETypeID, BTypeID_, "");
         }
 

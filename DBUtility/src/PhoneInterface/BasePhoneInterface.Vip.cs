@@ -15,7 +15,7 @@ namespace DBUtility.PhoneInterface
             Cond c = new Cond().Has("v.VipCardCode", VipCardCode).Has("v.VipCardName", VipCardName).Has("v.VipCardPhone", VipCardPhone)
                 .Days("v.CardActivateDate", BeginDate, EndDate).Tree("v.STypeID", STypeID_).Eq("v.CardTypeID", CardType).Eq("v.CardState", CardZT);
             return Run(DbName, c, "select v.VipCardID as CardID,v.VipCardCode,v.VipCardName as FullName,v.VipCardPhone,convert(varchar(10),v.Birthday,120) as Birthday,"
-                + "convert(varchar(10),v.CardActivateDate,120) as CardActivateDate,v.CardState,case v.CardState when '0' then '正常' when '1' then '挂失' when '2' then '停用' else '' end as CardStateName,"
+                + "convert(varchar(10),v.CardActivateDate,120) as CardActivateDate,v.CardState,case v.CardState when '0' then '停用' when '1' then '启用' when '2' then '挂失' when '3' then '作废' else '' end as CardStateName,"
                 + "isnull(t.FullName,'') as TypeName,isnull(t.Discount,1) as Discount,'' as Graph,v.STypeID as STypeID_,isnull(st.FullName,'') as STypeName,isnull(st.FullName,'') as BName,"
                 + "v.BeginCent,v.BeginMoney,v.SaveMoney,v.LjJf,v.LjTotal,v.UndoIntegral,v.Deleted,v.Comment,case when isnull(v.SaveMoney,0)>0 then 1 else 0 end as IFZhuzhi"
                 + " from nVipCardSign v left join nVipCardType t on t.TypeID=v.CardTypeID left join SType st on st.TypeID=v.STypeID where 1=1{0} order by v.VipCardCode");
@@ -98,7 +98,7 @@ namespace DBUtility.PhoneInterface
         {
             return Q(DbName, "select '1' as ReturnType,case when @old<>'' and not exists(select 1 from BillIndex where BillCode=@old) then @old"
                 + " else replace(@d,'-','')+'-'+right('0000'+cast((select count(*)+1 from BillIndex where convert(varchar(10),BillDate,120)=@d and BillType=@t) as varchar(10)),4) end as ReturnValue",
-                "@old", oldBillCode ?? "", "@d", string.IsNullOrEmpty(BillDate) ? System.DateTime.Today.ToString("yyyy-MM-dd") : BillDate, "@t", nWork ?? "");
+                "@old", oldBillCode ?? "", "@d", string.IsNullOrEmpty(BillDate) ? System.DateTime.Today.ToString("yyyy-MM-dd") : BillDate, "@t", BillType ?? "");
         }
     }
 }

@@ -53,13 +53,14 @@ namespace DBUtility.PhoneInterface
         }
 
         /// <summary>
-        /// 保存拜访计划：同单号的旧计划先删除；rows 每行为 客户编号、客户名称、备注、拜访原因、顺序
+        /// 保存拜访计划：新计划（无单号）按网页端的方法生成单号，同单号的旧计划先删除；rows 每行为 客户编号、客户名称、备注、拜访原因、顺序
         /// </summary>
         private bool SavePlan(string DbName, string BillId, string ETypeid, string ETypeName, string Name, string BeginDate, string EndDate, string Comment, List<object[]> rows)
         {
             DateTime b, e;
             int days = DateTime.TryParse(BeginDate, out b) && DateTime.TryParse(EndDate, out e) ? (e - b).Days + 1 : 1;
             string now = FieldSql.Now();
+            if (string.IsNullOrEmpty(BillId) || BillId.Trim() == "") BillId = WEBEditionName.WEBEditionNameManger.getPhoneInterfaceVersion(EditionName).GenerateId();
             FieldSql.Exec(DbName, "delete from Belrator_EmBaiCusPlan_list where BillId=@p0; delete from Belrator_EmBaiCusPlan where BillId=@p0", BillId);
             bool ok = FieldSql.Exec(DbName, "insert into Belrator_EmBaiCusPlan(BillId,ETypeid,Name,ETypeName,BillDate,EndDate,comment,deleted,isstop,obgate1,obgate2,obgate3,obgate4,obgate5,zalteliotime,LoginID,Days) "
                 + "values(@p0,@p1,@p2,@p3,@p4,@p5,@p6,'0','0','0','0','0','0','0',@p7,@p1,@p8)", BillId, ETypeid, Name ?? "", ETypeName, BeginDate, EndDate, Comment ?? "", now, days) > 0;
