@@ -382,6 +382,9 @@ namespace SqlServerStub
                 {
                     if (o[k - 1].K == 'x' && o[k - 1].Str && num(o[k + 1])) o[k - 1] = X("CAST(" + o[k - 1].S + " AS NUMERIC)");
                     else if (o[k + 1].K == 'x' && o[k + 1].Str && num(o[k - 1])) o[k + 1] = X("CAST(" + o[k + 1].S + " AS NUMERIC)");
+                    // ISNULL(int column, ..) compared with text: SQL Server converts the text to the column's type
+                    else if (o[k - 1].K == 'x' && o[k - 1].S.StartsWith("ifnull(") && (o[k + 1].K == 's' || o[k + 1].K == 'p'))
+                        o[k + 1] = X("CASE WHEN typeof(" + o[k - 1].S + ") IN ('integer', 'real') THEN CAST(" + Text(o[k + 1]) + " AS NUMERIC) ELSE " + Text(o[k + 1]) + " END");
                 }
             var s = Chain(o);
             return limit != null ? s + " LIMIT " + limit : s;
