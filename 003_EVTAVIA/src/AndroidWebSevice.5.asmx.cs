@@ -198,7 +198,7 @@ namespace EVTAVIA
                 model.DepartmentID = list.DepartmentID;//部门编码
                 model.DepartmentName = list.DepartmentName;//部门名称
                 model.Theme = list.Theme;//主题
-                model.Time = DateTime.Now.ToString("yyyy-MM-dd hh:mm");//时间
+                model.Time = DateTime.Now.ToString("yyyy-MM-dd HH:mm");//时间
                 model.PlanTime = list.PlanTime;//计划时间
                 model.Content = list.Content;//内容
                 model.CustomerID = list.CustomerID;//客户编码

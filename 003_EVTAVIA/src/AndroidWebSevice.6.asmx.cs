@@ -149,6 +149,7 @@ namespace EVTAVIA
                 writestream = response.GetResponseStream();
                 StreamReader reader = new StreamReader(writestream, Encoding.GetEncoding("utf-8"));
                 string responseText = reader.ReadToEnd();
+                response.Close();
                 XmlDocument xmlResponse = new XmlDocument();
                 xmlResponse.LoadXml(responseText);
                 string Status = xmlResponse.DocumentElement.SelectSingleNode("status").InnerText;
