@@ -74,6 +74,8 @@ namespace Tests.Site
             Assert.Equal("北纬31.2304度东经121.4737度附近", Service().GetAddress("121.4737", "31.2304"));
             Assert.Contains("location=31.2304,121.4737&output=xml", outside.Log());
             Assert.Equal("未获取到位置信息,错误码1", Service().GetAddress("east", "north"));
+            // a third call gets a connection: each call closes the map service's response
+            Assert.Equal("北纬31.2304度东经121.4737度附近", Service().GetAddress("121.4737", "31.2304"));
         }
 
         [Fact]

@@ -43,6 +43,16 @@ namespace Tests.Site
             Assert.Equal(8m, (decimal)a[0]["Qty"]);
             Assert.Equal(40m, (decimal)a[0]["Total"]);
             Assert.Equal(20m, (decimal)a[1]["Total"]);
+            // by customer: each row carries the unit of the goods sold
+            Exec("update PType set Unit1=N'瓶' where TypeID='00001'");
+            JArray b = (JArray)Parse(s.GetBTypeSaleReport(Req(new { SortID = "0", STypeID_ = "", BeginDate = Today, EndDate = Today, KTypeID_ = "", PTypeID_ = "00001", ETypeID_ = "", BTypeID_ = "", DTypeID_ = "", CountNub = "1", NotZero = 1, ClassLinear = 0 })));
+            Assert.Equal("瓶", (string)b.Single(t => (string)t["BTypeCode"] == "C01")["Unit"]);
+            // today's phone bill, with its lines as UpLoadBelratorBillServer writes them (PDAQty, PDADistPrice)
+            Need("Belrator_Billindex", "Belrator_Billindex_List");
+            Exec("insert into Belrator_Billindex (BillNumberID, LoginID, BillDate, BillType, BTypeID_, DlySumTotal, State) values ('UP-1', 'zhang', '" + Today + " 09:00', 'Sale', '00001', 36, 3)",
+                "insert into Belrator_Billindex_List (BillNumberID, PTypeID_, UintRate, PDAQty, PDAPrice, PDADistPrice) values ('UP-1', '00002', 1, 3, 12, 12)");
+            JToken day = Parse(s.GetDaySalePTypeList(Req(new { STypeID_ = "", KTypeID_ = "", BillDate = Today, DataType = "", CountNub = "1" })))[0];
+            Assert.Equal(new[] { "3", "36" }, new[] { (string)day["BaseQty"], decimal.Parse((string)day["Total"]).ToString("0.##") });
         }
 
         /// <summary>
@@ -101,6 +111,10 @@ namespace Tests.Site
             Assert.True(s.AddPtypeCollection(Req(new { LoginId = "zhang", PTypeIDList = new[] { "00001", "00002" } })));
             JArray a = (JArray)Parse(s.GetPtypeCollection(Req(new { LoginId = "zhang" })));
             Assert.Equal(new[] { "矿泉水", "方便面" }, a.Select(t => (string)t["fullname"]).OrderByDescending(n => n == "矿泉水").ToArray());
+            // a good's barcode is found in the column the insert wrote (BarCode for HHII)
+            Exec("update PType set BarCode='6901234' where TypeID='00002'");
+            JArray g = (JArray)Parse(s.GetPTypeInfoList(Req(new { Condition = "6901234", ParID = "", KTypeID = "", CountNub = "1" })));
+            Assert.Equal("6901234", (string)g.Single()["BarCode"]);
         }
 
         [Fact]
@@ -126,6 +140,11 @@ namespace Tests.Site
             JArray a = (JArray)Parse(s.GetPlan(Req(new { BeginDate = Today, EndDate = Today, CustomerID = "" })));
             Assert.Equal("带样品", (string)a.Single()["Content"]);
             Assert.Equal("zhang", (string)a[0]["EmployeeID"]);
+            // a daily log is stamped with the 24-hour time
+            Need("Belrator_Daily");
+            Assert.Equal("true", s.AddDaily(Req(new { LoginName = "张三", DepartmentID = "D1", DepartmentName = "", Theme = "日志", PlanTime = Today, Content = "走访", CustomerID = "", CustomerName = "", obligate = "", obligate1 = "" })));
+            DateTime stamped = DateTime.Parse(Query("select [Time] from Belrator_Daily where Content=N'走访'").Rows[0][0].ToString());
+            Assert.True(Math.Abs((stamped - DateTime.Now).TotalMinutes) < 2, stamped.ToString());
         }
 
         [Fact]
@@ -161,12 +180,17 @@ namespace Tests.Site
         }
 
         [Fact]
-        public void P04_GetBillCodeFromGrasp_numbers_a_bill()
+        public void P04_GetBillCodeFromGrasp_numbers_a_bill_and_the_PDA_posts_by_bill_id()
         {
             var s = Service();
+            SaleTables();
+            // today holds three bills of the request's BillType 11 (XS-1..XS-3), none of type nWork
             JArray a = (JArray)Parse(s.GetBillCodeFromGrasp(Req(new { nWork = "1", BillType = "11", BillDate = Today, oldBillCode = "" })));
             Assert.Equal("1", (string)a[0]["ReturnType"]);
-            Assert.Equal(Today.Replace("-", "") + "-0001", (string)a[0]["ReturnValue"]);
+            Assert.Equal(Today.Replace("-", "") + "-0004", (string)a[0]["ReturnValue"]);
+            Need("Belrator_Billindex", "Belrator_Billindex_List");
+            Exec("insert into Belrator_Billindex (BillNumberID, BillCode, BillType, State) values ('PDA-7', 'XS-9', 'Sale', 3)");
+            Assert.Contains("\"Success\":\"1\"", s.GraspBillDlyAccount(Req(new { BillID = "PDA-7", BillType = "Sale", BillTypeID = "11" })));
         }
 
         [Fact]
@@ -180,6 +204,9 @@ namespace Tests.Site
             Assert.Equal("张三", (string)a[0]["EFullName"]);
             Assert.Equal("同意", (string)a[0]["AuditReson"]);
             Assert.StartsWith(Today + " 10:30", (string)a[0]["BillDate"]);
+            // the phone's text '0' matches the int IfAudit 0 of the draft XS-3, as SQL Server converts it
+            JArray d = (JArray)Parse(s.GetNoApproved(Req(new { STypeID_ = "", ETypeID_ = "00001", BeginDate = Today, EndDate = Today, BillCode = "", BillTypeID = "", Comment = "", IfAudit = "0" })));
+            Assert.Equal("XS-3", (string)d.Single()["BillCode"]);
         }
 
         [Fact]
@@ -242,15 +269,20 @@ namespace Tests.Site
         public void P14_GetVipCardBirthday_lists_members_with_a_birthday()
         {
             var s = Service();
-            Need("create table nVipCardType (TypeID varchar(50), FullName nvarchar(50))",
-                "create table nVipCardSign (VipCardCode varchar(50), VipCardName nvarchar(50), VipCardPhone varchar(50), Birthday datetime, CardActivateDate datetime, CardState int default 1, CardTypeID varchar(50), CardholderAddress nvarchar(100) default '', CardholderID varchar(50) default '', CardholderOrganization nvarchar(100) default '', SaveMoney decimal(18,4), LjTotal decimal(18,4), STypeID varchar(50) default '', Deleted int default 0)");
-            Exec("insert into nVipCardType values ('01', N'金卡')",
+            SaleTables();
+            Need("create table nVipCardType (TypeID varchar(50), FullName nvarchar(50), Discount decimal(18,4) default 1)",
+                "create table nVipCardSign (VipCardID int identity(1,1), VipCardCode varchar(50), VipCardName nvarchar(50), VipCardPhone varchar(50), Birthday datetime, CardActivateDate datetime, CardState int default 1, CardTypeID varchar(50), CardholderAddress nvarchar(100) default '', CardholderID varchar(50) default '', CardholderOrganization nvarchar(100) default '', SaveMoney decimal(18,4), LjTotal decimal(18,4), STypeID varchar(50) default '', Deleted int default 0, Comment nvarchar(100) default '', BeginCent decimal(18,4), BeginMoney decimal(18,4), LjJf decimal(18,4), UndoIntegral decimal(18,4))");
+            Exec("insert into nVipCardType (TypeID, FullName) values ('01', N'金卡')",
                 "insert into nVipCardSign (VipCardCode, VipCardName, VipCardPhone, Birthday, CardActivateDate, CardTypeID, SaveMoney, LjTotal) values ('V001', N'王五', '139', '1990" + Today.Substring(4) + "', '2020-01-01', '01', 100, 500)",
                 "insert into nVipCardSign (VipCardCode, VipCardName, VipCardPhone, Birthday, CardActivateDate, CardTypeID, SaveMoney, LjTotal) values ('V002', N'赵六', '138', '1990-01-01', '2020-01-01', '01', 0, 0)");
             string r = s.GetVipCardBirthday(Req(new { STypeID_ = "", BeginDate = Today, EndDate = Today, CountNub = "1" }));
             JArray a = (JArray)Parse(r);
             Assert.Single(a);
             Assert.Equal("V001", (string)a[0]["VipCardCode"]);
+            // a card opened from the phone is listed as in use (1 启用)
+            Assert.Equal("\"true\"", s.InsertVipCard(DbName, Edition, Req(new { VipCardCode = "V003", VipCardName = "孙七", VipCardPhone = "137", Birthday = "1990-01-02", CardTypeID = "01", STypeID_ = "", UserID = "zhang" }), CodeWord));
+            JArray c = (JArray)Parse(s.GetVipCard(Req(new { VipCardCode = "V003", VipCardName = "", VipCardPhone = "", BeginDate = "", EndDate = "", STypeID_ = "", CardType = "", CardZT = "", CountNub = "1" })));
+            Assert.Equal("启用", (string)c.Single()["CardStateName"]);
         }
 
         [Fact]
@@ -275,6 +307,9 @@ namespace Tests.Site
             JArray a = (JArray)Parse(s.GetBTypeVisitList(Req(new { ConditionType = "0", Condition = "", CountNub = "1" })));
             Assert.Equal("00001", (string)a[0]["BTypeID"]);
             Assert.Equal("2", (string)a[0]["State"]);
+            // another salesman's new plan (no plan id either) gets its own id and leaves zhang's plan standing
+            Assert.Equal("1", s.VisitPlan(Req(new { LoginID = "li", LoginName = "李四", BillDate = Today, BillNumberID = "", Name = "", Comment = "", VisitPlan = new[] { new { BtypeID = "00002", BtypeName = "客户二", Comment = "" } } })));
+            Assert.Equal("00001", (string)((JArray)Parse(s.GetBTypeVisitList(Req(new { ConditionType = "0", Condition = "", CountNub = "1" }))))[0]["BTypeID"]);
         }
 
         [Fact]
