@@ -50,9 +50,11 @@ namespace Tests.Site
             // today's phone bill, with its lines as UpLoadBelratorBillServer writes them (PDAQty, PDADistPrice)
             Need("Belrator_Billindex", "Belrator_Billindex_List");
             Exec("insert into Belrator_Billindex (BillNumberID, LoginID, BillDate, BillType, BTypeID_, DlySumTotal, State) values ('UP-1', 'zhang', '" + Today + " 09:00', 'Sale', '00001', 36, 3)",
-                "insert into Belrator_Billindex_List (BillNumberID, PTypeID_, UintRate, PDAQty, PDAPrice, PDADistPrice) values ('UP-1', '00002', 1, 3, 12, 12)");
+                "insert into Belrator_Billindex_List (BillNumberID, PTypeID_, UintRate, PDAQty, PDAPrice, PDADistPrice, CostPrice) values ('UP-1', '00002', 1, 3, 12, 12, 10)");
             JToken day = Parse(s.GetDaySalePTypeList(Req(new { STypeID_ = "", KTypeID_ = "", BillDate = Today, DataType = "", CountNub = "1" })))[0];
             Assert.Equal(new[] { "3", "36" }, new[] { (string)day["BaseQty"], decimal.Parse((string)day["Total"]).ToString("0.##") });
+            JToken cus = Parse(s.GetDaySaleBTypeList(Req(new { STypeID_ = "", KTypeID_ = "", BillDate = Today, CountNub = "1" })))[0];
+            Assert.Equal(new[] { "36", "30" }, new[] { decimal.Parse((string)cus["SaleTotal"]).ToString("0.##"), decimal.Parse((string)cus["CostTotal"]).ToString("0.##") });
         }
 
         /// <summary>

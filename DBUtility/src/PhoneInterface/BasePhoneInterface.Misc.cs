@@ -174,8 +174,13 @@ namespace DBUtility.PhoneInterface
             + "sum(case when h.BillType='CollectionBill' then h.DlySumTotal else 0 end) as CollectionTotal,sum(case when h.BillType='PayBill' then h.DlySumTotal else 0 end) as PayTotal,"
             + "0 as YATotal,0 as YRTotal,sum(case when h.BillType='Sale' then h.DlySumTotal-isnull(h.PreferenceMoney,0)-cast(case when isnull(h.PayMoney,'')='' then '0' else h.PayMoney end as decimal(28,8))"
             + " when h.BillType='SaleBack' then -h.DlySumTotal else 0 end) as ATotal,"
-            + "sum((select isnull(sum(l.CostPrice*l.PDAQty*l.UintRate),0) from Belrator_Billindex_List l where l.BillNumberID=h.BillNumberID)) as CostTotal,"
+            + "sum(isnull(lc.Cost,0)) as CostTotal,"
             + "sum(cast(case when isnull(h.PayMoney,'')='' then '0' else h.PayMoney end as decimal(28,8))) as CashTotal";
+
+        /// <summary>
+        /// 每张手机单据的成本（别名 lc，接在别名 h 之后；SQL Server 不能对子查询求和）
+        /// </summary>
+        private const string DayCost = " left join (select BillNumberID,sum(CostPrice*PDAQty*UintRate) as Cost from Belrator_Billindex_List group by BillNumberID) lc on lc.BillNumberID=h.BillNumberID";
 
         /// <summary>
         /// 当日客户汇总（分页），dtCount 为全部合计（Sum 前缀）
@@ -184,7 +189,7 @@ namespace DBUtility.PhoneInterface
         {
             Cond c = DayCond(LoginID, STypeID_, KTypeID_, BillDate);
             DataTable dt = Run(DbName, c, "select h.BTypeID_,isnull(b.UserCode,'') as UserCode,max(h.BTypeName) as BTypeName," + DayAggs
-                + " from Belrator_Billindex h left join BType b on b.TypeID=h.BTypeID_ where 1=1{0} group by h.BTypeID_,b.UserCode order by b.UserCode");
+                + " from Belrator_Billindex h" + DayCost + " left join BType b on b.TypeID=h.BTypeID_ where 1=1{0} group by h.BTypeID_,b.UserCode order by b.UserCode");
             dtCount = new DataTable();
             DataRow sum = dtCount.NewRow();
             foreach (string col in new[] { "SaleTotal", "BackTotal", "ChangeTotal", "PreferenceTotal", "CollectionTotal", "PayTotal", "YATotal", "YRTotal", "ATotal", "CostTotal", "CashTotal" })
@@ -204,7 +209,7 @@ namespace DBUtility.PhoneInterface
         /// </summary>
         public DataTable GetDaySaleUserData(string DbName, string STypeID_, string KTypeID_, string BillDate, string LoginID)
         {
-            return Run(DbName, DayCond(LoginID, STypeID_, KTypeID_, BillDate), "select " + DayAggs + " from Belrator_Billindex h where 1=1{0}");
+            return Run(DbName, DayCond(LoginID, STypeID_, KTypeID_, BillDate), "select " + DayAggs + " from Belrator_Billindex h" + DayCost + " where 1=1{0}");
         }
 
         /// <summary>
