@@ -29,7 +29,7 @@ namespace SqlServerStub
           "LEFT", "RIGHT", "OUTER", "CROSS", "FULL", "DISTINCT", "INTO", "VALUES", "UPDATE", "DELETE", "INSERT", "EXISTS",
           "ESCAPE", "TOP", "WITH", "CREATE", "TABLE", "ALTER", "DROP", "ADD", "COLUMN", "PRIMARY", "KEY", "DEFAULT",
           "CONSTRAINT", "IDENTITY", "REFERENCES", "FOREIGN", "UNIQUE", "INDEX", "CLUSTERED", "NONCLUSTERED", "COLLATE",
-          "NULL", "LIMIT", "IF", "BEGIN", "WHILE", "EXEC", "DECLARE", "USE", "TRUNCATE", "PERCENT", "EXCEPT", "INTERSECT", "OVER" };
+          "NULL", "IF", "BEGIN", "WHILE", "EXEC", "DECLARE", "USE", "TRUNCATE", "PERCENT", "EXCEPT", "INTERSECT", "OVER" };
 
         /// <summary>SQLite keywords that T-SQL leaves free as names (the alias limit, ...): lexed as quoted names.</summary>
         static readonly HashSet<string> SqliteOnly = new HashSet<string>(StringComparer.OrdinalIgnoreCase)
