@@ -395,7 +395,7 @@ namespace SqlServerStub
             return limit != null ? s + " LIMIT " + limit : s;
         }
 
-        /// <summary>SELECT name = expr, ... becomes SELECT expr AS name, ...</summary>
+        /// <summary>SELECT name = expr, ... becomes SELECT expr AS name, ...; a bare column gets its written name as alias.</summary>
         static List<Tok> SelectAliases(List<Tok> ns)
         {
             int end = ns.FindIndex(t => Is(t, "FROM") || Is(t, "INTO") || Is(t, "UNION") || Is(t, "WHERE")); if (end < 0) end = ns.Count;
@@ -407,7 +407,13 @@ namespace SqlServerStub
                 r.AddRange(ns.Skip(start).Take(a - start));
                 if (i - a > 2 && (ns[a].K == 'w' || ns[a].K == 'q') && ns[a + 1].K == 'o' && ns[a + 1].S == "=")
                 { r.AddRange(ns.Skip(a + 2).Take(i - a - 2)); r.Add(new Tok('w', "AS")); r.Add(ns[a]); }
-                else r.AddRange(ns.Skip(a).Take(i - a));
+                else
+                {
+                    r.AddRange(ns.Skip(a).Take(i - a));
+                    // a bare column (col, t.col, [col]) is named as the query writes it, not as its table declares it
+                    if ((i - a) % 2 == 1 && Enumerable.Range(a, i - a).All(k => (k - a) % 2 == 0 ? IsName(ns[k]) : ns[k].K == 'o' && ns[k].S == "."))
+                    { r.Add(new Tok('w', "AS")); r.Add(new Tok('q', "[" + Unbr(ns[i - 1].S) + "]")); }
+                }
                 if (i < end) r.Add(ns[i]);
                 start = i + 1;
             }
