@@ -180,7 +180,7 @@ namespace Tests.Site
             Table("Belrator_RegisterUser", "Num int IDENTITY(1,1), Guid varchar(100), Loginid varchar(100), UserName nvarchar(100), UsePeople nvarchar(100), Imie varchar(100), PhoneType varchar(100), UniqueNum varchar(100), PhoneTel varchar(100), IsStop varchar(10) default '0', Deleted varchar(10) default '0', logindate varchar(50)");
             site.Sql("ZT001", "insert into Belrator_RegisterUser(Guid,Loginid,UserName,UsePeople,Imie,PhoneType,UniqueNum,PhoneTel) values ('g1','00001',N'张三',N'张三','860000000000001','Android','u1','139')");
             string json = site.LoggedIn().Get("DailyOffice/GetPhoneSerialNNumber");
-            Assert.Contains("860000000000001", json);
+            Assert.Contains("\"IMIE\":\"860000000000001\"", json); // the key PushManget's 取所选行 reads
             Assert.Contains("\"result\":true", json);
         }
 
