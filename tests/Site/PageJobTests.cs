@@ -124,6 +124,10 @@ namespace Tests.Site
                 "zcnum", "5", "zctype", "0001000002", "regtype", "1", "province", "河北省", "city", "保定市", "chkObjs", "ERP"));
             Assert.Equal("测试公司", site.Sql("RalmevelSystemData", "select Company from Belrator_DealersImieInfo where RegisterUniqueID='SN1'"));
             Assert.Contains("SN1", b.Post("DealerEdition/GetDealerRegusers"));
+            // With no application yet, 激活 of a first application (0001000001) numbers it and goes on towards the server.
+            site.Sql("RalmevelSystemData", "delete from Belrator_DealersImieInfo");
+            Assert.Equal("注册时发生网络错误，请重试！", b.Post("DealerEdition/jihuosavedata", "usercode", "C01", "userfullname", "测试公司", "person", "李四", "persontel", "139",
+                "zcnum", "5", "zctype", "0001000001", "regtype", "1", "province", "河北省", "city", "保定市", "chkObjs", "ERP"));
         }
 
         [Fact]
