@@ -174,7 +174,7 @@ namespace LanvaTro
             // Virtual is not set here. The other queries match the new row only when its stored
             // Virtual is null or empty.
             string sql = "insert into belrator_DealersRegisterUser(Guid,Loginid,UserName,Imie)  values('" + SafeSql(guid) + "','" + SafeSql(loginid) + "','" + SafeSql(name) + "','" + SafeSql(inie) + "')";
-            i = DbHelperSQL.ExecuteSqltestNew(sql) > 0 ? true : false;
+            i = DbHelperSQL.ExecuteSql(sql) > 0 ? true : false;
             return i;
         }
 
@@ -352,7 +352,7 @@ namespace LanvaTro
             string yesorno = "";
 
             string sql = "Select Count(*) From sysobjects where name='Belrator_DealersData'";
-            count = DbHelperSQL.sqltoname(sql, 0);
+            count = DbHelperSQL.sqltonameNew(sql, 0);
             // Only an exact "1" counts here. A missing table or no row gives "". A blank
             // RegisterEndTime means trial, and any value means registered.
             if (count == "1")

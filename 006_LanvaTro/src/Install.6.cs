@@ -205,7 +205,7 @@ namespace LanvaTro
         public bool IfReExistData()
         {
             bool iffanghu = false;
-            string sql = " select * from Belrator_Register  where ( Virtual is null or Virtual='') ";
+            string sql = " select * from Belrator_Data  where ( Virtual is null or Virtual='') ";
             DataTable dtphoto = DbHelperSQL.QuerytestNew(sql).Tables[0];
             if (dtphoto.Rows.Count > 0)
             {

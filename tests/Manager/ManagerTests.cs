@@ -54,6 +54,7 @@ namespace Tests.Manager
             DataTable rows = On("RalmevelSystemData").Query("select RegisterEndTime, RegisterHardWareInfo from Belrator_Data").Tables[0];
             Assert.Equal(1, rows.Rows.Count);
             Assert.Equal("", rows.Rows[0]["RegisterEndTime"] + "" + rows.Rows[0]["RegisterHardWareInfo"]);
+            Assert.True(new LanvaTro.Install().IfReExistData());
         }
 
         [Fact]
@@ -172,6 +173,10 @@ namespace Tests.Manager
             IxmeRio.Belrator_DelarsRegister dealers = new IxmeRio.Belrator_DelarsRegister();
             Assert.True(dealers.updateisstop("1"));
             Assert.Equal("1", dealers.GetAll().Rows[0]["IsStop"]);
+            // the licence row is read where it lives (RalmevelSystemData); a logged-in device is written to the account set, where UpdateUser finds it
+            Assert.Equal("试用期", dealers.GetIfRegister());
+            Assert.True(dealers.insertuser("G9", "u01", "张三", "IMEI9"));
+            Assert.True(dealers.UpdateUser("G9", "张三", "安卓", "13800000000"));
         }
 
         [Fact]
