@@ -209,6 +209,11 @@ namespace Tests.Site
             // the phone's text '0' matches the int IfAudit 0 of the draft XS-3, as SQL Server converts it
             JArray d = (JArray)Parse(s.GetNoApproved(Req(new { STypeID_ = "", ETypeID_ = "00001", BeginDate = Today, EndDate = Today, BillCode = "", BillTypeID = "", Comment = "", IfAudit = "0" })));
             Assert.Equal("XS-3", (string)d.Single()["BillCode"]);
+            // AudType on the BLL's scale: not yet reviewed is 待审核, passed (IfAudit 1) is 审核完成
+            Assert.Equal("待审核", (string)d.Single()["AudType"]);
+            Need("create table Belrator_UserLimit (Num bigint identity(1,1), TypeID_ varchar(120) default '', LimitType nvarchar(120) default '', LimitValue int default 0)");
+            JArray p = (JArray)Parse(s.GetApproved(Req(new { STypeID_ = "", ETypeID_ = "00001", BeginDate = Today, EndDate = Today, BillCode = "", BillTypeID = "", Comment = "", IfAudit = "1" })));
+            Assert.Equal("审核完成", (string)p.Single()["AudType"]);
         }
 
         [Fact]

@@ -57,7 +57,7 @@ namespace DBUtility.PhoneInterface
             + "convert(varchar(10),i.BillDate,120) as DATE,i.BillType,i.BillType as Vchtype," + BillNameCase + " as VchtypeName,i.btypeid,i.btypeid as DealBTypeId,"
             + "isnull(b.FullName,'') as BType,isnull(b.FullName,'') as BtypeName,i.etypeid as ETypeId,isnull(e.FullName,'') as Efullname,isnull(a1.FullName,'') as efullname1,"
             + "isnull(ck.FullName,'') as efullname2,isnull(ck.FullName,'') as CheckeName,i.Comment as comment,i.explain,i.explain as summary,isnull(i.totalmoney,0) as Total,"
-            + "isnull(i.totalmoney,0) as Totalmoney,isnull(i.IfAudit,'0') as AudType,isnull(i.Audit_explain,'') as Reason";
+            + "isnull(i.totalmoney,0) as Totalmoney,case when isnull(i.IfAudit,'0')='1' then '3' when isnull(i.IfAudit,'0')='0' then '1' else '' end as AudType,isnull(i.Audit_explain,'') as Reason";
         private const string AuditFrom = " from BillIndex i left join BType b on b.TypeID=i.btypeid left join Employee e on e.TypeID=i.etypeid"
             + " left join Employee a1 on a1.TypeID=i.Assessor left join Employee ck on ck.TypeID=i.checke where 1=1{0} order by i.BillDate desc,i.BillNumberId desc";
 
