@@ -127,7 +127,7 @@ namespace DBUtility.WEBEditionName
         }
 
         /// <summary>
-        /// 本机硬件标识：注册表 WGUID 与物理网卡 MAC（同 006 Install.GetPCMACaddress），有虚拟目录时后接“,虚拟名”
+        /// 本机硬件标识：注册表 WGUID 与物理网卡 MAC，注册表无值时取 getmac /v 的“本地连接”MAC（同 006 Install.GetPCMACaddress），有虚拟目录时后接“,虚拟名”
         /// </summary>
         public string GetPCMACaddress(string virtualname)
         {
@@ -158,6 +158,20 @@ namespace DBUtility.WEBEditionName
             }
             catch
             {
+            }
+            if (mac == "")
+            {
+                System.Diagnostics.ProcessStartInfo info = new System.Diagnostics.ProcessStartInfo("getmac", "/v");
+                info.CreateNoWindow = true;
+                info.UseShellExecute = false;
+                info.RedirectStandardOutput = true;
+                foreach (string line in System.Text.RegularExpressions.Regex.Split(System.Diagnostics.Process.Start(info).StandardOutput.ReadToEnd().ToLower(), "\r\n"))
+                {
+                    if (line.Contains("本地连接"))
+                    {
+                        mac += System.Text.RegularExpressions.Regex.Match(line, @"\w+\-\w+\-\w+\-\w+\-\w+\-\w\w").Value.Replace("-", "");
+                    }
+                }
             }
             return string.IsNullOrEmpty(virtualname) ? mac : (mac + "," + virtualname).TrimEnd(',');
         }
