@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Text;
+using System.Text.RegularExpressions;
 using Xunit;
 
 namespace Tests.Site
@@ -140,12 +141,17 @@ namespace Tests.Site
                 + "TypeID_ varchar(120) DEFAULT '', IsStop int DEFAULT 0, Deleted int DEFAULT 0, zalteliotime varchar(100) DEFAULT '', loginset varchar(100) DEFAULT '0', Comment nvarchar(150) DEFAULT '', "
                 + "Btypeid nvarchar(1000) DEFAULT '', Btypename varchar(1000) DEFAULT '0', loginuserid varchar(1000) DEFAULT '0'");
             Table("Belrator_DealersUserLimitType", "Sort varchar(120), SortName varchar(120), LimitType nvarchar(120), LimitName nvarchar(120), LimitValue int DEFAULT 0, Comment nvarchar(150), Deleted int DEFAULT 0");
-            Table("Belrator_DealersUserLimit", "TypeID_ varchar(120), Sort varchar(120), SortName varchar(120), LimitType nvarchar(120), LimitName nvarchar(120), LimitValue int DEFAULT 0, zalteliotime varchar(100), Comment nvarchar(150)");
+            Table("Belrator_DealersUserLimit", "Num bigint IDENTITY(1,1), TypeID_ varchar(120), Sort varchar(120), SortName varchar(120), LimitType nvarchar(120), LimitName nvarchar(120), LimitValue int DEFAULT 0, zalteliotime varchar(100), Comment nvarchar(150)");
+            site.Sql("ZT001", "insert into Belrator_DealersUserLimitType(Sort,SortName,LimitType,LimitName) values ('A',N'业务开单','Sale',N'要货下单')");
             site.Sql("ZT001", "insert into Belrator_DealersUser(LoginID,LoginName,IsStop) values ('d01',N'经销商一',1)");
             W10_Shop_OrderSheetList(); // the customer 0000100009
             var b = site.LoggedIn();
             Assert.Equal("操作成功！", b.Post("DealerEdition/LoginSetAndIsStop", "loginid", "d01", "operation", "isstop", "loginsetorisstop", "0"));
             Assert.Equal("保存成功！", b.Post("DealerEdition/SetDealerUsers", "btypeid", "0000100009:0"));
+            // 权限设置 sends the key num of its list (the query's spelling; the table declares Num) as "num:value:user".
+            string num = Regex.Match(b.Post("DealerEdition/GetRightsTableList", "LoginID", "0000100009", "parid", "A"), "\"num\":(\\d+)").Groups[1].Value;
+            Assert.Equal("保存成功！", b.Post("DealerEdition/UpdateDealerRights", "selval", num + ":1:0000100009"));
+            Assert.Equal("1", site.Sql("ZT001", "select LimitValue from Belrator_DealersUserLimit where TypeID_='0000100009'"));
         }
 
         [Fact]
