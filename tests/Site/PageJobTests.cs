@@ -152,6 +152,10 @@ namespace Tests.Site
             string num = Regex.Match(b.Post("DealerEdition/GetRightsTableList", "LoginID", "0000100009", "parid", "A"), "\"num\":(\\d+)").Groups[1].Value;
             Assert.Equal("保存成功！", b.Post("DealerEdition/UpdateDealerRights", "selval", num + ":1:0000100009"));
             Assert.Equal("1", site.Sql("ZT001", "select LimitValue from Belrator_DealersUserLimit where TypeID_='0000100009'"));
+            // 修改 fills each field from the column the update writes it to: empid -> TypeID_ (厂家), salid -> loginuserid (经手人).
+            string form = b.Get("DealerEdition/UpdateDealerUserRights?LoginID=0000100009&TypeID_=C01&loginuserid=E01");
+            Assert.Contains("name=\"empid\" value=\"C01\"", form);
+            Assert.Contains("name=\"salid\" value=\"E01\"", form);
         }
 
         [Fact]
