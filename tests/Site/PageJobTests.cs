@@ -275,6 +275,8 @@ namespace Tests.Site
             Assert.True(xls.Length > 0 && xls[0] == 0xD0, Encoding.UTF8.GetString(xls)); // an OLE2 (.xls) file, not an error page
             Assert.True(new NPOI.HSSF.UserModel.HSSFWorkbook(new MemoryStream(xls)).GetSheetAt(0).LastRowNum >= 1); // the heading and the planned customer
             Assert.Contains(billid, b.Get("Shop/GetSimpleCallPlanningTableList?page=0&pagesize=10&begindate=" + day + "&enddate=" + day + "&customerid=0000100009"));
+            // 拜访预约's buttons read the row's BILLID as the list's query writes it (the table declares BillId).
+            Assert.Contains("\"BILLID\":\"" + billid + "\"", b.Get("Shop/GetCallPlanningTableList?page=0&pagesize=10&date=" + day + "&endDate=" + day));
             // A plan saved on the page keeps the LoginID as written (text, leading zeros).
             string day2 = DateTime.Now.AddDays(5).ToString("yyyy-MM-dd");
             Assert.Equal("保存成功！", b.Post("Shop/SaveCallPlanning", "etypeid", "00001", "etypename", "张三", "strdate", day2, "enddate", day2, "customer", "0000100009:九号超市:"));
