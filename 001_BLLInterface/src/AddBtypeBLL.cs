@@ -63,15 +63,18 @@ namespace BLL.Interface
             {
                 ModifyBTypeAudit = "1";
                 ModifyBType = "1";
-                // With audit off the customer record is changed at once, before the log write; the
-                // returned flag is not checked, so a failed update still logs the change as
-                // applied.
+                // With audit off the customer record is changed at once, before the log write; a
+                // failed update returns false without logging the change.
                 bool yorn = PhoneInterfaceManger.getPhoneInterfaceVersion(EditionName).UpdateBtype(DbName,
                 BTypeID, NewAddress, UpdateReason, Person, Mobile, btypename, phone, EmployeeID,
                 ARCredit, priceType);
+                if (!yorn)
+                {
+                    return false;
+                }
             }
-            // Runs whether or not audit is on, so every edit leaves a log row carrying the two
-            // flags; only this call's result is returned.
+            // Runs whether or not audit is on, so every edit that gets here leaves a log row
+            // carrying the two flags; only this call's result is returned.
             bool result = baseInterface.UploadData(DbName, BTypeID, ETypeID, OldAddress,
                 NewAddress, UpdateReason, Person, Mobile, Image1, Image2,
                 Image3, Longitude, Latitude, Distance, LineID, LineName,
