@@ -115,6 +115,7 @@ j, UserId, "1", "1", DTypeID_, "1", NotZero, ClassLinear);//获取
                 Double SumTotal = 0;//总金额
                 Double SumMTotal = 0;//总利润
                 Double SumMlRate = 0;//总毛利率
+                Double SumMlWeight = 0;
                 // Totals run over every row, not just min to max, so each page shows the same
                 // grand totals. Blank cells are skipped. Any other text that is not a number makes
                 // double.Parse throw.
@@ -132,13 +133,15 @@ j, UserId, "1", "1", DTypeID_, "1", NotZero, ClassLinear);//获取
                     {
                         SumMTotal += double.Parse(dataTable.Rows[i]["MTotal"].ToString().Trim());
                     }
-                    if (!string.IsNullOrEmpty(dataTable.Rows[i]["MlRate"].ToString().Trim()))
+                    if (!string.IsNullOrEmpty(dataTable.Rows[i]["MlRate"].ToString().Trim()) && !string.IsNullOrEmpty(dataTable.Rows[i]["Total"].ToString().Trim()))
                     {
-                        // The margin total adds the per-row rates. With rates 10 and 20 it gives
-                        // 30, not an average.
-                        SumMlRate += double.Parse(dataTable.Rows[i]["MlRate"].ToString().Trim());
+                        // The margin total is the per-row rates weighted by each row's sales total.
+                        double rowTotal = double.Parse(dataTable.Rows[i]["Total"].ToString().Trim());
+                        SumMlRate += double.Parse(dataTable.Rows[i]["MlRate"].ToString().Trim()) * rowTotal;
+                        SumMlWeight += rowTotal;
                     }
                 }
+                SumMlRate = SumMlWeight != 0 ? SumMlRate / SumMlWeight : 0;
                 // ParID and the other columns read here without a Contains check must come back
                 // from the query, or the indexer throws.
                 for (int i = min; i < max; i++)

@@ -255,7 +255,7 @@ namespace BLL.Interface
             }
 
             //計詳细合計数量、合计金额
-            double SumQty = 0, SumTotal = 0, SumMTotal = 0, SumMlRate = 0;
+            double SumQty = 0, SumTotal = 0, SumMTotal = 0, SumMlRate = 0, SumMlWeight = 0;
             // Totals run over every row of the result, not just the current page. Blank or DBNull
             // cells are skipped. Values are parsed with double.Parse in the server's current
             // culture, so a non-numeric cell throws.
@@ -275,13 +275,15 @@ namespace BLL.Interface
                     {
                         SumMTotal += double.Parse(dt.Rows[j]["MTotal"].ToString().Trim());//合计金额
                     }
-                    if (!string.IsNullOrEmpty(dt.Rows[j]["MlRate"].ToString().Trim()))
+                    if (!string.IsNullOrEmpty(dt.Rows[j]["MlRate"].ToString().Trim()) && !string.IsNullOrEmpty(dt.Rows[j]["Total"].ToString().Trim()))
                     {
-                        // MlRate values are summed like the other columns rather than recomputed
-                        // from the summed totals.
-                        SumMlRate += double.Parse(dt.Rows[j]["MlRate"].ToString().Trim());//合计利润,毛利
+                        // The margin total is the per-row rates weighted by each row's sales total.
+                        double rowTotal = double.Parse(dt.Rows[j]["Total"].ToString().Trim());
+                        SumMlRate += double.Parse(dt.Rows[j]["MlRate"].ToString().Trim()) * rowTotal;//合计利润,毛利
+                        SumMlWeight += rowTotal;
                     }
                 }
+                SumMlRate = SumMlWeight != 0 ? SumMlRate / SumMlWeight : 0;
             }
             
             
