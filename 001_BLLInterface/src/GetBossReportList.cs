@@ -67,7 +67,7 @@ namespace BLL.Interface
 
             // The result may lack an ATypeID column. Adding it as a string column makes each row's
             // ATypeID come back as an empty string instead of the read failing.
-            if (!(dt.Columns.Contains("ATypeID")))
+            if (dt != null && !(dt.Columns.Contains("ATypeID")))
             {
                 dt.Columns.Add("ATypeID", typeof(string));
             }
