@@ -74,9 +74,13 @@ namespace BLL.Interface
             GraspBillFile m = new GraspBillFile();
             BasePhoneInterface bll = PhoneInterfaceManger.getPhoneInterfaceVersion(EditionName);
             DataTable DT = new DataTable();
-            // Only the looked-up type id is passed here. Unlike the list method, this never uses
-            // the caller's BillTypeID.
+            // As in the list method, the caller's BillTypeID is used when the bill type has no
+            // id for this edition.
             string billTypeIDTmp = Billtype.GetBillTypeid(BillType, EditionName);
+            if (billTypeIDTmp == null || billTypeIDTmp.Trim() == "")
+            {
+                billTypeIDTmp = BillTypeID;
+            }
             DT = bll.GetGraspBillFile(DbName, IsBusiness, LoginID, BillID, BillType, billTypeIDTmp, FileID);
             if (DT.Rows.Count > 0 && DT != null)
             {
@@ -94,7 +98,8 @@ namespace BLL.Interface
         }
         /// <summary>
         /// Saves the bytes under a random name in ~/TemporaryFile and returns the site-relative
-        /// path. It returns "" on any failure, including a file name with no '.'.
+        /// path. It returns "" on any failure, including a file name with no '.', and for an
+        /// extension the web server would execute.
         /// </summary>
         public string FileWrite(byte[] data,string filename)
         {
@@ -102,6 +107,11 @@ namespace BLL.Interface
             {
                 // The extension includes the dot. For "report.pdf" this gives ".pdf".
                 string hzm = filename.Substring(filename.LastIndexOf('.'));
+                string[] serverTypes = { ".aspx", ".asp", ".ashx", ".asmx", ".axd", ".asa", ".cer", ".cshtml", ".vbhtml", ".config", ".svc", ".shtml", ".shtm", ".stm", ".soap", ".rem", ".php" };
+                if (serverTypes.Contains(hzm.Trim().ToLowerInvariant()))
+                {
+                    return "";
+                }
                 
                 // The "N" format gives 32 hex digits with no dashes, so names do not collide and
                 // CreateNew below succeeds.
