@@ -108,6 +108,7 @@ namespace BLL.Interface
                 Double stotal = 0;
                 Double smtotal = 0;
                 Double slrate = 0;
+                Double srtotal = 0;
                 // Totals run over every row of the table, not only the current page, so each page
                 // carries the same overall sums.
                 if (rowCount > 0)
@@ -130,13 +131,18 @@ namespace BLL.Interface
                         }
                         if (!string.IsNullOrEmpty(dataTable.Rows[i]["MlRate"].ToString().Trim()))
                         {
-                            // SumMlRate is the plain sum of the per-row rates, not a rate
-                            // recomputed from the summed totals. Example: two rows at 10 and 30
-                            // give 40.
-                            slrate += Double.Parse(dataTable.Rows[i]["MlRate"].ToString().Trim());
+                            // SumMlRate is the average of the row rates weighted by each row's
+                            // Total, which matches the rate of the summed figures.
+                            if (!string.IsNullOrEmpty(dataTable.Rows[i]["Total"].ToString().Trim()))
+                            {
+                                Double rowTotal = Double.Parse(dataTable.Rows[i]["Total"].ToString().Trim());
+                                slrate += Double.Parse(dataTable.Rows[i]["MlRate"].ToString().Trim()) * rowTotal;
+                                srtotal += rowTotal;
+                            }
                         }
 
                     }
+                    slrate = srtotal != 0 ? slrate / srtotal : 0;
                 }
                 // The sums are copied onto every row of the page, so the client can read the
                 // totals from any one row.
@@ -352,6 +358,7 @@ namespace BLL.Interface
                 Double stotal = 0;
                 Double smtotal = 0;
                 Double slrate = 0;
+                Double srtotal = 0;
                 // Sums cover all warehouse rows, not only the page, and are parsed with the
                 // current culture; a non-numeric cell throws FormatException.
                 if (rowCount > 0)
@@ -372,12 +379,18 @@ namespace BLL.Interface
                         }
                         if (!string.IsNullOrEmpty(dataTable.Rows[i]["MlRate"].ToString().Trim()))
                         {
-                            // The rate total is the sum of the row rates, not a rate recomputed
-                            // from the summed figures.
-                            slrate += Double.Parse(dataTable.Rows[i]["MlRate"].ToString().Trim());
+                            // The rate total is the average of the row rates weighted by each
+                            // row's Total, which matches the rate of the summed figures.
+                            if (!string.IsNullOrEmpty(dataTable.Rows[i]["Total"].ToString().Trim()))
+                            {
+                                Double rowTotal = Double.Parse(dataTable.Rows[i]["Total"].ToString().Trim());
+                                slrate += Double.Parse(dataTable.Rows[i]["MlRate"].ToString().Trim()) * rowTotal;
+                                srtotal += rowTotal;
+                            }
                         }
 
                     }
+                    slrate = srtotal != 0 ? slrate / srtotal : 0;
                 }
                 // Each row on the page repeats the same overall sums as text from Double.ToString.
                 for (int i = Row_Begin; i < Row_End; i++)

@@ -354,6 +354,7 @@ namespace BLL.Interface
             double SumTotal = 0;//累计金额
             double SumMTotal = 0;//累计成本金额
             double SumMlRate = 0;//累计毛利额
+            double SumMlWeight = 0;
 
             if (count > 0)
             {
@@ -374,11 +375,15 @@ namespace BLL.Interface
                     {
                         SumMTotal += double.Parse(table.Rows[i]["MTotal"].ToString().Trim());
                     }
-                    if (!string.IsNullOrEmpty(table.Rows[i]["MlRate"].ToString().Trim()))
+                    if (!string.IsNullOrEmpty(table.Rows[i]["MlRate"].ToString().Trim()) && !string.IsNullOrEmpty(table.Rows[i]["Total"].ToString().Trim()))
                     {
-                        SumMlRate += double.Parse(table.Rows[i]["MlRate"].ToString().Trim());
+                        // The margin total is the per-row rates weighted by each row's sales total.
+                        double rowTotal = double.Parse(table.Rows[i]["Total"].ToString().Trim());
+                        SumMlRate += double.Parse(table.Rows[i]["MlRate"].ToString().Trim()) * rowTotal;
+                        SumMlWeight += rowTotal;
                     }
                 }
+                SumMlRate = SumMlWeight != 0 ? SumMlRate / SumMlWeight : 0;
             }
 
             // Only rows in [Istar, iend) are turned into objects, and they keep their order from
@@ -837,6 +842,7 @@ namespace BLL.Interface
             double SumTotal = 0;//累计金额
             double SumMTotal = 0;//累计成本金额
             double SumMlRate = 0;//累计毛利额
+            double SumMlWeight = 0;
             for (int i = 0; i < table.Rows.Count; i++)
             {
                 if (!string.IsNullOrEmpty(table.Rows[i]["Total"].ToString().Trim()))
@@ -851,11 +857,15 @@ namespace BLL.Interface
                 {
                     SumMTotal += double.Parse(table.Rows[i]["MTotal"].ToString().Trim());
                 }
-                if (!string.IsNullOrEmpty(table.Rows[i]["MlRate"].ToString().Trim()))
+                if (!string.IsNullOrEmpty(table.Rows[i]["MlRate"].ToString().Trim()) && !string.IsNullOrEmpty(table.Rows[i]["Total"].ToString().Trim()))
                 {
-                    SumMlRate += double.Parse(table.Rows[i]["MlRate"].ToString().Trim());
+                    // The margin total is the per-row rates weighted by each row's sales total.
+                    double rowTotal = double.Parse(table.Rows[i]["Total"].ToString().Trim());
+                    SumMlRate += double.Parse(table.Rows[i]["MlRate"].ToString().Trim()) * rowTotal;
+                    SumMlWeight += rowTotal;
                 }
             }
+            SumMlRate = SumMlWeight != 0 ? SumMlRate / SumMlWeight : 0;
             for (int i = Istar; i < iend; i++)//循环查询条数，赋值给实体类
             {
                 // ColorName here is read from the ColorName column, whereas GetList reads it from

@@ -47,6 +47,10 @@ namespace Tests.Site
             Exec("update PType set Unit1=N'瓶' where TypeID='00001'");
             JArray b = (JArray)Parse(s.GetBTypeSaleReport(Req(new { SortID = "0", STypeID_ = "", BeginDate = Today, EndDate = Today, KTypeID_ = "", PTypeID_ = "00001", ETypeID_ = "", BTypeID_ = "", DTypeID_ = "", CountNub = "1", NotZero = 1, ClassLinear = 0 })));
             Assert.Equal("瓶", (string)b.Single(t => (string)t["BTypeCode"] == "C01")["Unit"]);
+            // by product: the total margin rate is the rate of the summed figures, not the sum of the row rates
+            JArray p = (JArray)Parse(s.GetPTypeSaleReport(Req(new { SortID = "0", STypeID_ = "", BeginDate = Today, EndDate = Today, KTypeID_ = "", PTypeID_ = "", ETypeID_ = "", BTypeID_ = "", DTypeID_ = "", CountNub = "1", NotZero = 1, ClassLinear = 0 })));
+            Assert.Equal(2, p.Count);
+            Assert.Equal(double.Parse((string)p[0]["SumMTotal"]) * 100 / double.Parse((string)p[0]["SumTotal"]), double.Parse((string)p[0]["SumMlRate"]), 4);
             // today's phone bill, with its lines as UpLoadBelratorBillServer writes them (PDAQty, PDADistPrice)
             Need("Belrator_Billindex", "Belrator_Billindex_List");
             Exec("insert into Belrator_Billindex (BillNumberID, LoginID, BillDate, BillType, BTypeID_, DlySumTotal, State) values ('UP-1', 'zhang', '" + Today + " 09:00', 'Sale', '00001', 36, 3)",
