@@ -146,7 +146,7 @@ namespace BLL.Interface
             if (!dt.Columns.Contains("PType")) { dt.Columns.Add("PType", typeof(System.String)); }
             if (!dt.Columns.Contains("RetailPrice")) { dt.Columns.Add("RetailPrice", typeof(System.String)); }
             if (!dt.Columns.Contains("Unit1")) { dt.Columns.Add("Unit1", typeof(System.String)); }
-            if (!dt.Columns.Contains("sUnitQty")) { dt.Columns.Add("sUnitQty", typeof(System.String)); }
+            if (!dt.Columns.Contains("Qty1")) { dt.Columns.Add("Qty1", typeof(System.String)); }
             if (!dt.Columns.Contains("SumQty")) { dt.Columns.Add("SumQty", typeof(System.String)); }
             if (!dt.Columns.Contains("SumTotal")) { dt.Columns.Add("SumTotal", typeof(System.String)); }
             int tt = dt.Rows.Count;
@@ -332,7 +332,7 @@ namespace BLL.Interface
             if (!dt.Columns.Contains("PType")) { dt.Columns.Add("PType", typeof(System.String)); }
             if (!dt.Columns.Contains("RetailPrice")) { dt.Columns.Add("RetailPrice", typeof(System.String)); }
             if (!dt.Columns.Contains("Unit1")) { dt.Columns.Add("Unit1", typeof(System.String)); }
-            if (!dt.Columns.Contains("sUnitQty")) { dt.Columns.Add("sUnitQty", typeof(System.String)); }
+            if (!dt.Columns.Contains("Qty1")) { dt.Columns.Add("Qty1", typeof(System.String)); }
             // Uses the same 18-row first page and 20-row later pages as the other reports.
             int tt = dt.Rows.Count;
             int index = int.Parse(CountNub);
