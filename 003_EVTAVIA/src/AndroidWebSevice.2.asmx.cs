@@ -672,7 +672,7 @@ namespace EVTAVIA
                                 }
                                 else
                                 {
-                                    returnvalue = "DlyAccount:" + posting.Rows[0][1].ToString();
+                                    returnvalue = "DlyAccount:";
                                     WriteLog("5", returnvalue + "提交成功,过账失败！");
                                     lister.Add(new ReturnValue { ReturnValues = returnvalue });
                                     return Newtonsoft.Json.JsonConvert.SerializeObject(lister);
@@ -766,7 +766,7 @@ namespace EVTAVIA
                                 }
                                 else
                                 {
-                                    returnvalue = "DlyAccount:" + cmPosting.Rows[0][1].ToString();
+                                    returnvalue = "DlyAccount:";
                                     WriteLog("5", returnvalue + "提交成功,过账失败！");
                                     lister.Add(new ReturnValue { ReturnValues = returnvalue });
                                     return Newtonsoft.Json.JsonConvert.SerializeObject(lister);
