@@ -32,7 +32,7 @@ namespace EVTAVIA
 				PropertyInfo[] properties = list[0].GetType().GetProperties();
 				foreach (PropertyInfo info in properties)
 				{
-					table.Columns.Add(info.Name, info.PropertyType);
+					table.Columns.Add(info.Name, Nullable.GetUnderlyingType(info.PropertyType) ?? info.PropertyType);
 				}
 				for (int i = 0; i < list.Count; i++)
 				{
