@@ -377,11 +377,11 @@ namespace EVTAVIA
 		
 		/// <summary>
 		/// The database assigns this identity on insert, and IsDbGenerated stops LINQ to SQL from
-		/// sending any value set here. AutoSync.Always makes it read the column back after every
-		/// insert and update and overwrite the field, so code must not rely on an ID assigned
+		/// sending any value set here. AutoSync.OnInsert makes it read the column back after every
+		/// insert and overwrite the field, so code must not rely on an ID assigned
 		/// before SubmitChanges.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", AutoSync=global::System.Data.Linq.Mapping.AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsDbGenerated=true)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", AutoSync=global::System.Data.Linq.Mapping.AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
 		public int ID
 		{
 			get

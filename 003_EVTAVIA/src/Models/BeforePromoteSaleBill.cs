@@ -485,10 +485,10 @@ namespace EVTAVIA.Models
         /// <summary>
         /// The database assigns this value through IDENTITY. Because IsDbGenerated is set, LINQ to
         /// SQL leaves it out of INSERT statements, so anything assigned before an insert is
-        /// ignored. AutoSync.Always reads the database value back after every insert and update.
+        /// ignored. AutoSync.OnInsert reads the database value back after every insert.
         /// Callers should treat the property as read-only.
         /// </summary>
-        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage = "_ID", AutoSync = AutoSync.Always, DbType = "Int NOT NULL IDENTITY", IsDbGenerated = true)]
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage = "_ID", AutoSync = AutoSync.OnInsert, DbType = "Int NOT NULL IDENTITY", IsPrimaryKey = true, IsDbGenerated = true)]
         public int ID
         {
             get
