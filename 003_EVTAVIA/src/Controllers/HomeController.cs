@@ -160,13 +160,13 @@ namespace EVTAVIA.Controllers
                 #region 拼接SQL
                 if (Request["type"] == "week")
                 {
-                    sbSql.Append(string.Format(@"IF EXISTS(select * from tempdb.dbo.sysobjects where name ='##Ralmevel_BillDate'
+                    sbSql.Append(string.Format(@"IF EXISTS(select * from tempdb.dbo.sysobjects where id = OBJECT_ID('tempdb..#Ralmevel_BillDate')
                      AND xtype='U')
                     BEGIN
-                    DROP TABLE ##Ralmevel_BillDate
+                    DROP TABLE #Ralmevel_BillDate
                     END
 
-                    CREATE TABLE ##Ralmevel_BillDate
+                    CREATE TABLE #Ralmevel_BillDate
                     (BillDate VARCHAR(50))
 
 
@@ -174,7 +174,7 @@ namespace EVTAVIA.Controllers
                     SET @Ds=6
                     WHILE (@Ds>=0)
                     BEGIN
-                    INSERT INTO ##Ralmevel_BillDate(BillDate)
+                    INSERT INTO #Ralmevel_BillDate(BillDate)
                     SELECT CONVERT(VARCHAR(10),DATEADD(d,-@Ds,GETDATE()),120);
                     SET @Ds = @Ds-1
                     END
@@ -184,7 +184,7 @@ namespace EVTAVIA.Controllers
                     SELECT 
                     BD.BillDate,ISNULL(SUM(TB.SaleTotal),0) AS SaleTotal,ISNULL(SUM(TB.CollectionTotal),0) AS CollectionTotal,
                     ISNULL(SUM(TB.MoneyTotal),0) AS MoneyTotal
-                    FROM ##Ralmevel_BillDate BD
+                    FROM #Ralmevel_BillDate BD
                     LEFT JOIN
                     (
                     ---=========================================
@@ -246,13 +246,13 @@ namespace EVTAVIA.Controllers
                 else
                 {
 
-                    sbSql.Append(string.Format(@"IF EXISTS(select * from tempdb.dbo.sysobjects where name ='##Ralmevel_BillDate'
+                    sbSql.Append(string.Format(@"IF EXISTS(select * from tempdb.dbo.sysobjects where id = OBJECT_ID('tempdb..#Ralmevel_BillDate')
                      AND xtype='U')
                     BEGIN
-                    DROP TABLE ##Ralmevel_BillDate
+                    DROP TABLE #Ralmevel_BillDate
                     END
 
-                    CREATE TABLE ##Ralmevel_BillDate
+                    CREATE TABLE #Ralmevel_BillDate
                     (BillDate VARCHAR(50))
 
 
@@ -260,7 +260,7 @@ namespace EVTAVIA.Controllers
                     SET @Ds=29
                     WHILE (@Ds>=0)
                     BEGIN
-                    INSERT INTO ##Ralmevel_BillDate(BillDate)
+                    INSERT INTO #Ralmevel_BillDate(BillDate)
                     SELECT CONVERT(VARCHAR(10),DATEADD(d,-@Ds,GETDATE()),120);
                     SET @Ds = @Ds-1
                     END
@@ -270,7 +270,7 @@ namespace EVTAVIA.Controllers
                     SELECT 
                     BD.BillDate,ISNULL(SUM(TB.SaleTotal),0) AS SaleTotal,ISNULL(SUM(TB.CollectionTotal),0) AS CollectionTotal,
                     ISNULL(SUM(TB.MoneyTotal),0) AS MoneyTotal
-                    FROM ##Ralmevel_BillDate BD
+                    FROM #Ralmevel_BillDate BD
                     LEFT JOIN
                     (
                     ---=========================================
@@ -421,13 +421,13 @@ namespace EVTAVIA.Controllers
                 if (Request["type"] == "week")
                 {
                     sbSql.Append(
-                    @"IF EXISTS(select * from tempdb.dbo.sysobjects where name ='##RALMEVEL_NEWCUSCOUNT'
+                    @"IF EXISTS(select * from tempdb.dbo.sysobjects where id = OBJECT_ID('tempdb..#RALMEVEL_NEWCUSCOUNT')
                      AND xtype='U')
                     BEGIN
-                    DROP TABLE ##RALMEVEL_NEWCUSCOUNT
+                    DROP TABLE #RALMEVEL_NEWCUSCOUNT
                     END
 
-                    CREATE TABLE ##RALMEVEL_NEWCUSCOUNT
+                    CREATE TABLE #RALMEVEL_NEWCUSCOUNT
                     (BillDate VARCHAR(50))
 
 
@@ -435,23 +435,23 @@ namespace EVTAVIA.Controllers
                     SET @Ds=6
                     WHILE (@Ds>=0)
                     BEGIN
-                    INSERT INTO ##RALMEVEL_NEWCUSCOUNT(BillDate)
+                    INSERT INTO #RALMEVEL_NEWCUSCOUNT(BillDate)
                     SELECT CONVERT(VARCHAR(10),DATEADD(d,-@Ds,GETDATE()),120);
                     SET @Ds = @Ds-1
                     END
                     
-                    SELECT N.BILLDATE,COUNT(R.NUM)TOTAL FROM ##RALMEVEL_NEWCUSCOUNT N LEFT JOIN Belrator_NewBTypeReport R ON N.BillDate=R.BILLDATE GROUP BY N.BILLDATE");
+                    SELECT N.BILLDATE,COUNT(R.NUM)TOTAL FROM #RALMEVEL_NEWCUSCOUNT N LEFT JOIN Belrator_NewBTypeReport R ON N.BillDate=R.BILLDATE GROUP BY N.BILLDATE");
                 }
                 else
                 {
                     sbSql.Append(
-                    @"IF EXISTS(select * from tempdb.dbo.sysobjects where name ='##RALMEVEL_NEWCUSCOUNT'
+                    @"IF EXISTS(select * from tempdb.dbo.sysobjects where id = OBJECT_ID('tempdb..#RALMEVEL_NEWCUSCOUNT')
                      AND xtype='U')
                     BEGIN
-                    DROP TABLE ##RALMEVEL_NEWCUSCOUNT
+                    DROP TABLE #RALMEVEL_NEWCUSCOUNT
                     END
 
-                    CREATE TABLE ##RALMEVEL_NEWCUSCOUNT
+                    CREATE TABLE #RALMEVEL_NEWCUSCOUNT
                     (BillDate VARCHAR(50))
 
 
@@ -459,12 +459,12 @@ namespace EVTAVIA.Controllers
                     SET @Ds=29
                     WHILE (@Ds>=0)
                     BEGIN
-                    INSERT INTO ##RALMEVEL_NEWCUSCOUNT(BillDate)
+                    INSERT INTO #RALMEVEL_NEWCUSCOUNT(BillDate)
                     SELECT CONVERT(VARCHAR(10),DATEADD(d,-@Ds,GETDATE()),120);
                     SET @Ds = @Ds-1
                     END
                     
-                    SELECT N.BILLDATE,COUNT(R.NUM)TOTAL FROM ##RALMEVEL_NEWCUSCOUNT N LEFT JOIN Belrator_NewBTypeReport R ON N.BillDate=R.BILLDATE GROUP BY N.BILLDATE");
+                    SELECT N.BILLDATE,COUNT(R.NUM)TOTAL FROM #RALMEVEL_NEWCUSCOUNT N LEFT JOIN Belrator_NewBTypeReport R ON N.BillDate=R.BILLDATE GROUP BY N.BILLDATE");
                 }
                 #endregion
 
