@@ -210,6 +210,10 @@ namespace Tests.Site
             Assert.Equal("保存成功", b.Post("WeChatAssistant/SaveCompanyinformation", "comparyid", "", "userfullname", "测试公司", "person", "李四", "persontel", "139",
                 "hangye", "食品", "province", "河北省", "city", "保定市", "PCUrl", "127.0.0.1", "PCPort", "80", "WXSerUrl", "", "comment", ""));
             Assert.Equal("测试公司", site.Sql("RalmevelSystemData", "select Compary from Belrator_UserPCInfo"));
+            // Only the super user sets the WeChat server: another user's save keeps the site's setting.
+            Assert.Equal("保存成功", b.Post("WeChatAssistant/SaveCompanyinformation", "comparyid", "", "userfullname", "测试公司", "person", "李四", "persontel", "139",
+                "hangye", "食品", "province", "河北省", "city", "保定市", "PCUrl", "127.0.0.1", "PCPort", "80", "WXSerUrl", "127.0.0.1:1", "comment", ""));
+            Assert.Equal("127.0.0.1:" + SiteFixture.WeChatPort, site.Sql("RalmevelSystemData", "select WXSerUrl from Belrator_UserPCInfo"));
             Assert.Equal("True", b.Post("WeChatAssistant/SaveCustomer", "wxuserid", "", "yzm", "wx0001", "tel", "139", "fullname", "王五", "comment", "", "person", "王五"));
         }
 

@@ -96,7 +96,7 @@ namespace EVTAVIA.Controllers
                     WXSerUrl = dts.Rows[0]["WXSerUrl"].ToString();
                 }
             }
-            string url = "http://" + WXSerUrl + "/WebService.asmx/DeleteUserWeiXin?jsonvalue=" + jsonvalue;
+            string url = "http://" + WXSerUrl + "/WebService.asmx/DeleteUserWeiXin?jsonvalue=" + HttpUtility.UrlEncode(jsonvalue);
             string a = SeviceHelper.GETPage(url);
             return a;
         }
@@ -178,6 +178,11 @@ namespace EVTAVIA.Controllers
             string PCUrl = Request["PCUrl"];
             string PCPort = Request["PCPort"];
             string WXSerUrl = Request["WXSerUrl"];
+            if (!(PassWord.ToUpper() == "SUPER_USER_PASSWORD".ToUpper() && LoginName.ToUpper() == "超级用户"))
+            {
+                GetReadData();
+                WXSerUrl = ViewBag.WXSerUrl;
+            }
             string comment = Request["comment"];
 
             string returnstr = SaveData(comparyid, userfullname, person, persontel, hy, shen, shi, PCUrl, PCPort, WXSerUrl, comment);
@@ -311,7 +316,7 @@ namespace EVTAVIA.Controllers
                 }
             }
 
-            string url = "http://" + WXSerUrl + "/WebService.asmx/ComparyBaseInfoVersion?jsonvalue=" + jsonvalue;
+            string url = "http://" + WXSerUrl + "/WebService.asmx/ComparyBaseInfoVersion?jsonvalue=" + HttpUtility.UrlEncode(jsonvalue);
             string a = SeviceHelperr.GETPage(url);
             string b = GetZT(WXSerUrl); 
         }
@@ -351,7 +356,7 @@ namespace EVTAVIA.Controllers
                 }
             }
             string jsonvalue = JsonConvert.SerializeObject(ls, new DataTableConverter());
-            string url = "http://" + WXSerUrl + "/WebService.asmx/UserPCZTyBaseInfo?jsonvalue=" + jsonvalue;
+            string url = "http://" + WXSerUrl + "/WebService.asmx/UserPCZTyBaseInfo?jsonvalue=" + HttpUtility.UrlEncode(jsonvalue);
             return SeviceHelperr.GETPage(url);
         }
 
@@ -572,7 +577,7 @@ namespace EVTAVIA.Controllers
                     WXSerUrl = dts.Rows[0]["WXSerUrl"].ToString();
                 }
             }
-            string url = "http://" + WXSerUrl + "/WebService.asmx/WxuserBaseInfo?jsonvalue=" + jsonvalue;
+            string url = "http://" + WXSerUrl + "/WebService.asmx/WxuserBaseInfo?jsonvalue=" + HttpUtility.UrlEncode(jsonvalue);
             string a = SeviceHelperr.GETPage(url);
         }
 
