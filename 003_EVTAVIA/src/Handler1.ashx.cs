@@ -50,7 +50,7 @@ namespace EVTAVIA
         #endregion
         public static string OnPage()
         {
-            return "http://" + System.Web.HttpContext.Current.Request.ServerVariables["HTTP_HOST"].ToString() + "../Login";
+            return "http://" + System.Web.HttpContext.Current.Request.ServerVariables["HTTP_HOST"].ToString() + "/../Login";
 
         }
     }
