@@ -91,9 +91,9 @@ namespace EVTAVIA
 		
 		/// <summary>
 		/// The database assigns this identity value, so a value set in code is not sent on insert.
-		/// AutoSync.Always reads the value back after each submitted insert or update.
+		/// AutoSync.OnInsert reads the value back after each submitted insert.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Id", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsDbGenerated=true)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Id", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
 		public int Id
 		{
 			get

@@ -93,10 +93,10 @@ namespace EVTAVIA.Models
 
         /// <summary>
         /// The database assigns Id through IDENTITY on insert. Because of IsDbGenerated, a value
-        /// set here before insert is not sent. AutoSync.Always reads the stored value back into the
-        /// object after every insert and update.
+        /// set here before insert is not sent. AutoSync.OnInsert reads the stored value back into the
+        /// object after every insert.
         /// </summary>
-        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Id", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsDbGenerated=true)]
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Id", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
         public int Id
         {
             get
