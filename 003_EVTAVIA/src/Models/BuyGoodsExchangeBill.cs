@@ -6,8 +6,7 @@ namespace EVTAVIA.Models
 
 	/// <summary>
 	/// The table name is fixed in Name, so renaming the class does not change the table it maps to.
-	/// No column here sets IsPrimaryKey, so the data context has no key to match loaded rows by
-	/// identity.
+	/// ID sets IsPrimaryKey, so the data context matches loaded rows by identity on that key.
 	/// </summary>
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.BuyGoodsExchangeBill")]
 	public class BuyGoodsExchangeBill
@@ -496,10 +495,10 @@ namespace EVTAVIA.Models
 		
 		/// <summary>
 		/// ID is filled by the database as an identity, so LINQ to SQL leaves it out of the INSERT.
-		/// Because of AutoSync.Always, it reads the value back after every insert and update. Any
+		/// Because of AutoSync.OnInsert, it reads the value back after every insert. Any
 		/// value set here before SubmitChanges is therefore replaced by the one the server holds.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsDbGenerated=true)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
 		public int ID
 		{
 			get
