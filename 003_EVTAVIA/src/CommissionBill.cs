@@ -5,9 +5,8 @@ using System.Data.Linq.Mapping;
 namespace EVTAVIA
 {
 	/// <summary>
-	/// Maps rows of dbo.CommissionBill. No member carries IsPrimaryKey, so LINQ to SQL treats these
-	/// rows as read-only: InsertOnSubmit and DeleteOnSubmit on a Table of this type throw, and
-	/// edits to queried objects are not saved. No ColumnAttribute gives a Name, so each property
+	/// Maps rows of dbo.CommissionBill. ID carries IsPrimaryKey, so LINQ to SQL tracks these rows
+	/// by that key for insert, update and delete. No ColumnAttribute gives a Name, so each property
 	/// name is also its column name. Renaming a property points the mapping at a column that may
 	/// not exist.
 	/// </summary>
@@ -492,11 +491,11 @@ namespace EVTAVIA
 		
 		/// <summary>
 		/// The database fills this identity column. IsDbGenerated keeps LINQ to SQL from sending a
-		/// value for it on insert, so anything set here beforehand is ignored. AutoSync.Always
-		/// makes LINQ to SQL read the stored value back into _ID after any insert or update it
+		/// value for it on insert, so anything set here beforehand is ignored. AutoSync.OnInsert
+		/// makes LINQ to SQL read the stored value back into _ID after any insert it
 		/// performs.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsDbGenerated=true)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
 		public int ID
 		{
 			get

@@ -491,10 +491,10 @@ namespace EVTAVIA.Models
 
 		/// <summary>
 		/// The database assigns this identity value on insert, so any value set before the insert
-		/// is not sent. AutoSync.Always reads the column back after every insert and update, which
+		/// is not sent. AutoSync.OnInsert reads the column back after every insert, which
 		/// overwrites what is in the field.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsDbGenerated=true)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
 		public int ID
 		{
 			get
