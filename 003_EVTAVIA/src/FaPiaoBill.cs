@@ -353,10 +353,10 @@ namespace EVTAVIA
 		
 		/// <summary>
 		/// SQL Server assigns this identity value when the row is inserted. With IsDbGenerated, any
-		/// value set before the insert is not sent. AutoSync.Always makes LINQ to SQL read the
-		/// column back after inserts and updates, so the property then holds the database value.
+		/// value set before the insert is not sent. AutoSync.OnInsert makes LINQ to SQL read the
+		/// column back after inserts, so the property then holds the database value.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsDbGenerated=true)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
 		public int ID
 		{
 			get

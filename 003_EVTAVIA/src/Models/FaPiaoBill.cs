@@ -355,10 +355,10 @@ namespace EVTAVIA.Models
 
         /// <summary>
         /// The database assigns this identity value, so whatever is set here is not written to the
-        /// column. AutoSync.Always makes LINQ to SQL reload the value from the row after an insert
-        /// or an update.
+        /// column. AutoSync.OnInsert makes LINQ to SQL reload the value from the row after an
+        /// insert.
         /// </summary>
-        [Column(Storage="_ID", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsDbGenerated=true)]
+        [Column(Storage="_ID", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
         public int ID
         {
             get
