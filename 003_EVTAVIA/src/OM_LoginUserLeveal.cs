@@ -31,10 +31,10 @@ namespace EVTAVIA
 		}
 
 		/// <summary>
-		/// Database-generated. AutoSync.Always rereads this after every insert and update, so a
+		/// Database-generated. AutoSync.OnInsert rereads this after every insert, so a
 		/// value assigned in code is replaced by the stored one.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TypeID", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsDbGenerated=true)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TypeID", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
 		public int TypeID
 		{
 			get
