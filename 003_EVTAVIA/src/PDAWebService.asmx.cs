@@ -236,7 +236,11 @@ namespace EVTAVIA
                         catch
                         {
                         }
-                        AddIndex1 = Index_List.Add(jsonObject.EditionName,jsonObject.DbName, jsonList);
+                        int added = Index_List.Add(jsonObject.EditionName,jsonObject.DbName, jsonList);
+                        if (i == 0 || added == 0)
+                        {
+                            AddIndex1 = added;
+                        }
                     }
 
                 }
@@ -400,6 +404,11 @@ namespace EVTAVIA
                     B.OrderCode = jsonObject.Billndex.OrderCode;
                     B.BillCheckID = jsonObject.Billndex.LoginId;
                     AddIndex = belrator_BillIndex1_Interface.Add(jsonObject.DbName, B, jsonObject.EditionName);
+                    if (AddIndex == 0)
+                    {
+                        returnValueList.Add(new ReturnValue { ReturnValues = ReturnValue });
+                        return JsonConvert.SerializeObject(returnValueList);
+                    }
                 }
 
                 catch (Exception e)
@@ -476,6 +485,11 @@ namespace EVTAVIA
                         {
                         }
                         AddIndex1 = Index_List.Add(jsonObject.EditionName, jsonObject.DbName, jsonList);
+                        if (AddIndex1 == 0)
+                        {
+                            returnValueList.Add(new ReturnValue { ReturnValues = ReturnValue });
+                            return JsonConvert.SerializeObject(returnValueList);
+                        }
                     }
                 }
                 catch (Exception)
