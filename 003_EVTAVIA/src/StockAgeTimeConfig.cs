@@ -162,9 +162,9 @@ namespace EVTAVIA
 		
 		/// <summary>
 		/// The database identity supplies this value. LINQ to SQL leaves it out of INSERT and reads
-		/// it back after each insert and update, so anything set here beforehand is overwritten.
+		/// it back after each insert, so anything set here beforehand is overwritten.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", AutoSync=global::System.Data.Linq.Mapping.AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsDbGenerated=true)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", AutoSync=global::System.Data.Linq.Mapping.AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
 		public int ID
 		{
 			get

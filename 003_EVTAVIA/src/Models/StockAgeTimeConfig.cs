@@ -167,9 +167,9 @@ namespace EVTAVIA.Models
 		
 		/// <summary>
 		/// The database assigns this identity, so a value set in code is not sent on insert.
-		/// AutoSync.Always reads the stored value back after each submit.
+		/// AutoSync.OnInsert reads the stored value back after each insert.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsDbGenerated=true)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
 		public int ID
 		{
 			get
