@@ -465,11 +465,11 @@ namespace EVTAVIA
 		
 		/// <summary>
 		/// The database fills this from the IDENTITY column. Because IsDbGenerated is set, a value
-		/// assigned before an insert is not sent. AutoSync.Always reads the generated number back
-		/// into this field after each insert or update, so code reading ID before the save sees
+		/// assigned before an insert is not sent. AutoSync.OnInsert reads the generated number back
+		/// into this field after each insert, so code reading ID before the save sees
 		/// only 0.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsDbGenerated=true)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
 		public int ID
 		{
 			get

@@ -474,11 +474,10 @@ namespace EVTAVIA.Models
 		
 		/// <summary>
 		/// IDENTITY column. Because of IsDbGenerated, LINQ to SQL leaves this column out of INSERT
-		/// statements, so a value assigned in code is never sent on insert. AutoSync.Always makes
-		/// LINQ to SQL read the column back after inserts and updates. It is not marked
-		/// IsPrimaryKey, so it does not serve as the entity identity.
+		/// statements, so a value assigned in code is never sent on insert. AutoSync.OnInsert makes
+		/// LINQ to SQL read the column back after inserts. It is the entity's primary key.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsDbGenerated=true)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
 		public int ID
 		{
 			get
