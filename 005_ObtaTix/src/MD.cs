@@ -164,7 +164,7 @@ namespace ObtaTix
 
         public static void Export_Dt_Excel_App(DataTable dt)
         {
-            Excel.Workbook xlWorkBook;
+            Excel.Workbook xlWorkBook = null;
             Excel.Worksheet xlWorkSheet;
 
             Excel.Application Exl1 = new Excel.ApplicationClass();
@@ -173,9 +173,8 @@ namespace ObtaTix
             {
                 string file_type, file_path;
 
-                // Only version "12.0" offers .xlsx. Any other version, including later ones, falls
-                // back to the .xls filter.
-                if (Exl1.Version == "12.0")
+                // Version 12.0 and later offer .xlsx. Older versions fall back to the .xls filter.
+                if (double.Parse(Exl1.Version, System.Globalization.CultureInfo.InvariantCulture) >= 12)
                 {
                     file_type = "Excel 2007 File(*.xlsx)|*.xlsx";  //Excel 2007
                 }
@@ -297,16 +296,22 @@ namespace ObtaTix
             }
             finally
             {
+                if (xlWorkBook != null)
+                {
+                    xlWorkBook.Close(false, Type.Missing, Type.Missing);
+                }
                 xlWorkBook = null;
                 xlWorkSheet = null;
 
-                // Quit runs whether or not saving succeeded. Setting the references to null and
-                // then calling GC.Collect lets the COM references be released so the Excel process
-                // can exit.
+                // Quit runs whether or not saving succeeded. The workbook is closed without
+                // saving, so Excel shows no save prompt; setting the references to null and then
+                // calling GC.Collect and waiting for the finalizers releases the COM references so
+                // the Excel process can exit.
                 Exl1.Quit();
                 Exl1 = null;
 
                 GC.Collect();
+                GC.WaitForPendingFinalizers();
 
                 Cursor.Current = Cursors.Default;
             }

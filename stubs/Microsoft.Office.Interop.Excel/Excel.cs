@@ -65,6 +65,9 @@ namespace Microsoft.Office.Interop.Excel
                 book.Write(fs);
             }
         }
+
+        /// <summary>Closing drops the in-memory workbook; nothing is written unless SaveAs was called.</summary>
+        public void Close(object SaveChanges, object Filename, object RouteWorkbook) { }
     }
 
     public class Sheets
