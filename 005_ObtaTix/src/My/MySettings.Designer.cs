@@ -17,7 +17,7 @@ namespace ObtaTix.My
 		}
 		
 		[global::System.Configuration.ApplicationScopedSettingAttribute()]
-		[global::System.Configuration.DefaultSettingValueAttribute("Data Source=(Local);Initial Catalog=MB_Repair;User ID=sa;Password=")]
+		[global::System.Configuration.DefaultSettingValueAttribute("Data Source=(Local);Initial Catalog=MB_Repair;Integrated Security=True")]
 		[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
 		public string Conn_String
 		{
