@@ -82,6 +82,7 @@ namespace LanvaTro
                 case "FoodTopV82":
                 case "FoodTopV85":
                 case "FoodTopV94":
+                case "FoodTop64":
                 case "SYLSV90":
                 case "QFBJII74":
                 case "QFBJII90":
