@@ -183,7 +183,7 @@ namespace LanvaTro
         /// </summary>
         public DataTable GetAllCusByParid(string parid)
         {
-            string sql = "select TypeID_,BtypeLode,a.Date  from Belrator_Customer where TypeID_ like '"+ SafeSql(parid) +"%' and parid!='00000' group by TypeID_,BtypeLode ";
+            string sql = "select TypeID_,BtypeLode,a.Date  from Belrator_Customer left join Belrator_BtypeLode a on a.Num=BtypeLode where TypeID_ like '"+ SafeSql(parid) +"%' and parid!='00000' group by TypeID_,BtypeLode,a.Date ";
             DataTable dt = DbHelperSQL.Query(sql).Tables[0];
             return dt;
         }
@@ -564,6 +564,7 @@ namespace LanvaTro
                 case "FoodTop64":
                 case "QFBJII74":
                 case "QFBJII90":
+                case "QFBJII80":
                 case "QFBJII72":
                     #region 食源多
                     strSql.Append(" SELECT b.TypeID_ BtypeId, b.FullName BName,b.UserCode BCode,c.num BLodeId,c.fullName LName,a.fullname address,c.UserCode LCode,MonSignNum,d.LoginId,d.LoginName,b.Sonnum,b.ParId FROM dbo.Belrator_Customer b left join Belrator_BtypeLode c  ");
@@ -929,7 +930,7 @@ namespace LanvaTro
                     #region ERP
                     // In these editions only btype rows with client=1 count as customers.
                     strSql.Append(" delete from Belrator_Customer where TypeID_  in  ");
-                    strSql.Append(" (select TypeID_ from btype where deleted='1' and sonnum='0' and typeId<>'00000'  and  client=1 ) ");
+                    strSql.Append(" (select typeId from btype where deleted='1' and sonnum='0' and typeId<>'00000'  and  client=1 ) ");
                     strSql.Append("  update Belrator_Customer  set FullName =b.FullName,zalteliotime='" + System.DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") + "',AreaID_=AreaTypeID ");
                     strSql.Append(" from  btype b ");
                     strSql.Append(" where b.typeId =Belrator_Customer .TypeID_   and deleted ='0' and b.sonnum ='0' and b. client='1'  ");
@@ -1011,6 +1012,10 @@ namespace LanvaTro
                     strSql.Append(" Select A.BTypeID TypeID_,a.ParID,a.Leveal,a.Bsonnum Sonnum,a.Soncount,a.BUserCode UserCode,a.BFullName FullName,a.bNamePy namepy,a.rowindex,area address,Telandaddress tel From BType A where not exists(select b.TypeID_ from Belrator_Customer b where b.TypeID_=a.BTypeID)and a.BTypeID<>'00000'  and a.deleted!='1' ;  ");
                     break;
                 #endregion
+                case "CMBV111":
+                case "CMBV111PLUS":
+                case "CMBV111PLUSPLUS":
+                case "CMBV12":
                 case "CMBV13":
                 case "CMBNETV135":
                 case "GMBV13":
@@ -1124,6 +1129,7 @@ namespace LanvaTro
                 
 
                 
+                strSql = new StringBuilder();
                 switch (editionname)
                 {
                     case "HHIIOrTop101":
@@ -1145,6 +1151,10 @@ namespace LanvaTro
                         strSql.Append(" Select A.BTypeID TypeID_,a.ParID,a.Leveal,a.Bsonnum Sonnum,a.Soncount,a.BUserCode UserCode,a.BFullName FullName,a.bNamePy namepy,a.rowindex,area address,Telandaddress tel From BType A where  a.BTypeID ='" + SafeSql(dt.Rows[i]["ParID"].ToString()) + "' and a.BTypeID<>'00000'  and a.deleted!='1' ;  ");
                         break;
                     #endregion
+                    case "CMBV111":
+                    case "CMBV111PLUS":
+                    case "CMBV111PLUSPLUS":
+                    case "CMBV12":
                     case "CMBV13":
                     case "CMBNETV135":
                     case "GMBV13":

@@ -90,6 +90,8 @@ namespace Tests.Manager
             DataTable dt = lode.GetTableBy("u02");
             Assert.Equal("东线", dt.Rows[0]["FullName"]);
             Assert.Equal("李四", dt.Rows[0]["EName"]);
+            Exec("insert into Belrator_Customer (TypeID_,ParID,BtypeLode) values ('0004100001','00041','" + dt.Rows[0]["Num"] + "')");
+            Assert.Equal("2026-12-01", lode.GetAllCusByParid("00041").Rows[0]["Date"]);
         }
 
         [Fact]
