@@ -43,25 +43,26 @@ namespace LanvaTro
             }
             StringBuilder strSql = new StringBuilder();
             string i = "-1";
-            string cy = "Select Count(*) From sysobjects where name='BtypeCardCount'";
+            string tbl = "BtypeCardCount" + System.Guid.NewGuid().ToString("N");
+            string cy = "Select Count(*) From sysobjects where name='" + tbl + "'";
             i = DbHelperSQL.sqltoname(cy, 0);
             if (i == "1")
             {
                 strSql = new StringBuilder();
-                strSql.Append(" drop table BtypeCardCount;");
+                strSql.Append(" drop table " + tbl + ";");
                 bool iscg = ((DbHelperSQL.ExecuteSql(strSql.ToString()) > 0) ? true : false);
             }
 
 
             strSql = new StringBuilder();
-            strSql.Append(" CREATE TABLE BtypeCardCount( ");
+            strSql.Append(" CREATE TABLE " + tbl + "( ");
             strSql.Append(" [Num] INT PRIMARY KEY IDENTITY(1,1),");
             strSql.Append(" [Btypeid] [nvarchar](1500),");
             strSql.Append(" [Ptypename] [nvarchar](1500),");
             strSql.Append(" [Qty] [float] );");
             int iCount = DbHelperSQL.ExecuteSql(strSql.ToString());
 
-            string s = " insert into BtypeCardCount (btypeid,Ptypename,Qty) select btypeid,ptypename,qty from  Belrator_BtypeCardBillindex billindex,Belrator_BtypeCardBillindex_list list   where billindex.billnumberid=list.billnumberid   " + strWhere;
+            string s = " insert into " + tbl + " (btypeid,Ptypename,Qty) select btypeid,ptypename,qty from  Belrator_BtypeCardBillindex billindex,Belrator_BtypeCardBillindex_list list   where billindex.billnumberid=list.billnumberid   " + strWhere;
             iCount = DbHelperSQL.ExecuteSql(s, parameters.ToArray());
 
             strSql = new StringBuilder();
@@ -84,11 +85,11 @@ namespace LanvaTro
                 case "HHIIOrTop110":   //普及（全功能）专业超市版 2014版
                 case "HHIIOrTop120":
                 case "HHPuJI120":
-                    strSql.Append("    declare @sql varchar(8000); ");
+                    strSql.Append("    declare @sql nvarchar(max); ");
                     strSql.Append("   SET @sql='select btype.bfullname 客户名称,  Area 地址,person 联系人,Telandaddress 电话 '  ");
                     strSql.Append("   SELECT @sql=@sql+',max(case Ptypename when '''+REPLACE(Ptypename,'''','''''')+''' then QTY else 0 end)['+REPLACE(Ptypename,']',']]')+']' ");
-                    strSql.Append("   from(SELECT DISTINCT Ptypename FROM BtypeCardCount) a ");
-                    strSql.Append("   SET @sql=@sql+' from BtypeCardCount left join  btype on btype.btypeid=BtypeCardCount.Btypeid   where 1=1   and btype.bfullname!=''''      and btype.deleted=''0'' group by btype.bfullname   ,Area ,person ,Telandaddress   '  ");
+                    strSql.Append("   from(SELECT DISTINCT Ptypename FROM " + tbl + ") a ");
+                    strSql.Append("   SET @sql=@sql+' from " + tbl + " left join  btype on btype.btypeid=" + tbl + ".Btypeid   where 1=1   and btype.bfullname!=''''      and btype.deleted=''0'' group by btype.bfullname   ,Area ,person ,Telandaddress   '  ");
                     strSql.Append("  exec(@sql); ");
                     break;
                 case "ERPV3IITop95": //ERP3.0IITop95销售送货专业版
@@ -114,11 +115,11 @@ namespace LanvaTro
                 case "ERPA8Top90": //ERPA8Top90进货管理标准版
                 case "ERPA8Top91": //ERPA8Top91进货管理专业版
                 case "ERPA8Top92":
-                    strSql.Append("    declare @sql varchar(8000); ");
+                    strSql.Append("    declare @sql nvarchar(max); ");
                     strSql.Append("   SET @sql='select btype.fullname 客户名称, TelAndAddress 地址,LinkMan1 联系人 ,Tel1 电话 '  ");
                     strSql.Append("   SELECT @sql=@sql+',max(case Ptypename when '''+REPLACE(Ptypename,'''','''''')+''' then QTY else 0 end)['+REPLACE(Ptypename,']',']]')+']' ");
-                    strSql.Append("   from(SELECT DISTINCT Ptypename FROM BtypeCardCount) a ");
-                    strSql.Append("   SET @sql=@sql+' from BtypeCardCount left join  btype on btype.typeid=BtypeCardCount.Btypeid   where 1=1 and btype.fullname!=''''        and btype.deleted=''0''  group by btype.fullname   ,TelAndAddress ,LinkMan1  ,Tel1      ' ");
+                    strSql.Append("   from(SELECT DISTINCT Ptypename FROM " + tbl + ") a ");
+                    strSql.Append("   SET @sql=@sql+' from " + tbl + " left join  btype on btype.typeid=" + tbl + ".Btypeid   where 1=1 and btype.fullname!=''''        and btype.deleted=''0''  group by btype.fullname   ,TelAndAddress ,LinkMan1  ,Tel1      ' ");
                     strSql.Append("  exec(@sql); ");
                     break;
                 case "FoodTopV81":
@@ -130,11 +131,11 @@ namespace LanvaTro
                 case "QFBJII74":
                 case "QFBJII90":
                 case "QFBJII80":
-                    strSql.Append("    declare @sql varchar(8000); ");
+                    strSql.Append("    declare @sql nvarchar(max); ");
                     strSql.Append("   SET @sql='select btype.fullname 客户名称,  Address 地址,Person 联系人 ,Tel 电话 '  ");
                     strSql.Append("   SELECT @sql=@sql+',max(case Ptypename when '''+REPLACE(Ptypename,'''','''''')+''' then QTY else 0 end)['+REPLACE(Ptypename,']',']]')+']' ");
-                    strSql.Append("   from(SELECT DISTINCT Ptypename FROM BtypeCardCount) a ");
-                    strSql.Append("   SET @sql=@sql+' from BtypeCardCount left join  btype on btype.typeid=BtypeCardCount.Btypeid   where 1=1   and btype.fullname!=''''      and btype.deleted=''0'' group by btype.fullname , Address ,Person ,Tel          ' ");
+                    strSql.Append("   from(SELECT DISTINCT Ptypename FROM " + tbl + ") a ");
+                    strSql.Append("   SET @sql=@sql+' from " + tbl + " left join  btype on btype.typeid=" + tbl + ".Btypeid   where 1=1   and btype.fullname!=''''      and btype.deleted=''0'' group by btype.fullname , Address ,Person ,Tel          ' ");
                     strSql.Append("  exec(@sql); ");
                     break;
                 case "CMBV111":
@@ -156,17 +157,23 @@ namespace LanvaTro
                 case "CMBV170":
                 case "CMBV175":
                 case "GMBV165": //企业版
-                    strSql.Append("    declare @sql varchar(8000); ");
+                    strSql.Append("    declare @sql nvarchar(max); ");
                     strSql.Append("   SET @sql='select btype.fullname 客户名称,  TelAndAddress 地址,Person 联系人 ,Area 电话 '  ");
                     strSql.Append("   SELECT @sql=@sql+',max(case Ptypename when '''+REPLACE(Ptypename,'''','''''')+''' then QTY else 0 end)['+REPLACE(Ptypename,']',']]')+']' ");
-                    strSql.Append("   from(SELECT DISTINCT Ptypename FROM BtypeCardCount) a ");
-                    strSql.Append("   SET @sql=@sql+' from BtypeCardCount left join  btype on btype.typeid=BtypeCardCount.Btypeid   where 1=1   and btype.fullname!=''''   and btype.deleted=''0''  group by btype.fullname , TelAndAddress ,Person  ,Area          ' ");
+                    strSql.Append("   from(SELECT DISTINCT Ptypename FROM " + tbl + ") a ");
+                    strSql.Append("   SET @sql=@sql+' from " + tbl + " left join  btype on btype.typeid=" + tbl + ".Btypeid   where 1=1   and btype.fullname!=''''   and btype.deleted=''0''  group by btype.fullname , TelAndAddress ,Person  ,Area          ' ");
                     strSql.Append("  exec(@sql); ");
                     break;
             }
 
-            DataTable dt = DbHelperSQL.Query(strSql.ToString()).Tables[0];
-            return dt;
+            try
+            {
+                return DbHelperSQL.Query(strSql.ToString()).Tables[0];
+            }
+            finally
+            {
+                DbHelperSQL.ExecuteSql(" drop table " + tbl + ";");
+            }
         }
 
         /// <summary>
