@@ -997,7 +997,7 @@ namespace LanvaTro
                 case "GMBV165":
                 case "CMBV145J":
                 case "CMNET148":
-                    sqlstr = "select btype.typeid TypeID_,TelAndAddress address,btype.parid,btype.sonnum sonnum,btype.usercode usercode,btype.fullname fullname,btype.FullName Area ,btype.comment comment from btype    where 1=1 and btype.deleted='0' and (sonnum!='0'  OR (sonnum ='0' AND  soncount='0'))  and btype.deleted='0'   ";
+                    sqlstr = "select btype.typeid TypeID_,TelAndAddress address,btype.parid,btype.sonnum sonnum,btype.usercode usercode,btype.fullname fullname,btype.FullName Area ,btype.comment comment from btype    where 1=1 and btype.deleted='0' and  parid='" + SqlSafe(parid) + "' and (sonnum!='0'  OR (sonnum ='0' AND  soncount='0'))  and btype.deleted='0'   ";
                     break;
                     
 
@@ -1421,8 +1421,8 @@ namespace LanvaTro
             }
 
             // When the customer is already on the route, wherestr is still empty at this point and
-            // is passed to ExecuteSql as it is.
-            bool flog = DbHelperSQL.ExecuteSql(wherestr) > 0 ? true : false;
+            // nothing is run, so the method returns false.
+            bool flog = wherestr != "" ? DbHelperSQL.ExecuteSql(wherestr) > 0 : false;
             return flog;
         }
 
@@ -2003,7 +2003,7 @@ namespace LanvaTro
                         wherestr += " and btype.typeid like '" + SqlSafe(strWhere) + "%' and btype.sonnum='0' ";
                     }
 
-                    sqlstr = "select btype.typeid TypeID_,TelAndAddress address,btype.parid,btype.sonnum sonnum,btype.usercode usercode,btype.fullname fullname,AreaType.FullName Area ,btype.comment comment from btype left JOIN AreaType on AreaType.TypeID=Btype.AreaTypeID  where 1=1  " + wherestr;
+                    sqlstr = "select btype.typeid TypeID_,TelAndAddress address,btype.parid,btype.sonnum sonnum,btype.usercode usercode,btype.fullname fullname,AreaType.FullName Area ,btype.comment comment from btype left JOIN AreaType on AreaType.TypeID=Btype.AreaTypeID  where 1=1 and btype.deleted='0'  " + wherestr;
                     break;
 
             }
