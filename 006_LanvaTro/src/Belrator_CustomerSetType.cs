@@ -93,7 +93,7 @@ namespace LanvaTro
         {
             string strSql = "";
             int result = 0;
-            strSql = string.Format(@"  update  Belrator_CustomerSetType set TypeImage=@image,fullname='" + SqlText(fullname) + @"',zalteliotime='" + System.DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") + @"',comment='" + SqlText(comment) + @"' where TypeId_='" + SqlText(ptypeid) + "' ");
+            strSql = string.Format("{0}", @"  update  Belrator_CustomerSetType set TypeImage=@image,fullname='" + SqlText(fullname) + @"',zalteliotime='" + System.DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") + @"',comment='" + SqlText(comment) + @"' where TypeId_='" + SqlText(ptypeid) + "' ");
             result = Maticsoft.DBUtility.DbHelperSQL.Write(strSql, imageBytes);
             return result;
         }
@@ -105,7 +105,7 @@ namespace LanvaTro
         {
             string strSql = "";
             int result = 0;
-            strSql = string.Format(@"  update  Belrator_CustomerSetType set zalteliotime='" + System.DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") + "', fullname='" + SqlText(fullname) + @"',comment='" + SqlText(comment) + @"' where TypeId_='" + SqlText(ptypeid) + "' ");
+            strSql = string.Format("{0}", @"  update  Belrator_CustomerSetType set zalteliotime='" + System.DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") + "', fullname='" + SqlText(fullname) + @"',comment='" + SqlText(comment) + @"' where TypeId_='" + SqlText(ptypeid) + "' ");
             result = Maticsoft.DBUtility.DbHelperSQL.ExecuteSql(strSql);
             return result;
         }
@@ -116,7 +116,7 @@ namespace LanvaTro
         {
             string strSql = "";
             int result = 0;
-            strSql = string.Format(@"  insert into Belrator_CustomerSetType (TypeId_,fullname,TypeImage,comment,deleted,zalteliotime) values ('" + SqlText(TypeId_) + @"','" + SqlText(fullname) + @"',@image,'" + SqlText(comment) + @"','0','" + System.DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") + @"')");
+            strSql = string.Format("{0}", @"  insert into Belrator_CustomerSetType (TypeId_,fullname,TypeImage,comment,deleted,zalteliotime) values ('" + SqlText(TypeId_) + @"','" + SqlText(fullname) + @"',@image,'" + SqlText(comment) + @"','0','" + System.DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") + @"')");
             result = Maticsoft.DBUtility.DbHelperSQL.Write(strSql, imageBytes);
             return result;
         }
@@ -127,7 +127,7 @@ namespace LanvaTro
         {
             string strSql = "";
             int result = 0;
-            strSql = string.Format(@"  insert into Belrator_CustomerSetType (TypeId_,fullname,comment,deleted,zalteliotime) values ('" + SqlText(TypeId_) + @"','" + SqlText(fullname) + @"','" + SqlText(comment) + @"','0','" + System.DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") + @"')");
+            strSql = string.Format("{0}", @"  insert into Belrator_CustomerSetType (TypeId_,fullname,comment,deleted,zalteliotime) values ('" + SqlText(TypeId_) + @"','" + SqlText(fullname) + @"','" + SqlText(comment) + @"','0','" + System.DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") + @"')");
             result = Maticsoft.DBUtility.DbHelperSQL.ExecuteSql(strSql);
             return result;
         }
