@@ -811,7 +811,7 @@ namespace LanvaTro
                     sqlNewemployee = " select typeid etypeid,fullname fullname,sonnum sonnum ,Parid,comment comment,usercode usercode from employee where 1=1  " + sqlparid + sqlmohu;
                     break;
                 default:
-                    break;
+                    return tnm;
             }
             tnm = DbHelperSQL.Query(sqlNewemployee).Tables[0];
             return tnm;
@@ -931,7 +931,7 @@ namespace LanvaTro
                     sqlNewemployee = " select typeid etypeid,fullname fullname,sonnum sonnum ,Parid,comment comment,usercode usercode from employee where 1=1  " + sqlparid + sqlmohu;
                     break;
                 default:
-                    break;
+                    return tnm;
             }
             tnm = DbHelperSQL.Query(sqlNewemployee).Tables[0];
             return tnm;
@@ -982,7 +982,7 @@ namespace LanvaTro
                 case "ERPV1V10":
                 case "QPTopV40":
                 case "ERPV3IITop96":
-                    sqlstr = " and ( LimitType!='InsertVip' or LimitType!='SamePick' or LimitType!='SamePickBack' or LimitType!='DistinctPick'  or LimitType!='DistinctPickBack' or LimitType!='Retail' )  ";
+                    sqlstr = " and ( LimitType!='InsertVip' and LimitType!='SamePick' and LimitType!='SamePickBack' and LimitType!='DistinctPick'  and LimitType!='DistinctPickBack' and LimitType!='Retail' )  ";
                     break;
                 case "ERPA8Top94":
                 case "ERPA8Top95":
@@ -995,7 +995,7 @@ namespace LanvaTro
                 case "ERPA8Top90":
                 case "ERPA8Top91":
                 case "ERPA8Top92":
-                    sqlstr = " and (  LimitType!='SamePick' or LimitType!='SamePickBack' or LimitType!='DistinctPick'  or LimitType!='DistinctPickBack'  or LimitType!='Retail' )  ";
+                    sqlstr = " and (  LimitType!='SamePick' and LimitType!='SamePickBack' and LimitType!='DistinctPick'  and LimitType!='DistinctPickBack'  and LimitType!='Retail' )  ";
                     break;
                 case "HHIIOrTop101":
                 case "HHIIOrTop125":
@@ -1012,7 +1012,7 @@ namespace LanvaTro
                 case "HHIIOrTop120":
                 case "HHPuJI120":
                 case "HHPuJI916":
-                    sqlstr = " and ( LimitType!='InsertVip' or LimitType!='SamePick' or LimitType!='SamePickBack' or LimitType!='DistinctPick'  or LimitType!='DistinctPickBack' or LimitType!='Retail'  )  ";
+                    sqlstr = " and ( LimitType!='InsertVip' and LimitType!='SamePick' and LimitType!='SamePickBack' and LimitType!='DistinctPick'  and LimitType!='DistinctPickBack' and LimitType!='Retail'  )  ";
                     break;
                 case "CMBV111":
                 case "CMBV111PLUSPLUS":
@@ -1033,7 +1033,7 @@ namespace LanvaTro
                 case "GMBV165":
                 case "CMBV145J":
                 case "CMNET148":
-                    sqlstr = " and ( LimitType!='InsertVip' or LimitType!='SamePick' or LimitType!='SamePickBack' or LimitType!='DistinctPick'  or LimitType!='DistinctPickBack' or LimitType!='SaleBackChange' or LimitType!='CashBill'  or LimitType!='Retail'    )  ";
+                    sqlstr = " and ( LimitType!='InsertVip' and LimitType!='SamePick' and LimitType!='SamePickBack' and LimitType!='DistinctPick'  and LimitType!='DistinctPickBack' and LimitType!='SaleBackChange' and LimitType!='CashBill'  and LimitType!='Retail'    )  ";
                     break;
                 case "FoodTopV81":
                 case "FoodTopV82":
@@ -1041,13 +1041,13 @@ namespace LanvaTro
                 case "FoodTopV94":
                 case "SYLSV90":
                 case "FoodTop64":
-                    sqlstr = " and (LimitType!='CostRport' OR  LimitType!='InsertVip' or LimitType!='SamePick' or LimitType!='SamePickBack' or LimitType!='DistinctPick'  or LimitType!='DistinctPickBack' or LimitType!='SaleBackChange' or LimitType!='CashBill'  )  ";
+                    sqlstr = " and (LimitType!='CostRport' and  LimitType!='InsertVip' and LimitType!='SamePick' and LimitType!='SamePickBack' and LimitType!='DistinctPick'  and LimitType!='DistinctPickBack' and LimitType!='SaleBackChange' and LimitType!='CashBill'  )  ";
                     break;
                 case "QFBJII72":
                 case "QFBJII74":
                 case "QFBJII90":
                 case "QFBJII80":
-                    sqlstr = " and (LimitType!='CostRport' OR  LimitType!='InsertVip' or LimitType!='SamePick' or LimitType!='SamePickBack' or LimitType!='DistinctPick'  or LimitType!='DistinctPickBack' or LimitType!='DistinctPickBack' or LimitType!='SaleBackChange' or LimitType!='CashBill'  )  ";
+                    sqlstr = " and (LimitType!='CostRport' and  LimitType!='InsertVip' and LimitType!='SamePick' and LimitType!='SamePickBack' and LimitType!='DistinctPick'  and LimitType!='DistinctPickBack' and LimitType!='DistinctPickBack' and LimitType!='SaleBackChange' and LimitType!='CashBill'  )  ";
                     break;
                      
                 default:
@@ -1102,7 +1102,7 @@ namespace LanvaTro
                 case "ERPV1V10":
                 case "QPTopV40":
                 case "ERPV3IITop96":
-                sqlstr = " and ( LimitType!='InsertVip' or LimitType!='SamePick' or LimitType!='SamePickBack' or LimitType!='DistinctPick'  or LimitType!='DistinctPickBack' or LimitType!='Retail' )  ";
+                sqlstr = " and ( LimitType!='InsertVip' and LimitType!='SamePick' and LimitType!='SamePickBack' and LimitType!='DistinctPick'  and LimitType!='DistinctPickBack' and LimitType!='Retail' )  ";
                     break;
                 case "ERPA8Top94":
                 case "ERPA8Top95":
@@ -1115,7 +1115,7 @@ namespace LanvaTro
                 case "ERPA8Top90":
                 case "ERPA8Top91":
                 case "ERPA8Top92":
-                    sqlstr = " and (  LimitType!='SamePick' or LimitType!='SamePickBack' or LimitType!='DistinctPick'  or LimitType!='DistinctPickBack'  or LimitType!='Retail' )  ";
+                    sqlstr = " and (  LimitType!='SamePick' and LimitType!='SamePickBack' and LimitType!='DistinctPick'  and LimitType!='DistinctPickBack'  and LimitType!='Retail' )  ";
                     break;
                 case "HHIIOrTop101":
                 case "HHIIOrTop125":
@@ -1132,7 +1132,7 @@ namespace LanvaTro
                 case "HHIIOrTop120":
                 case "HHPuJI120":
                 case "HHPuJI916":
-                    sqlstr = " and ( LimitType!='InsertVip' or LimitType!='SamePick' or LimitType!='SamePickBack' or LimitType!='DistinctPick'  or LimitType!='DistinctPickBack' or LimitType!='Retail'  )  ";
+                    sqlstr = " and ( LimitType!='InsertVip' and LimitType!='SamePick' and LimitType!='SamePickBack' and LimitType!='DistinctPick'  and LimitType!='DistinctPickBack' and LimitType!='Retail'  )  ";
                     break;
                 case "CMBV111":
                 case "CMBV111PLUSPLUS":
@@ -1153,7 +1153,7 @@ namespace LanvaTro
                 case "GMBV165":
                 case "CMBV145J":
                 case "CMNET148":
-                    sqlstr = " and ( LimitType!='InsertVip' or LimitType!='SamePick' or LimitType!='SamePickBack' or LimitType!='DistinctPick'  or LimitType!='DistinctPickBack' or LimitType!='SaleBackChange' or LimitType!='CashBill'  or LimitType!='Retail'    )  ";
+                    sqlstr = " and ( LimitType!='InsertVip' and LimitType!='SamePick' and LimitType!='SamePickBack' and LimitType!='DistinctPick'  and LimitType!='DistinctPickBack' and LimitType!='SaleBackChange' and LimitType!='CashBill'  and LimitType!='Retail'    )  ";
                     break;
                 case "FoodTopV81":
                 case "FoodTopV82":
@@ -1161,13 +1161,13 @@ namespace LanvaTro
                 case "FoodTopV94":
                 case "SYLSV90":
                 case "FoodTop64":
-                    sqlstr = " and (LimitType!='CostRport' OR  LimitType!='InsertVip' or LimitType!='SamePick' or LimitType!='SamePickBack' or LimitType!='DistinctPick'  or LimitType!='DistinctPickBack' or LimitType!='SaleBackChange' or LimitType!='CashBill'  )  ";
+                    sqlstr = " and (LimitType!='CostRport' and  LimitType!='InsertVip' and LimitType!='SamePick' and LimitType!='SamePickBack' and LimitType!='DistinctPick'  and LimitType!='DistinctPickBack' and LimitType!='SaleBackChange' and LimitType!='CashBill'  )  ";
                     break;
                 case "QFBJII72":
                 case "QFBJII74":
                 case "QFBJII90":
                 case "QFBJII80":
-                    sqlstr = " and (LimitType!='CostRport' OR  LimitType!='InsertVip' or LimitType!='SamePick' or LimitType!='SamePickBack' or LimitType!='DistinctPick'  or LimitType!='DistinctPickBack' or LimitType!='DistinctPickBack' or LimitType!='SaleBackChange' or LimitType!='CashBill'  )  ";
+                    sqlstr = " and (LimitType!='CostRport' and  LimitType!='InsertVip' and LimitType!='SamePick' and LimitType!='SamePickBack' and LimitType!='DistinctPick'  and LimitType!='DistinctPickBack' and LimitType!='DistinctPickBack' and LimitType!='SaleBackChange' and LimitType!='CashBill'  )  ";
                     break;
                      
                 default:
