@@ -76,13 +76,17 @@ namespace  LanvaTro
             string sql = "";
             string stype = "";
             string others = "";
-            // The date clause is added when either bound is non-blank, and both bounds go into
-            // BETWEEN as given. The first ten characters of billdate are compared as text, so
+            // Each non-blank bound adds its own inclusive condition, so a blank bound leaves that
+            // side open. The first ten characters of billdate are compared as text, so
             // bounds need the same text layout as the stored dates. SQL Server's SUBSTRING(x,0,11)
             // returns characters 1 to 10, because position 0 counts toward the length.
-            if (bdate.Trim() != "" || edate.Trim() != "")
+            if (bdate.Trim() != "")
             {
-                others = " and substring(u.billdate,0,11) between '" + SafeSql(bdate) + "' and  '" + SafeSql(edate) + "' ";
+                others = " and substring(u.billdate,0,11) >= '" + SafeSql(bdate) + "' ";
+            }
+            if (edate.Trim() != "")
+            {
+                others += " and substring(u.billdate,0,11) <= '" + SafeSql(edate) + "' ";
             }
 
             if (btypeid.Trim() != "")
@@ -350,18 +354,19 @@ namespace  LanvaTro
             StringBuilder str = new StringBuilder();
             StringBuilder str1 = new StringBuilder();
             string state = "-1";
-            // The work table has a fixed name and is shared with the other detail methods. A
+            // The work table gets a name unique to this call, so concurrent calls do not share it. A
             // leftover copy is dropped first so the CREATE TABLE below does not fail on it.
-            string sqls = "Select Count(*) From sysobjects where name='Upimage'";
+            string tbl = "Upimage" + Guid.NewGuid().ToString("N");
+            string sqls = "Select Count(*) From sysobjects where name='" + tbl + "'";
             state = DbHelperSQL.sqltoname(sqls, 0);
             if (state == "1")
             {
                 str1 = new StringBuilder();
-                str1.Append(" drop table Upimage;");
+                str1.Append(" drop table " + tbl + ";");
                 bool stat = DbHelperSQL.ExecuteSql(str1.ToString()) > 0;
             }
             str1 = new StringBuilder();
-            str1.Append(" CREATE TABLE Upimage( ");
+            str1.Append(" CREATE TABLE " + tbl + "( ");
             // Num is an identity, so rows are numbered in insert order, and the blanking step and
             // final ORDER BY depend on that order.
             str1.Append(" [Num] INT PRIMARY KEY IDENTITY(1,1),");
@@ -375,11 +380,11 @@ namespace  LanvaTro
             {
                 for (int i = 0; i < dt1.Rows.Count; i++)
                 {
-                    // All inserts are sent as one batch. The Name column holds the filter value,
+                    // All inserts are sent as one batch. The Name column holds the filter value here,
                     // not an image name, and in the other detail methods it is the key for the
                     // closing join. Values longer than 150 characters do not fit the nvarchar(150)
                     // columns.
-                    str1.Append(" insert into Upimage(ImgIn,Name,billdate,comment) ");
+                    str1.Append(" insert into " + tbl + "(ImgIn,Name,billdate,comment) ");
                     str1.Append(" values('" + SafeSql(dt1.Rows[i]["ImgIn"].ToString()) + "','" + SafeSql(BTYPEID) + "','" + SafeSql(dt1.Rows[i]["billdate"].ToString()) + "','" + SafeSql(dt1.Rows[i]["comment"].ToString()) + "') ");
                 }
                 bool sta1 = DbHelperSQL.ExecuteSql(str1.ToString()) > 0;
@@ -388,15 +393,15 @@ namespace  LanvaTro
             // Keeps the date label only on the lowest-numbered row of each date and blanks it on
             // the rest, so each date shows once as a group heading. For example, rows 1 to 3 on
             // one date and row 4 on another leave labels on rows 1 and 4 only.
-            str1.Append(" UPDATE dbo.Upimage SET billdate='' from Upimage where Num IN (SELECT Num FROM dbo.Upimage WHERE Num NOT IN (SELECT MIN(Num) FROM dbo.Upimage  GROUP BY billdate)) ;");
+            str1.Append(" UPDATE dbo." + tbl + " SET billdate='' from " + tbl + " where Num IN (SELECT Num FROM dbo." + tbl + " WHERE Num NOT IN (SELECT MIN(Num) FROM dbo." + tbl + "  GROUP BY billdate)) ;");
             bool stavv = DbHelperSQL.ExecuteSql(str1.ToString()) > 0;
             str1 = new StringBuilder();
-            str1.Append(" select * from Upimage order by num;");
+            str1.Append(" select * from " + tbl + " order by num;");
             dt = DbHelperSQL.sql_table(str1.ToString(), dt);
             str1 = new StringBuilder();
             // The work table is dropped after each read, so the table exists only while this
             // method runs.
-            str1.Append(" drop table Upimage;");
+            str1.Append(" drop table " + tbl + ";");
             bool sta2 = DbHelperSQL.ExecuteSql(str1.ToString()) > 0;
             return dt;
         }
@@ -456,21 +461,22 @@ namespace  LanvaTro
             }
             System.Data.DataTable dt = new System.Data.DataTable();
             System.Data.DataTable dt1 = new System.Data.DataTable();
-            string strat = "  SELECT REPLACE(imgin,'/','\\') imgin ,REPLACE(imgin,'','/') name,l.COMMENT," + choose + "  FROM Belrator_UpLoadImage_list l,Belrator_UpLoadImage u where u.BillId=l.BillId  and  l.deleted!='1'   " + others;
+            string strat = "  SELECT REPLACE(imgin,'/','\\') imgin ,REPLACE(imgin,'','/') name,l.COMMENT,u.etypeid," + choose + "  FROM Belrator_UpLoadImage_list l,Belrator_UpLoadImage u where u.BillId=l.BillId  and  l.deleted!='1'   " + others;
             dt1 = DbHelperSQL.Query(strat).Tables[0];
             StringBuilder str = new StringBuilder();
             StringBuilder str1 = new StringBuilder();
             string state = "-1";
-            string sqls = "Select Count(*) From sysobjects where name='Upimage'";
+            string tbl = "Upimage" + Guid.NewGuid().ToString("N");
+            string sqls = "Select Count(*) From sysobjects where name='" + tbl + "'";
             state = DbHelperSQL.sqltoname(sqls, 0);
             if (state == "1")
             {
                 str1 = new StringBuilder();
-                str1.Append(" drop table Upimage;");
+                str1.Append(" drop table " + tbl + ";");
                 bool stat = DbHelperSQL.ExecuteSql(str1.ToString()) > 0;
             }
             str1 = new StringBuilder();
-            str1.Append(" CREATE TABLE Upimage( ");
+            str1.Append(" CREATE TABLE " + tbl + "( ");
             str1.Append(" [Num] INT PRIMARY KEY IDENTITY(1,1),");
             str1.Append(" [ImgIn] [nvarchar](150),");
             str1.Append(" [Name] [nvarchar](150),");
@@ -482,21 +488,21 @@ namespace  LanvaTro
             {
                 for (int i = 0; i < dt1.Rows.Count; i++)
                 {
-                    str1.Append(" insert into Upimage(ImgIn,Name,billdate,comment) ");
-                    str1.Append(" values('" + SafeSql(dt1.Rows[i]["ImgIn"].ToString()) + "','" + SafeSql(ETYPEID) + "','" + SafeSql(dt1.Rows[i]["billdate"].ToString()) + "','" + SafeSql(dt1.Rows[i]["comment"].ToString()) + "') ");
+                    str1.Append(" insert into " + tbl + "(ImgIn,Name,billdate,comment) ");
+                    str1.Append(" values('" + SafeSql(dt1.Rows[i]["ImgIn"].ToString()) + "','" + SafeSql(dt1.Rows[i]["etypeid"].ToString()) + "','" + SafeSql(dt1.Rows[i]["billdate"].ToString()) + "','" + SafeSql(dt1.Rows[i]["comment"].ToString()) + "') ");
                 }
                 bool sta1 = DbHelperSQL.ExecuteSql(str1.ToString()) > 0;
             }
             str1 = new StringBuilder();
-            str1.Append(" UPDATE dbo.Upimage SET billdate='' from Upimage where Num IN (SELECT Num FROM dbo.Upimage WHERE Num NOT IN (SELECT MIN(Num) FROM dbo.Upimage  GROUP BY billdate)) ;");
+            str1.Append(" UPDATE dbo." + tbl + " SET billdate='' from " + tbl + " where Num IN (SELECT Num FROM dbo." + tbl + " WHERE Num NOT IN (SELECT MIN(Num) FROM dbo." + tbl + "  GROUP BY billdate)) ;");
             bool stavv = DbHelperSQL.ExecuteSql(str1.ToString()) > 0;
             str1 = new StringBuilder();
             // The user tests are in the WHERE clause, so rows without an active matching user are
             // dropped from the result.
-            str1.Append(" select u.*,c.loginname fullname from Upimage u left join belrator_user c on u.Name=c.loginid where c.deleted!='1' and c.isstop!='1' order by num;");
+            str1.Append(" select u.*,c.loginname fullname from " + tbl + " u left join belrator_user c on u.Name=c.loginid where c.deleted!='1' and c.isstop!='1' order by num;");
             dt = DbHelperSQL.sql_table(str1.ToString(), dt);
             str1 = new StringBuilder();
-            str1.Append(" drop table Upimage;");
+            str1.Append(" drop table " + tbl + ";");
             bool sta2 = DbHelperSQL.ExecuteSql(str1.ToString()) > 0;
             return dt;
         }
@@ -529,16 +535,17 @@ namespace  LanvaTro
             StringBuilder str = new StringBuilder();
             StringBuilder str1 = new StringBuilder();
             string state = "-1";
-            string sqls = "Select Count(*) From sysobjects where name='Upimage'";
+            string tbl = "Upimage" + Guid.NewGuid().ToString("N");
+            string sqls = "Select Count(*) From sysobjects where name='" + tbl + "'";
             state = DbHelperSQL.sqltoname(sqls, 0);
             if (state == "1")
             {
                 str1 = new StringBuilder();
-                str1.Append(" drop table Upimage;");
+                str1.Append(" drop table " + tbl + ";");
                 bool stat = DbHelperSQL.ExecuteSql(str1.ToString()) > 0;
             }
             str1 = new StringBuilder();
-            str1.Append(" CREATE TABLE Upimage( ");
+            str1.Append(" CREATE TABLE " + tbl + "( ");
             str1.Append(" [Num] INT PRIMARY KEY IDENTITY(1,1),");
             str1.Append(" [ImgIn] [nvarchar](150),");
             str1.Append(" [Name] [nvarchar](150),");
@@ -550,19 +557,19 @@ namespace  LanvaTro
             {
                 for (int i = 0; i < dt1.Rows.Count; i++)
                 {
-                    str1.Append(" insert into Upimage(ImgIn,Name,billdate,comment) ");
+                    str1.Append(" insert into " + tbl + "(ImgIn,Name,billdate,comment) ");
                     str1.Append(" values('../" + SafeSql(dt1.Rows[i]["ImgIn"].ToString()) + "','" + SafeSql(TYPEID) + "','" + SafeSql(dt1.Rows[i]["billdate"].ToString()) + "','" + SafeSql(dt1.Rows[i]["comment"].ToString()) + "') ");
                 }
                 bool sta1 = DbHelperSQL.ExecuteSql(str1.ToString()) > 0;
             }
             str1 = new StringBuilder();
-            str1.Append(" UPDATE dbo.Upimage SET billdate='' from Upimage where Num IN (SELECT Num FROM dbo.Upimage WHERE Num NOT IN (SELECT MIN(Num) FROM dbo.Upimage  GROUP BY billdate)) ;");
+            str1.Append(" UPDATE dbo." + tbl + " SET billdate='' from " + tbl + " where Num IN (SELECT Num FROM dbo." + tbl + " WHERE Num NOT IN (SELECT MIN(Num) FROM dbo." + tbl + "  GROUP BY billdate)) ;");
             bool stavv = DbHelperSQL.ExecuteSql(str1.ToString()) > 0;
             str1 = new StringBuilder();
-            str1.Append(" select u.*,i.Typename from Upimage u left join belrator_imagetype i on i.TypelId=u.name order by num;");
+            str1.Append(" select u.*,i.Typename from " + tbl + " u left join belrator_imagetype i on i.TypelId=u.name order by num;");
             dt = DbHelperSQL.sql_table(str1.ToString(), dt);
             str1 = new StringBuilder();
-            str1.Append(" drop table Upimage;");
+            str1.Append(" drop table " + tbl + ";");
             bool sta2 = DbHelperSQL.ExecuteSql(str1.ToString()) > 0;
             return dt;
         }
@@ -590,16 +597,17 @@ namespace  LanvaTro
             StringBuilder str = new StringBuilder();
             StringBuilder str1 = new StringBuilder();
             string state = "-1";
-            string sqls = "Select Count(*) From sysobjects where name='Upimage'";
+            string tbl = "Upimage" + Guid.NewGuid().ToString("N");
+            string sqls = "Select Count(*) From sysobjects where name='" + tbl + "'";
             state = DbHelperSQL.sqltoname(sqls, 0);
             if (state == "1")
             {
                 str1 = new StringBuilder();
-                str1.Append(" drop table Upimage;");
+                str1.Append(" drop table " + tbl + ";");
                 bool stat = DbHelperSQL.ExecuteSql(str1.ToString()) > 0;
             }
             str1 = new StringBuilder();
-            str1.Append(" CREATE TABLE Upimage( ");
+            str1.Append(" CREATE TABLE " + tbl + "( ");
             str1.Append(" [Num] INT PRIMARY KEY IDENTITY(1,1),");
             str1.Append(" [ImgIn] [nvarchar](150),");
             str1.Append(" [Name] [nvarchar](150),");
@@ -611,19 +619,19 @@ namespace  LanvaTro
             {
                 for (int i = 0; i < dt1.Rows.Count; i++)
                 {
-                    str1.Append(" insert into Upimage(ImgIn,Name,billdate,comment) ");
+                    str1.Append(" insert into " + tbl + "(ImgIn,Name,billdate,comment) ");
                     str1.Append(" values('../" + SafeSql(dt1.Rows[i]["ImgIn"].ToString()) + "','" + SafeSql(Date) + "','" + SafeSql(dt1.Rows[i]["billdate"].ToString()) + "','" + SafeSql(dt1.Rows[i]["comment"].ToString()) + "') ");
                 }
                 bool sta1 = DbHelperSQL.ExecuteSql(str1.ToString()) > 0;
             }
             str1 = new StringBuilder();
-            str1.Append(" UPDATE dbo.Upimage SET billdate='' from Upimage where Num IN (SELECT Num FROM dbo.Upimage WHERE Num NOT IN (SELECT MIN(Num) FROM dbo.Upimage  GROUP BY billdate)) ;");
+            str1.Append(" UPDATE dbo." + tbl + " SET billdate='' from " + tbl + " where Num IN (SELECT Num FROM dbo." + tbl + " WHERE Num NOT IN (SELECT MIN(Num) FROM dbo." + tbl + "  GROUP BY billdate)) ;");
             bool stavv = DbHelperSQL.ExecuteSql(str1.ToString()) > 0;
             str1 = new StringBuilder();
-            str1.Append(" select * from Upimage order by num;");
+            str1.Append(" select * from " + tbl + " order by num;");
             dt = DbHelperSQL.sql_table(str1.ToString(), dt);
             str1 = new StringBuilder();
-            str1.Append(" drop table Upimage;");
+            str1.Append(" drop table " + tbl + ";");
             bool sta2 = DbHelperSQL.ExecuteSql(str1.ToString()) > 0;
             return dt;
         }
@@ -694,7 +702,7 @@ namespace  LanvaTro
                 where = " and u.billdate='" + SafeSql(date) + "' ";
             }
             System.Data.DataTable dt = new System.Data.DataTable();
-            string sql = " select distinct SUBSTRING(u.billdate,0,11) cusname,SUBSTRING(u.billdate,0,11) billdate,'' BillId,'' Btypeid,'' etypeid ,'' ImageTypeID   from Belrator_UpLoadImage u  where u.deleted!='1' " + where + " GROUP BY cusname ";
+            string sql = " select distinct SUBSTRING(u.billdate,0,11) cusname,SUBSTRING(u.billdate,0,11) billdate,'' BillId,'' Btypeid,'' etypeid ,'' ImageTypeID   from Belrator_UpLoadImage u  where u.deleted!='1' " + where + " GROUP BY SUBSTRING(u.billdate,0,11) ";
             dt = DbHelperSQL.Query(sql).Tables[0];
             return dt;
         }
