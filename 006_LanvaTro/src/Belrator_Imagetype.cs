@@ -15,9 +15,9 @@ namespace LanvaTro
         public DataTable GetList()
         {
             DataTable dt = new DataTable();
-            // The list shows rows marked deleted, with 停用 put in front of their comment, rather
+            // The list shows rows marked stopped, with 停用 put in front of their comment, rather
             // than hiding them. Rows are sorted by SysType descending, then by id.
-            string sql = @"  select num,TypelId,typeusercode,Typename,case when deleted='1' then '停用'+comment else comment end  comment,sysType  from Belrator_ImageType order by  SysType DESC,TypelId asc    ";
+            string sql = @"  select num,TypelId,typeusercode,Typename,case when isstop='1' then '停用'+comment else comment end  comment,sysType  from Belrator_ImageType order by  SysType DESC,TypelId asc    ";
             dt = DbHelperSQL.Query(sql).Tables[0];
             return dt;
         }
