@@ -48,9 +48,9 @@ namespace LanvaTro
        /// </summary>
        public DataTable GetCusName()
        {
-           // The leading blank row gives pickers an empty first choice. It appears once for each
-           // row in the table, and there are none when the table is empty.
-           string strSql = @" select '' CustomID,'' CustomName from Belrator_MyCustomerNetwork  union all select CustomID,CustomName from Belrator_MyCustomerNetwork group by CustomID,CustomName ";
+           // The leading blank row gives pickers an empty first choice. It appears exactly once,
+           // even when the table is empty.
+           string strSql = @" select CustomID,CustomName from ( select 0 SortKey,'' CustomID,'' CustomName union all select 1 SortKey,CustomID,CustomName from Belrator_MyCustomerNetwork group by CustomID,CustomName ) x order by SortKey ";
            return Maticsoft.DBUtility.DbHelperSQL.Query(strSql).Tables[0];
        }
         /// <summary>
