@@ -741,7 +741,7 @@ namespace LanvaTro
                 case "QFBJII90":
                 case "QFBJII80":
                 case "QFBJII72":
-                    strsql = "select billtype,billName ,wb.zt,wb.loginid,wb.loginname from BillType left join Belrator_PigeonConfig wb on wb.BillType=BillType.billtype  and ( BillType.billtype='4' or BillType.billtype='300' or BillType.billtype='301' or BillType.billtype='11' or BillType.billtype='34' or BillType.billtype='158' or BillType.billtype='36' or BillType.billtype='35') ";
+                    strsql = "select BillType.billtype,BillType.billName ,wb.zt,wb.loginid,wb.loginname from BillType left join Belrator_PigeonConfig wb on wb.BillType=BillType.billtype  where BillType.billtype!='0' and ( BillType.billtype='4' or BillType.billtype='300' or BillType.billtype='301' or BillType.billtype='11' or BillType.billtype='34' or BillType.billtype='158' or BillType.billtype='36' or BillType.billtype='35') ";
                     break;
                 case "CMBV88":
                 case "CMBV111":
