@@ -1404,8 +1404,8 @@ namespace LanvaTro
                     }
                     else if (typeId.Length >= 5 && typeId.Length < 10)//读取到第3级目录时
                     {
-                        SqlStr1 += " and ( A.ntypeid like '0000100004%' or A.ntypeid like '0000400003%'   )    ";
-                        SqlStr1 += " and (A.ntypeid like '0000100003%'  or A.nTypeId LIKE '0000100007%')   ";
+                        SqlStr1 += " and ( A.ntypeid like '0000100004%' or A.ntypeid like '0000400003%'       ";
+                        SqlStr1 += " or A.ntypeid like '0000100003%'  or A.nTypeId LIKE '0000100007%')   ";
                     }
                     else if (typeId.Length >= 10)
                     {
@@ -1482,7 +1482,7 @@ namespace LanvaTro
                             {
                                 // Even under the blanket state 0, second-level rows show their
                                 // stored state. isnull turns a missing row into '0'.
-                                SqlStr = " " + "select Nparid parid,Ntypeid AtypeId,A.sonnum  ASonnum,usercode Ausercode,A.fullname  AfullName,  isnull(T.RState,'0') SZT  from Ac_Items A left join Belrator_ARight T   on A.nTypeId=T.RightID  WHERE A.deleted!='1'   and (A.nTypeId LIKE '0000100003%' or A.nTypeId LIKE '0000100004%'  ) AND (A.nParId='" + typeId + "' or A.nParId='00001') or ( A.nParId='00004' and   A.nTypeId LIKE '0000400003%')   group by Nparid ,Ntypeid ,A.sonnum  ,usercode ,A.fullname,T.RState";
+                                SqlStr = " " + "select Nparid parid,Ntypeid AtypeId,A.sonnum  ASonnum,usercode Ausercode,A.fullname  AfullName,  isnull(T.RState,'0') SZT  from Ac_Items A left join Belrator_ARight T   on A.nTypeId=T.RightID and t.etypeid='" + UserId + "' WHERE A.deleted!='1'   and ((A.nTypeId LIKE '0000100003%' or A.nTypeId LIKE '0000100004%'  ) AND (A.nParId='" + typeId + "' or A.nParId='00001') or ( A.nParId='00004' and   A.nTypeId LIKE '0000400003%'))   group by Nparid ,Ntypeid ,A.sonnum  ,usercode ,A.fullname,T.RState";
                             }
                             else if (typeId == "0000400003")
                             {
@@ -1511,7 +1511,7 @@ namespace LanvaTro
                             else if (typeId != "00000" && typeId.Length == "00001".Length)//读取到第2级时
                             {
                                 // isnull turns an account with no right row into '0'.
-                                SqlStr = " " + "select Nparid parid,Ntypeid AtypeId,A.sonnum  ASonnum,usercode Ausercode,A.fullname  AfullName,  " + " " + " isnull(T.RState,'0') SZT  from Ac_Items A left join Belrator_ARight T   on A.nTypeId=T.RightID  WHERE A.deleted!='1'   and " + "" + " (A.nTypeId LIKE '0000100003%' or A.nTypeId LIKE '0000100004%' " + " or A.nTypeId LIKE '0000100009' " + "   ) AND " + "" + " (A.nParId='" + typeId + "' or A.nParId='00001') " + "   group by Nparid ,Ntypeid ,A.sonnum  ,usercode ,A.fullname,T.RState";
+                                SqlStr = " " + "select Nparid parid,Ntypeid AtypeId,A.sonnum  ASonnum,usercode Ausercode,A.fullname  AfullName,  " + " " + " isnull(T.RState,'0') SZT  from Ac_Items A left join Belrator_ARight T   on A.nTypeId=T.RightID and t.etypeid='" + UserId + "' WHERE A.deleted!='1'   and " + "" + " (A.nTypeId LIKE '0000100003%' or A.nTypeId LIKE '0000100004%' " + " or A.nTypeId LIKE '0000100009' " + "   ) AND " + "" + " (A.nParId='" + typeId + "' or A.nParId='00001') " + "   group by Nparid ,Ntypeid ,A.sonnum  ,usercode ,A.fullname,T.RState";
                             }
                             else if (typeId == ("0000100007"))
                             {
@@ -1585,7 +1585,7 @@ namespace LanvaTro
                             }
                             else if (typeId != "00000" && typeId.Length == "00001".Length)//读取到第2级时
                             {
-                                SqlStr = " " + "select parid parid,typeid AtypeId,A.sonnum  ASonnum,usercode Ausercode,A.fullname  AfullName,  " + " " + " '2' SZT  from atype A left join Belrator_ARight T   on A.TypeId=T.RightID  WHERE A.deleted!='1'   and " + "" + " (A.TypeId LIKE '0000100003%' or A.TypeId LIKE '0000100004%' " + " or A.TypeId LIKE '0000100009' " + "  ) AND " + "" + " (A.ParId='" + typeId + "' or A.ParId='00001') " + "   group by Nparid ,Ntypeid ,A.sonnum  ,usercode ,A.fullname,T.RState";
+                                SqlStr = " " + "select parid parid,typeid AtypeId,A.sonnum  ASonnum,usercode Ausercode,A.fullname  AfullName,  " + " " + " '2' SZT  from atype A left join Belrator_ARight T   on A.TypeId=T.RightID  WHERE A.deleted!='1'   and " + "" + " (A.TypeId LIKE '0000100003%' or A.TypeId LIKE '0000100004%' " + " or A.TypeId LIKE '0000100009' " + "  ) AND " + "" + " (A.ParId='" + typeId + "' or A.ParId='00001') " + "   group by parid ,typeid ,A.sonnum  ,usercode ,A.fullname,T.RState";
                             }
                             else if (typeId == ("0000100007"))
                             {
@@ -1627,7 +1627,7 @@ namespace LanvaTro
                             }
                             else if (typeId != "00000" && typeId.Length == "00001".Length)//读取到第2级时
                             {
-                                SqlStr = " " + "select parid parid,typeid AtypeId,A.sonnum  ASonnum,usercode Ausercode,A.fullname  AfullName,  " + " " + " isnull(T.RState,'0') SZT  from atype A left join Belrator_ARight T   on A.TypeId=T.RightID  WHERE A.deleted!='1'   and " + "" + " (A.TypeId LIKE '0000100003%' or A.TypeId LIKE '0000100004%' " + " or A.TypeId LIKE '0000100009' " + "   ) AND " + "" + " (A.ParId='" + typeId + "' or A.ParId='00001') " + "   group by parid ,typeid ,A.sonnum  ,usercode ,A.fullname,T.RState";
+                                SqlStr = " " + "select parid parid,typeid AtypeId,A.sonnum  ASonnum,usercode Ausercode,A.fullname  AfullName,  " + " " + " isnull(T.RState,'0') SZT  from atype A left join Belrator_ARight T   on A.TypeId=T.RightID and t.etypeid='" + UserId + "' WHERE A.deleted!='1'   and " + "" + " (A.TypeId LIKE '0000100003%' or A.TypeId LIKE '0000100004%' " + " or A.TypeId LIKE '0000100009' " + "   ) AND " + "" + " (A.ParId='" + typeId + "' or A.ParId='00001') " + "   group by parid ,typeid ,A.sonnum  ,usercode ,A.fullname,T.RState";
                             }
                             else if (typeId == ("0000100007"))
                             {
