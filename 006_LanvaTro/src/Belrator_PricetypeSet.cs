@@ -115,8 +115,8 @@ namespace LanvaTro
         {
             string insertsql = "";
                  // Deleting first keeps at most one row for this login and price type. The insert
-                 // gives no column list, so it relies on the table's column order and count.
-                 insertsql = " delete from Belrator_UserPriceLimit where LoginId='" + SafeSql(UserId) + "' and PriceType='" + SafeSql(pricetypeid) + "';insert into Belrator_UserPriceLimit values('" + SafeSql(UserId) + "','" + SafeSql(pricetypeid) + "','" + SafeSql(pricefullname) + "')";
+                 // names its columns and stamps the row with local time as text.
+                 insertsql = " delete from Belrator_UserPriceLimit where LoginId='" + SafeSql(UserId) + "' and PriceType='" + SafeSql(pricetypeid) + "';insert into Belrator_UserPriceLimit(LOGINID,pricetype,fullname,zalteliotime ) values('" + SafeSql(UserId) + "','" + SafeSql(pricetypeid) + "','" + SafeSql(pricefullname) + "','" + System.DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") + "')";
             DbHelperSQL.ExecuteSql(insertsql);
         }
 

@@ -188,5 +188,12 @@ namespace Tests.Manager
             new IxmeRio.Install().BelratorSysdataWork("MgrWork", "CMBV111", "127.0.0.1", "2008", true);
             Assert.Equal(new[] { "7|1" }, Col(Rows("select TeamID + '|' + TimeID t from Belrator_UserKaoQin where TeamID='7'"), "t"));
         }
+
+        [Fact]
+        public void Price_type_grant_is_saved_for_the_login()
+        {
+            new IxmeRio.Belrator_PricetypeSet().DeleInseData("u05", "00001", "批发价");
+            Assert.Equal(new[] { "00001|批发价" }, Col(Rows("select PriceType + '|' + FullName p from Belrator_UserPriceLimit where LoginId='u05'"), "p"));
+        }
     }
 }
