@@ -36,7 +36,7 @@ namespace LanvaTro
             {
                 // The range is added when either bound is given. Both bounds are always bound, so
                 // a bound left empty is passed as an empty string.
-                addsql += " and BillDate between @edate and @enddate ";
+                addsql += enddate != "" ? " and BillDate between @edate and @enddate " : " and BillDate >= @edate ";
             }
             // The inner join of header and lines gives one row per quotation line, not per bill.
             // Only headers that are neither deleted nor stopped are kept, and only active users
@@ -67,7 +67,7 @@ namespace LanvaTro
             {
                 // The date range is keyed on the start date alone. When only endate is given, no
                 // date filter is applied.
-                addsql += " and b.BillDate  between  @date and @endate  ";
+                addsql += endate != "" ? " and b.BillDate  between  @date and @endate  " : " and b.BillDate >= @date  ";
             }
 
             string sql = "";
@@ -377,6 +377,9 @@ namespace LanvaTro
                 case "ERPV3IITop97":
                 case "ERPV3IITop98":
                 case "ERPV3IITop981":
+                case "ERPV3IITop982":
+                case "ERPV1V12":
+                case "ERPV1V10":
                 case "ERPV3IITop96":
                 case "ERPA8Top94":
                 case "ERPA8Top95":
