@@ -423,9 +423,9 @@ namespace LanvaTro
                 case "ERPA8Top90":
                 case "ERPA8Top91":
                 case "ERPA8Top92":
-                    // This group joins on ptype.typeid but matches the code on ptype.pusercode.
+                    // This group joins on ptype.typeid and matches the code on ptype.usercode.
                     sqlappend = "update  Belrator_PtypeImage set Image=@image,zalteliotime='" + System.DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") + "' from ptype" +
-                          " where Belrator_PtypeImage.PtypeID_=ptype.typeid  and  ptype.pusercode='" + SqlValue(Usercode) + "' and Belrator_PtypeImage.NubCount='" + SqlValue(nub) + "'";
+                          " where Belrator_PtypeImage.PtypeID_=ptype.typeid  and  ptype.usercode='" + SqlValue(Usercode) + "' and Belrator_PtypeImage.NubCount='" + SqlValue(nub) + "'";
                     break;
                 case "FoodTopV81":
                 case "FoodTopV82":
@@ -648,7 +648,7 @@ namespace LanvaTro
             // The picture number changes from nub to nubcount without touching the image. If
             // nubcount is already in use, both rows end up with the same number.
             sql = "  update  Belrator_PtypeImage set NubCount='" + SqlValue(nubcount) + "'  where PtypeID_='" + SqlValue(ptypeid) + "'"
-                + "and nub='" + SqlValue(nub) + "'";
+                + "and NubCount='" + SqlValue(nub) + "'";
             sql = string.Format(sql);
             intResult = DbHelperSQL.ExecuteSql(sql);
             return intResult;
@@ -852,11 +852,12 @@ namespace LanvaTro
                                 try
                                 {
 
-                                    // The picture number comes from the row's position i in the
-                                    // product list, not from a per-product counter. Only the first
-                                    // three rows get a picture: row 0 gets 1, row 1 gets 2, row 2
-                                    // gets 3, and any later rows are ignored.
-                                    if (i == 0)
+                                    // The picture number follows the row's position among the
+                                    // rows of its own product: its first row gets 1, its second
+                                    // 2, its third 3, and any later rows are ignored.
+                                    int n = 0;
+                                    for (int j = 0; j < i; j++) if (ptypedt.Rows[j][0].ToString() == ptypedt.Rows[i][0].ToString()) n++;
+                                    if (n == 0)
                                     {
                                         // The first image by xwImageOrder is taken, and it is
                                         // inserted only when that product has no picture 1 yet.
@@ -864,7 +865,7 @@ namespace LanvaTro
 
                                         DbHelperSQL.ExecuteSql(Sql);
                                     }
-                                    else if (i == 1)
+                                    else if (n == 1)
                                     {
                                         // The inner query takes the first two images by
                                         // xwImageOrder, and the outer query picks the later of
@@ -875,7 +876,7 @@ namespace LanvaTro
 
                                          DbHelperSQL.ExecuteSql(Sql);
                                     }
-                                    else if (i == 2)
+                                    else if (n == 2)
                                     {
                                         // Ordering descending takes the highest xwImageOrder,
                                         // which is the product's last image, as picture 3.
