@@ -275,7 +275,7 @@ namespace LanvaTro
             sqlwhere.Append(" WHERE WS.Time LIKE '" + Time + "%' GROUP BY BtypeId,WS.EmployeeID)b ON a.btypeid=b.BtypeId and a.loginid=b.EmployeeID LEFT join ");
             sqlwhere.Append(" (SELECT TOP 100 PERCENT  BtypeID_ btypeid,LoginID,Count(DISTINCT(BillDate))");
             sqlwhere.Append(" Num FROM Belrator_BillIndex WHERE (BillTypeid='11' or BillType='SaleOrder') AND year(BillDate)='" + Time0 + "' AND month(BillDate)='" + Time1 + "' ");
-            sqlwhere.Append(" GROUP BY BtypeID_,LoginID order by BtypeID_) d ON a.btypeid=d.btypeid and d.LoginID=a.btypeid left join ");
+            sqlwhere.Append(" GROUP BY BtypeID_,LoginID order by BtypeID_) d ON a.btypeid=d.btypeid and d.LoginID=a.loginid left join ");
             sqlwhere.Append(" Belrator_BtypeLode c on a.lodeid=c.Num  left join Belrator_Customer on Belrator_Customer.TypeID_=a.btypeid  where 1=1 " + Where + "    GROUP BY c.FullName,Belrator_Customer.FullName,a.MonSignNum,d.Num;");
 
 
@@ -744,16 +744,16 @@ namespace LanvaTro
             System.Data.DataTable Dt = new System.Data.DataTable();
 
             StringBuilder SQL = new StringBuilder();
-            SQL.Append(" SELECT Count(*) FROM dbo.Belrator_PType order by rowindex");
+            SQL.Append(" SELECT Count(*) FROM dbo.Belrator_PType");
             string count = DbHelperSQL.sqltoname(SQL.ToString(), 0);
             if (count != "0")
             {
                 SQL = new StringBuilder();
-                SQL.Append(" SELECT Min(Leveal) FROM dbo.Belrator_PType order by rowindex");
+                SQL.Append(" SELECT Min(Leveal) FROM dbo.Belrator_PType");
                 string MinLeveal = DbHelperSQL.sqltoname(SQL.ToString(), 0);
 
                 SQL = new StringBuilder();
-                SQL.Append("SELECT MAX(Leveal) FROM dbo.Belrator_PType order by rowindex;");
+                SQL.Append("SELECT MAX(Leveal) FROM dbo.Belrator_PType;");
                 string MaxLeveal = DbHelperSQL.sqltoname(SQL.ToString(), 0);
                 int Leveal = Convert.ToInt32(MaxLeveal);
                 if (Leveal > 0)
