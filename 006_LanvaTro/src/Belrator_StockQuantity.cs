@@ -77,7 +77,7 @@ namespace LanvaTro
                     strSql.Append("   employee.EFullName ,bx.BTypeID_,btype.Bfullname,limit.maxqty,limit.minqty,limit.UnitRate,wu.unitrate ,  ");
                     strSql.Append("   limit.IsDefault,limit.IsDefault,wu.IsDefault)ff group by ff.maxlimit,ff.minlimit,ff.BillDate,  ");
                     strSql.Append("  ff.LoginID,ff.LoginName,ff.BTypeID_  ,ff.Bfullname,ff.PTypeID_,ff.usercode,ff.sUserCode,ff.sFullName,  ");
-                    strSql.Append("   ff.pfullname,ff.KTypeID_,unitname,ff.Comment order by ff.qty desc ");
+                    strSql.Append("   ff.pfullname,ff.KTypeID_,unitname,ff.Comment order by qty desc ");
                     break;
                 case "CMBV111PLUSPLUS":
                 case "CMBV13":
