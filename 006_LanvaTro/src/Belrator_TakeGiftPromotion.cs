@@ -161,7 +161,7 @@ namespace LanvaTro
                     sb.Append("     WHERE a.Unit3=b.FullName AND a.Unit3!='0' AND a.Unit3!=''  ;  ");
                     break;
                 default:
-                    break;
+                    return;
             }
             // All statements of the chosen branch run as one batch in a single call.
             DbHelperSQL.ExecuteSql(sb.ToString());
@@ -309,7 +309,7 @@ namespace LanvaTro
             // employee.etypeid. The other editions use unprefixed names and employee.typeid. Both
             // branches alias the columns to the same names, so callers get one shape. Rows with
             // type 1 are left out. The edition lists here and in the other lookups include names
-            // that InsertPtypeUnits does not, and HH366系列92 appears only in InsertPtypeUnits.
+            // that InsertPtypeUnits does not, which it skips.
             switch (editionname)
             {
                 case "HHIIOrTop101":
@@ -328,6 +328,7 @@ namespace LanvaTro
                 case "HHPuJI916":
                 case "HHPuJI120":
              
+                case "HH366系列92":
                     sql = " select pe.BillNumberID,pe.EtypeID, eusercode usercode,efullname fullname,esonnum sonnum ,Parid,ecomment comment from Belrator_PromoEtype pe,"
                     + "employee where pe.EtypeID=employee.etypeid AND pe.BillNumberID=@billnumberid and type !=1";
                     break;
@@ -384,6 +385,7 @@ namespace LanvaTro
                 case "GMBV165":
                 case "CMBV145J":
                 case "CMNET148":
+                case "CMBV88":
                     sql = " select pe.BillNumberID,pe.EtypeID,usercode usercode,fullname fullname,sonnum sonnum ,Parid,comment comment from Belrator_PromoEtype pe,"
                       + "employee where pe.EtypeID=employee.typeid and pe.BillNumberID=@billnumberid and type !=1";
                     break;
@@ -424,6 +426,7 @@ namespace LanvaTro
                 case "HHIIOrTop120":
                 case "HHPuJI916":
                 case "HHPuJI120":
+                case "HH366系列92":
                     sql = " SELECT PS.BillNumberID,PS.KtypeID typeid,ksonnum sonnum,kfullname fullname ,kusercode usercode,parid  FROM Belrator_PromoStock PS,Stock WHERE PS.KtypeID=STOCK.ktypeid AND "
                       + "PS.BillNumberID=@billnumberid  and PS.type !=1";
                     break;
@@ -480,6 +483,7 @@ namespace LanvaTro
                 case "GMBV165":
                 case "CMBV145J":
                 case "CMNET148":
+                case "CMBV88":
                     sql = " SELECT PS.BillNumberID,PS.KtypeID typeid,sonnum,fullname,usercode,parid  FROM Belrator_PromoStock PS,Stock WHERE PS.KtypeID=STOCK.typeid AND "
                       + "PS.BillNumberID=@billnumberid and PS.type !=1";
                     break;
@@ -520,6 +524,7 @@ namespace LanvaTro
                 case "HHIIOrTop120":
                 case "HHPuJI120":
                 case "HHPuJI916":
+                case "HH366系列92":
                    sql = "  select pb.BillNumberID,pb.BtypeID,bUserCode UserCode,bFullName FullName from Belrator_PromoBtype pb,Btype where pb.BtypeID=btype.btypeId "
                     +" and pb.BillNumberID=@billnumberid  and type !=1";
                     break;
@@ -576,6 +581,7 @@ namespace LanvaTro
                 case "GMBV165":
                 case "CMBV145J":
                 case "CMNET148":
+                case "CMBV88":
                     sql = "  select pb.BillNumberID,pb.BtypeID,UserCode,FullName from Belrator_PromoBtype pb,Btype where pb.BtypeID=btype.typeId "
                    + " and pb.BillNumberID=@billnumberid and type !=1";
                     break;
@@ -616,6 +622,7 @@ namespace LanvaTro
                 case "HHIIOrTop120":
                 case "HHPuJI916":
                 case "HHPuJI120":
+                case "HH366系列92":
                     // The unit subquery repeats the select of the HH unit rebuild against
                     // xw_PtypeUnit, so this branch does not read Belrator_PTypeUnits and matches
                     // any unit, default or not. The left joins keep a promotion product row when
@@ -679,8 +686,9 @@ namespace LanvaTro
                 case "GMBV165":
                 case "CMBV145J":
                 case "CMNET148":
+                case "CMBV88":
                     sql = "  select pp.BillNumberID,pp.unitid, pp.PtypeID,PType.UserCode,PType.FullName  ,pp.comment,pp .unitname,pp.unitid ,pp.qty,unit.UnitRate from Belrator_PromoPtype pp left join "
-                        + "PType on typeId=pp.PtypeID  left join (Select PTypeID_,UnitID_,UnitNum,UnitName,UnitRate,RateType,IsDefault, Comment From Belrator_PTypeUnits where IsDefault=1)"
+                        + "PType on typeId=pp.PtypeID  left join (Select PTypeID_,UnitID_,UnitNum,UnitName,UnitRate,RateType,IsDefault, Comment From Belrator_PTypeUnits)"
                         +"unit on unit.PTypeID_ =typeId and pp.unitid=unit.UnitID_ where pp.BillNumberid=@billnumberid order by UserCode ";
                     break;
                 default:
