@@ -373,7 +373,7 @@ namespace LanvaTro
                         // The inner join to btype skips requests whose customer no longer exists.
                         // Checkzt '1' together with Uploadzt '0' picks only approved requests that
                         // have not been written yet.
-                        sql = " select c.loginid,c.phone,btype.btypeid,c.newaddress,c.Person,c.Mobile,c.Longitude,c.Latitude,c.LineID,c.BtypeName ,c.ETypeID ETypeID1,c.ARCredit,c.UpdateReason comment  from btype,Belrator_UpdateCustomer c where btype.btypeid=c.btypeid and c.Uploadzt='0' and c.Checkzt='1' and (c.BtypeName!='' or  c.BtypeName is not null)";
+                        sql = " select c.loginid,c.phone,btype.btypeid,c.newaddress,c.Person,c.Mobile,c.Longitude,c.Latitude,c.LineID,c.BtypeName ,c.ETypeID ETypeID1,c.ARCredit,c.UpdateReason comment  from btype,Belrator_UpdateCustomer c where btype.btypeid=c.btypeid and c.Uploadzt='0' and c.Checkzt='1' and (c.BtypeName!='' and  c.BtypeName is not null)";
                         DataTable dt = Maticsoft.DBUtility.DbHelperSQL.Query(sql).Tables[0];
                         if (dt.Rows.Count > 0)
                         {
@@ -445,7 +445,7 @@ namespace LanvaTro
                         // The left join to belrator_btypelode supplies the route's etypeid. It is
                         // NULL when LineID matches no route, and RowParams then turns it into an
                         // empty string.
-                        sql = " select  c.loginid,c.phone,c.BtypeName,btype.typeid btypeid,c.newaddress,c.Person,c.Mobile,c.Longitude,c.Latitude,c.LineID ,belrator_btypelode.etypeid ,c.ETypeID ETypeID1,c.ARCredit,c.UpdateReason comment  from btype,Belrator_UpdateCustomer c left join belrator_btypelode on belrator_btypelode.num=c.LineID where btype.typeid=c.btypeid and c.Checkzt='1' and c.Uploadzt='0' and (c.BtypeName!='' or  c.BtypeName is not null)";
+                        sql = " select  c.loginid,c.phone,c.BtypeName,btype.typeid btypeid,c.newaddress,c.Person,c.Mobile,c.Longitude,c.Latitude,c.LineID ,belrator_btypelode.etypeid ,c.ETypeID ETypeID1,c.ARCredit,c.UpdateReason comment  from btype,Belrator_UpdateCustomer c left join belrator_btypelode on belrator_btypelode.num=c.LineID where btype.typeid=c.btypeid and c.Checkzt='1' and c.Uploadzt='0' and (c.BtypeName!='' and  c.BtypeName is not null)";
                         dt = DbHelperSQL.Query(sql).Tables[0];
                         if (dt.Rows.Count > 0)
                         {
@@ -501,7 +501,7 @@ namespace LanvaTro
 
 
                     case "CMBV13":
-                        sql = " select c.loginid,c.phone,c.BtypeName,btype.typeid btypeid,c.newaddress,c.Person,c.Mobile,c.Longitude,c.Latitude,c.LineID,belrator_btypelode.etypeid ,c.ETypeID ETypeID1,c.ARCredit,c.UpdateReason comment,pricetype   from btype, Belrator_UpdateCustomer c  left join belrator_btypelode on belrator_btypelode.num=c.LineID where btype.typeid=c.btypeid  and c.Checkzt='1' and c.Uploadzt='0' and (c.BtypeName!='' or  c.BtypeName is not null)";
+                        sql = " select c.loginid,c.phone,c.BtypeName,btype.typeid btypeid,c.newaddress,c.Person,c.Mobile,c.Longitude,c.Latitude,c.LineID,belrator_btypelode.etypeid ,c.ETypeID ETypeID1,c.ARCredit,c.UpdateReason comment,pricetype   from btype, Belrator_UpdateCustomer c  left join belrator_btypelode on belrator_btypelode.num=c.LineID where btype.typeid=c.btypeid  and c.Checkzt='1' and c.Uploadzt='0' and (c.BtypeName!='' and  c.BtypeName is not null)";
                         dt = DbHelperSQL.Query(sql).Tables[0];
                         if (dt.Rows.Count > 0)
                         {
@@ -576,7 +576,7 @@ namespace LanvaTro
                     case "GMBV165":
                     case "CMBV145J":
                     case "CMNET148":
-                        sql = " select c.loginid,c.phone,c.BtypeName,btype.typeid btypeid,c.newaddress,c.Person,c.Mobile,c.Longitude,c.Latitude,c.LineID,belrator_btypelode.etypeid ,c.ETypeID ETypeID1,c.ARCredit,c.UpdateReason comment,pricetype   from btype, Belrator_UpdateCustomer c  left join belrator_btypelode on belrator_btypelode.num=c.LineID where btype.typeid=c.btypeid  and c.Checkzt='1' and c.Uploadzt='0' and (c.BtypeName!='' or  c.BtypeName is not null)";
+                        sql = " select c.loginid,c.phone,c.BtypeName,btype.typeid btypeid,c.newaddress,c.Person,c.Mobile,c.Longitude,c.Latitude,c.LineID,belrator_btypelode.etypeid ,c.ETypeID ETypeID1,c.ARCredit,c.UpdateReason comment,pricetype   from btype, Belrator_UpdateCustomer c  left join belrator_btypelode on belrator_btypelode.num=c.LineID where btype.typeid=c.btypeid  and c.Checkzt='1' and c.Uploadzt='0' and (c.BtypeName!='' and  c.BtypeName is not null)";
                         dt = DbHelperSQL.Query(sql).Tables[0];
                         if (dt.Rows.Count > 0)
                         {
@@ -636,7 +636,7 @@ namespace LanvaTro
                     case "QFBJII74":
                     case "QFBJII90":
                     case "QFBJII80":
-                        sql = " select c.loginid,c.phone,c.BtypeName,btype.typeid btypeid,c.newaddress,c.Person,c.Mobile,c.Longitude,c.Latitude,c.LineID,belrator_btypelode.etypeid ,c.ETypeID ETypeID1,c.ARCredit,c.UpdateReason comment  from btype,Belrator_UpdateCustomer c left join belrator_btypelode on belrator_btypelode.num=c.LineID where btype.typeid=c.btypeid and c.Checkzt='1' and c.Uploadzt='0' and (c.BtypeName!='' or  c.BtypeName is not null)";
+                        sql = " select c.loginid,c.phone,c.BtypeName,btype.typeid btypeid,c.newaddress,c.Person,c.Mobile,c.Longitude,c.Latitude,c.LineID,belrator_btypelode.etypeid ,c.ETypeID ETypeID1,c.ARCredit,c.UpdateReason comment  from btype,Belrator_UpdateCustomer c left join belrator_btypelode on belrator_btypelode.num=c.LineID where btype.typeid=c.btypeid and c.Checkzt='1' and c.Uploadzt='0' and (c.BtypeName!='' and  c.BtypeName is not null)";
                         dt = DbHelperSQL.Query(sql).Tables[0];
                         if (dt.Rows.Count > 0)
                         {
