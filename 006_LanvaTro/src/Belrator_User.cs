@@ -963,7 +963,7 @@ namespace LanvaTro
                 case "ERPV1V10":
                 case "QPTopV40":
                 case "ERPV3IITop96":
-                    sql = " and ( LimitType!='InsertVip' or LimitType!='SamePick' or LimitType!='SamePickBack' or LimitType!='DistinctPick'  or LimitType!='DistinctPickBack' or LimitType!='Retail' )  ";
+                    sql = " and ( LimitType!='InsertVip' and LimitType!='SamePick' and LimitType!='SamePickBack' and LimitType!='DistinctPick'  and LimitType!='DistinctPickBack' and LimitType!='Retail' )  ";
                     break;
                 case "ERPA8Top94":
                 case "ERPA8Top95":
@@ -976,7 +976,7 @@ namespace LanvaTro
                 case "ERPA8Top90":
                 case "ERPA8Top91":
                 case "ERPA8Top92":
-                    sql = " and (  LimitType!='SamePick' or LimitType!='SamePickBack' or LimitType!='DistinctPick'  or LimitType!='DistinctPickBack'  or LimitType!='Retail' )  ";
+                    sql = " and (  LimitType!='SamePick' and LimitType!='SamePickBack' and LimitType!='DistinctPick'  and LimitType!='DistinctPickBack'  and LimitType!='Retail' )  ";
                     break;
                 case "HHIIOrTop101":
                 case "HHIIOrTop125":
@@ -993,7 +993,7 @@ namespace LanvaTro
                 case "HHIIOrTop120":
                 case "HHPuJI916":
                 case "HHPuJI120":
-                    sql = " and ( LimitType!='InsertVip' or LimitType!='SamePick' or LimitType!='SamePickBack' or LimitType!='DistinctPick'  or LimitType!='DistinctPickBack' or LimitType!='Retail'  )  ";
+                    sql = " and ( LimitType!='InsertVip' and LimitType!='SamePick' and LimitType!='SamePickBack' and LimitType!='DistinctPick'  and LimitType!='DistinctPickBack' and LimitType!='Retail'  )  ";
                     break;
                 case "CMBV111":
                 case "CMBV111PLUSPLUS":
@@ -1014,7 +1014,7 @@ namespace LanvaTro
                 case "GMBV165":
                 case "CMBV145J":
                 case "CMNET148":
-                    sql = " and ( LimitType!='InsertVip' or LimitType!='SamePick' or LimitType!='SamePickBack' or LimitType!='DistinctPick'  or LimitType!='DistinctPickBack' or LimitType!='SaleBackChange' or LimitType!='CashBill'  or LimitType!='Retail'    )  ";
+                    sql = " and ( LimitType!='InsertVip' and LimitType!='SamePick' and LimitType!='SamePickBack' and LimitType!='DistinctPick'  and LimitType!='DistinctPickBack' and LimitType!='SaleBackChange' and LimitType!='CashBill'  and LimitType!='Retail'    )  ";
                     break;
                 case "FoodTopV81":
                 case "FoodTopV82":
@@ -1022,13 +1022,13 @@ namespace LanvaTro
                 case "FoodTopV94":
                 case "SYLSV90":
                 case "FoodTop64":
-                    sql = " and (LimitType!='CostRport' OR  LimitType!='InsertVip' or LimitType!='SamePick' or LimitType!='SamePickBack' or LimitType!='DistinctPick'  or LimitType!='DistinctPickBack' or LimitType!='SaleBackChange' or LimitType!='CashBill'  )  ";
+                    sql = " and (LimitType!='CostRport' and  LimitType!='InsertVip' and LimitType!='SamePick' and LimitType!='SamePickBack' and LimitType!='DistinctPick'  and LimitType!='DistinctPickBack' and LimitType!='SaleBackChange' and LimitType!='CashBill'  )  ";
                     break;
                 case "QFBJII74":
                 case "QFBJII90":
                 case "QFBJII80":
                 case "QFBJII72":
-                    sql = " and (LimitType!='CostRport' OR  LimitType!='InsertVip' or LimitType!='SamePick' or LimitType!='SamePickBack' or LimitType!='DistinctPick'  or LimitType!='DistinctPickBack' or LimitType!='DistinctPickBack' or LimitType!='SaleBackChange' or LimitType!='CashBill'  )  ";
+                    sql = " and (LimitType!='CostRport' and  LimitType!='InsertVip' and LimitType!='SamePick' and LimitType!='SamePickBack' and LimitType!='DistinctPick'  and LimitType!='DistinctPickBack' and LimitType!='DistinctPickBack' and LimitType!='SaleBackChange' and LimitType!='CashBill'  )  ";
                     break;
                 default:
                     break;
@@ -1092,7 +1092,7 @@ namespace LanvaTro
                 case "ERPV1V10":
                 case "QPTopV40":
                 case "ERPV3IITop96":
-                    sql = " and ( LimitType!='InsertVip' or LimitType!='SamePick' or LimitType!='SamePickBack' or LimitType!='DistinctPick'  or LimitType!='DistinctPickBack' or LimitType!='Retail' )  ";
+                    sql = " and ( LimitType!='InsertVip' and LimitType!='SamePick' and LimitType!='SamePickBack' and LimitType!='DistinctPick'  and LimitType!='DistinctPickBack' and LimitType!='Retail' )  ";
                     break;
                 case "ERPA8Top94":
                 case "ERPA8Top95":
@@ -1105,7 +1105,7 @@ namespace LanvaTro
                 case "ERPA8Top90":
                 case "ERPA8Top91":
                 case "ERPA8Top92":
-                    sql = " and (  LimitType!='SamePick' or LimitType!='SamePickBack' or LimitType!='DistinctPick'  or LimitType!='DistinctPickBack'  or LimitType!='Retail' )  ";
+                    sql = " and (  LimitType!='SamePick' and LimitType!='SamePickBack' and LimitType!='DistinctPick'  and LimitType!='DistinctPickBack'  and LimitType!='Retail' )  ";
                     break;
                 case "HHIIOrTop101":
                 case "HHIIOrTop125":
@@ -1122,7 +1122,7 @@ namespace LanvaTro
                 case "HHIIOrTop120":
                 case "HHPuJI916":
                 case "HHPuJI120":
-                    sql = " and ( LimitType!='InsertVip' or LimitType!='SamePick' or LimitType!='SamePickBack' or LimitType!='DistinctPick'  or LimitType!='DistinctPickBack' or LimitType!='Retail'  )  ";
+                    sql = " and ( LimitType!='InsertVip' and LimitType!='SamePick' and LimitType!='SamePickBack' and LimitType!='DistinctPick'  and LimitType!='DistinctPickBack' and LimitType!='Retail'  )  ";
                     break;
                 case "CMBV111":
                 case "CMBV111PLUSPLUS":
@@ -1143,7 +1143,7 @@ namespace LanvaTro
                 case "GMBV165":
                 case "CMBV145J":
                 case "CMNET148":
-                    sql = " and ( LimitType!='InsertVip' or LimitType!='UpdateBill'  or LimitType!='SamePick' or LimitType!='SamePickBack' or LimitType!='DistinctPick'  or LimitType!='DistinctPickBack' or LimitType!='SaleBackChange' or LimitType!='CashBill'  or LimitType!='Retail'    )  ";
+                    sql = " and ( LimitType!='InsertVip' and LimitType!='UpdateBill'  and LimitType!='SamePick' and LimitType!='SamePickBack' and LimitType!='DistinctPick'  and LimitType!='DistinctPickBack' and LimitType!='SaleBackChange' and LimitType!='CashBill'  and LimitType!='Retail'    )  ";
 
                     break;
                 case "FoodTopV81":
@@ -1152,13 +1152,13 @@ namespace LanvaTro
                 case "FoodTopV94":
                 case "SYLSV90":
                 case "FoodTop64":
-                    sql = " and (LimitType!='CostRport'  or LimitType!='UpdateBill' OR  LimitType!='InsertVip' or LimitType!='SamePick' or LimitType!='SamePickBack' or LimitType!='DistinctPick'  or LimitType!='DistinctPickBack' or LimitType!='SaleBackChange' or LimitType!='CashBill'  )  ";
+                    sql = " and (LimitType!='CostRport'  and LimitType!='UpdateBill' and  LimitType!='InsertVip' and LimitType!='SamePick' and LimitType!='SamePickBack' and LimitType!='DistinctPick'  and LimitType!='DistinctPickBack' and LimitType!='SaleBackChange' and LimitType!='CashBill'  )  ";
                     break;
                 case "QFBJII74":
                 case "QFBJII90":
                 case "QFBJII80":
                 case "QFBJII72":
-                    sql = " and (LimitType!='CostRport'   or LimitType!='UpdateBill' OR  LimitType!='InsertVip' or LimitType!='SamePick' or LimitType!='SamePickBack' or LimitType!='DistinctPick'  or LimitType!='DistinctPickBack' or LimitType!='DistinctPickBack' or LimitType!='SaleBackChange' or LimitType!='CashBill'  )  ";
+                    sql = " and (LimitType!='CostRport'   and LimitType!='UpdateBill' and  LimitType!='InsertVip' and LimitType!='SamePick' and LimitType!='SamePickBack' and LimitType!='DistinctPick'  and LimitType!='DistinctPickBack' and LimitType!='DistinctPickBack' and LimitType!='SaleBackChange' and LimitType!='CashBill'  )  ";
                     break;
                 default:
                     break;
