@@ -31,7 +31,7 @@ namespace LanvaTro
         public bool updata(string SysID, string Compary, string Industry, string Area, string Person, string Mobile, string PCUrl, string PCPort, string Comment, string WXSerUrl)
         {
             StringBuilder strSql = new StringBuilder();
-            strSql.Append("update Belrator_UserPCInfo set Compary='" + Escape(Compary) + "',Industry='" + Escape(Industry) + "',Area='" + Escape(Area) + "',Person='" + Escape(Person) + "',Mobile='" + Escape(Mobile) + "',PCUrl='" + Escape(PCUrl) + "',PCPort='" + Escape(PCPort) + "',Comment='" + Escape(Comment) + "',WXSerUrl='" + Escape(WXSerUrl) + "';");
+            strSql.Append("update Belrator_UserPCInfo set Compary='" + Escape(Compary) + "',Industry='" + Escape(Industry) + "',Area='" + Escape(Area) + "',Person='" + Escape(Person) + "',Mobile='" + Escape(Mobile) + "',PCUrl='" + Escape(PCUrl) + "',PCPort='" + Escape(PCPort) + "',Comment='" + Escape(Comment) + "',WXSerUrl='" + Escape(WXSerUrl) + "' where SysID='" + Escape(SysID) + "';");
             int _rows = DbHelperSQL.ExecuteSqltestNew(strSql.ToString());
             if (_rows > 0)
             { return true; }

@@ -195,5 +195,15 @@ namespace Tests.Manager
             new IxmeRio.Belrator_PricetypeSet().DeleInseData("u05", "00001", "批发价");
             Assert.Equal(new[] { "00001|批发价" }, Col(Rows("select PriceType + '|' + FullName p from Belrator_UserPriceLimit where LoginId='u05'"), "p"));
         }
+
+        [Fact]
+        public void Connection_info_update_changes_only_its_own_row()
+        {
+            IxmeRio.Belrator_UserPCInfo pc = new IxmeRio.Belrator_UserPCInfo();
+            Assert.True(pc.savedata("PC1", "甲公司", "", "", "", "", "", "", "", ""));
+            Assert.True(pc.savedata("PC2", "乙公司", "", "", "", "", "", "", "", ""));
+            Assert.True(pc.updata("PC1", "丙公司", "", "", "", "", "", "", "", ""));
+            Assert.Equal("乙公司", pc.getdatatable("SysID='PC2'").Rows[0]["Compary"]);
+        }
     }
 }
