@@ -250,8 +250,8 @@ namespace LanvaTro
                     strSql.Append(" union all ");
                     strSql.Append(" Select SysID,TypeName,FullName,TypeValues,Comment From Belrator_DealersSysdata where TypeName='DefaultPriceWay' ");
                     strSql.Append(" union all");
-                    // Only the UsePriceTrack branch also selects TypeImage.
-                    strSql.Append(" Select SysID,TypeName,FullName,TypeValues,Comment,TypeImage From Belrator_DealersSysdata where TypeName='UsePriceTrack'");
+                    // Every branch selects the same five columns.
+                    strSql.Append(" Select SysID,TypeName,FullName,TypeValues,Comment From Belrator_DealersSysdata where TypeName='UsePriceTrack'");
                     strSql.Append(" union all");
                     strSql.Append(" Select SysID,TypeName,FullName,TypeValues,Comment From Belrator_DealersSysdata where TypeName='UserPower'");
                     strSql.Append(" union all");
@@ -315,7 +315,7 @@ namespace LanvaTro
                     strSql.Append(" union all ");
                     strSql.Append(" Select SysID,TypeName,FullName,TypeValues,Comment From Belrator_DealersSysdata where TypeName='DefaultPriceWay' ");
                     strSql.Append(" union all");
-                    strSql.Append(" Select SysID,TypeName,FullName,TypeValues,Comment,TypeImage From Belrator_DealersSysdata where TypeName='UsePriceTrack'");
+                    strSql.Append(" Select SysID,TypeName,FullName,TypeValues,Comment From Belrator_DealersSysdata where TypeName='UsePriceTrack'");
                     strSql.Append(" union all");
                     strSql.Append(" Select SysID,TypeName,FullName,TypeValues,Comment From Belrator_DealersSysdata where TypeName='UploadMainImage'");
                     break;
@@ -328,7 +328,7 @@ namespace LanvaTro
                     strSql.Append(" union all ");
                     strSql.Append(" Select SysID,TypeName,FullName,TypeValues,Comment From Belrator_DealersSysdata where TypeName='DefaultPriceWay' ");
                     strSql.Append(" union all");
-                    strSql.Append(" Select SysID,TypeName,FullName,TypeValues,Comment,TypeImage From Belrator_DealersSysdata where TypeName='UsePriceTrack'");
+                    strSql.Append(" Select SysID,TypeName,FullName,TypeValues,Comment From Belrator_DealersSysdata where TypeName='UsePriceTrack'");
                     strSql.Append(" union all ");
                     strSql.Append(" Select SysID,TypeName,FullName,TypeValues,Comment From Belrator_DealersSysdata where TypeName='UserPower'");
                     strSql.Append(" union all");
@@ -348,8 +348,8 @@ namespace LanvaTro
         {
             StringBuilder strSql = new StringBuilder();
             strSql.Append(" select count(*) from Belrator_Sysdata where SysId='" + SafeSql(SysId) + "' ");
-            int mm = DbHelperSQL.ExecuteSql(strSql.ToString());
-            // The result is true when ExecuteSql reports zero or fewer rows and false otherwise,
+            int mm = Convert.ToInt32(DbHelperSQL.Query(strSql.ToString()).Tables[0].Rows[0][0]);
+            // The result is true when the count is zero and false otherwise,
             // so true reads as "not found" in this method's terms.
             return mm > 0 ? false : true;
         }
@@ -361,7 +361,7 @@ namespace LanvaTro
         {
             StringBuilder strSql = new StringBuilder();
             strSql.Append(" select count(*) from Belrator_DealersSysdata where SysId='" + SafeSql(SysId) + "' ");
-            int mm = DbHelperSQL.ExecuteSql(strSql.ToString());
+            int mm = Convert.ToInt32(DbHelperSQL.Query(strSql.ToString()).Tables[0].Rows[0][0]);
             // The same inverted result as GetSysId applies, checked against
             // Belrator_DealersSysdata.
             return mm > 0 ? false : true;
