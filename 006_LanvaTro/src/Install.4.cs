@@ -365,7 +365,7 @@ namespace LanvaTro
             Bln = DbHelperSQL.ExecuteSql(strSql.ToString()) > 0 ? true : false;
             #endregion
             #region 补齐缺少的权限
-            // Adds a row for each user and catalogue type pair that has no limit row yet.
+            // Adds a row for each non-deleted user and catalogue type pair that has no limit row yet.
             // LimitValue comes from the type row, so new pairs start at the catalogue default.
             // SortNum is not set here; the sync below fills it.
             strSql = new StringBuilder();
@@ -376,8 +376,8 @@ namespace LanvaTro
             // while those steps read the local clock.
             strSql.AppendLine(" SELECT WU.LoginID,Sort,SortName,LimitType,LimitName,LimitValue,'0',Convert(varchar(100),GETDATE(),120),''");
             strSql.AppendLine(" FROM dbo.Belrator_UserLimitType WUT,dbo.Belrator_User WU");
-            strSql.AppendLine(" WHERE NOT EXISTS (SELECT * FROM Belrator_UserLimit WUL ");
-            strSql.AppendLine(" WHERE WUT.LimitType=WUL.LimitType AND WU.LoginID=WUL.TypeID_  AND WU.Deleted=0) ");
+            strSql.AppendLine(" WHERE WU.Deleted=0 AND NOT EXISTS (SELECT * FROM Belrator_UserLimit WUL ");
+            strSql.AppendLine(" WHERE WUT.LimitType=WUL.LimitType AND WU.LoginID=WUL.TypeID_) ");
             Bln = DbHelperSQL.ExecuteSql(strSql.ToString()) >= 0 ? true : false;
             #endregion
 

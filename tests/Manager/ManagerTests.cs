@@ -66,6 +66,9 @@ namespace Tests.Manager
             Assert.Equal("张三", user.GetBelratorUser("u01").Rows[0]["fullname"]);
             Assert.NotEmpty(Col(user.Belrator_UserLimit("u01"), "LimitType"));
             Assert.Contains("u01", Col(new IxmeRio.Install().GetLoginUserSqlStr("CMBV111")._InfoData, "TypeID_"));
+            Assert.True(user.ExecAddUserSql("insert into Belrator_User (SysType,LoginID,LoginCode,LoginName,PassWord,TypeID_,FullName,IsStop,Deleted) values ('0','u09','U09','王五','pw','E09','王五','0','1')", ""));
+            Assert.True(new IxmeRio.Install().Initial_Belrator_UserLimit("CMBV111"));
+            Assert.Empty(Col(user.Belrator_UserLimit("u09"), "LimitType"));
         }
 
         [Fact]
