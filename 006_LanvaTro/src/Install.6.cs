@@ -122,14 +122,14 @@ namespace LanvaTro
             }
             else if (Editionname.Equals("FoodTopV81") || Editionname.Equals("FoodTopV82") || Editionname.Equals("FoodTopV85") || Editionname.Equals("FoodTopV94") || Editionname.Equals("SYLSV90") || Editionname.Equals("QFBJII74") || Editionname.Equals("QFBJII90") || Editionname.Equals("QFBJII80"))//食品
             {
-                // Takes the picture with ord 1 for each product. Unlike the other branches, slot 2
-                // is only tried when slot 1 inserted rows, and slot 3 only when slot 2 did.
+                // Takes the picture with ord 1 for each product. Unlike the other branches, slots 1,
+                // 2 and 3 are all tried on every call.
                 sql = "insert into Belrator_PtypeImage(PtypeID_,NubCount,Image) SELECT p.typeId,'1', x.img as Graph FROM ptype p,MultImage m,xw_Image x  WHERE p.Rec=m.typeRec AND x.ord=m.ord and m.ord=1  and   p.typeId not in (select PtypeID_ from  Belrator_PtypeImage where NubCount='1')";
-                if (DbHelperSQL.ExecuteSql(sql) > 0)
+                DbHelperSQL.ExecuteSql(sql);
                 {
                     sql = "";
                     sql = "insert into Belrator_PtypeImage(PtypeID_,NubCount,Image) SELECT p.typeId,'2', x.img as Graph FROM ptype p,MultImage m,xw_Image x  WHERE p.Rec=m.typeRec AND x.ord=m.ord and m.ord=2  and   p.typeId not in (select PtypeID_ from  Belrator_PtypeImage where NubCount='2')";
-                    if (DbHelperSQL.ExecuteSql(sql) > 0)
+                    DbHelperSQL.ExecuteSql(sql);
                     {
                         sql = "";
                         sql = "insert into Belrator_PtypeImage(PtypeID_,NubCount,Image) SELECT p.typeId,'3', x.img as Graph FROM ptype p,MultImage m,xw_Image x  WHERE p.Rec=m.typeRec AND x.ord=m.ord and m.ord=3  and   p.typeId not in (select PtypeID_ from  Belrator_PtypeImage where NubCount='3')";
