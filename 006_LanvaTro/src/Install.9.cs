@@ -110,7 +110,7 @@ namespace LanvaTro
                 strSql.Append(" alter table Belrator_DealersUser add WeiXinIsStop varchar(100) default ('0')");
                 strSql.Append(" End  ");
                 DbHelperSQL.ExecuteSql(strSql.ToString());
-                string isstop = "update Belrator_DealersUser set WeiXinisstop!='1'";
+                string isstop = "update Belrator_DealersUser set WeiXinisstop='0'";
                 DbHelperSQL.ExecuteSql(isstop);
             }
             // The builder is cleared here because the branch above may have filled it. Without the
@@ -391,7 +391,7 @@ namespace LanvaTro
                 strSql.Append(" alter table Belrator_User add WeiXinIsStop varchar(100) default ('0')");
                 strSql.Append(" End  ");
                 DbHelperSQL.ExecuteSql(strSql.ToString());
-                string isstop = "update Belrator_User set WeiXinisstop!='1'";
+                string isstop = "update Belrator_User set WeiXinisstop='0'";
                 DbHelperSQL.ExecuteSql(isstop);
             }
 
@@ -422,18 +422,17 @@ namespace LanvaTro
             DbHelperSQL.ExecuteSql(strSql.ToString());
 
             strSql.Length = 0;
-            // This looks up sysobjects by the table's id, and also requires the object name to
-            // equal the column name given here.
-            strSql.Append(" IF  EXISTS (SELECT * FROM sysobjects WHERE id=OBJECT_ID('Belrator_UserPriceLimit') and name='etypeid') ");
+            // This looks up syscolumns by the table's id and the column name given here.
+            strSql.Append(" IF  EXISTS (SELECT * FROM syscolumns WHERE id=OBJECT_ID('Belrator_UserPriceLimit') and name='etypeid') ");
             strSql.Append(" BEGIN  ");
-            strSql.Append(" sp_rename 'Belrator_UserPriceLimit.etypeid','loginid','column' ; ");
+            strSql.Append(" EXEC sp_rename 'Belrator_UserPriceLimit.etypeid','loginid','column' ; ");
             strSql.Append("   end ");
             DbHelperSQL.ExecuteSql(strSql.ToString());
 
             strSql.Length = 0;
-            strSql.Append(" IF  EXISTS (SELECT * FROM sysobjects WHERE id=OBJECT_ID('Belrator_UserPriceLimit') and name='PriceID') ");
+            strSql.Append(" IF  EXISTS (SELECT * FROM syscolumns WHERE id=OBJECT_ID('Belrator_UserPriceLimit') and name='PriceID') ");
             strSql.Append(" BEGIN  ");
-            strSql.Append(" sp_rename 'Belrator_UserPriceLimit.PriceID','PriceType','column' ; ");
+            strSql.Append(" EXEC sp_rename 'Belrator_UserPriceLimit.PriceID','PriceType','column' ; ");
             strSql.Append("   end ");
             DbHelperSQL.ExecuteSql(strSql.ToString());
             #endregion
@@ -477,37 +476,37 @@ namespace LanvaTro
             strSql.Length = 0;
             // The column renames run only after the table renames above, so that they act on
             // tables under their final names.
-            strSql.Append(" IF  EXISTS (SELECT * FROM sysobjects WHERE id=OBJECT_ID('Belrator_BRight') and name='Loginid') ");
+            strSql.Append(" IF  EXISTS (SELECT * FROM syscolumns WHERE id=OBJECT_ID('Belrator_BRight') and name='Loginid') ");
             strSql.Append(" BEGIN  ");
-            strSql.Append("  sp_rename 'Belrator_BRight.Loginid','Etypeid','column' ; ");
+            strSql.Append("  EXEC sp_rename 'Belrator_BRight.Loginid','Etypeid','column' ; ");
             strSql.Append("   end ");
             DbHelperSQL.ExecuteSql(strSql.ToString());
 
             strSql.Length = 0;
-            strSql.Append(" IF  EXISTS (SELECT * FROM sysobjects WHERE id=OBJECT_ID('Belrator_SRight') and name='Loginid') ");
+            strSql.Append(" IF  EXISTS (SELECT * FROM syscolumns WHERE id=OBJECT_ID('Belrator_SRight') and name='Loginid') ");
             strSql.Append(" BEGIN  ");
-            strSql.Append("  sp_rename 'Belrator_SRight.Loginid','Etypeid','column' ; ");
+            strSql.Append("  EXEC sp_rename 'Belrator_SRight.Loginid','Etypeid','column' ; ");
             strSql.Append("   end ");
             DbHelperSQL.ExecuteSql(strSql.ToString());
 
             strSql.Length = 0;
-            strSql.Append(" IF  EXISTS (SELECT * FROM sysobjects WHERE id=OBJECT_ID('Belrator_ARight') and name='Loginid') ");
+            strSql.Append(" IF  EXISTS (SELECT * FROM syscolumns WHERE id=OBJECT_ID('Belrator_ARight') and name='Loginid') ");
             strSql.Append(" BEGIN  ");
-            strSql.Append("  sp_rename 'Belrator_ARight.Loginid','Etypeid','column' ; ");
+            strSql.Append("  EXEC sp_rename 'Belrator_ARight.Loginid','Etypeid','column' ; ");
             strSql.Append("   end ");
             DbHelperSQL.ExecuteSql(strSql.ToString());
 
             strSql.Length = 0;
-            strSql.Append(" IF  EXISTS (SELECT * FROM sysobjects WHERE id=OBJECT_ID('Belrator_KRight') and name='Loginid') ");
+            strSql.Append(" IF  EXISTS (SELECT * FROM syscolumns WHERE id=OBJECT_ID('Belrator_KRight') and name='Loginid') ");
             strSql.Append(" BEGIN  ");
-            strSql.Append("  sp_rename 'Belrator_KRight.Loginid','Etypeid','column' ; ");
+            strSql.Append("  EXEC sp_rename 'Belrator_KRight.Loginid','Etypeid','column' ; ");
             strSql.Append("   end ");
             DbHelperSQL.ExecuteSql(strSql.ToString());
 
             strSql.Length = 0;
-            strSql.Append(" IF  EXISTS (SELECT * FROM sysobjects WHERE id=OBJECT_ID('Belrator_PRight') and name='Loginid') ");
+            strSql.Append(" IF  EXISTS (SELECT * FROM syscolumns WHERE id=OBJECT_ID('Belrator_PRight') and name='Loginid') ");
             strSql.Append(" BEGIN  ");
-            strSql.Append("  sp_rename 'Belrator_PRight.Loginid','Etypeid','column' ; ");
+            strSql.Append("  EXEC sp_rename 'Belrator_PRight.Loginid','Etypeid','column' ; ");
             strSql.Append("   end ");
             DbHelperSQL.ExecuteSql(strSql.ToString());
             #endregion
@@ -1457,9 +1456,8 @@ namespace LanvaTro
             strSql.Append(" End  ");
             DbHelperSQL.ExecuteSql(strSql.ToString());
             strSql = new StringBuilder();
-            // BillImage is dropped and then added again on every run, so the data it held does not
-            // survive a startup.
-            strSql.Append(" if  exists(select 1 from syscolumns  where id=object_id('belrator_billindex') and name='BillImage') ");
+            // BillImage is dropped and then added again only when it is not already of image type (xtype 34).
+            strSql.Append(" if  exists(select 1 from syscolumns  where id=object_id('belrator_billindex') and name='BillImage' and xtype<>34) ");
             strSql.Append(" Begin  ");
             strSql.Append(" alter table belrator_billindex drop column BillImage");
             strSql.Append(" End  ");
@@ -1473,7 +1471,7 @@ namespace LanvaTro
             DbHelperSQL.ExecuteSql(strSql.ToString());
             strSql = new StringBuilder();
             // Same drop-and-recreate for BillImage2.
-            strSql.Append(" if  exists(select 1 from syscolumns  where id=object_id('belrator_billindex') and name='BillImage2') ");
+            strSql.Append(" if  exists(select 1 from syscolumns  where id=object_id('belrator_billindex') and name='BillImage2' and xtype<>34) ");
             strSql.Append(" Begin  ");
             strSql.Append(" alter table belrator_billindex drop column BillImage2");
             strSql.Append(" End  ");
@@ -1487,7 +1485,7 @@ namespace LanvaTro
             DbHelperSQL.ExecuteSql(strSql.ToString());
             strSql = new StringBuilder();
             // Same drop-and-recreate for BillImage3.
-            strSql.Append(" if  exists(select 1 from syscolumns  where id=object_id('belrator_billindex') and name='BillImage3') ");
+            strSql.Append(" if  exists(select 1 from syscolumns  where id=object_id('belrator_billindex') and name='BillImage3' and xtype<>34) ");
             strSql.Append(" Begin  ");
             strSql.Append(" alter table belrator_billindex drop column BillImage3");
             strSql.Append(" End  ");
@@ -1560,8 +1558,8 @@ namespace LanvaTro
             strSql.Append(" END   ");
             DbHelperSQL.ExecuteSql(strSql.ToString());
             strSql = new StringBuilder();
-            // BillImage is dropped and recreated a second time in the same run.
-            strSql.Append(" if  exists(select 1 from syscolumns  where id=object_id('belrator_billindex') and name='BillImage') ");
+            // BillImage is checked a second time in the same run.
+            strSql.Append(" if  exists(select 1 from syscolumns  where id=object_id('belrator_billindex') and name='BillImage' and xtype<>34) ");
             strSql.Append(" Begin  ");
             strSql.Append(" alter table belrator_billindex drop column BillImage");
             strSql.Append(" End  ");
@@ -1973,7 +1971,8 @@ namespace LanvaTro
                 DbHelperSQL.ExecuteSql(strSql.ToString());
                 //修改字段类型
                 strSql = new StringBuilder();
-                strSql.Append(" Alter Table Belrator_Billindex_List ALTER COLUMN DistTotal [varchar] (1000) default (''); ");
+                strSql.Append(" Alter Table Belrator_Billindex_List ALTER COLUMN DistTotal [varchar] (1000); ");
+                strSql.Append(" alter table Belrator_Billindex_List add  DEFAULT (('')) for DistTotal; ");
                 DbHelperSQL.ExecuteSql(strSql.ToString());
             }
             strSql = new StringBuilder();
@@ -2871,8 +2870,8 @@ namespace LanvaTro
                         DbHelperSQL.ExecuteSql(sbStr.ToString());
 
                         sbStr = new StringBuilder();
-                        // This has no WHERE clause, so every notice is marked as not deleted.
-                        sbStr.Append("UPDATE BELRATOR_MANAGENOTICE SET DeleteD='0' ");
+                        // Only notices with no DeleteD value are marked as not deleted.
+                        sbStr.Append("UPDATE BELRATOR_MANAGENOTICE SET DeleteD='0' WHERE DeleteD IS NULL ");
                         DbHelperSQL.ExecuteSql(sbStr.ToString());
 
                         sbStr = new StringBuilder();
