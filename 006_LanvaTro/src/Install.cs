@@ -89,7 +89,7 @@ namespace LanvaTro//安装数据库执行操作
         {
             string SQLString = "Select Count(*) From sysobjects where name='Belrator_User'";
             string ReStr = DbHelperSQL.sqltoname(SQLString, 0);
-            if (ReStr == "-1")
+            if (ReStr == "-1" || ReStr == "0")
             {
                 return false;
             }
