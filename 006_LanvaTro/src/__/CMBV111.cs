@@ -565,7 +565,7 @@ namespace LanvaTro.财贸
                                             sb.Append(" From PType UP,Belrator_PTypeUnits B,Belrator_PriceType C");
                                             sb.Append(" Where UP.TypeID=B.PTypeID_ and Belrator_PTypePrice.PTypeID_=B.PTypeID_");
                                             sb.Append(" and Belrator_PTypePrice.PriceType = C.PriceType");
-                                            sb.Append(" and Belrator_PTypePrice.UnitID_=B.UnitID_ And C.PriceName='PrePrice4' and B.UnitNum>1;");
+                                            sb.Append(" and Belrator_PTypePrice.UnitID_=B.UnitID_ And C.PriceName='RetailPrice' and B.UnitNum>1;");
 
                                             Result = DbHelperSQL.ExecuteSql(sb.ToString());
                                             if (Result < 0)
@@ -635,7 +635,7 @@ namespace LanvaTro.财贸
             {
                 #region
                 //采集商品品次信息
-                mysqlstr = " Select TypeID as TypeID_,ParID,Leveal,Sonnum,Soncount,UserCode,rtrim(ltrim(BarCode)) as BarCode,FullName, Standard,Type,Area,NamePy,Unit1,'0' as UseLifeDay,'' as PerMitNo,'' as ColorIdList,'' as SizeIdList,Preprice1,Preprice2,Preprice3, Preprice4 AS RetailPrice,recprice AS BuyPrice,MinSalePrice,Comment,'' ROWINDEX From PType, '' AS Imagestr  where TypeID<>'00000' and deleted!='1'";
+                mysqlstr = " Select TypeID as TypeID_,ParID,Leveal,Sonnum,Soncount,UserCode,rtrim(ltrim(BarCode)) as BarCode,FullName, Standard,Type,Area,NamePy,Unit1,'0' as UseLifeDay,'' as PerMitNo,'' as ColorIdList,'' as SizeIdList,Preprice1,Preprice2,Preprice3, Preprice4 AS RetailPrice,recprice AS BuyPrice,MinSalePrice,Comment,'' ROWINDEX, '' AS Imagestr From PType  where TypeID<>'00000' and deleted!='1'";
                 IsTrue = SQLiteFill.SQLiteDataFill(mysqlstr, "PType", connectstr);
                 if (!IsTrue)
                     return false;
