@@ -251,31 +251,31 @@ namespace LanvaTro.财贸
             strSql.Append("  From T_Jxc_PtypeUnit A,Belrator_PTypeUnits B,Belrator_PriceType C  ");
             strSql.Append("  Where A.pTypeID=B.PTypeID_ and Belrator_PTypePrice.PTypeID_=B.PTypeID_  ");
             strSql.Append("  and Belrator_PTypePrice.PriceType = C.PriceType  AND a.nUnit=b.UnitNum ");
-            strSql.Append("  and Belrator_PTypePrice.UnitID_=B.UnitID_ And C.PriceName='PrePrice1';");
+            strSql.Append("  and Belrator_PTypePrice.UnitID_=B.UnitID_ And C.PriceName='TradePrice1';");
 
             strSql.Append("  Update Belrator_PTypePrice Set Price=A.TradePrice2 ");
             strSql.Append("  From T_Jxc_PtypeUnit A,Belrator_PTypeUnits B,Belrator_PriceType C  ");
             strSql.Append("  Where A.pTypeID=B.PTypeID_ and Belrator_PTypePrice.PTypeID_=B.PTypeID_  ");
             strSql.Append("  and Belrator_PTypePrice.PriceType = C.PriceType  AND a.nUnit=b.UnitNum ");
-            strSql.Append("  and Belrator_PTypePrice.UnitID_=B.UnitID_ And C.PriceName='PrePrice2';");
+            strSql.Append("  and Belrator_PTypePrice.UnitID_=B.UnitID_ And C.PriceName='TradePrice2';");
 
             strSql.Append("  Update Belrator_PTypePrice Set Price=A.TradePrice3 ");
             strSql.Append("  From T_Jxc_PtypeUnit A,Belrator_PTypeUnits B,Belrator_PriceType C  ");
             strSql.Append("  Where A.pTypeID=B.PTypeID_ and Belrator_PTypePrice.PTypeID_=B.PTypeID_  ");
             strSql.Append("  and Belrator_PTypePrice.PriceType = C.PriceType  AND a.nUnit=b.UnitNum ");
-            strSql.Append("  and Belrator_PTypePrice.UnitID_=B.UnitID_ And C.PriceName='PrePrice3';");
+            strSql.Append("  and Belrator_PTypePrice.UnitID_=B.UnitID_ And C.PriceName='TradePrice3';");
 
             strSql.Append("  Update Belrator_PTypePrice Set Price=A.TradePrice4 ");
             strSql.Append("  From T_Jxc_PtypeUnit A,Belrator_PTypeUnits B,Belrator_PriceType C  ");
             strSql.Append("  Where A.pTypeID=B.PTypeID_ and Belrator_PTypePrice.PTypeID_=B.PTypeID_  ");
             strSql.Append("  and Belrator_PTypePrice.PriceType = C.PriceType  AND a.nUnit=b.UnitNum ");
-            strSql.Append("  and Belrator_PTypePrice.UnitID_=B.UnitID_ And C.PriceName='PrePrice4';");
+            strSql.Append("  and Belrator_PTypePrice.UnitID_=B.UnitID_ And C.PriceName='TradePrice4';");
 
             strSql.Append("  Update Belrator_PTypePrice Set Price=A.TradePrice5 ");
             strSql.Append("  From T_Jxc_PtypeUnit A,Belrator_PTypeUnits B,Belrator_PriceType C  ");
             strSql.Append("  Where A.pTypeID=B.PTypeID_ and Belrator_PTypePrice.PTypeID_=B.PTypeID_  ");
             strSql.Append("  and Belrator_PTypePrice.PriceType = C.PriceType  AND a.nUnit=b.UnitNum ");
-            strSql.Append("  and Belrator_PTypePrice.UnitID_=B.UnitID_ And C.PriceName='PrePrice5';");
+            strSql.Append("  and Belrator_PTypePrice.UnitID_=B.UnitID_ And C.PriceName='TradePrice5';");
 
             strSql.Append("  Update Belrator_PTypePrice Set Price=A.RetailPrice ");
             strSql.Append("  From T_Jxc_PtypeUnit A,Belrator_PTypeUnits B,Belrator_PriceType C  ");
