@@ -249,7 +249,7 @@ namespace LanvaTro.财贸
             strSql.Append(" and Belrator_PTypePrice.PriceType = C.PriceType");
             strSql.Append(" and Belrator_PTypePrice.UnitID_=B.UnitID_ And C.PriceName='RetailPrice';");
 
-            strSql.Append(" Update Belrator_PTypePrice Set Price=UP.Preprice4*B.UnitRate");
+            strSql.Append(" Update Belrator_PTypePrice Set Price=UP.Preprice5*B.UnitRate");
             strSql.Append(" From PType UP,Belrator_PTypeUnits B,Belrator_PriceType C");
             strSql.Append(" Where UP.TypeID=B.PTypeID_ and Belrator_PTypePrice.PTypeID_=B.PTypeID_");
             strSql.Append(" and Belrator_PTypePrice.PriceType = C.PriceType");
@@ -309,8 +309,8 @@ namespace LanvaTro.财贸
                 SqlSelect += "'' as SizeIdList,Preprice1,Preprice2,Preprice3,";
                 // The server's Preprice4 becomes the local RetailPrice and recprice becomes
                 // BuyPrice.
-                SqlSelect += "Preprice4 AS RetailPrice,recprice AS BuyPrice,MinSalePrice,Comment,'' ROWINDEX From PType,";
-                SqlSelect += "'' AS Imagestr  where TypeID<>'00000' and deleted!='1'";
+                SqlSelect += "Preprice4 AS RetailPrice,recprice AS BuyPrice,MinSalePrice,Comment,'' ROWINDEX,";
+                SqlSelect += "'' AS Imagestr From PType where TypeID<>'00000' and deleted!='1'";
 
                 Rebool = SQLiteFill.SQLiteDataFill(SqlSelect, "PType", connectstr);
                 if (!Rebool)
