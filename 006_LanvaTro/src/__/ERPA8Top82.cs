@@ -137,7 +137,7 @@ namespace LanvaTro.分销
             ReturnInt = DbHelperSQL.ExecuteSql(sbSql.ToString());
             if (ReturnInt < 0) { return RetBool; }
 
-            for (int i = 1; i < 5; i++)
+            for (int i = 1; i < 6; i++)
             {
                 sbSql.Length = 0;
                 sbSql.Append(" Update Belrator_PTypePrice Set Price=A.PreBuyPrice" + i + "*B.UnitRate");
@@ -157,14 +157,14 @@ namespace LanvaTro.分销
             ReturnInt = DbHelperSQL.ExecuteSql(sbSql.ToString());
             if (ReturnInt < 0) { return RetBool; }
 
-            for (int i = 1; i < 10; i++)
+            for (int i = 1; i < 11; i++)
             {
                 sbSql.Length = 0;
                 sbSql.Append(" Update Belrator_PTypePrice Set Price=A.PreSalePrice" + i + "*B.UnitRate");
                 sbSql.Append(" From PType_Price A,Belrator_PTypeUnits B,Belrator_PriceType C");
                 sbSql.Append(" Where A.PTypeID=B.PTypeID_ and Belrator_PTypePrice.PTypeID_=B.PTypeID_");
                 sbSql.Append(" and Belrator_PTypePrice.PriceType = C.PriceType");
-                sbSql.Append(" and Belrator_PTypePrice.UnitID_=B.UnitID_ And C.PriceName='PrePrice" + i + "';");
+                sbSql.Append(" and Belrator_PTypePrice.UnitID_=B.UnitID_ And C.PriceName='PreSalePrice" + i + "';");
                 ReturnInt = DbHelperSQL.ExecuteSql(sbSql.ToString());
                 if (ReturnInt < 0) { return RetBool; }
             }
@@ -183,7 +183,7 @@ namespace LanvaTro.分销
             sbSql.Append(" From PType_Price A,Belrator_PTypeUnits B,Belrator_PriceType C");
             sbSql.Append(" Where A.PTypeID=B.PTypeID_ and Belrator_PTypePrice.PTypeID_=B.PTypeID_");
             sbSql.Append(" and Belrator_PTypePrice.PriceType = C.PriceType");
-            sbSql.Append(" and Belrator_PTypePrice.UnitID_=B.UnitID_ And C.PriceName='MinSalePrice';");
+            sbSql.Append(" and Belrator_PTypePrice.UnitID_=B.UnitID_ And C.PriceName='LowSalePrice';");
             ReturnInt = DbHelperSQL.ExecuteSql(sbSql.ToString());
             if (ReturnInt < 0) { return RetBool; }
 
@@ -313,6 +313,7 @@ namespace LanvaTro.分销
                         From  PType A,Belrator_PTypeUnits B where A.Entrycode<>'' and A.TypeID=B.PTypeID_ And B.UnitNum='1';";
                 RetBool = SQLiteFill.SQLiteDataFill(StrSql, "PTypeBarCode", connectstr);
                 if (!RetBool) { return false; }
+            }
 
             #endregion
 
@@ -391,7 +392,6 @@ namespace LanvaTro.分销
             }
 
             #endregion
-            }
 
             #endregion
 
