@@ -19,7 +19,7 @@ namespace LanvaTro.分销
             int In_Result = -1;
             bool result = false;
             System.Text.StringBuilder strSQL = new System.Text.StringBuilder();
-            strSQL.Append("TRUNCATE TABLE Belrator_PriceType;");
+            strSQL.Append("Delete From Belrator_PriceType;");
             In_Result = Maticsoft.DBUtility.DbHelperSQL.ExecuteSql(strSQL.ToString());
             // A negative result stops the remaining steps and returns false. Statements that
             // already ran are not rolled back here.
@@ -153,7 +153,7 @@ namespace LanvaTro.分销
             if (In_Result < 0)
                 return inret;
             strSQL.Length = 0;
-            for (int i = 1; i < 5; i++)
+            for (int i = 1; i < 6; i++)
             {
                 // Unit prices are the base price times the unit rate. For example, a base price of
                 // 2.50 with a rate of 12 gives 30.00.
@@ -172,14 +172,14 @@ namespace LanvaTro.分销
             In_Result = Maticsoft.DBUtility.DbHelperSQL.ExecuteSql(strSQL.ToString());
             if (In_Result < 0)
                 return inret;
-            for (int i = 1; i < 10; i++)
+            for (int i = 1; i < 11; i++)
             {
                 strSQL.Length = 0;
                 strSQL.Append(" Update Belrator_PTypePrice Set Price=A.PreSalePrice" + i + "*B.UnitRate");
                 strSQL.Append(" From PType_Price A,Belrator_PTypeUnits B,Belrator_PriceType C");
                 strSQL.Append(" Where A.PTypeID=B.PTypeID_ and Belrator_PTypePrice.PTypeID_=B.PTypeID_");
                 strSQL.Append(" and Belrator_PTypePrice.PriceType = C.PriceType");
-                strSQL.Append(" and Belrator_PTypePrice.UnitID_=B.UnitID_ And C.PriceName='PrePrice" + i + "';");
+                strSQL.Append(" and Belrator_PTypePrice.UnitID_=B.UnitID_ And C.PriceName='PreSalePrice" + i + "';");
                 In_Result = Maticsoft.DBUtility.DbHelperSQL.ExecuteSql(strSQL.ToString());
                 if (In_Result < 0)
                     return inret;
@@ -199,7 +199,7 @@ namespace LanvaTro.分销
             strSQL.Append(" From PType_Price A,Belrator_PTypeUnits B,Belrator_PriceType C");
             strSQL.Append(" Where A.PTypeID=B.PTypeID_ and Belrator_PTypePrice.PTypeID_=B.PTypeID_");
             strSQL.Append(" and Belrator_PTypePrice.PriceType = C.PriceType");
-            strSQL.Append(" and Belrator_PTypePrice.UnitID_=B.UnitID_ And C.PriceName='MinSalePrice';");
+            strSQL.Append(" and Belrator_PTypePrice.UnitID_=B.UnitID_ And C.PriceName='LowSalePrice';");
             In_Result = Maticsoft.DBUtility.DbHelperSQL.ExecuteSql(strSQL.ToString());
             if (In_Result < 0)
                 return inret;
@@ -306,9 +306,8 @@ namespace LanvaTro.分销
             bl = SQLiteFill.SQLiteDataFill(strSQL, "SType", connectstr);
             if (!bl)
                 return false;
-            // Every later copy in this method is nested inside this check, so BType, Employee,
-            // Stock, Department and GoodsStocks are copied only when BasicInfoType[1] is true. In
-            // that case the array needs at least 9 elements, because index 8 is read.
+            // Goods go only when index 1 is set. Index 8 is read below, so the array needs at
+            // least 9 elements.
             if (BasicInfoType[1] == true)
             {
                 // Only these editions copy SortID into ROWINDEX. Every other edition gets an empty
@@ -404,6 +403,7 @@ namespace LanvaTro.分销
                 bl = SQLiteFill.SQLiteDataFill(strSQL, "PTypeBarCode", connectstr);
                 if (!bl)
                     return false;
+            }
                 //基本资料
                 if (BasicInfoType[2] == true)
                 {
@@ -448,9 +448,8 @@ namespace LanvaTro.分销
                     if (!bl)
                         return false;
                 }
-            }
-            // If BasicInfoType[1] is false, bl still holds the successful SType result, so true
-            // means every attempted copy succeeded.
+            // If no flag is set, bl still holds the successful SType result, so true means every
+            // attempted copy succeeded.
             return bl;
         }
         #endregion
