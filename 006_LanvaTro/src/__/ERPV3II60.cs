@@ -16,7 +16,7 @@ namespace LanvaTro.分销 {
 
       bool err = false;
       StringBuilder strSql = new StringBuilder();
-      strSql.Append(" TRUNCATE TABLE Belrator_PriceType;");
+      strSql.Append(" Delete From Belrator_PriceType;");
       intNum = DbHelperSQL.ExecuteSql(strSql.ToString());
       if (intNum < 0) {
         return err;
@@ -178,7 +178,7 @@ namespace LanvaTro.分销 {
         strSql.Append(" From PType A,Belrator_PTypeUnits B,Belrator_PriceType C");
         strSql.Append(" Where Belrator_PTypePrice.PriceType = C.PriceType and");
         strSql.Append(" Belrator_PTypePrice.PTypeID_=B.PTypeID_ and");
-        strSql.Append(" Belrator_PTypePrice.UnitID_=B.UnitID_ And C.PriceName='PrePrice" + i + "'");
+        strSql.Append(" Belrator_PTypePrice.UnitID_=B.UnitID_ And C.PriceName='PreSalePrice" + i + "'");
         strSql.Append(" and A.TypeID=B.PTypeID_ ;");
         intNum = DbHelperSQL.ExecuteSql(strSql.ToString());
 
@@ -220,9 +220,8 @@ namespace LanvaTro.分销 {
 
     /// <summary>
     /// Copies base data from SQL Server into the SQLite database at connectstr and returns false as
-    /// soon as one fill reports failure. BasicInfoType[1] gates products, and every later table is
-    /// nested inside it. So indexes 2 to 5 and 8 are read only when [1] is true, and the array then
-    /// needs at least 9 elements. Indexes 0, 6 and 7 are never read.
+    /// soon as one fill reports failure. BasicInfoType[1] gates products, and indexes 2 to 5 and 8
+    /// gate the later tables, so the array needs at least 9 elements. Indexes 0, 6 and 7 are never read.
     /// </summary>
     public static bool SQLServerReadToSQLite_ERPV3II60(bool[] BasicInfoType,
           String connectstr) {
@@ -329,6 +328,7 @@ namespace LanvaTro.分销 {
         if (!err) {
           return false;
         }
+      }
 
         if (BasicInfoType[2]) {
           sql = @" Select '00001' as STypeID_,TypeID as TypeID_,ParID,Leveal,Sonnum,Soncount," +
@@ -383,7 +383,6 @@ namespace LanvaTro.分销 {
           }
         }
 
-      }
       // Every failed fill has already returned false, so reaching here returns true.
       return err;
     }
