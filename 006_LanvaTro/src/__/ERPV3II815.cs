@@ -23,7 +23,12 @@ namespace LanvaTro.分销
             int resultum = -1;
             bool result = false;
             StringBuilder strsql = new StringBuilder();
-            strsql.Append("delete deom from Belrator_PriceType;");
+            strsql.Append("delete from Belrator_PriceType;");
+            resultum = DbHelperSQL.ExecuteSql(strsql.ToString());
+            if (resultum < 0)
+            {
+                return result;
+            }
             strsql.Length = 0;
             string IndexStr;
             for (int i = 1; i < 6; i++)
@@ -144,7 +149,7 @@ namespace LanvaTro.分销
             strsql.Length = 0;
             strsql.Append(" Insert Into Belrator_Units(UnitID_,UserCode,FullName)");
             strsql.Append(" Select NewID() as UnitID_,'' as UserCode,LTrim(RTrim(Unit2)) AS FullName From PType");
-            strsql.Append(" Where Unit1 Is Not Null and LTrim(RTrim(Unit1)) Not In");
+            strsql.Append(" Where Unit2 Is Not Null and LTrim(RTrim(Unit2)) Not In");
             strsql.Append(" (Select Distinct FullName From Belrator_Units)");
             strsql.Append(" Group By LTrim(RTrim(Unit2));");
             resultum = DbHelperSQL.ExecuteSql(strsql.ToString());
@@ -183,7 +188,7 @@ namespace LanvaTro.分销
             {
                 return result;
             }
-            for (int i = 1; i < 5; i++)
+            for (int i = 1; i < 6; i++)
             {
                 strsql.Length = 0;
                 // The stored price is the base price times the unit rate. A base price of 2.5 with
@@ -210,14 +215,14 @@ namespace LanvaTro.分销
             {
                 return result;
             }
-            for (int i = 1; i < 10; i++)
+            for (int i = 1; i < 11; i++)
             {
                 strsql.Length = 0;
                 strsql.Append(" Update Belrator_PTypePrice Set Price=A.PreSalePrice" + i + "*B.UnitRate");
                 strsql.Append(" From PType_Price A,Belrator_PTypeUnits B,Belrator_PriceType C");
                 strsql.Append(" Where A.PTypeID=B.PTypeID_ and Belrator_PTypePrice.PTypeID_=B.PTypeID_");
                 strsql.Append(" and Belrator_PTypePrice.PriceType = C.PriceType");
-                strsql.Append(" and Belrator_PTypePrice.UnitID_=B.UnitID_ And C.PriceName='PrePrice" + i + "';");
+                strsql.Append(" and Belrator_PTypePrice.UnitID_=B.UnitID_ And C.PriceName='PreSalePrice" + i + "';");
                 resultum = DbHelperSQL.ExecuteSql(strsql.ToString());
                 if (resultum < 0)
                 {
@@ -239,7 +244,7 @@ namespace LanvaTro.分销
             strsql.Append(" From PType_Price A,Belrator_PTypeUnits B,Belrator_PriceType C");
             strsql.Append(" Where A.PTypeID=B.PTypeID_ and Belrator_PTypePrice.PTypeID_=B.PTypeID_");
             strsql.Append(" and Belrator_PTypePrice.PriceType = C.PriceType");
-            strsql.Append(" and Belrator_PTypePrice.UnitID_=B.UnitID_ And C.PriceName='MinSalePrice';");
+            strsql.Append(" and Belrator_PTypePrice.UnitID_=B.UnitID_ And C.PriceName='LowSalePrice';");
             resultum = DbHelperSQL.ExecuteSql(strsql.ToString());
             if (resultum < 0)
             {
@@ -272,8 +277,7 @@ namespace LanvaTro.分销
         /// <param name="connectstr"></param>
         public static bool SQLServerReadToSQLite_ERPV3II815(bool[] BasicInfoType, string connectstr)
         {
-            // BasicInfoType must have at least 9 entries when index 1 is set. Index 1 also decides
-            // whether indexes 2, 3, 4, 5 and 8 are read at all.
+            // BasicInfoType must have at least 9 entries.
             string strsql = "";
             bool result = false;
             
@@ -362,6 +366,7 @@ namespace LanvaTro.分销
                 {
                     return false;
                 }
+            }
                 if (BasicInfoType[2])
                 {
                     // The left join keeps customers that have no balance rows, with ARTotal and
@@ -416,8 +421,7 @@ namespace LanvaTro.分销
                         return false;
                     }
                 }
-            }
-            // When BasicInfoType[1] is false, this returns the result of the account copy.
+            // When no flag is set, this returns the result of the account copy.
             return result;
         }
     }
