@@ -170,7 +170,7 @@ namespace LanvaTro.分销
             if (num < 0)
                 return result;
 
-            for (int i = 1; i < 5; i++)
+            for (int i = 1; i < 6; i++)
             {
                 strSql.Length = 0;
                 // Stored price = base price times UnitRate. For example a base of 2.50 with
@@ -196,14 +196,14 @@ namespace LanvaTro.分销
             if (num < 0)
                 return result;
 
-            for (int i = 1; i < 10; i++)
+            for (int i = 1; i < 11; i++)
             {
                 strSql.Length = 0;
                 strSql.Append(" Update Belrator_PTypePrice Set Price=A.PreSalePrice" + i + "*B.UnitRate");
                 strSql.Append(" From PType_Price A,Belrator_PTypeUnits B,Belrator_PriceType C");
                 strSql.Append(" Where A.PTypeID=B.PTypeID_ and Belrator_PTypePrice.PTypeID_=B.PTypeID_");
                 strSql.Append(" and Belrator_PTypePrice.PriceType = C.PriceType");
-                strSql.Append(" and Belrator_PTypePrice.UnitID_=B.UnitID_ And C.PriceName='PrePrice" + i + "';");
+                strSql.Append(" and Belrator_PTypePrice.UnitID_=B.UnitID_ And C.PriceName='PreSalePrice" + i + "';");
                 num = DbHelperSQL.ExecuteSql(strSql.ToString());
                 if (num < 0)
                     return result;
@@ -224,7 +224,7 @@ namespace LanvaTro.分销
             strSql.Append(" From PType_Price A,Belrator_PTypeUnits B,Belrator_PriceType C");
             strSql.Append(" Where A.PTypeID=B.PTypeID_ and Belrator_PTypePrice.PTypeID_=B.PTypeID_");
             strSql.Append(" and Belrator_PTypePrice.PriceType = C.PriceType");
-            strSql.Append(" and Belrator_PTypePrice.UnitID_=B.UnitID_ And C.PriceName='MinSalePrice';");
+            strSql.Append(" and Belrator_PTypePrice.UnitID_=B.UnitID_ And C.PriceName='LowSalePrice';");
             num = DbHelperSQL.ExecuteSql(strSql.ToString());
             if (num < 0)
                 return result;
@@ -266,8 +266,7 @@ namespace LanvaTro.分销
             if (!result)
                 return false;
 
-            // Goods, units, prices and barcodes go only when index 1 is set. The remaining kinds
-            // are checked only inside this block, so they are copied only together with goods.
+            // Goods, units, prices and barcodes go only when index 1 is set.
             if (BasicInfoType[1])
             {
                 sql = " Select TypeID as TypeID_,ParID,Leveal,Sonnum,Soncount,UserCode,rtrim(ltrim(Entrycode)) as BarCode,FullName,Standard,Type, Area,PyCode as NamePy,"+
@@ -344,6 +343,7 @@ namespace LanvaTro.分销
                 result = SQLiteFill.SQLiteDataFill(sql, "PTypeBarCode", connectstr);
                 if (!result)
                     return false;
+            }
                 //生成往来单位表
                 if (BasicInfoType[2])
                 {
@@ -402,9 +402,8 @@ namespace LanvaTro.分销
                     if (!result)
                         return false;
                 }
-            }
-            // True only if every requested copy succeeded. When goods are not requested this is
-            // the result of the account copy.
+            // True only if every requested copy succeeded. When nothing else is requested this
+            // is the result of the account copy.
             return result;
         }
     }

@@ -543,9 +543,9 @@ namespace LanvaTro.分销
             n = DbHelperSQL.ExecuteSql(sb.ToString());
             if (n < 0) return b;
 
-            // Covers PreBuyPrice1 to PreBuyPrice4. Each pass matches the price-type row by its
+            // Covers PreBuyPrice1 to PreBuyPrice5. Each pass matches the price-type row by its
             // PriceName.
-            for (int i = 1; i < 5; i++)
+            for (int i = 1; i < 6; i++)
             {
                 sb.Length = 0;
                 // The stored price is scaled by the unit rate. A PreBuyPrice1 of 2.50 on a unit
@@ -568,9 +568,9 @@ namespace LanvaTro.分销
             n = DbHelperSQL.ExecuteSql(sb.ToString());
             if (n < 0) return b;
 
-            // Covers 1 to 9. Column PreSalePrice{i} of PType_Price is written to the price type
+            // Covers 1 to 10. Column PreSalePrice{i} of PType_Price is written to the price type
             // whose PriceName is PrePrice{i}.
-            for (int i = 1; i < 10; i++)
+            for (int i = 1; i < 11; i++)
             {
                 sb.Length = 0;
                 sb.Append(" Update Belrator_PTypePrice Set Price=A.PreSalePrice" + i + "*B.UnitRate");
@@ -635,10 +635,9 @@ namespace LanvaTro.分销
         /// <returns></returns>
         public static bool SQLServerReadToSQLite_ERPV3II90(bool[] BasicInfoType, string connectstr, string editionname)
         {
-            // BasicInfoType[0] is never read, and the AType copy always runs. Every flag from [2]
-            // to [8] is read only inside the products block, so customers, employees, stock,
-            // departments and opening stock are copied only when [1] is true. In that case the
-            // array needs at least nine elements.
+            // BasicInfoType[0] is never read, and the AType copy always runs. [1] gates products,
+            // and [2] to [5] and [8] gate the later tables, so the array needs at least nine
+            // elements.
             string select = "";
             bool b = false;
 
@@ -717,6 +716,7 @@ namespace LanvaTro.分销
                 select = "Select B.PTypeID_ as PTypeID_,rtrim(ltrim(pu.Entrycode))as FullBarCode,'' as ColorID,'' as ColorBar,  '' as SizeID,'' as SizeBar,B.UnitID_,Case B.UnitNum When '1' Then '1' Else '0' End AS SysRow,'' as Comment From   Belrator_PTypeUnits B, PType A LEFT JOIN PType_Units_Ext pu ON a.typeId=pu.PtypeID   where pu.Entrycode<>'' and A.TypeID=B.PTypeID_ And B.UnitNum='1'  AND b.PTypeID_=pu.PtypeID AND a.typeId=pu.PtypeID   AND pu.Rate=b.UnitRate  union ALL  Select a.TypeID as PTypeID_,rtrim(ltrim(A.Entrycode))as FullBarCode,'' as ColorID,'' as ColorBar,  '' as SizeID,'' as SizeBar,'' AS UnitID_, '1'   AS SysRow,'' as Comment From   PType A  where A.Entrycode<>'' ; ";
                 b = SQLiteFill.SQLiteDataFill(@select, "PTypeBarCode", connectstr);
                 if (b == false) return false;
+            }
 
                 //3.客户
                 if (BasicInfoType[2])
@@ -765,7 +765,6 @@ namespace LanvaTro.分销
                     b = SQLiteFill.SQLiteDataFill(@select, "GoodsStocks", connectstr);
                     if (b == false) return false;
                 }
-            }
             #endregion
 
             // Each failed fill has already returned false, so reaching here returns the last fill
