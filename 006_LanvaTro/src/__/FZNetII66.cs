@@ -229,7 +229,7 @@ namespace LanvaTro.服装
                         ////往职员表中添加数据
                         strSql.Append("  Insert Into Belrator_Employee(TypeID_,ParID,leveal,sonnum,Soncount,UserCode,FullName,NamePy) ");
                         // Only leaf employees (sonnum '0') are taken, plus the root '00000'.
-                        strSql.Append(" Select a.TypeID,a.ParID,a.Leveal,a.Sonnum,a.Soncount,a.UserCode,a.FullName,a.NamePy From Employee a  where not exists(select b.TypeID_ from Belrator_Employee b) and a.deleted!='1'  and( a.sonnum='0' or a.typeid='00000');  ");
+                        strSql.Append(" Select a.TypeID,a.ParID,a.Leveal,a.Sonnum,a.Soncount,a.UserCode,a.FullName,a.NamePy From Employee a  where not exists(select b.TypeID_ from Belrator_Employee b where b.TypeID_=a.typeid) and a.deleted!='1'  and( a.sonnum='0' or a.typeid='00000');  ");
 
                         result = DbHelperSQL.ExecuteSql(strSql.ToString());
                         if (result < 0)
@@ -280,7 +280,7 @@ namespace LanvaTro.服装
                                     {
                                         return returnResult;
                                     }
-                                    else { return returnResult; }
+                                    else { return true; }
                                 }
                             }
                         }

@@ -136,7 +136,7 @@ namespace LanvaTro.服装
             // This not-exists has no correlation. It inserts employees only when Belrator_Employee
             // is completely empty, and only leaf nodes (sonnum 0) plus the root.
             strSql.Append(" Select a.TypeID,a.ParID,a.Leveal,a.Sonnum,a.Soncount,a.UserCode,a.FullName,a.NamePy From Employee a "
-                + " where not exists(select b.TypeID_ from Belrator_Employee b) and a.deleted!='1'  and( a.sonnum='0' or a.typeid='00000');  ");
+                + " where not exists(select b.TypeID_ from Belrator_Employee b where b.TypeID_=a.typeid) and a.deleted!='1'  and( a.sonnum='0' or a.typeid='00000');  ");
             // The customer and employee inserts run as one batch. A negative result from either
             // aborts the method.
             flag = DbHelperSQL.ExecuteSql(strSql.ToString());
