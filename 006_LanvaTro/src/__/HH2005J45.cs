@@ -25,7 +25,7 @@ namespace LanvaTro.辉煌
             int i = -1;
             bool flag = false;
             System.Text.StringBuilder strSql = new System.Text.StringBuilder();
-            strSql.Append(" TRUNCATE TABLE Belrator_PriceType;");
+            strSql.Append(" Delete From Belrator_PriceType;");
             i = DbHelperSQL.ExecuteSql(strSql.ToString());
 
             // Only a negative result counts as failure. A statement that touches zero rows still
@@ -194,7 +194,7 @@ namespace LanvaTro.辉煌
                 strSql.Append(" From PType A,Belrator_PTypeUnits B,Belrator_PriceType C");
                 strSql.Append(" Where Belrator_PTypePrice.PriceType = C.PriceType and");
                 strSql.Append(" Belrator_PTypePrice.UnitID_=B.UnitID_ And C.PriceName='PrePrice" + j + "'");
-                strSql.Append(" and A.TypeID=B.PTypeID_ ;");
+                strSql.Append(" and A.TypeID=B.PTypeID_ and Belrator_PTypePrice.PTypeID_=B.PTypeID_ ;");
                 i = DbHelperSQL.ExecuteSql(strSql.ToString());
                 if (i < 0)
                 {
@@ -223,7 +223,7 @@ namespace LanvaTro.辉煌
             {
                 return flag;
             }
-            return flag;
+            return true;
         }
         #endregion
         #endregion
