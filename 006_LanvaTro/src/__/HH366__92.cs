@@ -19,7 +19,7 @@ namespace LanvaTro.辉煌
             bool myResult = false;
             StringBuilder myBuilder = new StringBuilder();
             //先清除已经存在的
-            myBuilder.Append(" TRUNCATE TABLE Belrator_PriceType;");
+            myBuilder.Append(" Delete From Belrator_PriceType;");
             myRe = DbHelperSQL.ExecuteSql(myBuilder.ToString());
             // A negative result stops the method and skips the remaining steps. No transaction is
             // opened here, so statements that already ran stay applied.
@@ -316,7 +316,7 @@ namespace LanvaTro.辉煌
                     }
                 }
                 //商品条码
-                myStrSql = " SELECT B.PTypeID_ as PTypeID_,rtrim(ltrim(P.Barcode))as FullBarCode,B.UnitID_, '1' SysRow,'' as ColorID,'' as ColorBar,'' as SizeID,'' as SizeBar,'' as Comment  From PType P,Belrator_PTypeUnits B where P.Barcode<>'' and P.PTypeID=B.PTypeID_ Union all  SELECT B.PTypeID_ as PTypeID_,rtrim(ltrim(UP.Barcode))as FullBarCode,B.UnitID_, '0' SysRow,'' as ColorID,'' as ColorBar,'' as SizeID,'' as SizeBar,'' as Comment  From UnitPrice UP,Belrator_PTypeUnits B where UP.Barcode<>'' and UP.PTypeID=B.PTypeID_;";
+                myStrSql = " SELECT B.PTypeID_ as PTypeID_,rtrim(ltrim(P.Barcode))as FullBarCode,B.UnitID_, '1' SysRow,'' as ColorID,'' as ColorBar,'' as SizeID,'' as SizeBar,'' as Comment  From PType P,Belrator_PTypeUnits B where P.Barcode<>'' and P.PTypeID=B.PTypeID_ and B.UnitNum='1' Union all  SELECT B.PTypeID_ as PTypeID_,rtrim(ltrim(UP.Barcode))as FullBarCode,B.UnitID_, '0' SysRow,'' as ColorID,'' as ColorBar,'' as SizeID,'' as SizeBar,'' as Comment  From UnitPrice UP,Belrator_PTypeUnits B where UP.Barcode<>'' and UP.PTypeID=B.PTypeID_ and B.UnitNum=UP.UCode;";
                 b = SQLiteFill.SQLiteDataFill(myStrSql, "PTypeBarCode", connectstr);
                 if (!b)
                 {
