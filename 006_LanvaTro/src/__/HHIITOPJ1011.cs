@@ -140,9 +140,9 @@ namespace LanvaTro.辉煌
                 return mReturn;
             }
             stringBufUpdate.Length = 0;
-            // Type is cleared on all schemes first, so only the rows whose PriceName matches
-            // PriceSaleType end up as DefaultSalePrice.
-            stringBufUpdate.Append(" Update Belrator_PriceType Set Type='';");
+            // Type is cleared on all schemes except the default buy price first, so only the rows
+            // whose PriceName matches PriceSaleType end up as DefaultSalePrice.
+            stringBufUpdate.Append(" Update Belrator_PriceType Set Type='' Where Type<>'DefaultBuyPrice';");
             stringBufUpdate.Append(" Update Belrator_PriceType Set Type='DefaultSalePrice'");
             stringBufUpdate.Append(" Where PriceName='" + PriceSaleType + "';");
             ResultInt = Maticsoft.DBUtility.DbHelperSQL.ExecuteSql(stringBufUpdate.ToString());
@@ -168,7 +168,7 @@ namespace LanvaTro.辉煌
             {
                 return mReturn;
             }
-            return mReturn;
+            return true;
         }
         #endregion
 
@@ -228,7 +228,7 @@ namespace LanvaTro.辉煌
                     return false;
                 }
                 //产品价格设置
-                SqlString = " Select C.PTypeID as PTypeID_,B.UnitID_,E.PriceType,D.Price,'' AS Comment  From Belrator_Units B,xw_PtypeUnit C,xw_P_PtypePrice D,Belrator_PriceType E  Where c.PTypeID = D.PTypeID  And C.OrdID=D.UnitID And D.PrTypeID=E.PriceType   And B.FullName=LTrim(RTrim(C.Unit1));";
+                SqlString = " Select C.PTypeID as PTypeID_,B.UnitID_,E.PriceType,D.Price,'' AS Comment  From Belrator_Units B,xw_PtypeUnit C,xw_P_PtypePrice D,Belrator_PriceType E  Where c.PTypeID = D.PTypeID  And C.OrdID=D.UnitID And (Case D.PrTypeID When '0103' Then '88881' Else D.PrTypeID End)=E.PriceType   And B.FullName=LTrim(RTrim(C.Unit1));";
                 mResult = SQLiteFill.SQLiteDataFill(SqlString, "PTypePrice", connectstr);
                 if (!mResult)
                 {
