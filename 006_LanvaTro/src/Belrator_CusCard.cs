@@ -42,16 +42,8 @@ namespace LanvaTro
                 parameters.Add(new SqlParameter("@loginid", loginid));
             }
             StringBuilder strSql = new StringBuilder();
-            string i = "-1";
+            // A fresh table name per call never exists yet, so nothing is dropped first.
             string tbl = "BtypeCardCount" + System.Guid.NewGuid().ToString("N");
-            string cy = "Select Count(*) From sysobjects where name='" + tbl + "'";
-            i = DbHelperSQL.sqltoname(cy, 0);
-            if (i == "1")
-            {
-                strSql = new StringBuilder();
-                strSql.Append(" drop table " + tbl + ";");
-                bool iscg = ((DbHelperSQL.ExecuteSql(strSql.ToString()) > 0) ? true : false);
-            }
 
 
             strSql = new StringBuilder();

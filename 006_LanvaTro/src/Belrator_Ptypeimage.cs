@@ -847,6 +847,8 @@ namespace LanvaTro
                         DataTable ptypedt = Maticsoft.DBUtility.DbHelperSQL.Query(Sql).Tables[0];
                         if (ptypedt.Rows.Count > 0)
                         {
+                            // Rows seen so far per product.
+                            System.Collections.Generic.Dictionary<string, int> seen = new System.Collections.Generic.Dictionary<string, int>();
                             for (int i = 0; i < ptypedt.Rows.Count; i++)
                             {
                                 try
@@ -855,8 +857,9 @@ namespace LanvaTro
                                     // The picture number follows the row's position among the
                                     // rows of its own product: its first row gets 1, its second
                                     // 2, its third 3, and any later rows are ignored.
-                                    int n = 0;
-                                    for (int j = 0; j < i; j++) if (ptypedt.Rows[j][0].ToString() == ptypedt.Rows[i][0].ToString()) n++;
+                                    int n;
+                                    seen.TryGetValue(ptypedt.Rows[i][0].ToString(), out n);
+                                    seen[ptypedt.Rows[i][0].ToString()] = n + 1;
                                     if (n == 0)
                                     {
                                         // The first image by xwImageOrder is taken, and it is
