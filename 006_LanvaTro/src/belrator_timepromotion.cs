@@ -196,7 +196,7 @@ namespace LanvaTro
                             wheresql = wheresql + " and  dn.btypeid='" + SqlText(btypeid) + "' ";
                         }
                         strSql.Append("  select  p.PtypeId TypeID_,p.FullName,unit.UnitName,p.ParID,p.UserCode,p.comment  from ( ");
-                        strSql.Append(" select select bd.PtypeId,wp.FullName,wp.ParID,wp.UserCode,wp.comment   from dlyndx dn,BakDly bd,PType wp where dn.Vchcode=bd.Vchcode  and wp.typeId=bd.PtypeId ");
+                        strSql.Append(" select bd.PtypeId,wp.FullName,wp.ParID,wp.UserCode,wp.comment   from dlyndx dn,BakDly bd,PType wp where dn.Vchcode=bd.Vchcode  and wp.typeId=bd.PtypeId ");
                         strSql.Append(" " + wheresql + " and dn.VchType='11' ");
                         strSql.Append(" group by bd.PtypeId,wp.FullName,wp.ParID,wp.UserCode,wp.comment    ");
                         strSql.Append(" )p  ");
@@ -1913,7 +1913,7 @@ namespace LanvaTro
                         // The joins to the area, customer-type and latitude tables add no columns
                         // to the result. A customer with several Belrator_CustomerUnionType rows
                         // comes back once per such row, since there is no grouping.
-                        strSql = " select c.btypeid  btypeid,c.bfullname bfullname,c.busercode usercode,c.area address from btype c left join AreaType on AreaType.rtypeid=c.AreaTypeID left join  Belrator_CustomerUnionType ct on ct.BTypeid=c.btypeid left join   Belrator_CustomerSetType typee on typee.TypeId_=ct.TypeID left join Belrator_Latitude la on la.Btypeid=c.btypeid    where  c.bsonnum='0' and" + wheresql;
+                        strSql = " select c.btypeid  btypeid,c.bfullname bfullname,c.busercode usercode,c.area address from btype c left join AreaType on AreaType.rtypeid=c.AreaTypeID left join  Belrator_CustomerUnionType ct on ct.BTypeid=c.btypeid left join   Belrator_CustomerSetType typee on typee.TypeId_=ct.TypeID left join Belrator_Latitude la on la.Btypeid=c.btypeid    where  c.bsonnum='0' and (" + wheresql + ")";
                         #endregion                        
                     }
                     break;
@@ -1958,7 +1958,7 @@ namespace LanvaTro
                             }
                         }
                         wheresql = wheresql.Remove(wheresql.Length - 2, 2);
-                        strSql = " select c.typeid  btypeid,c.fullname bfullname,c.usercode usercode,c.telandaddress address  from btype c left join AreaType on  c.AreaTypeID=AreaType.typeId left join  Belrator_CustomerUnionType ct on ct.BTypeid=c.typeid left join   Belrator_CustomerSetType typee on typee.TypeId_=ct.TypeID left join Belrator_Latitude la on la.Btypeid=c.typeid   where c.sonnum=0 and" + wheresql;
+                        strSql = " select c.typeid  btypeid,c.fullname bfullname,c.usercode usercode,c.telandaddress address  from btype c left join AreaType on  c.AreaTypeID=AreaType.typeId left join  Belrator_CustomerUnionType ct on ct.BTypeid=c.typeid left join   Belrator_CustomerSetType typee on typee.TypeId_=ct.TypeID left join Belrator_Latitude la on la.Btypeid=c.typeid   where c.sonnum=0 and (" + wheresql + ")";
                         #endregion
                     }
                     break;
@@ -1988,7 +1988,7 @@ namespace LanvaTro
                             }
                         }
                         wheresql = wheresql.Remove(wheresql.Length - 2, 2);
-                        strSql = " select  c.typeid  btypeid,c.fullname bfullname,c.usercode,c.address address  from btype c left join  area on area.rec=c.Area left join  Belrator_CustomerUnionType ct on ct.BTypeid=c.typeid left join   Belrator_CustomerSetType typee on typee.TypeId_=ct.TypeID left join Belrator_Latitude la on la.Btypeid=c.typeid    where  c.sonnum=0 and " + wheresql;
+                        strSql = " select  c.typeid  btypeid,c.fullname bfullname,c.usercode,c.address address  from btype c left join  area on area.rec=c.Area left join  Belrator_CustomerUnionType ct on ct.BTypeid=c.typeid left join   Belrator_CustomerSetType typee on typee.TypeId_=ct.TypeID left join Belrator_Latitude la on la.Btypeid=c.typeid    where  c.sonnum=0 and (" + wheresql + ")";
                         #endregion
                     }
                     break;
@@ -2028,7 +2028,7 @@ namespace LanvaTro
                             }
                         }
                         wheresql = wheresql.Remove(wheresql.Length - 2, 2);
-                        strSql = " select c.typeid  btypeid,c.fullname bfullname,c.usercode,c.telandaddress address  from btype c left join  AreaType on AreaType.typeid=c.Area left join  Belrator_CustomerUnionType ct on ct.BTypeid=c.typeid left join   Belrator_CustomerSetType typee on typee.TypeId_=ct.TypeID  left join Belrator_Latitude la on la.Btypeid=c.typeid   where  c.sonnum=0 and " + wheresql;
+                        strSql = " select c.typeid  btypeid,c.fullname bfullname,c.usercode,c.telandaddress address  from btype c left join  AreaType on AreaType.typeid=c.Area left join  Belrator_CustomerUnionType ct on ct.BTypeid=c.typeid left join   Belrator_CustomerSetType typee on typee.TypeId_=ct.TypeID  left join Belrator_Latitude la on la.Btypeid=c.typeid   where  c.sonnum=0 and (" + wheresql + ")";
                         #endregion
                     }
                 break;
@@ -2221,7 +2221,7 @@ namespace LanvaTro
                             
                         }
                         wheresql = wheresql.Remove(wheresql.Length - 2, 2);
-                        strSql = " select usercode usercode,typeid etypeid,fullname fullname,sonnum sonnum ,Parid,comment comment from employee where 1=1 and sonnum=0 and " + wheresql;
+                        strSql = " select usercode usercode,typeid etypeid,fullname fullname,sonnum sonnum ,Parid,comment comment from employee where 1=1 and sonnum=0 and (" + wheresql + ")";
                         #endregion
                     }
                     break;
@@ -2254,7 +2254,7 @@ namespace LanvaTro
                             }
                             else if (_sex[0] == "admin")
                             {
-                                wheresql = wheresql + " usercode = '" + SqlText(_sex[0]) + "' or";
+                                wheresql = wheresql + " eusercode = '" + SqlText(_sex[0]) + "' or";
                             }
                             else
                             {
@@ -2262,7 +2262,7 @@ namespace LanvaTro
                             }
                         }
                         wheresql = wheresql.Remove(wheresql.Length - 2, 2);
-                        strSql = " select eusercode usercode,etypeid ,efullname fullname,esonnum sonnum ,Parid,ecomment comment from employee where esonnum=0 and " + wheresql;
+                        strSql = " select eusercode usercode,etypeid ,efullname fullname,esonnum sonnum ,Parid,ecomment comment from employee where esonnum=0 and (" + wheresql + ")";
                         #endregion
                     }
                     break;
@@ -2313,7 +2313,7 @@ namespace LanvaTro
                             }
                         }
                         wheresql = wheresql.Remove(wheresql.Length - 2, 2);
-                        strSql = " select typeid etypeid,fullname fullname,sonnum sonnum ,Parid,comment comment,usercode usercode from employee where sonnum=0 and " + wheresql;
+                        strSql = " select typeid etypeid,fullname fullname,sonnum sonnum ,Parid,comment comment,usercode usercode from employee where sonnum=0 and (" + wheresql + ")";
                         #endregion
                     }
                 break;

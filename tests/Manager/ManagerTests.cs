@@ -122,6 +122,33 @@ namespace Tests.Manager
         }
 
         [Fact]
+        public void Promotion_pickers_list_the_sold_products_and_only_leaf_customers_and_employees()
+        {
+            // Stock_limits_… makes btype, employee and ptype with other columns; this test leaves none behind
+            const string erp = "btype,employee,ptype,AreaType,dlyndx,BakDly";
+            foreach (string t in erp.Split(',')) Exec("if object_id('" + t + "') is not null drop table " + t);
+            try
+            {
+                Exec("create table btype (typeid varchar(50), fullname varchar(50), usercode varchar(50), telandaddress varchar(50), Area varchar(50), sonnum int); create table AreaType (typeid varchar(50))");
+                Exec("insert into btype values ('00001','华东','1','','',1); insert into btype values ('0000100001','甲店','101','','',0); insert into btype values ('00002','华南','2','','',1); insert into btype values ('0000200001','乙店','201','','',0)");
+                IxmeRio.belrator_timepromotion promo = new IxmeRio.belrator_timepromotion();
+                Assert.Equal(new[] { "0000100001", "0000200001" }, Col(promo.GetCustomerByid("CMBV160", "00001:0,00002:0"), "btypeid"));
+
+                Exec("create table employee (etypeid varchar(50), efullname varchar(50), eusercode varchar(50), esonnum int, Parid varchar(50), ecomment varchar(50))");
+                Exec("insert into employee values ('00001','管理员','admin',0,'00000',''); insert into employee values ('00002','销售部','01',1,'00000',''); insert into employee values ('0000200001','王五','0101',0,'00002','')");
+                Assert.Equal(new[] { "admin", "0101" }, Col(promo.GetAllEmployeeByid("HHIIOrTop101", "admin:1,01:0"), "usercode"));
+
+                Exec("create table dlyndx (Vchcode int, Date varchar(20), btypeid varchar(50), VchType varchar(5)); create table BakDly (Vchcode int, PtypeId varchar(50)); create table ptype (typeId varchar(50), FullName varchar(50), ParID varchar(50), UserCode varchar(50), comment varchar(50))");
+                Exec("insert into dlyndx values (1,'2026-12-01','0000100001','11'); insert into BakDly values (1,'P01'); insert into ptype values ('P01','矿泉水','00000','SP01','')");
+                Assert.Equal(new[] { "矿泉水" }, Col(promo.GetSaleData("CMBV160", "", "", ""), "FullName"));
+            }
+            finally
+            {
+                foreach (string t in erp.Split(',')) Exec("if object_id('" + t + "') is not null drop table " + t);
+            }
+        }
+
+        [Fact]
         public void Device_push_and_WeChat_users_are_bound_to_a_login()
         {
             Exec("insert into Belrator_DevicePigeon (imie, LoginId, LoginName, deleted) values ('IMEI1', '', '', '0')");
