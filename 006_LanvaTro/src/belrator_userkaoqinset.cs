@@ -158,7 +158,7 @@ namespace LanvaTro
         {
             string aDateRange = "";
 
-            string strYearAndMonth = DateTime.Parse(aStrDate).ToString("yyyy-MM");
+            string strYearAndMonth = string.IsNullOrEmpty(aStrDate) ? "" : DateTime.Parse(aStrDate).ToString("yyyy-MM");
 
             Belrator_UserKaoQin ko = new Belrator_UserKaoQin(); 
 

@@ -82,6 +82,10 @@ namespace Tests.Manager
             Assert.Equal(1, count.GetRecordCount("EmployeeID='E01'"));
             Exec("insert into belrator_userkaoqindate (KaoqinDate, type) values ('2026-12-25', '1')");
             Assert.Equal(1, new IxmeRio.Belrator_UserKaoQin().GETdAY("1", "2026-12").Rows.Count);
+            // the punch list without a start date lists every record of the user
+            Exec("insert into Belrator_User (SysType,LoginID,LoginCode,LoginName,IsStop,Deleted) values ('0','u08','U08','周八','0','0')");
+            Exec("insert into Belrator_UserKaoQin (LoginID, Date, SignType, SignTimer) values ('u08', '2026-12-02', 1, '08:31')");
+            Assert.Equal(new[] { "2026-12-02" }, Col(new IxmeRio.belrator_userkaoqinset().GetPunchListByUser("u08", "", "", "1"), "QDate"));
         }
 
         [Fact]
