@@ -129,8 +129,11 @@ namespace Tests.Manager
         public void Promotion_pickers_list_the_sold_products_and_only_leaf_customers_and_employees()
         {
             // Stock_limits_… makes btype, employee and ptype with other columns; this test leaves none behind
-            const string erp = "btype,employee,ptype,AreaType,dlyndx,BakDly";
-            foreach (string t in erp.Split(',')) Exec("if object_id('" + t + "') is not null drop table " + t);
+            void DropErpTables()
+            {
+                foreach (string t in new[] { "btype", "employee", "ptype", "AreaType", "dlyndx", "BakDly" }) Exec("if object_id('" + t + "') is not null drop table " + t);
+            }
+            DropErpTables();
             try
             {
                 Exec("create table btype (typeid varchar(50), fullname varchar(50), usercode varchar(50), telandaddress varchar(50), Area varchar(50), sonnum int); create table AreaType (typeid varchar(50))");
@@ -148,7 +151,7 @@ namespace Tests.Manager
             }
             finally
             {
-                foreach (string t in erp.Split(',')) Exec("if object_id('" + t + "') is not null drop table " + t);
+                DropErpTables();
             }
         }
 
