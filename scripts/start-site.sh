@@ -1,12 +1,12 @@
 #!/bin/bash
-# Starts the site on http://127.0.0.1:8080/ from the built 003_EVTAVIA (it builds nothing):
+# Starts the site on http://127.0.0.1:8080/ from the built EVTAVIA (it builds nothing):
 # the stand-ins of stubs/ that are built (SQL Server on 127.0.0.1:14330, outside services (map, push) on 14340,
 # registration server on 8731, WeChat server on 8732), fastcgi-mono-server4 on
 # 127.0.0.1:9000 and nginx in front of it, all as this user's processes with their state under .run/.
 # Waits until ASP.NET answers; exits non-zero if it does not. Stop with scripts/stop-site.sh.
 set -e
 ROOT=$(cd "$(dirname "$0")/.." && pwd)
-SITE=$ROOT/003_EVTAVIA
+SITE=$ROOT/EVTAVIA
 RUN=$ROOT/.run
 SITE_PORT=${SITE_PORT:-8080}
 FASTCGI_PORT=${FASTCGI_PORT:-9000}

@@ -4,7 +4,7 @@ using System.Text.RegularExpressions;
 namespace DBUtility
 {
     /// <summary>
-    /// 版本族与 ERP 基础表列名（同 006 各版本基础资料导出 006_LanvaTro/src/__/*.cs）：
+    /// 版本族与 ERP 基础表列名（同 LanvaTro 各版本基础资料导出 LanvaTro/src/ 下各版本文件夹）：
     /// 辉煌二代（HH366、HHII、普及版）的 PType/BType/Employee/Stock/Department/AType 的编号、编码、名称、下级数、拼音、备注列
     /// 带表字母前缀（PTypeID、pUserCode、pFullName、psonnum…；BTypeID…；ETypeID…；KTypeID…；DTypeID…；ATypeID…），
     /// 辉煌2005/2008 与其余版本不带前缀（TypeID、UserCode、FullName、Sonnum…）；ParID 及其余列各版本相同

@@ -5,7 +5,7 @@ namespace Tests.BLL
 {
     /// <summary>
     /// The HH family (HH366, HHII) names the base tables' key/code/name columns with the table's letter (ATypeID,
-    /// AFullName, ASonnum, as 006_LanvaTro/src/__/HHIITOPJ1011.cs reads AType); the phone reports read them so.
+    /// AFullName, ASonnum, as LanvaTro/src/辉煌/HHIITOPJ1011.cs reads AType); the phone reports read them so.
     /// </summary>
     [Collection("sql")]
     public class HHColumnsTests

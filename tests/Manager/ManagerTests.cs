@@ -6,7 +6,7 @@ using static Tests.Manager.Mgr;
 namespace Tests.Manager
 {
     /// <summary>
-    /// One test per job of the manager libraries (006_LanvaTro through the 004 IxmeRio facades), on the SQL Server
+    /// One test per job of the manager libraries (LanvaTro through the 004 IxmeRio facades), on the SQL Server
     /// stand-in, then tests of the slips mended in 006 (gap list 004-005-006 §6).
     /// </summary>
     [Collection("sql")]

@@ -8,7 +8,7 @@ using static Tests.Site.SiteDb;
 namespace Tests.Site
 {
     /// <summary>
-    /// One short test per phone job (P1-P20 of gaps/003_EVTAVIA.md §1c), each through a web method of
+    /// One short test per phone job (P1-P20 of gaps/EVTAVIA.md §1c), each through a web method of
     /// EVTAVIA.AndroidWebSevice called in-process on the SQL Server stand-in, with rows of its own.
     /// </summary>
     [Collection("sql")]

@@ -12,7 +12,7 @@ using Xunit;
 namespace Tests.Site
 {
     /// <summary>
-    /// Runs the built site (003_EVTAVIA) as scripts/start-site.sh does (fastcgi-mono-server4 behind nginx, MONO_IOMAP=all),
+    /// Runs the built site (EVTAVIA) as scripts/start-site.sh does (fastcgi-mono-server4 behind nginx, MONO_IOMAP=all),
     /// from a copy in a temporary folder whose Web.config points at this fixture's own stand-ins: the SQL Server stand-in
     /// (fresh data folder), stubs/RegisterServer (always refuses) and stubs/WeChatServer. Its ports (1434x, 1873x, 1909x)
     /// differ from those of the start command. It creates the rows a log-in needs: the account set 001 (database ZT001,
@@ -32,7 +32,7 @@ namespace Tests.Site
             string root = SqlServerFixture.Root, site = Path.Combine(Dir, "site"), run = Path.Combine(Dir, "run");
             Directory.CreateDirectory(Path.Combine(Dir, "sql"));
             Directory.CreateDirectory(run);
-            Copy(Path.Combine(root, "003_EVTAVIA"), site);
+            Copy(Path.Combine(root, "EVTAVIA"), site);
             string config = Regex.Replace(File.ReadAllText(Path.Combine(site, "Web.config")), @"server=127\.0\.0\.1,\d+;", "server=127.0.0.1," + SqlPort + ";")
                 .Replace("value=\"127.0.0.1:8731\"", "value=\"127.0.0.1:" + RegisterPort + "\"")
                 .Replace("value=\"127.0.0.1:8732\"", "value=\"127.0.0.1:" + WeChatPort + "\"");

@@ -77,7 +77,7 @@ namespace DBUtility.PhoneInterface
         }
 
         /// <summary>
-        /// btype 的列名（同 006 基础资料导出）：编号、名称、编码、地址、电话、联系人、手机、是否有下级
+        /// btype 的列名（同 LanvaTro 基础资料导出）：编号、名称、编码、地址、电话、联系人、手机、是否有下级
         /// </summary>
         private string[] BCols()
         {
@@ -93,8 +93,8 @@ namespace DBUtility.PhoneInterface
         }
 
         /// <summary>
-        /// 改客户资料的语句，同 006 Belrator_UpdateCustomer.UpdateBtype：@p0 编号、@p1 名称、@p2 电话、@p3 联系人、@p4 手机、
-        /// @p5 地址、@p6 业务员、@p7 说明、@p8 信用额度、@p9 财贸价格等级；006 无此版本时为 null
+        /// 改客户资料的语句，同 LanvaTro Belrator_UpdateCustomer.UpdateBtype：@p0 编号、@p1 名称、@p2 电话、@p3 联系人、@p4 手机、
+        /// @p5 地址、@p6 业务员、@p7 说明、@p8 信用额度、@p9 财贸价格等级；LanvaTro 无此版本时为 null
         /// </summary>
         private string BtypeUpdateSql(string preprice)
         {
@@ -126,7 +126,7 @@ namespace DBUtility.PhoneInterface
         }
 
         /// <summary>
-        /// 直接修改客户资料（免审核时），按版本族同 006 Belrator_UpdateCustomer.UpdateBtype
+        /// 直接修改客户资料（免审核时），按版本族同 LanvaTro Belrator_UpdateCustomer.UpdateBtype
         /// </summary>
         public bool UpdateBtype(string DbName, string BTypeID, string NewAddress, string UpdateReason, string Person, string Mobile,
             string btypename, string phone, string EmployeeID, string ARCredit, string priceType)

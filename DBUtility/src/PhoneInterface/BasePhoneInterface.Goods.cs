@@ -12,7 +12,7 @@ namespace DBUtility.PhoneInterface
     {
         #region 商品
         /// <summary>
-        /// ptype 的列名（同 006 商品导出）：编号、名称、编码、是否有下级、拼音、条码、备注
+        /// ptype 的列名（同 LanvaTro 商品导出）：编号、名称、编码、是否有下级、拼音、条码、备注
         /// </summary>
         private string[] PtypeCols()
         {
@@ -205,7 +205,7 @@ namespace DBUtility.PhoneInterface
 
         #region 商品收藏
         /// <summary>
-        /// 商品收藏及商品名称、编码与操作员名（同 006 PtypeCollectionDal；条件不带 where）
+        /// 商品收藏及商品名称、编码与操作员名（同 LanvaTro PtypeCollectionDal；条件不带 where）
         /// </summary>
         public DataTable GetPtypeCollection(string DbName, string strWhere)
         {

@@ -8,7 +8,7 @@ namespace DBUtility.PhoneInterface
     public partial class BasePhoneInterface
     {
         /// <summary>
-        /// 手机分页：第 1 页 18 行，以后每页 20 行（同 001 的分页）
+        /// 手机分页：第 1 页 18 行，以后每页 20 行（同 BLLInterface 的分页）
         /// </summary>
         private static DataTable PhonePage(DataTable dt, string CountNub)
         {

@@ -183,7 +183,7 @@ namespace DBUtility.PhoneInterface
         }
 
         /// <summary>
-        /// 计划外拜访：业务员在区间内签到、但当天计划中没有的客户（同 006 GetGuihua）
+        /// 计划外拜访：业务员在区间内签到、但当天计划中没有的客户（同 LanvaTro GetGuihua）
         /// </summary>
         public DataTable JsonGetGuihua(string DbName, string ename, string bdate, string edate, string BTypeID_)
         {

@@ -5,7 +5,7 @@ namespace DBUtility.WEBEditionName
 {
     /// <summary>
     /// 微信助手：微信用户（Belrator_UserWeChat）、发送配置（Belrator_WXSend / Belrator_WXSendDetail）、
-    /// 电脑连接信息（系统库 Belrator_UserPCInfo）、账套（系统库 Belrator_ZT），同 006 Belrator_UserWeChat、Belrator_UserPCInfo、Belrator_WXSend
+    /// 电脑连接信息（系统库 Belrator_UserPCInfo）、账套（系统库 Belrator_ZT），同 LanvaTro Belrator_UserWeChat、Belrator_UserPCInfo、Belrator_WXSend
     /// </summary>
     public partial class BaseWEBEditionName
     {
@@ -127,7 +127,7 @@ namespace DBUtility.WEBEditionName
         }
 
         /// <summary>
-        /// 本机硬件标识：注册表 WGUID 与物理网卡 MAC，注册表无值时取 getmac /v 的“本地连接”MAC（同 006 Install.GetPCMACaddress），有虚拟目录时后接“,虚拟名”
+        /// 本机硬件标识：注册表 WGUID 与物理网卡 MAC，注册表无值时取 getmac /v 的“本地连接”MAC（同 LanvaTro Install.GetPCMACaddress），有虚拟目录时后接“,虚拟名”
         /// </summary>
         public string GetPCMACaddress(string virtualname)
         {

@@ -5,7 +5,7 @@ namespace DBUtility.WEBEditionName
 {
     /// <summary>
     /// 经销商版：系统配置（Belrator_DealersSysdata）、经销商用户（Belrator_DealersUser）、用户权限（Belrator_DealersUserLimit）、
-    /// 基本信息权限（Belrator_DealersPRight / ARight / SRight）、公告（Belrator_DealersNotice），同 006 Belrator_UserPower、Belrator_DelarsUser、Belrator_Powers
+    /// 基本信息权限（Belrator_DealersPRight / ARight / SRight）、公告（Belrator_DealersNotice），同 LanvaTro Belrator_UserPower、Belrator_DelarsUser、Belrator_Powers
     /// </summary>
     public partial class WEBEditionNameManger
     {
@@ -28,7 +28,7 @@ namespace DBUtility.WEBEditionName
         }
 
         /// <summary>
-        /// 分支机构权限可用的版本（同 006 Belrator_Powers.GetStypeList）
+        /// 分支机构权限可用的版本（同 LanvaTro Belrator_Powers.GetStypeList）
         /// </summary>
         public bool IsOrStopBranch(string EditionName)
         {
@@ -122,7 +122,7 @@ namespace DBUtility.WEBEditionName
         #region 经销商用户
 
         /// <summary>
-        /// 经销商用户列表（同 006 Belrator_DelarsUser.SqlStrLoginUserSetone，按版本族关联登录用户与职员）
+        /// 经销商用户列表（同 LanvaTro Belrator_DelarsUser.SqlStrLoginUserSetone，按版本族关联登录用户与职员）
         /// </summary>
         public DataTable GetDealerEditionTableList(string DbName)
         {
@@ -149,7 +149,7 @@ namespace DBUtility.WEBEditionName
         }
 
         /// <summary>
-        /// 在用的经销商用户数（同 006 Belrator_DelarsUser.deluser 的口径）
+        /// 在用的经销商用户数（同 LanvaTro Belrator_DelarsUser.deluser 的口径）
         /// </summary>
         private static int DealerUserCount(string DbName)
         {
@@ -196,7 +196,7 @@ namespace DBUtility.WEBEditionName
         }
 
         /// <summary>
-        /// 按“编号:是否含下级”列表取明细客户（同 006 belrator_timepromotion.GetCustomerByid）：btypeid、bfullname、usercode、address
+        /// 按“编号:是否含下级”列表取明细客户（同 LanvaTro belrator_timepromotion.GetCustomerByid）：btypeid、bfullname、usercode、address
         /// </summary>
         public DataTable GetCustomerById(string btypeid, string DbName)
         {
@@ -247,7 +247,7 @@ namespace DBUtility.WEBEditionName
         }
 
         /// <summary>
-        /// 为未指定下级用户的经销商用户设下级用户（同 006 Belrator_DelarsUser.UdatelOginuser）
+        /// 为未指定下级用户的经销商用户设下级用户（同 LanvaTro Belrator_DelarsUser.UdatelOginuser）
         /// </summary>
         public int SetNextDealerUsers(string btypeid, string fullname, string DbName)
         {
@@ -256,7 +256,7 @@ namespace DBUtility.WEBEditionName
         }
 
         /// <summary>
-        /// 为未指定生产商的经销商用户设生产商（同 006 Belrator_DelarsUser.Udatebtypeidf）
+        /// 为未指定生产商的经销商用户设生产商（同 LanvaTro Belrator_DelarsUser.Udatebtypeidf）
         /// </summary>
         public int SetDealerProducer(string btypeid, string fullname, string DbName)
         {
@@ -301,7 +301,7 @@ namespace DBUtility.WEBEditionName
         }
 
         /// <summary>
-        /// 用户某分类的权限明细；未指定用户时取权限类型（同 006 Belrator_DelarsUser.Belrator_DealersUserLimitBysortone）
+        /// 用户某分类的权限明细；未指定用户时取权限类型（同 LanvaTro Belrator_DelarsUser.Belrator_DealersUserLimitBysortone）
         /// </summary>
         public DataTable GetRightsTableLists(string LoginID, string sort, string DbName)
         {
@@ -374,7 +374,7 @@ namespace DBUtility.WEBEditionName
         }
 
         /// <summary>
-        /// 基本信息某级的列表及用户的权限状态 PZT（同 006 Belrator_Powers.GetPtypeList：用户有 00000 的权限 2 时全部为 2，为 0 时全部为空）
+        /// 基本信息某级的列表及用户的权限状态 PZT（同 LanvaTro Belrator_Powers.GetPtypeList：用户有 00000 的权限 2 时全部为 2，为 0 时全部为空）
         /// 列：Psonnum、Pusercode、PCode、pfullname、PZT
         /// </summary>
         private DataTable DealerRightList(string kind, string parid, string loginid, string DbName)
@@ -453,7 +453,7 @@ namespace DBUtility.WEBEditionName
         #region 公告
 
         /// <summary>
-        /// 生成编号（同 006 Install.GenerateId）
+        /// 生成编号（同 LanvaTro Install.GenerateId）
         /// </summary>
         public string GenerateId()
         {

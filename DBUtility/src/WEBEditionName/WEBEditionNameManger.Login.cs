@@ -8,7 +8,7 @@ namespace DBUtility.WEBEditionName
     public partial class WEBEditionNameManger
     {
         /// <summary>
-        /// 网页登录：按登录名和密码取未停用、未删除的用户（同 006 Install.GetLoginUserSqlStr 的 Belrator_User 条件）
+        /// 网页登录：按登录名和密码取未停用、未删除的用户（同 LanvaTro Install.GetLoginUserSqlStr 的 Belrator_User 条件）
         /// </summary>
         public DataTable Login(string username, string password, string DbName)
         {

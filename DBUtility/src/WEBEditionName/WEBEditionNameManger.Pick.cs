@@ -60,7 +60,7 @@ namespace DBUtility.WEBEditionName
     {
         #region 版本族的 ERP 基础表列
         /// <summary>
-        /// 辉煌二代（HH366/HHII/普及版，见 EditionCols.Family）的基础表列带表前缀（BTypeID、EFullName…），同 006 Belrator_PtypeAgreementMain.GetHttpBillindex
+        /// 辉煌二代（HH366/HHII/普及版，见 EditionCols.Family）的基础表列带表前缀（BTypeID、EFullName…），同 LanvaTro Belrator_PtypeAgreementMain.GetHttpBillindex
         /// </summary>
         private bool IsHHII
         {
@@ -78,7 +78,7 @@ namespace DBUtility.WEBEditionName
 
         /// <summary>
         /// 往来单位 btype 的列：编号、名称、编码、下级数、地址、电话、联系人、地区名，以及地区表的连接（别名 b、a），
-        /// 同 006 Belrator_BtypeLode.Getlodecus 各版本的写法
+        /// 同 LanvaTro Belrator_BtypeLode.Getlodecus 各版本的写法
         /// </summary>
         private string[] BCols()
         {

@@ -4,7 +4,7 @@ namespace DBUtility.WEBEditionName
 {
     /// <summary>
     /// 注册管理（产品注册与经销商版注册）：Belrator_Data / Belrator_ImieInfo / Belrator_RegisterUser 及其经销商表
-    /// （Belrator_DealersData / Belrator_DealersImieInfo / Belrator_DealersRegisterUser），同 006 Belrator_Data、Belrator_DealersData
+    /// （Belrator_DealersData / Belrator_DealersImieInfo / Belrator_DealersRegisterUser），同 LanvaTro Belrator_Data、Belrator_DealersData
     /// </summary>
     public partial class WEBEditionNameManger
     {

@@ -50,7 +50,7 @@ namespace DBUtility.WEBEditionName
         }
 
         /// <summary>
-        /// 报价单列表（分页），按客户、开始日期区间查询，同 006 Belrator_PtypeAgreementMain.GetHttpBillindex
+        /// 报价单列表（分页），按客户、开始日期区间查询，同 LanvaTro Belrator_PtypeAgreementMain.GetHttpBillindex
         /// </summary>
         public DataTable GetHttpBillindex(string btypeid, string date, string endate, int pagesize, int page, out int Total, string DbName)
         {
@@ -271,7 +271,7 @@ namespace DBUtility.WEBEditionName
         }
 
         /// <summary>
-        /// 业务员的线路（分页），where 为调用方拼好的条件（别名 A：Belrator_BtypeLode），同 006 Belrator_BtypeLode.GetTableBy
+        /// 业务员的线路（分页），where 为调用方拼好的条件（别名 A：Belrator_BtypeLode），同 LanvaTro Belrator_BtypeLode.GetTableBy
         /// </summary>
         public DataTable GetTableBtypeLodeBysale(int page, int pagesize, out int Total, string where, string DbName)
         {
@@ -289,7 +289,7 @@ namespace DBUtility.WEBEditionName
         }
 
         /// <summary>
-        /// 业务员线路中的客户（分页），where 为调用方拼好的条件（别名 C：Belrator_BtypeCusLode），同 006 Belrator_BtypeLode.Getlodecus
+        /// 业务员线路中的客户（分页），where 为调用方拼好的条件（别名 C：Belrator_BtypeCusLode），同 LanvaTro Belrator_BtypeLode.Getlodecus
         /// </summary>
         public DataTable Getlodecus(int page, int pagesize, out int Total, string where, string DbName)
         {
@@ -314,7 +314,7 @@ namespace DBUtility.WEBEditionName
         }
 
         /// <summary>
-        /// 从线路中删除客户，后面的客户顺序前移，同 006 Belrator_BtypeLode.UpdateLode
+        /// 从线路中删除客户，后面的客户顺序前移，同 LanvaTro Belrator_BtypeLode.UpdateLode
         /// </summary>
         public int DelCusLode(string num, string lodeid, string DbName)
         {
@@ -563,7 +563,7 @@ namespace DBUtility.WEBEditionName
 
         #region 权限、备忘与日程
         /// <summary>
-        /// 登录员列表（分页），systype 为用户类型；列同 006 Belrator_DelarsUser.GetBelratorUser（不取与 fullname 重名的 FullName）
+        /// 登录员列表（分页），systype 为用户类型；列同 LanvaTro Belrator_DelarsUser.GetBelratorUser（不取与 fullname 重名的 FullName）
         /// </summary>
         public DataTable GetBelratorUser(int page, int pagesize, out int Total, string systype, string DbName)
         {
