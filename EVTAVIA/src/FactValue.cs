@@ -77,12 +77,7 @@ namespace EVTAVIA
             }
             set
             {
-                int? num = this._BillType;
-                int? num2 = value;
-                // Both halves of the test are needed. GetValueOrDefault alone treats null and 0 as
-                // equal, so a change from null to 0 would be skipped; HasValue alone misses a
-                // change from 3 to 5. Every nullable numeric setter below uses the same pattern.
-                if ((num.GetValueOrDefault() != num2.GetValueOrDefault()) || (num.HasValue != num2.HasValue))
+                if (this._BillType != value)
                 {
                     this._BillType = value;
                 }
@@ -159,9 +154,7 @@ namespace EVTAVIA
             }
             set
             {
-                decimal? num = this._qty;
-                decimal? num2 = value;
-                if ((num.GetValueOrDefault() != num2.GetValueOrDefault()) || (num.HasValue != num2.HasValue))
+                if (this._qty != value)
                 {
                     this._qty = value;
                 }
@@ -176,9 +169,7 @@ namespace EVTAVIA
             }
             set
             {
-                int? num = this._UnitID;
-                int? num2 = value;
-                if ((num.GetValueOrDefault() != num2.GetValueOrDefault()) || (num.HasValue != num2.HasValue))
+                if (this._UnitID != value)
                 {
                     this._UnitID = value;
                 }
@@ -193,9 +184,7 @@ namespace EVTAVIA
             }
             set
             {
-                decimal? num = this._UnitRate;
-                decimal? num2 = value;
-                if ((num.GetValueOrDefault() != num2.GetValueOrDefault()) || (num.HasValue != num2.HasValue))
+                if (this._UnitRate != value)
                 {
                     this._UnitRate = value;
                 }
@@ -210,9 +199,7 @@ namespace EVTAVIA
             }
             set
             {
-                decimal? num = this._NQty;
-                decimal? num2 = value;
-                if ((num.GetValueOrDefault() != num2.GetValueOrDefault()) || (num.HasValue != num2.HasValue))
+                if (this._NQty != value)
                 {
                     this._NQty = value;
                 }
@@ -227,9 +214,7 @@ namespace EVTAVIA
             }
             set
             {
-                int? num = this._NUnitID;
-                int? num2 = value;
-                if ((num.GetValueOrDefault() != num2.GetValueOrDefault()) || (num.HasValue != num2.HasValue))
+                if (this._NUnitID != value)
                 {
                     this._NUnitID = value;
                 }
@@ -259,9 +244,7 @@ namespace EVTAVIA
             }
             set
             {
-                int? num = this._MUnitID;
-                int? num2 = value;
-                if ((num.GetValueOrDefault() != num2.GetValueOrDefault()) || (num.HasValue != num2.HasValue))
+                if (this._MUnitID != value)
                 {
                     this._MUnitID = value;
                 }
@@ -276,9 +259,7 @@ namespace EVTAVIA
             }
             set
             {
-                decimal? num = this._MQty;
-                decimal? num2 = value;
-                if ((num.GetValueOrDefault() != num2.GetValueOrDefault()) || (num.HasValue != num2.HasValue))
+                if (this._MQty != value)
                 {
                     this._MQty = value;
                 }
@@ -293,9 +274,7 @@ namespace EVTAVIA
             }
             set
             {
-                decimal? num = this._MUnitRate;
-                decimal? num2 = value;
-                if ((num.GetValueOrDefault() != num2.GetValueOrDefault()) || (num.HasValue != num2.HasValue))
+                if (this._MUnitRate != value)
                 {
                     this._MUnitRate = value;
                 }
@@ -325,9 +304,7 @@ namespace EVTAVIA
             }
             set
             {
-                int? num = this._ItemID;
-                int? num2 = value;
-                if ((num.GetValueOrDefault() != num2.GetValueOrDefault()) || (num.HasValue != num2.HasValue))
+                if (this._ItemID != value)
                 {
                     this._ItemID = value;
                 }
@@ -342,9 +319,7 @@ namespace EVTAVIA
             }
             set
             {
-                int? num = this._IsCombined;
-                int? num2 = value;
-                if ((num.GetValueOrDefault() != num2.GetValueOrDefault()) || (num.HasValue != num2.HasValue))
+                if (this._IsCombined != value)
                 {
                     this._IsCombined = value;
                 }
@@ -359,9 +334,7 @@ namespace EVTAVIA
             }
             set
             {
-                int? num = this._GoodsOrder;
-                int? num2 = value;
-                if ((num.GetValueOrDefault() != num2.GetValueOrDefault()) || (num.HasValue != num2.HasValue))
+                if (this._GoodsOrder != value)
                 {
                     this._GoodsOrder = value;
                 }
@@ -426,9 +399,7 @@ namespace EVTAVIA
             }
             set
             {
-                int? num = this._CargoID;
-                int? num2 = value;
-                if ((num.GetValueOrDefault() != num2.GetValueOrDefault()) || (num.HasValue != num2.HasValue))
+                if (this._CargoID != value)
                 {
                     this._CargoID = value;
                 }
@@ -443,9 +414,7 @@ namespace EVTAVIA
             }
             set
             {
-                int? num = this._FromBillID;
-                int? num2 = value;
-                if ((num.GetValueOrDefault() != num2.GetValueOrDefault()) || (num.HasValue != num2.HasValue))
+                if (this._FromBillID != value)
                 {
                     this._FromBillID = value;
                 }
@@ -460,9 +429,7 @@ namespace EVTAVIA
             }
             set
             {
-                int? num = this._FromBillNumberID;
-                int? num2 = value;
-                if ((num.GetValueOrDefault() != num2.GetValueOrDefault()) || (num.HasValue != num2.HasValue))
+                if (this._FromBillNumberID != value)
                 {
                     this._FromBillNumberID = value;
                 }
@@ -477,9 +444,7 @@ namespace EVTAVIA
             }
             set
             {
-                int? num = this._FromBillType;
-                int? num2 = value;
-                if ((num.GetValueOrDefault() != num2.GetValueOrDefault()) || (num.HasValue != num2.HasValue))
+                if (this._FromBillType != value)
                 {
                     this._FromBillType = value;
                 }
@@ -549,12 +514,7 @@ namespace EVTAVIA
             }
             set
             {
-                DateTime? billDate = this._BillDate;
-                DateTime? date2 = value;
-                // This setter is written differently from the numeric ones but has the same
-                // outcome. A switch between null and a value, or two different values, counts as a
-                // change; null to null does not.
-                if ((billDate.HasValue != date2.HasValue) || (billDate.HasValue && (billDate.GetValueOrDefault() != date2.GetValueOrDefault())))
+                if (this._BillDate != value)
                 {
                     this._BillDate = value;
                 }
@@ -795,11 +755,7 @@ namespace EVTAVIA
             }
             set
             {
-                char? num = this._ifcheck;
-                char? num2 = value;
-                // The HasValue half of the test matters here too: without it, a change from null
-                // to '\0' would be skipped.
-                if ((num.GetValueOrDefault() != num2.GetValueOrDefault()) || (num.HasValue != num2.HasValue))
+                if (this._ifcheck != value)
                 {
                     this._ifcheck = value;
                 }
@@ -829,9 +785,7 @@ namespace EVTAVIA
             }
             set
             {
-                DateTime? checkTime = this._checkTime;
-                DateTime? date2 = value;
-                if ((checkTime.HasValue != date2.HasValue) || (checkTime.HasValue && (checkTime.GetValueOrDefault() != date2.GetValueOrDefault())))
+                if (this._checkTime != value)
                 {
                     this._checkTime = value;
                 }
@@ -846,9 +800,7 @@ namespace EVTAVIA
             }
             set
             {
-                int? num = this._RedWord;
-                int? num2 = value;
-                if ((num.GetValueOrDefault() != num2.GetValueOrDefault()) || (num.HasValue != num2.HasValue))
+                if (this._RedWord != value)
                 {
                     this._RedWord = value;
                 }
@@ -897,9 +849,7 @@ namespace EVTAVIA
             }
             set
             {
-                decimal? num = this._totalqty;
-                decimal? num2 = value;
-                if ((num.GetValueOrDefault() != num2.GetValueOrDefault()) || (num.HasValue != num2.HasValue))
+                if (this._totalqty != value)
                 {
                     this._totalqty = value;
                 }
@@ -918,11 +868,7 @@ namespace EVTAVIA
             }
             set
             {
-                bool? num = this._IsIni;
-                bool? flag2 = value;
-                // Without the HasValue comparison, a change from null to false would look like no
-                // change, because GetValueOrDefault returns false for both.
-                if ((num.GetValueOrDefault() != flag2.GetValueOrDefault()) || (num.HasValue != flag2.HasValue))
+                if (this._IsIni != value)
                 {
                     this._IsIni = value;
                 }
@@ -1012,12 +958,10 @@ namespace EVTAVIA
             }
             set
             {
-                DateTime? lastUpdateTime = this._LastUpdateTime;
-                DateTime? date2 = value;
                 // Like BillDate on the line class, this setter treats null and a value as
                 // different and skips writing only when both sides are equal. The same applies to
                 // checkTime and PostTime.
-                if ((lastUpdateTime.HasValue != date2.HasValue) || (lastUpdateTime.HasValue && (lastUpdateTime.GetValueOrDefault() != date2.GetValueOrDefault())))
+                if (this._LastUpdateTime != value)
                 {
                     this._LastUpdateTime = value;
                 }
@@ -1047,9 +991,7 @@ namespace EVTAVIA
             }
             set
             {
-                DateTime? postTime = this._PostTime;
-                DateTime? date2 = value;
-                if ((postTime.HasValue != date2.HasValue) || (postTime.HasValue && (postTime.GetValueOrDefault() != date2.GetValueOrDefault())))
+                if (this._PostTime != value)
                 {
                     this._PostTime = value;
                 }
@@ -1064,9 +1006,7 @@ namespace EVTAVIA
             }
             set
             {
-                int? num = this._FromBillType;
-                int? num2 = value;
-                if ((num.GetValueOrDefault() != num2.GetValueOrDefault()) || (num.HasValue != num2.HasValue))
+                if (this._FromBillType != value)
                 {
                     this._FromBillType = value;
                 }

@@ -129,14 +129,7 @@ namespace EVTAVIA
             }
             set
             {
-                int? num = this._ModifyCount;
-                int? num2 = value;
-                // Both halves of this test are needed. GetValueOrDefault alone treats null and 0
-                // as equal. For example, if the stored value is null and 0 is assigned, 0 == 0
-                // holds but HasValue differs (false against true), so 0 is stored. Assigning null
-                // over a stored 0 likewise stores null. The value is replaced only when the null
-                // state or the number changes.
-                if (!((num.GetValueOrDefault() == num2.GetValueOrDefault()) && (num.HasValue == num2.HasValue)))
+                if (this._ModifyCount != value)
                 {
                     this._ModifyCount = value;
                 }
@@ -158,14 +151,9 @@ namespace EVTAVIA
             }
             set
             {
-                DateTime? nullable2;
-                DateTime? nullable = this._ModifyTime;
-                // This is the same null-aware equality test, written in short-circuit form. Two
-                // nulls count as equal without a value compare, and GetValueOrDefault is compared
-                // only when both sides hold a value. DateTime equality compares ticks and ignores
-                // Kind. A Local value assigned over a Utc value with the same ticks is therefore
-                // skipped, and the old Kind is kept.
-                if (!((nullable.HasValue == (nullable2 = value).HasValue) && (!nullable.HasValue || (nullable.GetValueOrDefault() == nullable2.GetValueOrDefault()))))
+                // DateTime equality compares ticks and ignores Kind. A Local value assigned over a
+                // Utc value with the same ticks is therefore skipped, and the old Kind is kept.
+                if (this._ModifyTime != value)
                 {
                     this._ModifyTime = value;
                 }
@@ -181,9 +169,7 @@ namespace EVTAVIA
             }
             set
             {
-                int? num = this._HandZeroCost;
-                int? num2 = value;
-                if (!((num.GetValueOrDefault() == num2.GetValueOrDefault()) && (num.HasValue == num2.HasValue)))
+                if (this._HandZeroCost != value)
                 {
                     this._HandZeroCost = value;
                 }
@@ -206,12 +192,10 @@ namespace EVTAVIA
             }
             set
             {
-                decimal? num = this._MTaxPrice;
-                decimal? num2 = value;
                 // Decimal equality ignores scale, so 1.5m == 1.50m. Assigning 1.50 over a stored
                 // 1.5 is skipped, and the field keeps 1.5, which still prints as "1.5" rather than
                 // "1.50". The same holds for every decimal? setter in this class.
-                if (!((num.GetValueOrDefault() == num2.GetValueOrDefault()) && (num.HasValue == num2.HasValue)))
+                if (this._MTaxPrice != value)
                 {
                     this._MTaxPrice = value;
                 }
@@ -227,9 +211,7 @@ namespace EVTAVIA
             }
             set
             {
-                int? num = this._IsGift;
-                int? num2 = value;
-                if (!((num.GetValueOrDefault() == num2.GetValueOrDefault()) && (num.HasValue == num2.HasValue)))
+                if (this._IsGift != value)
                 {
                     this._IsGift = value;
                 }
@@ -245,9 +227,7 @@ namespace EVTAVIA
             }
             set
             {
-                decimal? num = this._discount;
-                decimal? num2 = value;
-                if (!((num.GetValueOrDefault() == num2.GetValueOrDefault()) && (num.HasValue == num2.HasValue)))
+                if (this._discount != value)
                 {
                     this._discount = value;
                 }
@@ -267,9 +247,7 @@ namespace EVTAVIA
             }
             set
             {
-                decimal? num = this._Qty;
-                decimal? num2 = value;
-                if (!((num.GetValueOrDefault() == num2.GetValueOrDefault()) && (num.HasValue == num2.HasValue)))
+                if (this._Qty != value)
                 {
                     this._Qty = value;
                 }
@@ -285,9 +263,7 @@ namespace EVTAVIA
             }
             set
             {
-                decimal? num = this._SaleTotal;
-                decimal? num2 = value;
-                if (!((num.GetValueOrDefault() == num2.GetValueOrDefault()) && (num.HasValue == num2.HasValue)))
+                if (this._SaleTotal != value)
                 {
                     this._SaleTotal = value;
                 }
@@ -326,9 +302,7 @@ namespace EVTAVIA
             }
             set
             {
-                decimal? num = this._InvoiceMoney;
-                decimal? num2 = value;
-                if (!((num.GetValueOrDefault() == num2.GetValueOrDefault()) && (num.HasValue == num2.HasValue)))
+                if (this._InvoiceMoney != value)
                 {
                     this._InvoiceMoney = value;
                 }
@@ -344,9 +318,7 @@ namespace EVTAVIA
             }
             set
             {
-                int? num = this._ID;
-                int? num2 = value;
-                if (!((num.GetValueOrDefault() == num2.GetValueOrDefault()) && (num.HasValue == num2.HasValue)))
+                if (this._ID != value)
                 {
                     this._ID = value;
                 }
@@ -362,9 +334,7 @@ namespace EVTAVIA
             }
             set
             {
-                decimal? num = this._InvoiceCostTotal;
-                decimal? num2 = value;
-                if (!((num.GetValueOrDefault() == num2.GetValueOrDefault()) && (num.HasValue == num2.HasValue)))
+                if (this._InvoiceCostTotal != value)
                 {
                     this._InvoiceCostTotal = value;
                 }
@@ -380,9 +350,7 @@ namespace EVTAVIA
             }
             set
             {
-                decimal? num = this._SalePrice;
-                decimal? num2 = value;
-                if (!((num.GetValueOrDefault() == num2.GetValueOrDefault()) && (num.HasValue == num2.HasValue)))
+                if (this._SalePrice != value)
                 {
                     this._SalePrice = value;
                 }
@@ -398,9 +366,7 @@ namespace EVTAVIA
             }
             set
             {
-                decimal? num = this._TaxMoney;
-                decimal? num2 = value;
-                if (!((num.GetValueOrDefault() == num2.GetValueOrDefault()) && (num.HasValue == num2.HasValue)))
+                if (this._TaxMoney != value)
                 {
                     this._TaxMoney = value;
                 }
@@ -437,9 +403,7 @@ namespace EVTAVIA
             }
             set
             {
-                decimal? num = this._NSaleTotal;
-                decimal? num2 = value;
-                if (!((num.GetValueOrDefault() == num2.GetValueOrDefault()) && (num.HasValue == num2.HasValue)))
+                if (this._NSaleTotal != value)
                 {
                     this._NSaleTotal = value;
                 }
@@ -455,9 +419,7 @@ namespace EVTAVIA
             }
             set
             {
-                decimal? num = this._InvoiceMoneyEX;
-                decimal? num2 = value;
-                if (!((num.GetValueOrDefault() == num2.GetValueOrDefault()) && (num.HasValue == num2.HasValue)))
+                if (this._InvoiceMoneyEX != value)
                 {
                     this._InvoiceMoneyEX = value;
                 }
@@ -473,9 +435,7 @@ namespace EVTAVIA
             }
             set
             {
-                decimal? num = this._costprice;
-                decimal? num2 = value;
-                if (!((num.GetValueOrDefault() == num2.GetValueOrDefault()) && (num.HasValue == num2.HasValue)))
+                if (this._costprice != value)
                 {
                     this._costprice = value;
                 }
@@ -512,9 +472,7 @@ namespace EVTAVIA
             }
             set
             {
-                int? num = this._CargoID;
-                int? num2 = value;
-                if (!((num.GetValueOrDefault() == num2.GetValueOrDefault()) && (num.HasValue == num2.HasValue)))
+                if (this._CargoID != value)
                 {
                     this._CargoID = value;
                 }
@@ -530,9 +488,7 @@ namespace EVTAVIA
             }
             set
             {
-                decimal? num = this._CurMTaxPrice;
-                decimal? num2 = value;
-                if (!((num.GetValueOrDefault() == num2.GetValueOrDefault()) && (num.HasValue == num2.HasValue)))
+                if (this._CurMTaxPrice != value)
                 {
                     this._CurMTaxPrice = value;
                 }
@@ -548,9 +504,7 @@ namespace EVTAVIA
             }
             set
             {
-                decimal? num = this._Tax;
-                decimal? num2 = value;
-                if (!((num.GetValueOrDefault() == num2.GetValueOrDefault()) && (num.HasValue == num2.HasValue)))
+                if (this._Tax != value)
                 {
                     this._Tax = value;
                 }
@@ -566,9 +520,7 @@ namespace EVTAVIA
             }
             set
             {
-                int? num = this._NUnitID;
-                int? num2 = value;
-                if (!((num.GetValueOrDefault() == num2.GetValueOrDefault()) && (num.HasValue == num2.HasValue)))
+                if (this._NUnitID != value)
                 {
                     this._NUnitID = value;
                 }
@@ -584,9 +536,7 @@ namespace EVTAVIA
             }
             set
             {
-                decimal? num = this._CostTotal;
-                decimal? num2 = value;
-                if (!((num.GetValueOrDefault() == num2.GetValueOrDefault()) && (num.HasValue == num2.HasValue)))
+                if (this._CostTotal != value)
                 {
                     this._CostTotal = value;
                 }
@@ -602,9 +552,7 @@ namespace EVTAVIA
             }
             set
             {
-                int? num = this._ShowOrder;
-                int? num2 = value;
-                if (!((num.GetValueOrDefault() == num2.GetValueOrDefault()) && (num.HasValue == num2.HasValue)))
+                if (this._ShowOrder != value)
                 {
                     this._ShowOrder = value;
                 }
@@ -620,9 +568,7 @@ namespace EVTAVIA
             }
             set
             {
-                decimal? num = this._DiscountPrice;
-                decimal? num2 = value;
-                if (!((num.GetValueOrDefault() == num2.GetValueOrDefault()) && (num.HasValue == num2.HasValue)))
+                if (this._DiscountPrice != value)
                 {
                     this._DiscountPrice = value;
                 }
@@ -638,9 +584,7 @@ namespace EVTAVIA
             }
             set
             {
-                decimal? num = this._InvoiceNQty;
-                decimal? num2 = value;
-                if (!((num.GetValueOrDefault() == num2.GetValueOrDefault()) && (num.HasValue == num2.HasValue)))
+                if (this._InvoiceNQty != value)
                 {
                     this._InvoiceNQty = value;
                 }
@@ -656,9 +600,7 @@ namespace EVTAVIA
             }
             set
             {
-                decimal? num = this._total;
-                decimal? num2 = value;
-                if (!((num.GetValueOrDefault() == num2.GetValueOrDefault()) && (num.HasValue == num2.HasValue)))
+                if (this._total != value)
                 {
                     this._total = value;
                 }
@@ -674,9 +616,7 @@ namespace EVTAVIA
             }
             set
             {
-                int? num = this._GoodsOrder;
-                int? num2 = value;
-                if (!((num.GetValueOrDefault() == num2.GetValueOrDefault()) && (num.HasValue == num2.HasValue)))
+                if (this._GoodsOrder != value)
                 {
                     this._GoodsOrder = value;
                 }
@@ -692,9 +632,7 @@ namespace EVTAVIA
             }
             set
             {
-                decimal? num = this._NTaxMoney;
-                decimal? num2 = value;
-                if (!((num.GetValueOrDefault() == num2.GetValueOrDefault()) && (num.HasValue == num2.HasValue)))
+                if (this._NTaxMoney != value)
                 {
                     this._NTaxMoney = value;
                 }
@@ -726,9 +664,7 @@ namespace EVTAVIA
             }
             set
             {
-                decimal? num = this._NInvoiceSaleMoney;
-                decimal? num2 = value;
-                if (!((num.GetValueOrDefault() == num2.GetValueOrDefault()) && (num.HasValue == num2.HasValue)))
+                if (this._NInvoiceSaleMoney != value)
                 {
                     this._NInvoiceSaleMoney = value;
                 }
@@ -744,9 +680,7 @@ namespace EVTAVIA
             }
             set
             {
-                int? num = this._TeamNo;
-                int? num2 = value;
-                if (!((num.GetValueOrDefault() == num2.GetValueOrDefault()) && (num.HasValue == num2.HasValue)))
+                if (this._TeamNo != value)
                 {
                     this._TeamNo = value;
                 }
@@ -762,9 +696,7 @@ namespace EVTAVIA
             }
             set
             {
-                decimal? num = this._CurMDiscountPrice;
-                decimal? num2 = value;
-                if (!((num.GetValueOrDefault() == num2.GetValueOrDefault()) && (num.HasValue == num2.HasValue)))
+                if (this._CurMDiscountPrice != value)
                 {
                     this._CurMDiscountPrice = value;
                 }
@@ -780,9 +712,7 @@ namespace EVTAVIA
             }
             set
             {
-                decimal? num = this._NQty;
-                decimal? num2 = value;
-                if (!((num.GetValueOrDefault() == num2.GetValueOrDefault()) && (num.HasValue == num2.HasValue)))
+                if (this._NQty != value)
                 {
                     this._NQty = value;
                 }
@@ -798,9 +728,7 @@ namespace EVTAVIA
             }
             set
             {
-                decimal? num = this._NInvoiceMoney;
-                decimal? num2 = value;
-                if (!((num.GetValueOrDefault() == num2.GetValueOrDefault()) && (num.HasValue == num2.HasValue)))
+                if (this._NInvoiceMoney != value)
                 {
                     this._NInvoiceMoney = value;
                 }
@@ -836,9 +764,7 @@ namespace EVTAVIA
             }
             set
             {
-                decimal? num = this._GoodsCostPrice;
-                decimal? num2 = value;
-                if (!((num.GetValueOrDefault() == num2.GetValueOrDefault()) && (num.HasValue == num2.HasValue)))
+                if (this._GoodsCostPrice != value)
                 {
                     this._GoodsCostPrice = value;
                 }
@@ -859,9 +785,7 @@ namespace EVTAVIA
             }
             set
             {
-                long? num = this._ItemID;
-                long? num2 = value;
-                if (!((num.GetValueOrDefault() == num2.GetValueOrDefault()) && (num.HasValue == num2.HasValue)))
+                if (this._ItemID != value)
                 {
                     this._ItemID = value;
                 }
@@ -877,9 +801,7 @@ namespace EVTAVIA
             }
             set
             {
-                int? num = this._IsCombined;
-                int? num2 = value;
-                if (!((num.GetValueOrDefault() == num2.GetValueOrDefault()) && (num.HasValue == num2.HasValue)))
+                if (this._IsCombined != value)
                 {
                     this._IsCombined = value;
                 }
@@ -895,9 +817,7 @@ namespace EVTAVIA
             }
             set
             {
-                decimal? num = this._InputCostPrice;
-                decimal? num2 = value;
-                if (!((num.GetValueOrDefault() == num2.GetValueOrDefault()) && (num.HasValue == num2.HasValue)))
+                if (this._InputCostPrice != value)
                 {
                     this._InputCostPrice = value;
                 }
@@ -913,9 +833,7 @@ namespace EVTAVIA
             }
             set
             {
-                decimal? num = this._NTotal;
-                decimal? num2 = value;
-                if (!((num.GetValueOrDefault() == num2.GetValueOrDefault()) && (num.HasValue == num2.HasValue)))
+                if (this._NTotal != value)
                 {
                     this._NTotal = value;
                 }
@@ -931,9 +849,7 @@ namespace EVTAVIA
             }
             set
             {
-                decimal? num = this._NTaxPrice;
-                decimal? num2 = value;
-                if (!((num.GetValueOrDefault() == num2.GetValueOrDefault()) && (num.HasValue == num2.HasValue)))
+                if (this._NTaxPrice != value)
                 {
                     this._NTaxPrice = value;
                 }
@@ -949,9 +865,7 @@ namespace EVTAVIA
             }
             set
             {
-                decimal? num = this._MQty;
-                decimal? num2 = value;
-                if (!((num.GetValueOrDefault() == num2.GetValueOrDefault()) && (num.HasValue == num2.HasValue)))
+                if (this._MQty != value)
                 {
                     this._MQty = value;
                 }
@@ -967,9 +881,7 @@ namespace EVTAVIA
             }
             set
             {
-                decimal? num = this._CurMSalePrice;
-                decimal? num2 = value;
-                if (!((num.GetValueOrDefault() == num2.GetValueOrDefault()) && (num.HasValue == num2.HasValue)))
+                if (this._CurMSalePrice != value)
                 {
                     this._CurMSalePrice = value;
                 }
@@ -985,9 +897,7 @@ namespace EVTAVIA
             }
             set
             {
-                decimal? num = this._MSalePrice;
-                decimal? num2 = value;
-                if (!((num.GetValueOrDefault() == num2.GetValueOrDefault()) && (num.HasValue == num2.HasValue)))
+                if (this._MSalePrice != value)
                 {
                     this._MSalePrice = value;
                 }
@@ -1003,9 +913,7 @@ namespace EVTAVIA
             }
             set
             {
-                decimal? num = this._NSalePrice;
-                decimal? num2 = value;
-                if (!((num.GetValueOrDefault() == num2.GetValueOrDefault()) && (num.HasValue == num2.HasValue)))
+                if (this._NSalePrice != value)
                 {
                     this._NSalePrice = value;
                 }
@@ -1021,9 +929,7 @@ namespace EVTAVIA
             }
             set
             {
-                decimal? num = this._NTaxTotal;
-                decimal? num2 = value;
-                if (!((num.GetValueOrDefault() == num2.GetValueOrDefault()) && (num.HasValue == num2.HasValue)))
+                if (this._NTaxTotal != value)
                 {
                     this._NTaxTotal = value;
                 }
@@ -1039,9 +945,7 @@ namespace EVTAVIA
             }
             set
             {
-                int? num = this._MUnitID;
-                int? num2 = value;
-                if (!((num.GetValueOrDefault() == num2.GetValueOrDefault()) && (num.HasValue == num2.HasValue)))
+                if (this._MUnitID != value)
                 {
                     this._MUnitID = value;
                 }
@@ -1057,9 +961,7 @@ namespace EVTAVIA
             }
             set
             {
-                decimal? num = this._TaxTotal;
-                decimal? num2 = value;
-                if (!((num.GetValueOrDefault() == num2.GetValueOrDefault()) && (num.HasValue == num2.HasValue)))
+                if (this._TaxTotal != value)
                 {
                     this._TaxTotal = value;
                 }
@@ -1091,9 +993,7 @@ namespace EVTAVIA
             }
             set
             {
-                decimal? num = this._InvoiceSaleMoney;
-                decimal? num2 = value;
-                if (!((num.GetValueOrDefault() == num2.GetValueOrDefault()) && (num.HasValue == num2.HasValue)))
+                if (this._InvoiceSaleMoney != value)
                 {
                     this._InvoiceSaleMoney = value;
                 }
@@ -1109,9 +1009,7 @@ namespace EVTAVIA
             }
             set
             {
-                decimal? num = this._NInvoiceMoneyEX;
-                decimal? num2 = value;
-                if (!((num.GetValueOrDefault() == num2.GetValueOrDefault()) && (num.HasValue == num2.HasValue)))
+                if (this._NInvoiceMoneyEX != value)
                 {
                     this._NInvoiceMoneyEX = value;
                 }
@@ -1127,9 +1025,7 @@ namespace EVTAVIA
             }
             set
             {
-                decimal? num = this._MUnitRate;
-                decimal? num2 = value;
-                if (!((num.GetValueOrDefault() == num2.GetValueOrDefault()) && (num.HasValue == num2.HasValue)))
+                if (this._MUnitRate != value)
                 {
                     this._MUnitRate = value;
                 }
@@ -1165,9 +1061,7 @@ namespace EVTAVIA
             }
             set
             {
-                decimal? num = this._InvoiceQty;
-                decimal? num2 = value;
-                if (!((num.GetValueOrDefault() == num2.GetValueOrDefault()) && (num.HasValue == num2.HasValue)))
+                if (this._InvoiceQty != value)
                 {
                     this._InvoiceQty = value;
                 }
@@ -1183,9 +1077,7 @@ namespace EVTAVIA
             }
             set
             {
-                decimal? num = this._NDiscountPrice;
-                decimal? num2 = value;
-                if (!((num.GetValueOrDefault() == num2.GetValueOrDefault()) && (num.HasValue == num2.HasValue)))
+                if (this._NDiscountPrice != value)
                 {
                     this._NDiscountPrice = value;
                 }
@@ -1238,9 +1130,7 @@ namespace EVTAVIA
             }
             set
             {
-                decimal? num = this._ShareFee;
-                decimal? num2 = value;
-                if (!((num.GetValueOrDefault() == num2.GetValueOrDefault()) && (num.HasValue == num2.HasValue)))
+                if (this._ShareFee != value)
                 {
                     this._ShareFee = value;
                 }
@@ -1261,9 +1151,7 @@ namespace EVTAVIA
             }
             set
             {
-                decimal? num = this._OldBillNumberID;
-                decimal? num2 = value;
-                if (!((num.GetValueOrDefault() == num2.GetValueOrDefault()) && (num.HasValue == num2.HasValue)))
+                if (this._OldBillNumberID != value)
                 {
                     this._OldBillNumberID = value;
                 }
@@ -1279,9 +1167,7 @@ namespace EVTAVIA
             }
             set
             {
-                int? num = this._UnitID;
-                int? num2 = value;
-                if (!((num.GetValueOrDefault() == num2.GetValueOrDefault()) && (num.HasValue == num2.HasValue)))
+                if (this._UnitID != value)
                 {
                     this._UnitID = value;
                 }
@@ -1297,9 +1183,7 @@ namespace EVTAVIA
             }
             set
             {
-                decimal? num = this._MDiscountPrice;
-                decimal? num2 = value;
-                if (!((num.GetValueOrDefault() == num2.GetValueOrDefault()) && (num.HasValue == num2.HasValue)))
+                if (this._MDiscountPrice != value)
                 {
                     this._MDiscountPrice = value;
                 }
@@ -1336,9 +1220,7 @@ namespace EVTAVIA
             }
             set
             {
-                decimal? num = this._TaxPrice;
-                decimal? num2 = value;
-                if (!((num.GetValueOrDefault() == num2.GetValueOrDefault()) && (num.HasValue == num2.HasValue)))
+                if (this._TaxPrice != value)
                 {
                     this._TaxPrice = value;
                 }
@@ -1354,9 +1236,7 @@ namespace EVTAVIA
             }
             set
             {
-                int? num = this._TeamNo1;
-                int? num2 = value;
-                if (!((num.GetValueOrDefault() == num2.GetValueOrDefault()) && (num.HasValue == num2.HasValue)))
+                if (this._TeamNo1 != value)
                 {
                     this._TeamNo1 = value;
                 }
@@ -1376,9 +1256,7 @@ namespace EVTAVIA
             }
             set
             {
-                decimal? num = this._OldID;
-                decimal? num2 = value;
-                if (!((num.GetValueOrDefault() == num2.GetValueOrDefault()) && (num.HasValue == num2.HasValue)))
+                if (this._OldID != value)
                 {
                     this._OldID = value;
                 }
@@ -1419,9 +1297,7 @@ namespace EVTAVIA
             }
             set
             {
-                decimal? num = this._UnitRate;
-                decimal? num2 = value;
-                if (!((num.GetValueOrDefault() == num2.GetValueOrDefault()) && (num.HasValue == num2.HasValue)))
+                if (this._UnitRate != value)
                 {
                     this._UnitRate = value;
                 }

@@ -107,13 +107,9 @@ namespace EVTAVIA
             }
             set
             {
-                decimal? nullable = this._Quantity;
-                decimal? nullable2 = value;
-                // Both the underlying value and HasValue are compared, so going from null to 0
-                // counts as a change even though both read 0 through GetValueOrDefault. Decimal
-                // equality ignores scale, so replacing 1.0 with 1.00 raises no events and is not
-                // stored.
-                if (!((nullable.GetValueOrDefault() == nullable2.GetValueOrDefault()) && (nullable.HasValue == nullable2.HasValue)))
+                // Going from null to 0 counts as a change. Decimal equality ignores scale, so
+                // replacing 1.0 with 1.00 raises no events and is not stored.
+                if (this._Quantity != value)
                 {
                     this.SendPropertyChanging();
                     this._Quantity = value;
@@ -131,9 +127,7 @@ namespace EVTAVIA
             }
             set
             {
-                decimal? nullable = this._Discount;
-                decimal? nullable2 = value;
-                if (!((nullable.GetValueOrDefault() == nullable2.GetValueOrDefault()) && (nullable.HasValue == nullable2.HasValue)))
+                if (this._Discount != value)
                 {
                     this.SendPropertyChanging();
                     this._Discount = value;
@@ -151,9 +145,7 @@ namespace EVTAVIA
             }
             set
             {
-                decimal? nullable = this._TotalMoney;
-                decimal? nullable2 = value;
-                if (!((nullable.GetValueOrDefault() == nullable2.GetValueOrDefault()) && (nullable.HasValue == nullable2.HasValue)))
+                if (this._TotalMoney != value)
                 {
                     this.SendPropertyChanging();
                     this._TotalMoney = value;

@@ -167,13 +167,11 @@ namespace EVTAVIA
             }
             set
             {
-                DateTime? nullable = this._BillDate;
-                DateTime? nullable2 = value;
-                // For DateTime?, HasValue is compared first, so null against a value always counts
+                // For DateTime?, null against a value always counts
                 // as a change. Two values are compared with DateTime equality, which looks only at
                 // ticks. A value that differs only in DateTimeKind is treated as unchanged and is
                 // not written.
-                if (nullable.HasValue != nullable2.HasValue || (nullable.HasValue && nullable.GetValueOrDefault() != nullable2.GetValueOrDefault()))
+                if (this._BillDate != value)
                 {
                     this.SendPropertyChanging();
                     this._BillDate = value;
@@ -315,13 +313,9 @@ namespace EVTAVIA
             }
             set
             {
-                decimal? nullable = this._Qty;
-                decimal? nullable2 = value;
-                // GetValueOrDefault turns null into 0, so only the HasValue test tells null apart
-                // from zero. Changing null to 0 gives 0 == 0, but HasValue goes from false to
-                // true, so the change is still raised. Decimal equality ignores scale, so changing
-                // 1.5 to 1.50 raises nothing and keeps the old scale.
-                if (nullable.GetValueOrDefault() != nullable2.GetValueOrDefault() || nullable.HasValue != nullable2.HasValue)
+                // Changing null to 0 still raises a change. Decimal equality ignores scale, so
+                // changing 1.5 to 1.50 raises nothing and keeps the old scale.
+                if (this._Qty != value)
                 {
                     this.SendPropertyChanging();
                     this._Qty = value;
@@ -339,9 +333,7 @@ namespace EVTAVIA
             }
             set
             {
-                decimal? nullable = this._Price;
-                decimal? nullable2 = value;
-                if (nullable.GetValueOrDefault() != nullable2.GetValueOrDefault() || nullable.HasValue != nullable2.HasValue)
+                if (this._Price != value)
                 {
                     this.SendPropertyChanging();
                     this._Price = value;
@@ -359,9 +351,7 @@ namespace EVTAVIA
             }
             set
             {
-                decimal? nullable = this._Total;
-                decimal? nullable2 = value;
-                if (nullable.GetValueOrDefault() != nullable2.GetValueOrDefault() || nullable.HasValue != nullable2.HasValue)
+                if (this._Total != value)
                 {
                     this.SendPropertyChanging();
                     this._Total = value;
@@ -379,9 +369,7 @@ namespace EVTAVIA
             }
             set
             {
-                decimal? nullable = this._CostPrice;
-                decimal? nullable2 = value;
-                if (nullable.GetValueOrDefault() != nullable2.GetValueOrDefault() || nullable.HasValue != nullable2.HasValue)
+                if (this._CostPrice != value)
                 {
                     this.SendPropertyChanging();
                     this._CostPrice = value;
@@ -399,9 +387,7 @@ namespace EVTAVIA
             }
             set
             {
-                decimal? nullable = this._CostTotal;
-                decimal? nullable2 = value;
-                if (nullable.GetValueOrDefault() != nullable2.GetValueOrDefault() || nullable.HasValue != nullable2.HasValue)
+                if (this._CostTotal != value)
                 {
                     this.SendPropertyChanging();
                     this._CostTotal = value;
@@ -442,11 +428,9 @@ namespace EVTAVIA
             }
             set
             {
-                int? nullable = this._GoodsNo;
-                int? nullable2 = value;
                 // This follows the same null-versus-zero rule as Qty: changing null to 0 still
                 // raises a change.
-                if (nullable.GetValueOrDefault() != nullable2.GetValueOrDefault() || nullable.HasValue != nullable2.HasValue)
+                if (this._GoodsNo != value)
                 {
                     this.SendPropertyChanging();
                     this._GoodsNo = value;
@@ -464,11 +448,9 @@ namespace EVTAVIA
             }
             set
             {
-                DateTime? nullable = this._OutFactoryDate;
-                DateTime? nullable2 = value;
                 // This follows the same rule as BillDate: null against a value is always a change,
                 // and two values are compared by ticks only.
-                if (nullable.HasValue != nullable2.HasValue || (nullable.HasValue && nullable.GetValueOrDefault() != nullable2.GetValueOrDefault()))
+                if (this._OutFactoryDate != value)
                 {
                     this.SendPropertyChanging();
                     this._OutFactoryDate = value;
@@ -585,9 +567,7 @@ namespace EVTAVIA
             }
             set
             {
-                decimal? nullable = this._GoodsCostPrice;
-                decimal? nullable2 = value;
-                if (nullable.GetValueOrDefault() != nullable2.GetValueOrDefault() || nullable.HasValue != nullable2.HasValue)
+                if (this._GoodsCostPrice != value)
                 {
                     this.SendPropertyChanging();
                     this._GoodsCostPrice = value;
@@ -605,9 +585,7 @@ namespace EVTAVIA
             }
             set
             {
-                int? nullable = this._HandZeroCost;
-                int? nullable2 = value;
-                if (nullable.GetValueOrDefault() != nullable2.GetValueOrDefault() || nullable.HasValue != nullable2.HasValue)
+                if (this._HandZeroCost != value)
                 {
                     this.SendPropertyChanging();
                     this._HandZeroCost = value;
@@ -629,9 +607,7 @@ namespace EVTAVIA
             }
             set
             {
-                int? nullable = this._ID;
-                int? nullable2 = value;
-                if (nullable.GetValueOrDefault() != nullable2.GetValueOrDefault() || nullable.HasValue != nullable2.HasValue)
+                if (this._ID != value)
                 {
                     this.SendPropertyChanging();
                     this._ID = value;
@@ -649,9 +625,7 @@ namespace EVTAVIA
             }
             set
             {
-                decimal? nullable = this._Tax;
-                decimal? nullable2 = value;
-                if (nullable.GetValueOrDefault() != nullable2.GetValueOrDefault() || nullable.HasValue != nullable2.HasValue)
+                if (this._Tax != value)
                 {
                     this.SendPropertyChanging();
                     this._Tax = value;
@@ -669,9 +643,7 @@ namespace EVTAVIA
             }
             set
             {
-                decimal? nullable = this._Discount;
-                decimal? nullable2 = value;
-                if (nullable.GetValueOrDefault() != nullable2.GetValueOrDefault() || nullable.HasValue != nullable2.HasValue)
+                if (this._Discount != value)
                 {
                     this.SendPropertyChanging();
                     this._Discount = value;
@@ -689,9 +661,7 @@ namespace EVTAVIA
             }
             set
             {
-                decimal? nullable = this._SalePrice;
-                decimal? nullable2 = value;
-                if (nullable.GetValueOrDefault() != nullable2.GetValueOrDefault() || nullable.HasValue != nullable2.HasValue)
+                if (this._SalePrice != value)
                 {
                     this.SendPropertyChanging();
                     this._SalePrice = value;
@@ -709,9 +679,7 @@ namespace EVTAVIA
             }
             set
             {
-                decimal? nullable = this._SaleTotal;
-                decimal? nullable2 = value;
-                if (nullable.GetValueOrDefault() != nullable2.GetValueOrDefault() || nullable.HasValue != nullable2.HasValue)
+                if (this._SaleTotal != value)
                 {
                     this.SendPropertyChanging();
                     this._SaleTotal = value;
@@ -729,9 +697,7 @@ namespace EVTAVIA
             }
             set
             {
-                decimal? nullable = this._TaxPrice;
-                decimal? nullable2 = value;
-                if (nullable.GetValueOrDefault() != nullable2.GetValueOrDefault() || nullable.HasValue != nullable2.HasValue)
+                if (this._TaxPrice != value)
                 {
                     this.SendPropertyChanging();
                     this._TaxPrice = value;
@@ -749,9 +715,7 @@ namespace EVTAVIA
             }
             set
             {
-                decimal? nullable = this._TaxTotal;
-                decimal? nullable2 = value;
-                if (nullable.GetValueOrDefault() != nullable2.GetValueOrDefault() || nullable.HasValue != nullable2.HasValue)
+                if (this._TaxTotal != value)
                 {
                     this.SendPropertyChanging();
                     this._TaxTotal = value;
@@ -805,9 +769,7 @@ namespace EVTAVIA
             }
             set
             {
-                int? nullable = this._CargoID;
-                int? nullable2 = value;
-                if (nullable.GetValueOrDefault() != nullable2.GetValueOrDefault() || nullable.HasValue != nullable2.HasValue)
+                if (this._CargoID != value)
                 {
                     this.SendPropertyChanging();
                     this._CargoID = value;
@@ -825,9 +787,7 @@ namespace EVTAVIA
             }
             set
             {
-                decimal? nullable = this._NPrice;
-                decimal? nullable2 = value;
-                if (nullable.GetValueOrDefault() != nullable2.GetValueOrDefault() || nullable.HasValue != nullable2.HasValue)
+                if (this._NPrice != value)
                 {
                     this.SendPropertyChanging();
                     this._NPrice = value;
@@ -845,9 +805,7 @@ namespace EVTAVIA
             }
             set
             {
-                decimal? nullable = this._NTotal;
-                decimal? nullable2 = value;
-                if (nullable.GetValueOrDefault() != nullable2.GetValueOrDefault() || nullable.HasValue != nullable2.HasValue)
+                if (this._NTotal != value)
                 {
                     this.SendPropertyChanging();
                     this._NTotal = value;
@@ -865,9 +823,7 @@ namespace EVTAVIA
             }
             set
             {
-                decimal? nullable = this._NSalePrice;
-                decimal? nullable2 = value;
-                if (nullable.GetValueOrDefault() != nullable2.GetValueOrDefault() || nullable.HasValue != nullable2.HasValue)
+                if (this._NSalePrice != value)
                 {
                     this.SendPropertyChanging();
                     this._NSalePrice = value;
@@ -885,9 +841,7 @@ namespace EVTAVIA
             }
             set
             {
-                decimal? nullable = this._NSaleTotal;
-                decimal? nullable2 = value;
-                if (nullable.GetValueOrDefault() != nullable2.GetValueOrDefault() || nullable.HasValue != nullable2.HasValue)
+                if (this._NSaleTotal != value)
                 {
                     this.SendPropertyChanging();
                     this._NSaleTotal = value;
@@ -905,9 +859,7 @@ namespace EVTAVIA
             }
             set
             {
-                decimal? nullable = this._NTaxPrice;
-                decimal? nullable2 = value;
-                if (nullable.GetValueOrDefault() != nullable2.GetValueOrDefault() || nullable.HasValue != nullable2.HasValue)
+                if (this._NTaxPrice != value)
                 {
                     this.SendPropertyChanging();
                     this._NTaxPrice = value;
@@ -925,9 +877,7 @@ namespace EVTAVIA
             }
             set
             {
-                decimal? nullable = this._NTaxTotal;
-                decimal? nullable2 = value;
-                if (nullable.GetValueOrDefault() != nullable2.GetValueOrDefault() || nullable.HasValue != nullable2.HasValue)
+                if (this._NTaxTotal != value)
                 {
                     this.SendPropertyChanging();
                     this._NTaxTotal = value;
@@ -981,9 +931,7 @@ namespace EVTAVIA
             }
             set
             {
-                decimal? nullable = this._NQty;
-                decimal? nullable2 = value;
-                if (nullable.GetValueOrDefault() != nullable2.GetValueOrDefault() || nullable.HasValue != nullable2.HasValue)
+                if (this._NQty != value)
                 {
                     this.SendPropertyChanging();
                     this._NQty = value;
@@ -1001,9 +949,7 @@ namespace EVTAVIA
             }
             set
             {
-                decimal? nullable = this._UnitRate;
-                decimal? nullable2 = value;
-                if (nullable.GetValueOrDefault() != nullable2.GetValueOrDefault() || nullable.HasValue != nullable2.HasValue)
+                if (this._UnitRate != value)
                 {
                     this.SendPropertyChanging();
                     this._UnitRate = value;
@@ -1021,9 +967,7 @@ namespace EVTAVIA
             }
             set
             {
-                int? nullable = this._MUNITID;
-                int? nullable2 = value;
-                if (nullable.GetValueOrDefault() != nullable2.GetValueOrDefault() || nullable.HasValue != nullable2.HasValue)
+                if (this._MUNITID != value)
                 {
                     this.SendPropertyChanging();
                     this._MUNITID = value;
@@ -1084,9 +1028,7 @@ namespace EVTAVIA
             }
             set
             {
-                decimal? nullable = this._MUnitRate;
-                decimal? nullable2 = value;
-                if (nullable.GetValueOrDefault() != nullable2.GetValueOrDefault() || nullable.HasValue != nullable2.HasValue)
+                if (this._MUnitRate != value)
                 {
                     this.SendPropertyChanging();
                     this._MUnitRate = value;
