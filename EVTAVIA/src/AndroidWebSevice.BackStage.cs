@@ -401,7 +401,7 @@ namespace EVTAVIA
                         {
                             for (int i = 0; i < dt.Rows.Count; i++)
                             {
-                                //第四个参数是版本名EditionName（原先误传DbName）
+                                //第四个参数是版本名EditionName
                                 XGPush.GetInstance().push(dt.Rows[i]["deviceToken"].ToString(), "0", jsonItem.DbName, jsonItem.EditionName, "", "", "", "", "", "", dt.Rows[i]["imie"].ToString(), wmModel.NoticeTitle, wmModel.Content, dt.Rows[i]["LoginID"].ToString());  
                             }
                         }
@@ -556,7 +556,7 @@ namespace EVTAVIA
                         Directory.CreateDirectory(fileDir);
                     }
                     string path = HttpRuntime.AppDomainAppPath + "UserData//KeHu//" + jsonItem.LoginID.ToString().Replace("*", "").Replace("/", "") + ".jpg";
-                    strFileNameView = "UserData/KeHu/" + ToFileNamePart(addBtypeBll.Trim(jsonItem.BTypeName)) + System.DateTime.Now.ToString("yyyy-MM-dd").Replace("-", "").Replace(":", "").Replace(" ", "") + "_2.jpg"; //三张照片各用自己的文件名，不再互相覆盖
+                    strFileNameView = "UserData/KeHu/" + ToFileNamePart(addBtypeBll.Trim(jsonItem.BTypeName)) + System.DateTime.Now.ToString("yyyy-MM-dd").Replace("-", "").Replace(":", "").Replace(" ", "") + "_2.jpg"; //三张照片各用自己的文件名，互不覆盖
                     bitmap.Save(HttpContext.Current.Server.MapPath(strFileNameView), ImageFormat.Jpeg);
                     bitmap.Dispose();
                 }
@@ -574,7 +574,7 @@ namespace EVTAVIA
                     }
                     num++;
                     string path = HttpRuntime.AppDomainAppPath + "UserData//KeHu//" + jsonItem.LoginID.ToString().Replace("*", "").Replace("/", "") + ".jpg";
-                    strFileNameBigView = "UserData/KeHu/" + ToFileNamePart(addBtypeBll.Trim(jsonItem.BTypeName)) + System.DateTime.Now.ToString("yyyy-MM-dd").Replace("-", "").Replace(":", "").Replace(" ", "") + "_3.jpg"; //三张照片各用自己的文件名，不再互相覆盖
+                    strFileNameBigView = "UserData/KeHu/" + ToFileNamePart(addBtypeBll.Trim(jsonItem.BTypeName)) + System.DateTime.Now.ToString("yyyy-MM-dd").Replace("-", "").Replace(":", "").Replace(" ", "") + "_3.jpg"; //三张照片各用自己的文件名，互不覆盖
                     bitmap.Save(HttpContext.Current.Server.MapPath(strFileNameBigView), ImageFormat.Jpeg);
                     bitmap.Dispose();
                 }
@@ -583,7 +583,7 @@ namespace EVTAVIA
             { }
 
             string RBtypeID = "-1";
-           //存入保存后的图片路径（原先传的是Base64原文）
+           //存入保存后的图片路径
            RBtypeID = addBtypeBll.AddBtype(jsonItem.DbName, jsonItem.EditionName, jsonItem.ParID, jsonItem.BTypeCode, jsonItem.BTypeName, jsonItem.Address, jsonItem.Person, jsonItem.Mobile, jsonItem.Tel, jsonItem.Comment, jsonItem.PriceType, jsonItem.ETypeID, "", strFileNamedd, strFileNameView, strFileNameBigView, jsonItem.Longitude, jsonItem.Latitude, "", jsonItem.LineID, jsonItem.LoginID, jsonItem.GatherBTypeID, jsonItem.ETypeID, jsonItem.ClassID, jsonItem.AreaID, jsonItem.VisitDay, jsonItem.LevelID, jsonItem.ARCredit);
             if (RBtypeID.Contains("0") && RBtypeID.Length % 5 == 0)
             {
@@ -635,7 +635,7 @@ namespace EVTAVIA
                     Directory.CreateDirectory(fileDir);
                 }
                 string path = HttpRuntime.AppDomainAppPath + "UserData//KeHu//" + jsonItem.LoginID.ToString().Replace("*", "").Replace("/", "") + ".jpg";
-                strFileNameView = "UserData/KeHu/" + ToFileNamePart(addBtypeBll.Trim(jsonItem.BTypeName)) + System.DateTime.Now.ToString("yyyy-MM-dd").Replace("-", "").Replace(":", "").Replace(" ", "") + "_2.jpg"; //三张照片各用自己的文件名，不再互相覆盖
+                strFileNameView = "UserData/KeHu/" + ToFileNamePart(addBtypeBll.Trim(jsonItem.BTypeName)) + System.DateTime.Now.ToString("yyyy-MM-dd").Replace("-", "").Replace(":", "").Replace(" ", "") + "_2.jpg"; //三张照片各用自己的文件名，互不覆盖
                 bitmap.Save(HttpContext.Current.Server.MapPath(strFileNameView), ImageFormat.Jpeg);
                 bitmap.Dispose();
             }
@@ -651,11 +651,11 @@ namespace EVTAVIA
                     Directory.CreateDirectory(fileDir);
                 }
                 string path = HttpRuntime.AppDomainAppPath + "UserData//KeHu//" + jsonItem.LoginID.ToString().Replace("*", "").Replace("/", "") + ".jpg";
-                strFileNameBigView = "UserData/KeHu/" + ToFileNamePart(addBtypeBll.Trim(jsonItem.BTypeName)) + System.DateTime.Now.ToString("yyyy-MM-dd").Replace("-", "").Replace(":", "").Replace(" ", "") + "_3.jpg"; //三张照片各用自己的文件名，不再互相覆盖
+                strFileNameBigView = "UserData/KeHu/" + ToFileNamePart(addBtypeBll.Trim(jsonItem.BTypeName)) + System.DateTime.Now.ToString("yyyy-MM-dd").Replace("-", "").Replace(":", "").Replace(" ", "") + "_3.jpg"; //三张照片各用自己的文件名，互不覆盖
                 bitmap.Save(HttpContext.Current.Server.MapPath(strFileNameBigView), ImageFormat.Jpeg);
                 bitmap.Dispose();
             }
-            //参数按UploadData的顺序逐个对齐（原先多传了oldPriceType，其后各参数错位一格）；请求里没有ARCredit、LevelID，传空
+            //参数按UploadData的顺序逐个对齐；请求里没有ARCredit、LevelID，传空
             isAdd = addBtypeBll.UploadData(jsonItem.DbName, "", jsonItem.BTypeID_, jsonItem.LoginID, jsonItem.OldAddress, jsonItem.NewAddress, jsonItem.UpdateReason, jsonItem.Person, jsonItem.Mobile, strFileName, strFileNameView, strFileNameBigView, jsonItem.Longitude, jsonItem.Latitude, jsonItem.Distance, jsonItem.LineID,"",jsonItem.BTypeName,jsonItem.Phone,jsonItem.priceType,jsonItem.ClassID,jsonItem.AreaID,jsonItem.VisitDay,jsonItem.ETypeID,"","");
             return isAdd;
         }

@@ -64,7 +64,7 @@ namespace EVTAVIA
                 }
                 string UrlPath = System.Web.HttpRuntime.AppDomainAppPath + "UserData//KeHu//" + list.LoginID.ToString().Replace("*", "").Replace("/", "") + ".jpg";
 
-                ImageUrl2 = "UserData/KeHu/" + abll.Trim(list.BTypeName) + System.DateTime.Now.ToString("yyyy-MM-dd").Replace("-", "").Replace(":", "").Replace(" ", "") + "_2.jpg"; //三张照片各用自己的文件名，不再互相覆盖
+                ImageUrl2 = "UserData/KeHu/" + abll.Trim(list.BTypeName) + System.DateTime.Now.ToString("yyyy-MM-dd").Replace("-", "").Replace(":", "").Replace(" ", "") + "_2.jpg"; //三张照片各用自己的文件名，互不覆盖
                 img.Save(MapImagePath(IPAddres, ImageUrl2), ImageFormat.Jpeg);
                 img.Dispose();
             }
@@ -80,7 +80,7 @@ namespace EVTAVIA
                 }
                 string UrlPath = System.Web.HttpRuntime.AppDomainAppPath + "UserData//KeHu//" + list.LoginID.ToString().Replace("*", "").Replace("/", "") + ".jpg";
 
-                ImageUrl3 = "UserData/KeHu/" + abll.Trim(list.BTypeName) + System.DateTime.Now.ToString("yyyy-MM-dd").Replace("-", "").Replace(":", "").Replace(" ", "") + "_3.jpg"; //三张照片各用自己的文件名，不再互相覆盖
+                ImageUrl3 = "UserData/KeHu/" + abll.Trim(list.BTypeName) + System.DateTime.Now.ToString("yyyy-MM-dd").Replace("-", "").Replace(":", "").Replace(" ", "") + "_3.jpg"; //三张照片各用自己的文件名，互不覆盖
                 img.Save(MapImagePath(IPAddres, ImageUrl3), ImageFormat.Jpeg);
                 img.Dispose();
             }

@@ -352,7 +352,7 @@ namespace EVTAVIA.Controllers
         private static string GetCharSpellCode(string CnChar)
         {
             long iCnChar;
-            byte[] ZW = System.Text.Encoding.GetEncoding("GB2312").GetBytes(CnChar);  //按 GB2312 区位取首字母（原为 Encoding.Default：Mono 下为 UTF-8，得不到区位码）
+            byte[] ZW = System.Text.Encoding.GetEncoding("GB2312").GetBytes(CnChar);  //按 GB2312 区位取首字母（Encoding.Default 在 Mono 下为 UTF-8，得不到区位码）
             if (ZW.Length == 1)
             {
                 return CnChar.ToUpper();
@@ -1127,7 +1127,7 @@ namespace EVTAVIA.Controllers
         public string GetPYChar(string c)
         {
             byte[] array = new byte[2];
-            array = System.Text.Encoding.GetEncoding("GB2312").GetBytes(c);  //同上：原为 Encoding.Default
+            array = System.Text.Encoding.GetEncoding("GB2312").GetBytes(c);  //同上：按 GB2312 区位
             if (array.Length < 2) return "*";
             int i = array[0] * 256 + array[1];
             if (i < 45217) return "*";

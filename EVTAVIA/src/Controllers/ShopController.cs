@@ -1144,7 +1144,7 @@ namespace EVTAVIA.Controllers
         }
         public DataTable ReadExcelToTable(string path)
         {
-            //原用 Microsoft.ACE.OLEDB.12.0（Mono 下没有此提供程序）：改用 NPOI 读第一个工作表（.xls 与 .xlsx），
+            //用 NPOI 读第一个工作表（.xls 与 .xlsx；Mono 下没有 Microsoft.ACE.OLEDB.12.0 提供程序），
             //列名 F1、F2…，首行也作为数据行（同 HDR=NO），值均取文本（同 IMEX=1，日期取 yyyy-MM-dd）
             DataTable dt = new DataTable();
             using (FileStream fs = System.IO.File.OpenRead(path))
