@@ -403,14 +403,14 @@ namespace EVTAVIA
             string StrPath, StrPath2;
             StrPath = pa.TrimEnd('\\');
             StrPath2 = pa2.TrimEnd('\\');
-            int num1 = StrPath.LastIndexOf("\\");
-            int num2 = StrPath2.LastIndexOf("\\");
-            string Text = StrPath.Substring(num1 + 1);
-            string Text2 = StrPath2.Substring(num2 + 1);
-            if (Text.Contains("管家婆物联通"))
+            int appSlash = StrPath.LastIndexOf("\\");
+            int siteSlash = StrPath2.LastIndexOf("\\");
+            string appFolder = StrPath.Substring(appSlash + 1);
+            string siteFolder = StrPath2.Substring(siteSlash + 1);
+            if (appFolder.Contains("管家婆物联通"))
                 return JsonConvert.SerializeObject(testZT.GetListData());
-            else if (Text.ToUpper().Trim() != Text2.ToUpper().Trim())
-                return JsonConvert.SerializeObject(testZT.GetListvirtualData(Text));
+            else if (appFolder.ToUpper().Trim() != siteFolder.ToUpper().Trim())
+                return JsonConvert.SerializeObject(testZT.GetListvirtualData(appFolder));
             else
                 return JsonConvert.SerializeObject(testZT.GetListData());
         }
@@ -424,14 +424,14 @@ namespace EVTAVIA
             string StrPath, StrPath2;
             StrPath = pa.TrimEnd('\\');
             StrPath2 = pa2.TrimEnd('\\');
-            int num1 = StrPath.LastIndexOf("\\");
-            int num2 = StrPath2.LastIndexOf("\\");
-            string Text = StrPath.Substring(num1 + 1);
-            string Text2 = StrPath2.Substring(num2 + 1);
-            if (Text.Contains("管家婆物联通"))
+            int appSlash = StrPath.LastIndexOf("\\");
+            int siteSlash = StrPath2.LastIndexOf("\\");
+            string appFolder = StrPath.Substring(appSlash + 1);
+            string siteFolder = StrPath2.Substring(siteSlash + 1);
+            if (appFolder.Contains("管家婆物联通"))
                 return testZT.GetList(ZTCode);
-            else if (Text.ToUpper().Trim() != Text2.ToUpper().Trim())
-                return testZT.GetListvirytual(ZTCode, Text);
+            else if (appFolder.ToUpper().Trim() != siteFolder.ToUpper().Trim())
+                return testZT.GetListvirytual(ZTCode, appFolder);
             else
                 return testZT.GetList(ZTCode);
         }

@@ -23,26 +23,26 @@ namespace EVTAVIA.Controllers
         {
            
             DataTable dtix = new DataTable();
-            string str1 = HttpContext.Server.MapPath("~/");
-            string str2, str3;
-            int p1, p2;
-            string ss1, ss2;
-            str2 = str1.TrimEnd('\\');
-            string str4 = HttpContext.Server.MapPath("/");
-            str3 = str4.TrimEnd('\\');
-            p1 = str2.LastIndexOf("\\");
-            p2 = str3.LastIndexOf("\\");
-            ss1 = str2.Substring(p1 + 1);
-            ss2 = str3.Substring(p2 + 1);
-            if (ss1.Contains("管家婆物联通"))
+            string appRoot = HttpContext.Server.MapPath("~/");
+            string appPath, sitePath;
+            int appSlash, siteSlash;
+            string appFolder, siteFolder;
+            appPath = appRoot.TrimEnd('\\');
+            string siteRoot = HttpContext.Server.MapPath("/");
+            sitePath = siteRoot.TrimEnd('\\');
+            appSlash = appPath.LastIndexOf("\\");
+            siteSlash = sitePath.LastIndexOf("\\");
+            appFolder = appPath.Substring(appSlash + 1);
+            siteFolder = sitePath.Substring(siteSlash + 1);
+            if (appFolder.Contains("管家婆物联通"))
             {
                 dtix = new NewLoginBLL().getZTInfo("");
             }
             else
             {
-                if (ss1.ToUpper().Trim() != ss2.ToUpper().Trim())
+                if (appFolder.ToUpper().Trim() != siteFolder.ToUpper().Trim())
                 {
-                    dtix = new NewLoginBLL().getZTInfo(ss1);
+                    dtix = new NewLoginBLL().getZTInfo(appFolder);
                 }
                 else
                 {
