@@ -39,11 +39,9 @@ namespace EVTAVIA
 					ArrayList values = new ArrayList();
 					foreach (PropertyInfo info2 in properties)
 					{
-						object value2 = info2.GetValue(list[i], null);
-						values.Add(value2);
+						values.Add(info2.GetValue(list[i], null));
 					}
-					object[] array = values.ToArray();
-					table.LoadDataRow(array, true);
+					table.LoadDataRow(values.ToArray(), true);
 				}
 			}
 			return table;

@@ -37,8 +37,7 @@ namespace EVTAVIA
             try
             {
                 GetBtypeSignDataBLL aa = new GetBtypeSignDataBLL();
-                var a = JsonConvert.SerializeObject(aa.GetTableByData(BtypeSign.DbName, BtypeSign.EditionName, BtypeSign.BeginDate, BtypeSign.EndDate, BtypeSign.EtypeID_, BtypeSign.BTypeID_, BtypeSign.CountNub, BtypeSign.LoginID));
-                return a;
+                return JsonConvert.SerializeObject(aa.GetTableByData(BtypeSign.DbName, BtypeSign.EditionName, BtypeSign.BeginDate, BtypeSign.EndDate, BtypeSign.EtypeID_, BtypeSign.BTypeID_, BtypeSign.CountNub, BtypeSign.LoginID));
             }
             catch (Exception)
             {
@@ -58,8 +57,7 @@ namespace EVTAVIA
                 return "";
             }
             Belrator_PtypeImageBLL aa = new Belrator_PtypeImageBLL();
-            var a = JsonConvert.SerializeObject(aa.GetPtypeImages(PtypeImagesObject.DbName, "HHIIOrTop101", PtypeImagesObject.CountNub, PtypeImagesObject.PTypeID_));
-            return a;
+            return JsonConvert.SerializeObject(aa.GetPtypeImages(PtypeImagesObject.DbName, "HHIIOrTop101", PtypeImagesObject.CountNub, PtypeImagesObject.PTypeID_));
         }
         #endregion
 
@@ -75,8 +73,7 @@ namespace EVTAVIA
                 return JsonConvert.SerializeObject("error");
             }
             GetStockPDState bll = new GetStockPDState();
-            string strsql = JsonConvert.SerializeObject(bll.StockPDState(v.DbName, v.EditionName, v.KTypeID_, v.Time));
-            return strsql;
+            return JsonConvert.SerializeObject(bll.StockPDState(v.DbName, v.EditionName, v.KTypeID_, v.Time));
         }
         #endregion
 
@@ -98,8 +95,7 @@ namespace EVTAVIA
                 return JsonConvert.SerializeObject("error");
             }
             InsertVipCardBLL WVIP = new InsertVipCardBLL();
-            var strsql = JsonConvert.SerializeObject(WVIP.InsertVipCard(DbName, EditionName, wv));
-            return strsql;
+            return JsonConvert.SerializeObject(WVIP.InsertVipCard(DbName, EditionName, wv));
         }
         #endregion
 
@@ -149,8 +145,7 @@ namespace EVTAVIA
         {
             PtypeCollectionGetObject PTGO = (PtypeCollectionGetObject)JsonConvert.DeserializeObject(BelratorValue, typeof(PtypeCollectionGetObject));
             PtypeCollectionBLL bll = new PtypeCollectionBLL();
-            string Strsql = JsonConvert.SerializeObject(bll.GetPtypeCollection(PTGO.DbName, PTGO.EditionName, " loginid='" + (PTGO.LoginId ?? "").Replace("'", "''") + "'"));
-            return Strsql;
+            return JsonConvert.SerializeObject(bll.GetPtypeCollection(PTGO.DbName, PTGO.EditionName, " loginid='" + (PTGO.LoginId ?? "").Replace("'", "''") + "'"));
         }
         #endregion
         #endregion
@@ -170,8 +165,7 @@ namespace EVTAVIA
         {
             VipCardRechargeoObject oo = (VipCardRechargeoObject)JsonConvert.DeserializeObject(BelratorValue, typeof(VipCardRechargeoObject));
             GetVipCard bll = new GetVipCard();
-            var strsql = JsonConvert.SerializeObject(bll.VipCardRecharge(oo.DbName, oo.EditionName, oo.CardNO, oo.ETypeID_, oo.STypeID_, oo.PayAtypeID_, oo.PayMoney, oo.Preferential, oo.Comment, oo.LoginID, oo.BillCode));
-            return strsql;
+            return JsonConvert.SerializeObject(bll.VipCardRecharge(oo.DbName, oo.EditionName, oo.CardNO, oo.ETypeID_, oo.STypeID_, oo.PayAtypeID_, oo.PayMoney, oo.Preferential, oo.Comment, oo.LoginID, oo.BillCode));
         }
         #endregion
 
@@ -188,8 +182,7 @@ namespace EVTAVIA
         {
             VipCardRechargeObject oo = (VipCardRechargeObject)JsonConvert.DeserializeObject(BelratorValue, typeof(VipCardRechargeObject));
             GetVipCard bll = new GetVipCard();
-            var strsql = JsonConvert.SerializeObject(bll.GetVipCardRecharge(oo.DbName, oo.EditionName, oo.CardNO, oo.LoginId, oo.StartDate, oo.EndDate, oo.CountNub));
-            return strsql;
+            return JsonConvert.SerializeObject(bll.GetVipCardRecharge(oo.DbName, oo.EditionName, oo.CardNO, oo.LoginId, oo.StartDate, oo.EndDate, oo.CountNub));
         }
         #endregion
 
@@ -206,8 +199,7 @@ namespace EVTAVIA
         {
             VipCardConsumptionObject oo = (VipCardConsumptionObject)JsonConvert.DeserializeObject(BelratorValue, typeof(VipCardConsumptionObject));
             GetVipCard bll = new GetVipCard();
-            var strsql = JsonConvert.SerializeObject(bll.GetVipCardConsumption(oo.DbName, oo.EditionName, oo.CardNO, oo.LoginId, oo.StartDate, oo.EndDate, oo.CardType, oo.VipCardName, oo.VipCardPhone, oo.CountNub));
-            return strsql;
+            return JsonConvert.SerializeObject(bll.GetVipCardConsumption(oo.DbName, oo.EditionName, oo.CardNO, oo.LoginId, oo.StartDate, oo.EndDate, oo.CardType, oo.VipCardName, oo.VipCardPhone, oo.CountNub));
         }
         #endregion
 
@@ -224,8 +216,7 @@ namespace EVTAVIA
         {
             GetVipCardBirthdayObject oo = (GetVipCardBirthdayObject)JsonConvert.DeserializeObject(BelratorValue, typeof(GetVipCardBirthdayObject));
             GetVipCard bll = new GetVipCard();
-            var strsql = JsonConvert.SerializeObject(bll.GetVipCardBirthday(oo.DbName, oo.EditionName, oo.STypeID_, oo.BeginDate, oo.EndDate, oo.CountNub));
-            return strsql;
+            return JsonConvert.SerializeObject(bll.GetVipCardBirthday(oo.DbName, oo.EditionName, oo.STypeID_, oo.BeginDate, oo.EndDate, oo.CountNub));
         }
         #endregion
 
@@ -242,8 +233,7 @@ namespace EVTAVIA
         {
             var WillLookFujinObject = (GetBillLookFujinObject)JsonConvert.DeserializeObject(BelratorValue, typeof(GetBillLookFujinObject));
             GetBusinessBillListReport bll = new GetBusinessBillListReport();
-            var strsql = JsonConvert.SerializeObject(bll.GetBillLookFujin(WillLookFujinObject.EditionName, WillLookFujinObject.DbName, WillLookFujinObject.BillNumberID));
-            return strsql;
+            return JsonConvert.SerializeObject(bll.GetBillLookFujin(WillLookFujinObject.EditionName, WillLookFujinObject.DbName, WillLookFujinObject.BillNumberID));
         }
         #endregion
         #region 采购统计报表
@@ -279,8 +269,7 @@ namespace EVTAVIA
                 type = 5;
             }
             GetBusinessBillListReport bll = new GetBusinessBillListReport();
-            var Strsql = JsonConvert.SerializeObject(bll.GetProcurementGoodsStat(gpgs.EditionName, gpgs.DbName, gpgs.beginDate, gpgs.EndDate, gpgs.PTypeID_, gpgs.BTypeID_, gpgs.ETypeID_, gpgs.KTypeID_, gpgs.STypeID_, gpgs.DTypeID_, type, gpgs.CountNub, gpgs.LoginID, gpgs.NotZero));
-            return Strsql;
+            return JsonConvert.SerializeObject(bll.GetProcurementGoodsStat(gpgs.EditionName, gpgs.DbName, gpgs.beginDate, gpgs.EndDate, gpgs.PTypeID_, gpgs.BTypeID_, gpgs.ETypeID_, gpgs.KTypeID_, gpgs.STypeID_, gpgs.DTypeID_, type, gpgs.CountNub, gpgs.LoginID, gpgs.NotZero));
         }
         /// <summary>
         /// 加入采购类报表，供应商采购统计
@@ -315,8 +304,7 @@ namespace EVTAVIA
                 type = 5;
             }
             GetBusinessBillListReport bll = new GetBusinessBillListReport();
-            var Strsql = JsonConvert.SerializeObject(bll.GetProcurementSupplierStat(gpss.EditionName, gpss.DbName, gpss.STypeID_, gpss.beginDate, gpss.EndDate, gpss.KTypeID_, gpss.PTypeID_, gpss.ETypeID_, gpss.BTypeID_, gpss.DTypeID_, type,gpss.CountNub,gpss.LoginID, gpss.NotZero));
-            return Strsql;
+            return JsonConvert.SerializeObject(bll.GetProcurementSupplierStat(gpss.EditionName, gpss.DbName, gpss.STypeID_, gpss.beginDate, gpss.EndDate, gpss.KTypeID_, gpss.PTypeID_, gpss.ETypeID_, gpss.BTypeID_, gpss.DTypeID_, type,gpss.CountNub,gpss.LoginID, gpss.NotZero));
         }
         #endregion
 
@@ -338,8 +326,7 @@ namespace EVTAVIA
                 return "";
             }
             GetBusinessBillListReport bll = new GetBusinessBillListReport();
-            var Strsql = JsonConvert.SerializeObject(bll.GetProcurementDetailStat(go.EditionName, go.DbName, go.SortID, go.STypeID_, go.BeginDate, go.EndDate, go.KTypeID_, go.PTypeID_, go.ETypeID_, go.BTypeID_, go.CountNub, go.LoginID, go.NotZero, go.DTypeID_));
-            return Strsql;
+            return JsonConvert.SerializeObject(bll.GetProcurementDetailStat(go.EditionName, go.DbName, go.SortID, go.STypeID_, go.BeginDate, go.EndDate, go.KTypeID_, go.PTypeID_, go.ETypeID_, go.BTypeID_, go.CountNub, go.LoginID, go.NotZero, go.DTypeID_));
         }
         #endregion
 
@@ -360,8 +347,7 @@ namespace EVTAVIA
             {
                 return JsonConvert.SerializeObject("error");
             }
-            var Strsql = JsonConvert.SerializeObject(Ul.GetPhotoList(go.EditionName, go.DbName, go.BeginDate, go.EndDate, go.ImageTypeID, go.UserID, go.BTypeID_, go.SortID, go.CountNub));
-            return Strsql;
+            return JsonConvert.SerializeObject(Ul.GetPhotoList(go.EditionName, go.DbName, go.BeginDate, go.EndDate, go.ImageTypeID, go.UserID, go.BTypeID_, go.SortID, go.CountNub));
         }
         #endregion
 
@@ -382,8 +368,7 @@ namespace EVTAVIA
             {
                 return JsonConvert.SerializeObject("error");
             }
-            var Strsql = JsonConvert.SerializeObject(Data.GetSignTotalDatadal(TotalDataObject.btypeID_, TotalDataObject.DbName, TotalDataObject.EditionName, TotalDataObject.BeginDate, TotalDataObject.EndDate, TotalDataObject.LoginID, TotalDataObject.UserID));
-            return Strsql;
+            return JsonConvert.SerializeObject(Data.GetSignTotalDatadal(TotalDataObject.btypeID_, TotalDataObject.DbName, TotalDataObject.EditionName, TotalDataObject.BeginDate, TotalDataObject.EndDate, TotalDataObject.LoginID, TotalDataObject.UserID));
         }
         #endregion
         #region 公告接口
@@ -397,8 +382,7 @@ namespace EVTAVIA
                 return "";
             }
             global::DBUtility.PhoneInterface.Belrator_DealersNotice bll = new global::DBUtility.PhoneInterface.Belrator_DealersNotice();
-            var Strsql = JsonConvert.SerializeObject(bll.GetDealersNotice(GetDealersNoticeObject.LoginID_, GetDealersNoticeObject.BeginDate, GetDealersNoticeObject.EndDate, GetDealersNoticeObject.DbName));
-            return Strsql;
+            return JsonConvert.SerializeObject(bll.GetDealersNotice(GetDealersNoticeObject.LoginID_, GetDealersNoticeObject.BeginDate, GetDealersNoticeObject.EndDate, GetDealersNoticeObject.DbName));
         }
         #endregion
         #region  转供货任务
@@ -421,8 +405,7 @@ namespace EVTAVIA
                 return "";
             }
             GetProductionBill bll = new GetProductionBill();
-            var strsql = JsonConvert.SerializeObject(bll.GetWeiBTypeVisitListBll(BillObject.DbName, BillObject.EditionName, BillObject.CountNub, BillObject.LoginID, BillObject.BeginDate, BillObject.EndDate, BillObject.BillCode, BillObject.WTypeID_, BillObject.PTypeID_, BillObject.ScanBar, BillObject.Comment));
-            return strsql;
+            return JsonConvert.SerializeObject(bll.GetWeiBTypeVisitListBll(BillObject.DbName, BillObject.EditionName, BillObject.CountNub, BillObject.LoginID, BillObject.BeginDate, BillObject.EndDate, BillObject.BillCode, BillObject.WTypeID_, BillObject.PTypeID_, BillObject.ScanBar, BillObject.Comment));
         }
         #endregion
         #region 获取生产任务单明细列表
@@ -443,8 +426,7 @@ namespace EVTAVIA
                 return "";
             }
             GetProductionBill bll = new GetProductionBill();
-            var strsql = JsonConvert.SerializeObject(bll.GetProductionBillDetailBll(BillObject.DbName, BillObject.EditionName, BillObject.LoginID, BillObject.BillID));
-            return strsql;
+            return JsonConvert.SerializeObject(bll.GetProductionBillDetailBll(BillObject.DbName, BillObject.EditionName, BillObject.LoginID, BillObject.BillID));
         }
         #endregion
         #endregion
@@ -467,8 +449,7 @@ namespace EVTAVIA
                 return "";
             }
             BLL.Interface.GetDocuments bll = new BLL.Interface.GetDocuments();
-            var strsql = JsonConvert.SerializeObject(bll.GetDocumentsList(GetDocuments.DbName, GetDocuments.EditionName, GetDocuments.ClassID, GetDocuments.Condition, GetDocuments.CountNub));
-            return strsql;
+            return JsonConvert.SerializeObject(bll.GetDocumentsList(GetDocuments.DbName, GetDocuments.EditionName, GetDocuments.ClassID, GetDocuments.Condition, GetDocuments.CountNub));
         }
         #endregion
         #region 获取分类
@@ -489,8 +470,7 @@ namespace EVTAVIA
                 return "";
             }
             BLL.Interface.GetDocuments bll = new BLL.Interface.GetDocuments();
-            var strsql = JsonConvert.SerializeObject(bll.GetDocumentsClass(GetDocumentClass.DbName, GetDocumentClass.EditionName, GetDocumentClass.ParID, GetDocumentClass.LoginID));
-            return strsql;
+            return JsonConvert.SerializeObject(bll.GetDocumentsClass(GetDocumentClass.DbName, GetDocumentClass.EditionName, GetDocumentClass.ParID, GetDocumentClass.LoginID));
         }
         #endregion
         #endregion
@@ -515,8 +495,7 @@ namespace EVTAVIA
                 return "";
             }
             GetGraspBillFiles bll = new GetGraspBillFiles();
-            var strsql = JsonConvert.SerializeObject(bll.GetBillFileList(GraspBillFileList.EditionName, GraspBillFileList.DbName, GraspBillFileList.IsBusiness, GraspBillFileList.LoginID, GraspBillFileList.BillID, GraspBillFileList.BillType, GraspBillFileList.BillTypeID));
-            return strsql;
+            return JsonConvert.SerializeObject(bll.GetBillFileList(GraspBillFileList.EditionName, GraspBillFileList.DbName, GraspBillFileList.IsBusiness, GraspBillFileList.LoginID, GraspBillFileList.BillID, GraspBillFileList.BillType, GraspBillFileList.BillTypeID));
         }
         /// <summary>
         /// 下载单据单个附件
@@ -538,8 +517,7 @@ namespace EVTAVIA
                 return "";
             }
             GetGraspBillFiles bll = new GetGraspBillFiles();
-            var strsql = JsonConvert.SerializeObject(bll.GetGraspBillFile(GraspBillFile.EditionName, GraspBillFile.DbName, GraspBillFile.IsBusiness, GraspBillFile.LoginID, GraspBillFile.BillID, GraspBillFile.BillType, GraspBillFile.BillTypeID, GraspBillFile.FileID));
-            return strsql;
+            return JsonConvert.SerializeObject(bll.GetGraspBillFile(GraspBillFile.EditionName, GraspBillFile.DbName, GraspBillFile.IsBusiness, GraspBillFile.LoginID, GraspBillFile.BillID, GraspBillFile.BillType, GraspBillFile.BillTypeID, GraspBillFile.FileID));
         }
         #endregion
 
@@ -558,8 +536,7 @@ namespace EVTAVIA
                 return "";
             }
             Belrator_UpLoadImage_Reply bll = new Belrator_UpLoadImage_Reply();
-            var strsql = JsonConvert.SerializeObject(bll.SubmitPhotoReply(GraspBillFile.DbName, GraspBillFile.BillID, GraspBillFile.LoginID, GraspBillFile.LoginName, GraspBillFile.Content, GraspBillFile.Comment, GraspBillFile.ImageTypeID));
-            return strsql;
+            return JsonConvert.SerializeObject(bll.SubmitPhotoReply(GraspBillFile.DbName, GraspBillFile.BillID, GraspBillFile.LoginID, GraspBillFile.LoginName, GraspBillFile.Content, GraspBillFile.Comment, GraspBillFile.ImageTypeID));
         }
         /// <summary>
         /// 获取照片的评论数据
@@ -575,8 +552,7 @@ namespace EVTAVIA
                 return "";
             }
             Belrator_UpLoadImage_Reply bll = new Belrator_UpLoadImage_Reply();
-            var strsql = JsonConvert.SerializeObject(bll.GetPhotoReplyList(GraspBillFile.DbName, GraspBillFile.BillID, GraspBillFile.LoginID, GraspBillFile.ImageTypeID));
-            return strsql;
+            return JsonConvert.SerializeObject(bll.GetPhotoReplyList(GraspBillFile.DbName, GraspBillFile.BillID, GraspBillFile.LoginID, GraspBillFile.ImageTypeID));
         }
         #endregion
 
@@ -602,8 +578,7 @@ namespace EVTAVIA
                 return "";
             }
             GetDaySaleList bll = new GetDaySaleList();
-            var strsql = JsonConvert.SerializeObject(bll.GetPtypeList(GraspBillFile.DbName, GraspBillFile.EditionName, GraspBillFile.STypeID_, GraspBillFile.KTypeID_, GraspBillFile.BillDate, GraspBillFile.DataType, GraspBillFile.CountNub, GraspBillFile.LoginID));
-            return strsql;
+            return JsonConvert.SerializeObject(bll.GetPtypeList(GraspBillFile.DbName, GraspBillFile.EditionName, GraspBillFile.STypeID_, GraspBillFile.KTypeID_, GraspBillFile.BillDate, GraspBillFile.DataType, GraspBillFile.CountNub, GraspBillFile.LoginID));
         }
         /// <summary>
         /// 获取当日客户销售数据
@@ -630,8 +605,7 @@ namespace EVTAVIA
                 }
             }
             GetDaySaleList bll = new GetDaySaleList();
-            var strsql = JsonConvert.SerializeObject(bll.GetBTypeList(GraspBillFile.DbName, GraspBillFile.EditionName, GraspBillFile.STypeID_, GraspBillFile.KTypeID_, GraspBillFile.BillDate, GraspBillFile.CountNub, GraspBillFile.LoginID));
-            return strsql;
+            return JsonConvert.SerializeObject(bll.GetBTypeList(GraspBillFile.DbName, GraspBillFile.EditionName, GraspBillFile.STypeID_, GraspBillFile.KTypeID_, GraspBillFile.BillDate, GraspBillFile.CountNub, GraspBillFile.LoginID));
         }
         /// <summary>
         /// 获取当日业务员销售数据
@@ -652,8 +626,7 @@ namespace EVTAVIA
                 return "";
             }
             GetDaySaleList bll = new GetDaySaleList();
-            var strsql = JsonConvert.SerializeObject(bll.GetDaySaleUserData(GraspBillFile.DbName, GraspBillFile.EditionName, GraspBillFile.STypeID_, GraspBillFile.KTypeID_, GraspBillFile.BillDate, GraspBillFile.LoginID));
-            return strsql;
+            return JsonConvert.SerializeObject(bll.GetDaySaleUserData(GraspBillFile.DbName, GraspBillFile.EditionName, GraspBillFile.STypeID_, GraspBillFile.KTypeID_, GraspBillFile.BillDate, GraspBillFile.LoginID));
         }
         #endregion
 
@@ -679,8 +652,7 @@ namespace EVTAVIA
             string DateTime = System.DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss.fff");
             ServerTime Servertime = new ServerTime();
             Servertime.DateTime = DateTime;
-            var strsql = JsonConvert.SerializeObject(Servertime);
-            return strsql;
+            return JsonConvert.SerializeObject(Servertime);
         }
         #endregion
         #region PC端的微信公众号的后台系列接口
@@ -698,8 +670,7 @@ namespace EVTAVIA
         {
             var PBSGetObject = (PBSGetObject)JsonConvert.DeserializeObject(BelratorValue, typeof(PBSGetObject));
             WeChatBaseBll ss = new WeChatBaseBll();
-            var strsql = JsonConvert.SerializeObject(ss.GetPtypeList(PBSGetObject.DbName, PBSGetObject.LoginID, PBSGetObject.EditionName, PBSGetObject.Parid, PBSGetObject.UserCode, PBSGetObject.FullName, PBSGetObject.PY, PBSGetObject.Stand, PBSGetObject.Type, PBSGetObject.CountNub));
-            return strsql;
+            return JsonConvert.SerializeObject(ss.GetPtypeList(PBSGetObject.DbName, PBSGetObject.LoginID, PBSGetObject.EditionName, PBSGetObject.Parid, PBSGetObject.UserCode, PBSGetObject.FullName, PBSGetObject.PY, PBSGetObject.Stand, PBSGetObject.Type, PBSGetObject.CountNub));
         }
         #endregion
         #region 获取仓库列表
@@ -716,8 +687,7 @@ namespace EVTAVIA
         {
             var PBSGetObject = (PBSGetObject)JsonConvert.DeserializeObject(BelratorValue, typeof(PBSGetObject));
             WeChatBaseBll ss = new WeChatBaseBll();
-            var strsql = JsonConvert.SerializeObject(ss.GetStockList(PBSGetObject.DbName, PBSGetObject.LoginID, PBSGetObject.EditionName, PBSGetObject.Parid, PBSGetObject.CountNub));
-            return strsql;
+            return JsonConvert.SerializeObject(ss.GetStockList(PBSGetObject.DbName, PBSGetObject.LoginID, PBSGetObject.EditionName, PBSGetObject.Parid, PBSGetObject.CountNub));
         }
         #endregion
         #region 获取往来单位信息
@@ -734,8 +704,7 @@ namespace EVTAVIA
         {
             var PBSGetObject = (PBSGetObject)JsonConvert.DeserializeObject(BelratorValue, typeof(PBSGetObject));
             WeChatBaseBll ss = new WeChatBaseBll();
-            var strsql = JsonConvert.SerializeObject(ss.GetCustomerWx(PBSGetObject.DbName, PBSGetObject.LoginID, PBSGetObject.EditionName, PBSGetObject.Parid, PBSGetObject.UserCode, PBSGetObject.FullName, PBSGetObject.Tel, PBSGetObject.PY, PBSGetObject.CountNub));
-            return strsql;
+            return JsonConvert.SerializeObject(ss.GetCustomerWx(PBSGetObject.DbName, PBSGetObject.LoginID, PBSGetObject.EditionName, PBSGetObject.Parid, PBSGetObject.UserCode, PBSGetObject.FullName, PBSGetObject.Tel, PBSGetObject.PY, PBSGetObject.CountNub));
         }
         #endregion
         #region 获取经手人列表
@@ -752,8 +721,7 @@ namespace EVTAVIA
         {
             var PBSGetObject = (PBSGetObject)JsonConvert.DeserializeObject(BelratorValue, typeof(PBSGetObject));
             WeChatBaseBll ss = new WeChatBaseBll();
-            var strsql = JsonConvert.SerializeObject(ss.GetEmployeeList(PBSGetObject.DbName, PBSGetObject.LoginID, PBSGetObject.EditionName, PBSGetObject.Parid, PBSGetObject.CountNub));
-            return strsql;
+            return JsonConvert.SerializeObject(ss.GetEmployeeList(PBSGetObject.DbName, PBSGetObject.LoginID, PBSGetObject.EditionName, PBSGetObject.Parid, PBSGetObject.CountNub));
         }
         #endregion
         #region 获取门部列表
@@ -770,8 +738,7 @@ namespace EVTAVIA
         {
             var PBSGetObject = (PBSGetObject)JsonConvert.DeserializeObject(BelratorValue, typeof(PBSGetObject));
             WeChatBaseBll ss = new WeChatBaseBll();
-            var strsql = JsonConvert.SerializeObject(ss.GetDepartmentList(PBSGetObject.DbName, PBSGetObject.LoginID, PBSGetObject.EditionName, PBSGetObject.Parid, PBSGetObject.CountNub));
-            return strsql;
+            return JsonConvert.SerializeObject(ss.GetDepartmentList(PBSGetObject.DbName, PBSGetObject.LoginID, PBSGetObject.EditionName, PBSGetObject.Parid, PBSGetObject.CountNub));
         }
         #endregion
         #region 获取单据类型列表 
@@ -780,8 +747,7 @@ namespace EVTAVIA
         {
             var PBSGetObject = (GetBillTypeObject)JsonConvert.DeserializeObject(BelratorValue, typeof(GetBillTypeObject));
             WeChatBaseBll ss = new WeChatBaseBll();
-            var strsql = JsonConvert.SerializeObject(ss.GetBillTypeList(PBSGetObject.DbName, PBSGetObject.LoginID, PBSGetObject.EditionName, PBSGetObject.Billtype, PBSGetObject.Type, PBSGetObject.Typename));
-            return strsql;
+            return JsonConvert.SerializeObject(ss.GetBillTypeList(PBSGetObject.DbName, PBSGetObject.LoginID, PBSGetObject.EditionName, PBSGetObject.Billtype, PBSGetObject.Type, PBSGetObject.Typename));
         }
         #endregion
         #endregion
