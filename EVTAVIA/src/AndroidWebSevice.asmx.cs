@@ -37,9 +37,9 @@ namespace EVTAVIA
 				for (int i = 0; i < list.Count; i++)
 				{
 					ArrayList values = new ArrayList();
-					foreach (PropertyInfo info2 in properties)
+					foreach (PropertyInfo info in properties)
 					{
-						values.Add(info2.GetValue(list[i], null));
+						values.Add(info.GetValue(list[i], null));
 					}
 					table.LoadDataRow(values.ToArray(), true);
 				}
@@ -61,13 +61,13 @@ namespace EVTAVIA
 
 		private void WriteLog(string flag, string content)
 		{
-			string str = HttpRuntime.AppDomainAppPath + @"UserData\\Log\";
-			if (!Directory.Exists(str))
+			string logDir = HttpRuntime.AppDomainAppPath + @"UserData\\Log\";
+			if (!Directory.Exists(logDir))
 			{
-				Directory.CreateDirectory(str);
+				Directory.CreateDirectory(logDir);
 			}
 			DateTime now = DateTime.Now;
-			string path = str + now.ToString("yyyyMMdd") + @"Log.txt";
+			string path = logDir + now.ToString("yyyyMMdd") + @"Log.txt";
 			StringBuilder builder = new StringBuilder();
 			StreamWriter writer;
 			switch (flag)
