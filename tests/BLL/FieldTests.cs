@@ -6,7 +6,7 @@ using Xunit;
 namespace Tests.BLL
 {
     /// <summary>
-    /// Fields that 001 fills from the data layer's rows: visit states, product prices, bill line detail types.
+    /// Fields that BLLInterface fills from the data layer's rows: visit states, product prices, bill line detail types.
     /// </summary>
     [Collection("sql")]
     public class FieldTests

@@ -6,8 +6,8 @@ using static Tests.Manager.Mgr;
 namespace Tests.Manager
 {
     /// <summary>
-    /// One test per job of the manager libraries (LanvaTro through the 004 IxmeRio facades), on the SQL Server
-    /// stand-in, then tests of the slips mended in 006 (gap list 004-005-006 §6).
+    /// One test per job of the manager libraries (LanvaTro through the IxmeRio facades), on the SQL Server
+    /// stand-in, then tests of the slips mended in LanvaTro.
     /// </summary>
     [Collection("sql")]
     public class ManagerTests
@@ -188,7 +188,7 @@ namespace Tests.Manager
             Assert.Equal("10|1|6.00", dt.Rows[0]["maxlimit"] + "|" + dt.Rows[0]["minlimit"] + "|" + dt.Rows[0]["maxcha"]);
         }
 
-        // ---- slips mended in 006 (gap list §6) ----
+        // ---- slips mended in LanvaTro ----
 
         [Fact]
         public void Server_update_of_one_row_reports_success()

@@ -13,7 +13,7 @@ using static Tests.Site.SiteDb;
 namespace Tests.Site
 {
     /// <summary>
-    /// Handler1 (W17: goods pictures and notice images) called in-process, and the rules the phone jobs rest on:
+    /// Handler1 (goods pictures and notice images) called in-process, and the rules the phone jobs rest on:
     /// the CodeWord gate and a malformed request body.
     /// </summary>
     [Collection("sql")]
@@ -40,7 +40,7 @@ namespace Tests.Site
         }
 
         [Fact]
-        public void W17_Handler1_serves_the_goods_picture_as_jpeg_and_the_notice_image_path()
+        public void Handler1_serves_the_goods_picture_as_jpeg_and_the_notice_image_path()
         {
             Service();
             Need("Belrator_PtypeImage", "Belrator_DealersNotice");

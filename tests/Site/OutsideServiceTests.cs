@@ -69,7 +69,7 @@ namespace Tests.Site
         }
 
         [Fact]
-        public void P01_GetAddress_reads_the_address_the_map_service_gives_for_the_coordinates()
+        public void GetAddress_reads_the_address_the_map_service_gives_for_the_coordinates()
         {
             Assert.Equal("北纬31.2304度东经121.4737度附近", Service().GetAddress("121.4737", "31.2304"));
             Assert.Contains("location=31.2304,121.4737&output=xml", outside.Log());
@@ -79,7 +79,7 @@ namespace Tests.Site
         }
 
         [Fact]
-        public void P19_AppSendNotice_stores_the_notice_and_pushes_it_to_the_bound_device_with_the_edition()
+        public void AppSendNotice_stores_the_notice_and_pushes_it_to_the_bound_device_with_the_edition()
         {
             var s = Service();
             Need("Belrator_ManageNotice", "Belrator_NoticeReciveUser", "Belrator_DevicePigeon");

@@ -7,7 +7,7 @@ using Xunit;
 namespace Tests.Site
 {
     /// <summary>
-    /// One short test per page job W1-W16 (gap list 003 §1d), each through the started site: a person logs in through
+    /// One short test per page job, each through the started site: a person logs in through
     /// Login/getLogin, keeps the cookie and opens pages and JSON actions. Each test creates the tables and rows it reads
     /// in the SQL Server stand-in (the account set ZT001 of SiteFixture).
     /// </summary>
@@ -28,7 +28,7 @@ namespace Tests.Site
         }
 
         [Fact]
-        public void W01_LogIn_ListsAccountSets_IssuesTicket_LogOut()
+        public void LogIn_ListsAccountSets_IssuesTicket_LogOut()
         {
             var b = new Browser();
             Assert.Contains("测试帐套", b.Get("Login/Default"));
@@ -54,7 +54,7 @@ namespace Tests.Site
         }
 
         [Fact]
-        public void W01_WrongPassword_OrUnknownAccountSet_GivesNoTicket()
+        public void WrongPassword_OrUnknownAccountSet_GivesNoTicket()
         {
             var b = new Browser();
             Assert.Contains("用户名或密码错误", b.Post("Login/getLogin", "username", "张三", "ztcode", "001", "password", "bad"));
@@ -65,7 +65,7 @@ namespace Tests.Site
         }
 
         [Fact]
-        public void W02_Home_PageAndMenuPermission()
+        public void Home_PageAndMenuPermission()
         {
             Table("Belrator_UserLimit", "TypeID_ varchar(100), LimitType varchar(100), LimitValue int");
             site.Sql("ZT001", "insert into Belrator_UserLimit(TypeID_,LimitType,LimitValue) values ('00001','W_Visit',1)");
@@ -76,7 +76,7 @@ namespace Tests.Site
         }
 
         [Fact]
-        public void W03_Register_ProvincesCities_AndTheRegistrationServerRefuses()
+        public void Register_ProvincesCities_AndTheRegistrationServerRefuses()
         {
             Table("Belrator_ImieInfo", "Num int IDENTITY(1,1) NOT NULL, RegisterUniqueID nvarchar(3000) DEFAULT '', PCHardWareInfo nvarchar(3000) DEFAULT '', Cusercode nvarchar(3000) DEFAULT '', "
                 + "Company nvarchar(3000) DEFAULT '', Sheng nvarchar(3000) DEFAULT '', Shi nvarchar(3000) DEFAULT '', RegisterType nvarchar(600) DEFAULT '', Person nvarchar(3000) DEFAULT '', "
@@ -99,7 +99,7 @@ namespace Tests.Site
         }
 
         [Fact]
-        public void W04_DealerEdition_DateServerIsTheRefusingStandIn()
+        public void DealerEdition_DateServerIsTheRefusingStandIn()
         {
             var b = site.LoggedIn();
             Assert.Equal("127.0.0.1:" + SiteFixture.RegisterPort, b.Get("DealerEdition/isping"));
@@ -132,7 +132,7 @@ namespace Tests.Site
         }
 
         [Fact]
-        public void W05_DealerEdition_SystemSettingsListHoldsItsRows()
+        public void DealerEdition_SystemSettingsListHoldsItsRows()
         {
             Table("Belrator_DealersSysdata", "SysID int, TypeClass nvarchar(100), TypeName varchar(100), FullName nvarchar(100), TypeValues nvarchar(500), Comment nvarchar(100)");
             site.Sql("ZT001", "insert into Belrator_DealersSysdata(SysID,TypeClass,TypeName,FullName,TypeValues,Comment) values (1,N'B系统功能控制','UserPower',N'基本信息授权','1','')");
@@ -148,7 +148,7 @@ namespace Tests.Site
             Table("Belrator_DealersUserLimit", "Num bigint IDENTITY(1,1), TypeID_ varchar(120), Sort varchar(120), SortName varchar(120), LimitType nvarchar(120), LimitName nvarchar(120), LimitValue int DEFAULT 0, zalteliotime varchar(100), Comment nvarchar(150)");
             site.Sql("ZT001", "insert into Belrator_DealersUserLimitType(Sort,SortName,LimitType,LimitName) values ('A',N'业务开单','Sale',N'要货下单')");
             site.Sql("ZT001", "insert into Belrator_DealersUser(LoginID,LoginName,IsStop) values ('d01',N'经销商一',1)");
-            W10_Shop_OrderSheetList(); // the customer 0000100009
+            Shop_OrderSheetList(); // the customer 0000100009
             var b = site.LoggedIn();
             Assert.Equal("操作成功！", b.Post("DealerEdition/LoginSetAndIsStop", "loginid", "d01", "operation", "isstop", "loginsetorisstop", "0"));
             Assert.Equal("保存成功！", b.Post("DealerEdition/SetDealerUsers", "btypeid", "0000100009:0"));
@@ -163,14 +163,14 @@ namespace Tests.Site
         }
 
         [Fact]
-        public void W06_CommonSelector_SalesmanPicker()
+        public void CommonSelector_SalesmanPicker()
         {
             string json = site.LoggedIn().Get("CommonSelector/GetUserListMore?selType=&nameORcode=&pagesize=10&page=0&strWhere=");
             Assert.Contains("张三", json);
         }
 
         [Fact]
-        public void W07_DailyOffice_Documents_FolderUploadListDownload()
+        public void DailyOffice_Documents_FolderUploadListDownload()
         {
             Table("Belrator_DocumentClass", "Num int IDENTITY(1,1), TypeID varchar(100), ParID varchar(100), Leveal int, Sonnum int, Soncount int, UserCode varchar(100), FullName nvarchar(200), NamePy varchar(200), Deleted int default 0, Comment nvarchar(200), ZalteLioTime varchar(100)");
             Table("Belrator_Document", "Num int IDENTITY(1,1), ClassID varchar(100), LoginID varchar(100), UploadDate varchar(100), FileID varchar(200), FileName nvarchar(200), FileUrl nvarchar(500), FileSize varchar(100), FileType varchar(100), ModifyDate varchar(100), Deleted int default 0, Comment nvarchar(200), ZalteLioTime varchar(100)");
@@ -189,7 +189,7 @@ namespace Tests.Site
         }
 
         [Fact]
-        public void W08_DailyOffice_PhoneSerialNumbers()
+        public void DailyOffice_PhoneSerialNumbers()
         {
             Table("Belrator_RegisterUser", "Num int IDENTITY(1,1), Guid varchar(100), Loginid varchar(100), UserName nvarchar(100), UsePeople nvarchar(100), Imie varchar(100), PhoneType varchar(100), UniqueNum varchar(100), PhoneTel varchar(100), IsStop varchar(10) default '0', Deleted varchar(10) default '0', logindate varchar(50)");
             site.Sql("ZT001", "insert into Belrator_RegisterUser(Guid,Loginid,UserName,UsePeople,Imie,PhoneType,UniqueNum,PhoneTel) values ('g1','00001',N'张三',N'张三','860000000000001','Android','u1','139')");
@@ -199,7 +199,7 @@ namespace Tests.Site
         }
 
         [Fact]
-        public void W09_WeChatAssistant_CompanyAndCustomer_ThroughTheWeChatStandIn()
+        public void WeChatAssistant_CompanyAndCustomer_ThroughTheWeChatStandIn()
         {
             Table("Belrator_UserPCInfo", "SysID varchar(50) NOT NULL, Compary varchar(1000) NOT NULL, Industry varchar(50), Area varchar(50), Person varchar(50), Mobile varchar(50), "
                 + "PCUrl varchar(50), PCPort varchar(50), Comment varchar(500), virtual varchar(500), WXSerUrl varchar(500)", "RalmevelSystemData");
@@ -218,7 +218,7 @@ namespace Tests.Site
         }
 
         [Fact]
-        public void W10_Shop_OrderSheetList()
+        public void Shop_OrderSheetList()
         {
             Table("btype", "TypeID varchar(50), ParID varchar(50) default '00000', FullName nvarchar(100), UserCode nvarchar(50), Sonnum int default 0, TelAndAddress nvarchar(200) default '', LinkTel1 varchar(50) default '', Tel1 varchar(50) default '', LinkMan1 nvarchar(50) default '', AreaTypeID varchar(50) default '', deleted int default 0");
             Table("AreaType", "typeId varchar(50), name nvarchar(50)");
@@ -230,7 +230,7 @@ namespace Tests.Site
         }
 
         [Fact]
-        public void W11_Shop_RouteTemplates()
+        public void Shop_RouteTemplates()
         {
             Table("Belrator_BTypeLodeTemplate", "Num int IDENTITY(1,1), UserCode nvarchar(60), FullName nvarchar(100), Comment nvarchar(100) default '', Deleted int default 0");
             Table("Belrator_BTypeCusLodeTemplate", "Num int IDENTITY(1,1), LodeID nvarchar(100), BTypeID nvarchar(100), Deleted int default 0");
@@ -259,9 +259,9 @@ namespace Tests.Site
         }
 
         [Fact]
-        public void W12_Shop_VisitPlanExcel_TemplateImportAndExport()
+        public void Shop_VisitPlanExcel_TemplateImportAndExport()
         {
-            W10_Shop_OrderSheetList();
+            Shop_OrderSheetList();
             RouteTables();
             Table("Belrator_EmBaiCusPlan", "Num int IDENTITY(1,1), BillId nvarchar(150), Days int, Name nvarchar(100), ETypeid nvarchar(150), ETypeName nvarchar(100), BillDate varchar(50), EndDate varchar(50), LoginID varchar(100), comment nvarchar(100), deleted varchar(10), isstop varchar(10), obgate1 varchar(10), obgate2 varchar(10), obgate3 varchar(10), obgate4 varchar(10), obgate5 varchar(10), zalteliotime varchar(50)");
             Table("Belrator_EmBaiCusPlan_list", "Num int IDENTITY(1,1), Sort int, Address nvarchar(200), BillId nvarchar(150), Customerid nvarchar(150), CustomerName nvarchar(100), comment nvarchar(100), deleted varchar(10), isstop varchar(10), obgate4 varchar(10), obgate5 varchar(10), zalteliotime varchar(50), Lodeid varchar(100), State int DEFAULT 0, SignID nvarchar(150) DEFAULT ''");
@@ -302,7 +302,7 @@ namespace Tests.Site
         }
 
         [Fact]
-        public void W13_Shop_MemoQuery()
+        public void Shop_MemoQuery()
         {
             Table("Belrator_Daily", "Nub int IDENTITY(1,1), EmployeeID varchar(100), EmployeeName nvarchar(100), DepartmentID varchar(100) default '', DepartmentName nvarchar(100) default '', Theme nvarchar(200), Time varchar(50), PlanTime varchar(50), Content nvarchar(500), CustomerID varchar(100) default '', CustomerName nvarchar(100) default '', obligate varchar(10) default '0', obligate1 varchar(10) default ''");
             site.Sql("ZT001", "insert into Belrator_Daily(EmployeeID,EmployeeName,Theme,Time,PlanTime,Content) values ('00001',N'张三',N'回访九号超市','2026-01-05 09:00','2026-01-06',N'带样品')");
@@ -310,7 +310,7 @@ namespace Tests.Site
         }
 
         [Fact]
-        public void W14_Uploader_PayQrImage()
+        public void Uploader_PayQrImage()
         {
             // A red 8 x 6 PNG.
             byte[] png = Convert.FromBase64String("iVBORw0KGgoAAAANSUhEUgAAAAgAAAAGCAIAAABxZ0isAAAAEklEQVR4nGP4z8CAFWEXpZMEADMoL9HswQX5AAAAAElFTkSuQmCC");
@@ -324,7 +324,7 @@ namespace Tests.Site
         }
 
         [Fact]
-        public void W15_Users_AdminListAsWritten()
+        public void Users_AdminListAsWritten()
         {
             string json = site.LoggedIn().Get("Users/GetAdminList?pagesize=5&page=0");
             Assert.Contains("\"account\":\"account0\"", json);
@@ -332,7 +332,7 @@ namespace Tests.Site
         }
 
         [Fact]
-        public void W16_Boss_OneTable_NeedsTheUsersPasswordHash()
+        public void Boss_OneTable_NeedsTheUsersPasswordHash()
         {
             Table("BillIndex", "BillNumberId int, BillType int, BillDate datetime, draft int default 0, RedWord int default 0, Stypeid varchar(50) default '', etypeid varchar(50) default '', totalmoney numeric(18,2) default 0");
             Table("SaleBill", "BillNumberId int, Qty numeric(18,2), TaxTotal numeric(18,2)");

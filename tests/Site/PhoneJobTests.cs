@@ -8,21 +8,21 @@ using static Tests.Site.SiteDb;
 namespace Tests.Site
 {
     /// <summary>
-    /// One short test per phone job (P1-P20 of gaps/EVTAVIA.md §1c), each through a web method of
+    /// One short test per phone job, each through a web method of
     /// EVTAVIA.AndroidWebSevice called in-process on the SQL Server stand-in, with rows of its own.
     /// </summary>
     [Collection("sql")]
     public class PhoneJobTests
     {
         [Fact]
-        public void P01_GetDateTime_behind_the_gate_gives_the_server_time()
+        public void GetDateTime_behind_the_gate_gives_the_server_time()
         {
             JToken t = Parse(Service().GetDateTime(Req(new { })));
             Assert.StartsWith(Today, (string)t["DateTime"]);
         }
 
         [Fact]
-        public void P02_Login_and_LogUpdatePwd_check_the_user_row()
+        public void Login_and_LogUpdatePwd_check_the_user_row()
         {
             var s = Service();
             Exec("insert into Belrator_User (SysType, LoginID, LoginName, PassWord) values (1, 'li', N'李四', 'old')");
@@ -33,7 +33,7 @@ namespace Tests.Site
         }
 
         [Fact]
-        public void P08_GetSaleTopDataList_ranks_todays_sales_by_amount()
+        public void GetSaleTopDataList_ranks_todays_sales_by_amount()
         {
             var s = Service();
             SaleTables();
@@ -109,7 +109,7 @@ namespace Tests.Site
         }
 
         [Fact]
-        public void P12_AddPtypeCollection_then_GetPtypeCollection_lists_the_favourites()
+        public void AddPtypeCollection_then_GetPtypeCollection_lists_the_favourites()
         {
             var s = Service();
             SaleTables();
@@ -124,7 +124,7 @@ namespace Tests.Site
         }
 
         [Fact]
-        public void P13_InsertBTypeNote_then_LookBTypeNote_shows_the_memo()
+        public void InsertBTypeNote_then_LookBTypeNote_shows_the_memo()
         {
             var s = Service();
             Need("Belrator_BTypeNote");
@@ -138,7 +138,7 @@ namespace Tests.Site
         }
 
         [Fact]
-        public void P18_AddPlan_then_GetPlan_returns_it()
+        public void AddPlan_then_GetPlan_returns_it()
         {
             var s = Service();
             Need("Belrator_Plan");
@@ -154,7 +154,7 @@ namespace Tests.Site
         }
 
         [Fact]
-        public void P19_Pigeon_binds_the_device_for_push()
+        public void Pigeon_binds_the_device_for_push()
         {
             var s = Service();
             Need("Belrator_DevicePigeon");
@@ -164,7 +164,7 @@ namespace Tests.Site
         }
 
         [Fact]
-        public void P20_GetEmployeeList_lists_the_employees()
+        public void GetEmployeeList_lists_the_employees()
         {
             var s = Service();
             Need("Belrator_Employee");
@@ -175,7 +175,7 @@ namespace Tests.Site
         }
 
         [Fact]
-        public void P03_GetPtypeImages_returns_the_goods_picture()
+        public void GetPtypeImages_returns_the_goods_picture()
         {
             var s = Service();
             Need("Belrator_PtypeImage");
@@ -186,7 +186,7 @@ namespace Tests.Site
         }
 
         [Fact]
-        public void P04_GetBillCodeFromGrasp_numbers_a_bill_and_the_PDA_posts_by_bill_id()
+        public void GetBillCodeFromGrasp_numbers_a_bill_and_the_PDA_posts_by_bill_id()
         {
             var s = Service();
             SaleTables();
@@ -200,7 +200,7 @@ namespace Tests.Site
         }
 
         [Fact]
-        public void P05_GetBillDateorPerson_reads_a_bill_head()
+        public void GetBillDateorPerson_reads_a_bill_head()
         {
             var s = Service();
             SaleTables();
@@ -221,7 +221,7 @@ namespace Tests.Site
         }
 
         [Fact]
-        public void P06_GetBusinessBillReport_reads_the_bill()
+        public void GetBusinessBillReport_reads_the_bill()
         {
             var s = Service();
             SaleTables();
@@ -232,7 +232,7 @@ namespace Tests.Site
         }
 
         [Fact]
-        public void P07_GetStockReport_lists_the_stock()
+        public void GetStockReport_lists_the_stock()
         {
             var s = Service();
             SaleTables();
@@ -245,7 +245,7 @@ namespace Tests.Site
         }
 
         [Fact]
-        public void P09_GetProcurementSupplierStat_sums_purchases_by_supplier()
+        public void GetProcurementSupplierStat_sums_purchases_by_supplier()
         {
             var s = Service();
             SaleTables();
@@ -257,7 +257,7 @@ namespace Tests.Site
         }
 
         [Fact]
-        public void P10_GetCostReport_sums_the_costs()
+        public void GetCostReport_sums_the_costs()
         {
             var s = Service();
             SaleTables();
@@ -267,7 +267,7 @@ namespace Tests.Site
         }
 
         [Fact]
-        public void P11_GetSerial_finds_a_serial_number()
+        public void GetSerial_finds_a_serial_number()
         {
             var s = Service();
             SaleTables();
@@ -277,7 +277,7 @@ namespace Tests.Site
         }
 
         [Fact]
-        public void P14_GetVipCardBirthday_lists_members_with_a_birthday()
+        public void GetVipCardBirthday_lists_members_with_a_birthday()
         {
             var s = Service();
             SaleTables();
@@ -297,7 +297,7 @@ namespace Tests.Site
         }
 
         [Fact]
-        public void P15_GetSignTotalData_counts_the_sign_ins()
+        public void GetSignTotalData_counts_the_sign_ins()
         {
             var s = Service();
             Need("Belrator_Signing");
@@ -308,7 +308,7 @@ namespace Tests.Site
         }
 
         [Fact]
-        public void P16_GetBTypeVisitList_lists_customers_to_visit()
+        public void GetBTypeVisitList_lists_customers_to_visit()
         {
             var s = Service();
             Need("Belrator_Signing", "Belrator_EmBaiCusPlan", "Belrator_EmBaiCusPlan_list", "Belrator_Customer", "Belrator_BtypeLode", "Belrator_Latitude", "Belrator_BTypeExtendInfo", "Belrator_BTypeClass");
@@ -324,7 +324,7 @@ namespace Tests.Site
         }
 
         [Fact]
-        public void P17_SubmitKaoQinSay_then_GetUserKaoQinList()
+        public void SubmitKaoQinSay_then_GetUserKaoQinList()
         {
             var s = Service();
             Need("Belrator_UserKaoQin", "Belrator_UserKaoQinTime");
