@@ -65,7 +65,6 @@ namespace BLL.Interface
             // trimmed strings.
             for (int j = begin; j < end; j++)
             {
-                List<ATypeTotalReport> list2 = list;
                 ATypeTotalReport model = new ATypeTotalReport();
                 model.ATypeID_ = dt.Rows[j]["ATypeID_"].ToString().Trim();
                 model.ParID_ = dt.Rows[j]["ParID"].ToString().Trim();
@@ -73,7 +72,7 @@ namespace BLL.Interface
                 model.ATypeName = dt.Rows[j]["ATypeName"].ToString().Trim();
                 model.Total = dt.Rows[j]["Total"].ToString().Trim();
                 model.SumTotal = SumTotal.ToString();
-                list2.Add(model);
+                list.Add(model);
             }
             return list;
         }
@@ -159,7 +158,6 @@ namespace BLL.Interface
                 Increase = double.Parse(dt.Rows[j]["Increase"].ToString().Trim() == "" ? "0" : dt.Rows[j]["Increase"].ToString().Trim());
                 Reduce = double.Parse(dt.Rows[j]["Reduce"].ToString().Trim() == "" ? "0" : dt.Rows[j]["Reduce"].ToString().Trim());
                 Balance = Balance + Increase - Reduce;
-                List<ATypeDetailTotalReport> list2 = list;
                 ATypeDetailTotalReport model = new ATypeDetailTotalReport();
                 model.BillNumberID = dt.Rows[j]["Vchcode"].ToString().Trim();
                 model.BillTypeID = dt.Rows[j]["BillTypeID"].ToString().Trim();
@@ -182,7 +180,7 @@ namespace BLL.Interface
                 model.BTypeName = dt.Rows[j]["BfullName"].ToString().Trim();
                 model.SumIncrease = SumIncrease.ToString().Trim();
                 model.SumReduce = SumReduce.ToString().Trim();
-                list2.Add(model);
+                list.Add(model);
             }
             return list;
         }

@@ -78,7 +78,6 @@ namespace BLL.Interface
                 {
                     for (int j = 0; j < dt.Rows.Count; j++)
                     {
-                        List<GetBossReportList> list2 = list;
                         GetBossReportList model = new GetBossReportList();
                         // The SonNum, ParID, FullName and Total columns are read without a check,
                         // so a result missing any of them throws here.
@@ -87,7 +86,7 @@ namespace BLL.Interface
                         model.ParID = dt.Rows[j]["ParID"].ToString().Trim();
                         model.FullName = dt.Rows[j]["FullName"].ToString().Trim();
                         model.Total = dt.Rows[j]["Total"].ToString().Trim();
-                        list2.Add(model);
+                        list.Add(model);
                     }
                 }
             }

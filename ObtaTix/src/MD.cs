@@ -215,15 +215,11 @@ namespace ObtaTix
                         xlWorkBook = Exl1.Workbooks.Add(Type.Missing);
                         xlWorkSheet = (Excel.Worksheet)xlWorkBook.Worksheets["sheet1"];
 
-                        DataTable Data10 = new DataTable();
-
-                        Data10 = dt;
-
                         string Ysgs = "";
 
                         //取得客户数据表的列(字段)
 
-                        foreach (DataColumn Tdatacol in Data10.Columns)
+                        foreach (DataColumn Tdatacol in dt.Columns)
                         {
                             Cell += 1;
                             Exl1.Cells[1, Cell] = Tdatacol.ColumnName;
@@ -242,14 +238,14 @@ namespace ObtaTix
                             }
                         }
 
-                        foreach (DataRow Tdatarow in Data10.Rows)
+                        foreach (DataRow Tdatarow in dt.Rows)
                         {
                             //详细数据赋值
                             PageIndex += 1;
 
                             Cell = 0;
 
-                            foreach (DataColumn Tdatacol1 in Data10.Columns)
+                            foreach (DataColumn Tdatacol1 in dt.Columns)
                             {
                                 Cell += 1;
                                 Exl1.Cells[PageIndex, Cell] = Tdatarow[Tdatacol1.ColumnName];
@@ -451,10 +447,9 @@ namespace ObtaTix
         {
             // The returned Message is always the default value. The return value carries no
             // information about the box.
-            Message retis = default(Message);
             MessageBox.Show(str, db_label, MessageBoxButtons.OK, MessageBoxIcon.Information);
 
-            return retis;
+            return default(Message);
         }
         #endregion
 
@@ -628,8 +623,7 @@ namespace ObtaTix
         {
             // Doubling single quotes makes a value safe to embed inside a quoted SQL or
             // DataTable.Select literal. For example, O'Brien becomes O''Brien.
-            string ABC_Txt = txt_str.ToString().Replace("'", "''");
-            return ABC_Txt;
+            return txt_str.ToString().Replace("'", "''");
         }
         #endregion
 
