@@ -197,7 +197,7 @@ namespace BLL.Interface
             // ENum parameters of this method are not forwarded.
             dt = bopi.GetDTypeSaleReport(DbName, sortid,STypeID_, BeginDate, EndDate, KTypeID_,
            PTypeID_, ETypeID, BTypeID_,SType, UserId, "1", "1", DTypeID_, "1", NotZero);
-            int num = dt.Rows.Count;
+            int rowCount = dt.Rows.Count;
 
             // Columns the edition's query may not return are added empty, so the row mapping and
             // the total loop below can index them without throwing.
@@ -244,14 +244,14 @@ namespace BLL.Interface
 
             // A start past the row count yields an empty page. A start exactly equal to the count
             // also yields nothing, because the loop below runs zero times.
-            if (Curindex > num)
+            if (Curindex > rowCount)
             {
                 return list;
             }
             // The last page is clamped, so with 25 rows page 2 returns rows 18 to 24.
-            if (Upindex > num)
+            if (Upindex > rowCount)
             {
-                Upindex = num;
+                Upindex = rowCount;
             }
 
             //計詳细合計数量、合计金额
@@ -259,7 +259,7 @@ namespace BLL.Interface
             // Totals run over every row of the result, not just the current page. Blank or DBNull
             // cells are skipped. Values are parsed with double.Parse in the server's current
             // culture, so a non-numeric cell throws.
-            if (num > 0)
+            if (rowCount > 0)
             {
                 for (int j = 0; j < dt.Rows.Count; j++)
                 {

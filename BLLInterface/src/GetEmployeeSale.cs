@@ -184,7 +184,7 @@ namespace BLL.Interface
             dt = bopi.GetEmployeeSale(DbName,SortID, STypeID_,
                 BeginDate, EndDate,
                KTypeID_, PTypeID_, ETypeID, BTypeID_,  UserId, "1", "1", "1", SType, "1",NotZero,DepartmentID_);
-            int num = dt.Rows.Count;
+            int rowCount = dt.Rows.Count;
             // The Sum* and STypeID columns are added only so the table has them. The list fields
             // below are filled from local values, not from these columns.
             if (!dt.Columns.Contains("STypeID"))
@@ -220,20 +220,20 @@ namespace BLL.Interface
             }
 
             // A page starting at or beyond the row count returns an empty list.
-            if (Curindex > num)
+            if (Curindex > rowCount)
             {
                 return list;
             }
-            if (Upindex > num)
+            if (Upindex > rowCount)
             {
-                Upindex = num;
+                Upindex = rowCount;
             }
 
             //計詳细合計数量、合计金额
             double SumQty = 0, SumTotal = 0, SumMTotal = 0;
             // The sums cover the full result, whatever page is requested. Blank cells are skipped,
             // and parsing follows the server culture.
-            if (num > 0)
+            if (rowCount > 0)
             {
                 for (int j = 0; j < dt.Rows.Count; j++)
                 {

@@ -30,7 +30,7 @@ namespace BLL.Interface
             // The main table is copied. dtnum holds per-warehouse quantities per product, and
             // ktypeid lists the warehouses.
             dtsrc = db.GetFZStockAreaReportList(DbName, LoginID, STypeID_, KTypeID_, PTypeID_, j, out dtnum, out ktypeid).Copy();
-            int num = dtsrc.Rows.Count;
+            int rowCount = dtsrc.Rows.Count;
             int il = CountNub;
             int iLocation = 0;
             int jj = 0;
@@ -46,14 +46,14 @@ namespace BLL.Interface
             }
             // A page that starts past the end returns an empty list. A page starting exactly at
             // the row count also yields nothing, because jj is clamped to that same count.
-            if (iLocation > num)
+            if (iLocation > rowCount)
             {
                 return by;
             }
             // Clamp so the last page stops at the final row instead of indexing past it.
-            if (jj > num)
+            if (jj > rowCount)
             {
-                jj = num;
+                jj = rowCount;
             }
 
             string gbid = "";
@@ -126,7 +126,7 @@ namespace BLL.Interface
             // ColorID and SizeID are passed to the data layer as filters. The copied table has one
             // row per product, color and size.
             dtsrc = db.GetFZStockAreaDetailReportList(DbName, LoginID, STypeID_, KTypeID_, PTypeID_, ColorID, SizeID, j, out dtnum, out ktypeid).Copy();
-            int num = dtsrc.Rows.Count;
+            int rowCount = dtsrc.Rows.Count;
             int il = CountNub;
             int iLocation = 0;
             int jj = 0;
@@ -142,13 +142,13 @@ namespace BLL.Interface
                 iLocation = 20 * (il - 1) - 1 - 1;
                 jj = 20 * il - 1 - 1;
             }
-            if (iLocation > num)
+            if (iLocation > rowCount)
             {
                 return by;
             }
-            if (jj > num)
+            if (jj > rowCount)
             {
-                jj = num;
+                jj = rowCount;
             }
 
             string gbid = "";

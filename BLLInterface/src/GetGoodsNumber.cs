@@ -26,8 +26,8 @@ namespace BLL.Interface
             // Column names in this table are lower-case, apart from BILLNAME and btypeName, and
             // each must exist or the indexer throws.
             DataTable dtsrc = db.GetListTrack(DbName, KTypeid, PTypeid, JobNumber, BeginDate, EndDate, LoginId);
-            int num = dtsrc.Rows.Count;
-            for (int i = 0; i < num; i++)
+            int rowCount = dtsrc.Rows.Count;
+            for (int i = 0; i < rowCount; i++)
             {
                 by.Add(new GoodsNumbersTrack()
                 {
@@ -66,8 +66,8 @@ namespace BLL.Interface
             BasePhoneInterface db = PhoneInterfaceManger.getPhoneInterfaceVersion(editionname);
             List<GoodsNumbers> by = new List<GoodsNumbers>();
             DataTable dtsrc = db.GetGoodsNumber(DbNamee, KTypeid, PTypeid);
-            int num = dtsrc.Rows.Count;
-            for (int i = 0; i < num; i++)
+            int rowCount = dtsrc.Rows.Count;
+            for (int i = 0; i < rowCount; i++)
             {
                 by.Add(new GoodsNumbers()
                 {
