@@ -393,7 +393,7 @@ namespace ObtaTix
 
             // Only .xls and .xlsx get a connection string. Any other extension leaves it empty, so
             // Open fails and the error is shown in a message box.
-            switch (Path.GetExtension(File_Name).ToString().ToUpper())
+            switch (Path.GetExtension(File_Name).ToUpper())
             {
                 case ".XLS": //2003
                     mylian = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + File_Name + ";Extended Properties=Excel 8.0;";
@@ -475,7 +475,7 @@ namespace ObtaTix
                     // A process is stopped only if its name matches, case-insensitively, and the
                     // pair of name and ID is also in Pro_dt. So list_pro must run first with the
                     // same name, or nothing is killed.
-                    if (p.ProcessName.ToString().ToUpper() == find_pro.ToString().ToUpper() &&
+                    if (p.ProcessName.ToUpper() == find_pro.ToUpper() &&
                         Pro_dt.Select(
                         "Pro_Name='" + Pro_Name + "' and Pro_ID='" + Pro_ID + "'").Length != 0)
                     {
@@ -541,11 +541,11 @@ namespace ObtaTix
 
                     // Passing "ALL" keeps every process; any other name keeps only the
                     // processes of that name.
-                    if (find_pro.ToString().ToUpper() == "ALL")
+                    if (find_pro.ToUpper() == "ALL")
                     {
                         Pro_dt.Rows.Add(Pro_Row);
                     }
-                    else if (Vdt.ProcessName.ToString().ToUpper() == find_pro.ToString().ToUpper())
+                    else if (Vdt.ProcessName.ToUpper() == find_pro.ToUpper())
                     {
                         Pro_dt.Rows.Add(Pro_Row);
                     }
@@ -623,7 +623,7 @@ namespace ObtaTix
         {
             // Doubling single quotes makes a value safe to embed inside a quoted SQL or
             // DataTable.Select literal. For example, O'Brien becomes O''Brien.
-            return txt_str.ToString().Replace("'", "''");
+            return txt_str.Replace("'", "''");
         }
         #endregion
 

@@ -24,7 +24,7 @@ namespace DBUtility.PhoneInterface
 
         private static SqlParameter[] ModelParams(T model)
         {
-            return Props.Select(p => new SqlParameter("@" + p.Name, (object)p.GetValue(model, null) ?? DBNull.Value)).ToArray();
+            return Props.Select(p => new SqlParameter("@" + p.Name, p.GetValue(model, null) ?? DBNull.Value)).ToArray();
         }
 
         private static string Where(string strWhere)
