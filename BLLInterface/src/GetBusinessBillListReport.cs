@@ -1157,14 +1157,14 @@ namespace BLL.Interface
                 set { _stypeid = value; }
             }
 
-            private string _tsusercode;
+            private string _stusercode;
             /// <summary>
             /// STusercode
             /// </summary>
             public string STUserCode
             {
-                get { return _tsusercode; }
-                set { _tsusercode = value; }
+                get { return _stusercode; }
+                set { _stusercode = value; }
             }
 
             private string _stfullname;

@@ -932,7 +932,7 @@ namespace Model
             private string ktypeid_;
             private string pricetrack;
             private string userfullname;
-            private string usertypeif;
+            private string usertypeid;
             private string logindate;
             private string preferencemoney;
             private string payatypeid_;
@@ -1113,8 +1113,8 @@ namespace Model
             /// </summary>
             public string UserTypeID
             {
-                get { return usertypeif; }
-                set { usertypeif = value; }
+                get { return usertypeid; }
+                set { usertypeid = value; }
             }
             /// <summary>
             /// 提交日期时间
@@ -1667,7 +1667,7 @@ namespace Model
             private string ktypeid_;
             private string pricetrack;
             private string userfullname;
-            private string usertypeif;
+            private string usertypeid;
             private string logindate;
             private string preferencemoney;
             private string payatypeid_;
@@ -1835,8 +1835,8 @@ namespace Model
             /// </summary>
             public string UserTypeID
             {
-                get { return usertypeif; }
-                set { usertypeif = value; }
+                get { return usertypeid; }
+                set { usertypeid = value; }
             }
             /// <summary>
             /// 按时间添加日期（有日期也有时间）0000-00-00 00:00:00
