@@ -17,7 +17,7 @@ namespace BLL.Interface
         #region 辅助统计
         /// <summary>
         /// CountNub is a 1-based page number. j is passed straight to the data layer. Page 1
-        /// returns rows 0 to 17 (18 rows). Page n &gt; 1 returns rows 20n-22 up to 20n-23, so page
+        /// returns rows 0 to 17 (18 rows). Page n &gt; 1 returns rows 20n-22 to 20n-3, so page
         /// 2 returns rows 18 to 37 and page 3 returns rows 38 to 57.
         /// </summary>
         public List<GetFZStockAreaReport> GetFZStockAreaReportList(string EditionName,string DbName, string LoginID, string STypeID_, string KTypeID_, string PTypeID_, int CountNub,int j)

@@ -1766,8 +1766,8 @@ namespace BLL.Interface
         }
 
         /// <summary>
-        /// One ledger line. In the account-based ledgers, Nystotal is the running balance within
-        /// the page, and BeforeData is the sign-flipped opening balance.
+        /// One ledger line. In the account-based ledgers, Nystotal is the running balance from the
+        /// opening balance through this line, and BeforeData is the sign-flipped opening balance.
         /// </summary>
         public class BTypeDetailReport
         {
