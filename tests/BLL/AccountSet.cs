@@ -5,7 +5,7 @@ namespace Tests.BLL
 {
     /// <summary>
     /// A database of the test's own on the SQL Server stand-in, holding only the tables the test names: the Belrator_*
-    /// tables with the column definitions of LanvaTro/src/Install.8.cs (only the columns the data layer reads), the
+    /// tables with the column definitions of LanvaTro/src/Install.AccountSetTables.cs (only the columns the data layer reads), the
     /// ERP tables with the columns the DBUtility phone data layer reads.
     /// </summary>
     internal static class AccountSet

@@ -43,7 +43,7 @@ namespace Tests.Site
             return new AndroidWebSevice();
         }
 
-        /// <summary>The server's own tables the tests use, as LanvaTro/src/Install.8.cs creates them (with Install.9.cs's later columns;
+        /// <summary>The server's own tables the tests use, as LanvaTro/src/Install.AccountSetTables.cs creates them (with Install.AccountSetUpgrade.cs's later columns;
         /// Belrator_Billindex and its list: only the columns the phone jobs read and the upload writes).</summary>
         private static readonly Dictionary<string, string> Tables = new Dictionary<string, string>
         {

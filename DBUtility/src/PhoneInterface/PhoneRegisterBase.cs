@@ -27,7 +27,7 @@ namespace DBUtility.PhoneInterface
         private const int TryDays = 15;
 
         /// <summary>
-        /// 虚拟名条件：非虚拟行的 Virtual 为空、null 或 '0'（Install.9 把空改成了 '0'）
+        /// 虚拟名条件：非虚拟行的 Virtual 为空、null 或 '0'（Install.CreateDB 把空改成了 '0'）
         /// </summary>
         protected static string VirtualWhere(string vname)
         {
