@@ -623,22 +623,22 @@ namespace LanvaTro
                     }
                     string audtype = ""; //审核状态
                     string strsql1 = "  select * from V_BillAuditDetailRecord where Vchcode=@vchcode";
-                    DataTable dt1 = DbHelperSQL.Query(strsql1, MakeParam("@vchcode", vchcode)).Tables[0];
+                    DataTable auditRecords = DbHelperSQL.Query(strsql1, MakeParam("@vchcode", vchcode)).Tables[0];
 
                     // The two grouped queries each return at most one row, since IsAudit is fixed
                     // by the WHERE. An empty result means no record has that IsAudit value.
                     string strsql2 = "  select COUNT(*) as count,IsAudit from V_BillAuditDetailRecord where Vchcode=@vchcode and IsAudit='0' group by IsAudit";
-                    DataTable dt2 = DbHelperSQL.Query(strsql2, MakeParam("@vchcode", vchcode)).Tables[0];
+                    DataTable unauditedCount = DbHelperSQL.Query(strsql2, MakeParam("@vchcode", vchcode)).Tables[0];
 
                     string strsql3 = "  select COUNT(*) as count,IsAudit from V_BillAuditDetailRecord where Vchcode=@vchcode and IsAudit='1' group by IsAudit";
-                    DataTable dt3 = DbHelperSQL.Query(strsql3, MakeParam("@vchcode", vchcode)).Tables[0];
+                    DataTable auditedCount = DbHelperSQL.Query(strsql3, MakeParam("@vchcode", vchcode)).Tables[0];
 
 
                     // If the view has no records for the vchcode, neither check matches. audtype
                     // stays empty and a row with an empty AudType is still returned.
-                    if (dt2.Rows.Count > 0)
+                    if (unauditedCount.Rows.Count > 0)
                     {//说明全部为未审核
-                        if (int.Parse(dt2.Rows[0]["count"].ToString()) == dt1.Rows.Count)
+                        if (int.Parse(unauditedCount.Rows[0]["count"].ToString()) == auditRecords.Rows.Count)
                         {
                             audtype = "未审核";
                         }
@@ -651,9 +651,9 @@ namespace LanvaTro
                     // This runs after the IsAudit='0' check and overwrites its result when '1'
                     // rows exist. With 3 records (1 unaudited, 2 audited), both checks give
                     // '审核未完成'. With all 3 audited, only this check matches and gives '审核完成'.
-                    if (dt3.Rows.Count > 0)
+                    if (auditedCount.Rows.Count > 0)
                     { //说明全部已审核    
-                        if (int.Parse(dt3.Rows[0]["count"].ToString()) == dt1.Rows.Count)
+                        if (int.Parse(auditedCount.Rows[0]["count"].ToString()) == auditRecords.Rows.Count)
                         {
                             audtype = "审核完成";
                         }

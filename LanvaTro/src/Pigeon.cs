@@ -810,21 +810,21 @@ namespace LanvaTro
                     }
                     string AudType = "";
                     string str1 = "  select * from V_BillAuditDetailRecord where Vchcode='" + SqlText(vchcode) + "'";
-                    DataTable ddd = DbHelperSQL.Query(str1).Tables[0];
+                    DataTable auditRecords = DbHelperSQL.Query(str1).Tables[0];
 
                     string str2 = "  select COUNT(*) as count,IsAudit from V_BillAuditDetailRecord where Vchcode='" + SqlText(vchcode) + "' and IsAudit='0' group by IsAudit";
-                    DataTable aaa = DbHelperSQL.Query(str2).Tables[0];
+                    DataTable unauditedCount = DbHelperSQL.Query(str2).Tables[0];
 
                     string str3 = "  select COUNT(*) as count,IsAudit from V_BillAuditDetailRecord where Vchcode='" + SqlText(vchcode) + "' and IsAudit='1' group by IsAudit";
-                    DataTable bbb = DbHelperSQL.Query(str3).Tables[0];
+                    DataTable auditedCount = DbHelperSQL.Query(str3).Tables[0];
 
                     // The IsAudit='1' check below runs second and overrides this one. Example with
                     // 3 records, 2 at '0' and 1 at '1': this step gives '审核未完成', and so does the
                     // next, because 1 is not 3. All three at '0' gives '未审核'; all three at '1'
                     // gives '审核完成'.
-                    if (aaa.Rows.Count > 0)
+                    if (unauditedCount.Rows.Count > 0)
                     {
-                        if (int.Parse(aaa.Rows[0]["count"].ToString()) == ddd.Rows.Count)
+                        if (int.Parse(unauditedCount.Rows[0]["count"].ToString()) == auditRecords.Rows.Count)
                         {
                             AudType = "未审核";
                         }
@@ -833,9 +833,9 @@ namespace LanvaTro
                             AudType = "审核未完成";
                         }
                     }
-                    if (bbb.Rows.Count > 0)
+                    if (auditedCount.Rows.Count > 0)
                     {
-                        if (int.Parse(bbb.Rows[0]["count"].ToString()) == ddd.Rows.Count)
+                        if (int.Parse(auditedCount.Rows[0]["count"].ToString()) == auditRecords.Rows.Count)
                         {
                             AudType = "审核完成";
                         }

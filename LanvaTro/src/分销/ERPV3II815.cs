@@ -302,8 +302,8 @@ namespace LanvaTro.分销
                 string strnum = DbHelperSQL.sqltoname(strsql, 0);
                 // Convert.ToInt32 turns a null count into 0, which takes the single-query path.
                 // Text that is not a number throws.
-                int num = Convert.ToInt32(strnum);
-                if (num < 1000)
+                int unitCount = Convert.ToInt32(strnum);
+                if (unitCount < 1000)
                 {
                     strsql = "Select PTypeID_,UnitID_,UnitNum,UnitName,UnitRate,RateType,IsDefault,Comment From Belrator_PTypeUnits;";
                     result = SQLiteFill.SQLiteDataFill(strsql, "PTypeUnit", connectstr);
@@ -314,8 +314,8 @@ namespace LanvaTro.分销
                 }
                 else
                 {
-                    // Rounds the page count up: num = 2500 gives (2500 + 999) / 1000 = 3 pages.
-                    for (int i = 0; i < (num + 999) / 1000; i++)
+                    // Rounds the page count up: unitCount = 2500 gives (2500 + 999) / 1000 = 3 pages.
+                    for (int i = 0; i < (unitCount + 999) / 1000; i++)
                     {
                         int ii = i * 1000;
                         // Each page skips the first ii rows by num and takes the next 1000. This
@@ -332,8 +332,8 @@ namespace LanvaTro.分销
                 }
                 strsql = " Select count(*) From Belrator_PTypePrice;";
                 string strnum1 = DbHelperSQL.sqltoname(strsql, 0);
-                int num1 = Convert.ToInt32(strnum1);
-                if (num1 < 1000)
+                int priceCount = Convert.ToInt32(strnum1);
+                if (priceCount < 1000)
                 {
                     strsql = "Select PTypeID_,UnitID_,PriceType,Price,Comment From Belrator_PTypePrice order by num";
                     result = SQLiteFill.SQLiteDataFill(strsql, "PTypePrice", connectstr);
@@ -344,10 +344,10 @@ namespace LanvaTro.分销
                 }
                 else
                 {
-                    for (int i1 = 0; i1 < (num1 + 999) / 1000; i1++)
+                    for (int i1 = 0; i1 < (priceCount + 999) / 1000; i1++)
                     {
                         int ii1 = i1 * 1000;
-                        // The same num-based paging as for the units. num1 = 1000 gives exactly
+                        // The same num-based paging as for the units. priceCount = 1000 gives exactly
                         // one page.
                         strsql = "Select top 1000 PTypeID_,UnitID_,PriceType,Price,Comment From Belrator_PTypePrice where num not in " +
                             " (Select top " + ii1 + "  num From Belrator_PTypePrice order by num) order by num";

@@ -10,7 +10,7 @@ namespace LanvaTro.服装
         //服装_SIIV54_3版本基础信息数据迁移
         public static bool Belrator_PriceType_FZSIIV54()
         {
-            int flag = -1;
+            int result = -1;
             StringBuilder strSql = new StringBuilder();
             bool IsSuccess = false;
 
@@ -23,16 +23,16 @@ namespace LanvaTro.服装
             strSql.Append(" Select CASE WHEN PriceTypeID ='LSSJ1' THEN 'RetailPrice' ELSE PriceTypeID  END , CASE WHEN PriceTypeID ='LSSJ1' THEN 'DefaultSalePrice' ELSE ''  END,'Sale' as SaleOrBuy, ");
             strSql.Append("  PriceName as FullName,DisplayName as Comment ");
             strSql.Append(" From PriceType where type!='M' and type!='D' ");
-            flag = DbHelperSQL.ExecuteSql(strSql.ToString());
-            if (flag < 0)
+            result = DbHelperSQL.ExecuteSql(strSql.ToString());
+            if (result < 0)
                 return IsSuccess;
 
             strSql.Length = 0;
             // PriceTypeID is filled from PriceType, so the RetailPrice row gets the ID
             // RetailPrice.
             strSql.Append(" Update Belrator_PriceType Set PriceTypeID=PriceType;");
-            flag = DbHelperSQL.ExecuteSql(strSql.ToString());
-            if (flag < 0)
+            result = DbHelperSQL.ExecuteSql(strSql.ToString());
+            if (result < 0)
                 return IsSuccess;
 
             strSql.Length = 0;
@@ -41,8 +41,8 @@ namespace LanvaTro.服装
             // DisplayName.
             strSql.Append("  update Belrator_PriceType set FullName =PriceType.DisplayName from PriceType"
                 + "  where PriceType.PriceTypeID=Belrator_PriceType.PriceTypeID;");
-            flag = DbHelperSQL.ExecuteSql(strSql.ToString());
-            if (flag < 0)
+            result = DbHelperSQL.ExecuteSql(strSql.ToString());
+            if (result < 0)
                 return IsSuccess;
 
 
@@ -75,8 +75,8 @@ namespace LanvaTro.服装
                                     strSql.Append(" VALUES('" + SqlText(strtype.Rows[j]["Etypeid"].ToString())
                                                         + "','" + SqlText(dt.Rows[i]["TypeID_"].ToString())
                                                         + "','2');");
-                                    flag = DbHelperSQL.ExecuteSql(strSql.ToString());
-                                    if (flag < 0)
+                                    result = DbHelperSQL.ExecuteSql(strSql.ToString());
+                                    if (result < 0)
                                         return IsSuccess;
                                 }
                             }
@@ -113,8 +113,8 @@ namespace LanvaTro.服装
                                                         + "','" + SqlText(dt1.Rows[i]["TypeID_"].ToString())
                                                         + "','2','" + System.DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss")
                                                         + "');");
-                                    flag = DbHelperSQL.ExecuteSql(strSql.ToString());
-                                    if (flag < 0)
+                                    result = DbHelperSQL.ExecuteSql(strSql.ToString());
+                                    if (result < 0)
                                         return IsSuccess;
                                 }
                             }
@@ -139,8 +139,8 @@ namespace LanvaTro.服装
                 + " where not exists(select b.TypeID_ from Belrator_Employee b where b.TypeID_=a.typeid) and a.deleted!='1'  and( a.sonnum='0' or a.typeid='00000');  ");
             // The customer and employee inserts run as one batch. A negative result from either
             // aborts the method.
-            flag = DbHelperSQL.ExecuteSql(strSql.ToString());
-            if (flag < 0)
+            result = DbHelperSQL.ExecuteSql(strSql.ToString());
+            if (result < 0)
                 return IsSuccess;
             //往商品资料表中插入数据
             strSql.Length = 0;
@@ -154,8 +154,8 @@ namespace LanvaTro.服装
                 + "Unit1,ColorIdList,SizeIdList,Comment  From PType a  where "
                 + " not exists (select TypeID_ from Belrator_PType  b where a.typeid=b.TypeID_) "
                 + "and TypeID<>'00000' and stop='0' and deleted!='1'   ");
-            flag = DbHelperSQL.ExecuteSql(strSql.ToString());
-            if (flag < 0)
+            result = DbHelperSQL.ExecuteSql(strSql.ToString());
+            if (result < 0)
                 return IsSuccess;
             // This method returns false on every path, including full success, so callers cannot
             // use the result to tell success from failure.
@@ -209,7 +209,7 @@ namespace LanvaTro.服装
         //服装_3版本第二部分基础信息单位
         public static bool Belrator_BasicInfoData_FZSIIV54(int PriceSaleType)
         {
-            int flag = -1;
+            int result = -1;
             StringBuilder strSql = new StringBuilder();
             bool IsSuccess = false;
 
@@ -222,8 +222,8 @@ namespace LanvaTro.服装
             strSql.Append(" Where Unit1 Is Not Null and LTrim(RTrim(Unit1)) Not In");
             strSql.Append(" (Select Distinct FullName From Belrator_Units)");
             strSql.Append(" Group By LTrim(RTrim(Unit1));");
-            flag = DbHelperSQL.ExecuteSql(strSql.ToString());
-            if (flag < 0)
+            result = DbHelperSQL.ExecuteSql(strSql.ToString());
+            if (result < 0)
                 return IsSuccess;
 
             strSql.Length = 0;
@@ -234,8 +234,8 @@ namespace LanvaTro.服装
             strSql.Append(" Where Unit2 Is Not Null and LTrim(RTrim(Unit2)) Not In");
             strSql.Append(" (Select Distinct FullName From Belrator_Units)");
             strSql.Append(" Group By LTrim(RTrim(Unit2));");
-            flag = DbHelperSQL.ExecuteSql(strSql.ToString());
-            if (flag < 0)
+            result = DbHelperSQL.ExecuteSql(strSql.ToString());
+            if (result < 0)
                 return IsSuccess;
 
             //数据迁移
@@ -254,8 +254,8 @@ namespace LanvaTro.服装
             // Unit2 is added as unit number 2 only when UnitRate1 is above 1. For example, a box
             // of 12 gets UnitRate 12.
             strSql.Append(" From PType A,Belrator_Units B where B.FullName=LTrim(RTrim(A.Unit2)) and UnitRate1>1;");
-            flag = DbHelperSQL.ExecuteSql(strSql.ToString());
-            if (flag < 0)
+            result = DbHelperSQL.ExecuteSql(strSql.ToString());
+            if (result < 0)
                 return IsSuccess;
 
             //数据迁移
@@ -280,12 +280,12 @@ namespace LanvaTro.服装
             strSql.Append(" Where p.TypeID=pp.Ptypeid and p.TypeID=wpu.PTypeID_ and pp.PriceTypeid=wpt.PriceType ");
             strSql.Append(" and wpu.UnitName=p.Unit2 and p.unit2<>'';");
             strSql.Append("  update Belrator_PriceType set PriceTypeid='RetailPrice',PriceType='RetailPrice' where PriceTypeid='LSSJ1';");
-            flag = DbHelperSQL.ExecuteSql(strSql.ToString());
+            result = DbHelperSQL.ExecuteSql(strSql.ToString());
             #endregion
 
             // Only the result of this last batch is checked. Earlier failures return before
             // reaching here.
-            if (flag < 0)
+            if (result < 0)
                 return IsSuccess;
             else
                 return true;

@@ -442,9 +442,9 @@ namespace LanvaTro.财贸
                     //383.商品价格
                     sql = " Select count(*) From Belrator_PTypePrice;";
                     // Same paging as the units above, applied to the price table.
-                    string pid = DbHelperSQL.sqltoname(sql, 0);
-                    int num = Convert.ToInt32(pid);
-                    if (num < 1000)
+                    string pricecountstr = DbHelperSQL.sqltoname(sql, 0);
+                    int pricecount = Convert.ToInt32(pricecountstr);
+                    if (pricecount < 1000)
                     {
                         sql = "Select PTypeID_,UnitID_,PriceType,Price,Comment From Belrator_PTypePrice order by num";
                         bl = SQLiteFill.SQLiteDataFill(sql, "PTypePrice", connectstr);
@@ -455,8 +455,8 @@ namespace LanvaTro.财贸
                     }
                     else
                     {
-                        float forcount = num / 1000f;
-                        if ((int)forcount != (num / 1000f))
+                        float forcount = pricecount / 1000f;
+                        if ((int)forcount != (pricecount / 1000f))
                             forcount = forcount + 1;
                         for (int fori = 0; fori < (int)forcount; fori++)
                         {
