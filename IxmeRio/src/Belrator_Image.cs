@@ -85,20 +85,17 @@ namespace IxmeRio
 
         public DataTable GetaDataByEmp(string eid)
         {
-            DataTable dtEmp = dal.GetaDataByEmp(eid);
-            return dtEmp;
+            return dal.GetaDataByEmp(eid);
         }
 
         public DataTable GetaDataByType(string eid)
         {
-            DataTable dtEmp = dal.GetaDataByType(eid);
-            return dtEmp;
+            return dal.GetaDataByType(eid);
         }
 
         public DataTable GetaDataByDate(string date)
         {
-            DataTable dtEmp = dal.GetaDataByDate(date);
-            return dtEmp;
+            return dal.GetaDataByDate(date);
         }
         
     }

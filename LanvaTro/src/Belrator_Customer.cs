@@ -1422,8 +1422,7 @@ namespace LanvaTro
 
             // When the customer is already on the route, wherestr is still empty at this point and
             // nothing is run, so the method returns false.
-            bool flog = wherestr != "" ? DbHelperSQL.ExecuteSql(wherestr) > 0 : false;
-            return flog;
+            return wherestr != "" ? DbHelperSQL.ExecuteSql(wherestr) > 0 : false;
         }
 
         /// <summary>
@@ -1438,8 +1437,7 @@ namespace LanvaTro
             // changed.
             string oldsql = "  update  Belrator_BtypeCusLode set sort=sort+1  where  Btypeid='" + SqlSafe(oldbtypeid) + "' and  Lodeid='" + SqlSafe(lodeid) + "';update  Belrator_BtypeCusLode set sort=sort-1  where  Btypeid='" + SqlSafe(newbtypeid) + "' and  Lodeid='" + SqlSafe(lodeid) + "';  ";
 
-            bool flog = DbHelperSQL.ExecuteSql(oldsql) > 0 ? true : false;
-            return flog;
+            return DbHelperSQL.ExecuteSql(oldsql) > 0 ? true : false;
         }
         /// <summary>
         /// 调序
@@ -1451,8 +1449,7 @@ namespace LanvaTro
             // the two sorts differ by one.
             string oldsql = "  update  Belrator_BtypeCusLode set sort=sort-1  where  Btypeid='" + SqlSafe(oldbtypeid) + "' and  Lodeid='" + SqlSafe(lodeid) + "';update  Belrator_BtypeCusLode set sort=sort+1  where  Btypeid='" + SqlSafe(newbtypeid) + "' and  Lodeid='" + SqlSafe(lodeid) + "';  ";
 
-            bool flog = DbHelperSQL.ExecuteSql(oldsql) > 0 ? true : false;
-            return flog;
+            return DbHelperSQL.ExecuteSql(oldsql) > 0 ? true : false;
         }
         /// <summary>
         /// 查询客户区域

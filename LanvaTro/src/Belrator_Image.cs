@@ -194,8 +194,7 @@ namespace  LanvaTro
                     sql = "";
                     break;
             }
-           System.Data.DataTable list = DbHelperSQL.Query(sql).Tables[0];
-            return list;
+            return DbHelperSQL.Query(sql).Tables[0];
         }
 
         /// <summary>
@@ -307,8 +306,7 @@ namespace  LanvaTro
                     sql = "";
                     break;
             }
-            System.Data.DataTable list = DbHelperSQL.Query(sql).Tables[0];
-            return list;
+            return DbHelperSQL.Query(sql).Tables[0];
         }
 
         /// <summary>

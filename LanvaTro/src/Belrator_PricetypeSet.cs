@@ -33,8 +33,7 @@ namespace LanvaTro
             // Grouping on all three columns folds duplicate rows. A price type that is both in and
             // not in the login's list cannot occur, so each row keeps one isused flag.
             sqlStr = sqlStr + " select PriceType,FullName,'0' as isused from Belrator_PriceType where   PriceTypeID not in     (select PriceType from Belrator_UserPriceLimit where LoginID='" + SafeSql(userid) + "')  ) s  group by s.PriceType,s.FullName,s.isused   ";
-            DataTable Gq = DbHelperSQL.Query(sqlStr).Tables[0];
-            return Gq;
+            return DbHelperSQL.Query(sqlStr).Tables[0];
         }
         
         //得到售价接口配置表数据
@@ -42,16 +41,14 @@ namespace LanvaTro
         {
             string sqlStr = "";
             sqlStr = "select pricetypeid,fullname from  Belrator_PriceType where saleorbuy='Sale' ";
-            DataTable Gq = DbHelperSQL.Query(sqlStr).Tables[0];
-            return Gq;
+            return DbHelperSQL.Query(sqlStr).Tables[0];
         }
         //查询所有价格类型
         public System.Data.DataTable GetAll()
         {
             string sqlStr = "";
             sqlStr = @"  select pricetypeid,pricetype,fullname from belrator_pricetype";
-            DataTable Gq = DbHelperSQL.Query(sqlStr).Tables[0];
-            return Gq;
+            return DbHelperSQL.Query(sqlStr).Tables[0];
         }
 
         //添加售价价格类型

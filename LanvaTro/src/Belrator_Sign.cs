@@ -815,8 +815,7 @@ namespace LanvaTro
         {
             StringBuilder sqlwhere = new StringBuilder();
             sqlwhere.Append(" select TOP 1 MonSignNum FROM  Belrator_Customer WHERE Soncount='0';");
-            string str = DbHelperSQL.sqltoname(sqlwhere.ToString(), 0);
-            return str;
+            return DbHelperSQL.sqltoname(sqlwhere.ToString(), 0);
         }
         #endregion
 

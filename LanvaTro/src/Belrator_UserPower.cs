@@ -40,8 +40,7 @@ namespace LanvaTro
             // single newest seal image.
             string sql = string.Format(@"delete from Belrator_Seal; insert into Belrator_Seal (ImagesAddress) values (@image)");
             // The image is sent as the @image parameter rather than as text in the SQL.
-            int bl = DbHelperSQL.Write(sql, imageBytes);
-            return bl;
+            return DbHelperSQL.Write(sql, imageBytes);
         }
 
         /// <summary>
@@ -845,11 +844,9 @@ namespace LanvaTro
             // second write fails, the URL stays updated.
             string sql = string.Format(" update  Belrator_Sysdata set TypeValues='{1}'   where TypeName ='{0}' ", SafeSql(typename), SafeSql(imgurl));
             DbHelperSQL.ExecuteSql(sql);
-            int bl = 0;
             // The returned count comes from the image write only.
             sql = string.Format(" update  Belrator_Sysdata set TypeImage=@image    where TypeName ='{0}' ", SafeSql(typename));
-            bl = DbHelperSQL.Write(sql, img);
-            return bl;
+            return DbHelperSQL.Write(sql, img);
         }
 
         public string getQrCodeUrl(string typename)

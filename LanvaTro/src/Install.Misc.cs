@@ -72,8 +72,7 @@ namespace LanvaTro
                         {
                             for (int i = 0; i < dt.Rows.Count; i++)
                             {
-                                object obj0 = dt.Rows[i]["Graph"];
-                                byte[] imgbuffer1 = obj0 as byte[];
+                                byte[] imgbuffer1 = dt.Rows[i]["Graph"] as byte[];
                                 // Rows whose picture is null or not binary are skipped, but the
                                 // slot number still comes from the row position. For example, if
                                 // the first of three rows is skipped, the others get NubCount 2

@@ -260,10 +260,7 @@ namespace LanvaTro
             strsql = string.Format(strsql, aDateRange, strsignin, sb, jiaoban);
         
 
-            string aSql1 = strsql;
-
-            DataTable dtable = DbHelperSQL.Query(aSql1).Tables[0];
-            return dtable;
+            return DbHelperSQL.Query(strsql).Tables[0];
         }
 
     }
