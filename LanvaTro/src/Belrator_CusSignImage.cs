@@ -50,7 +50,7 @@ namespace LanvaTro
                         // An empty parent id means the top level, which is "00000" for these
                         // editions. The root row itself is then left out by the b.btypeid!='00000'
                         // test.
-                        if (btypeid.ToString().Trim() == "")
+                        if (btypeid.Trim() == "")
                         {
                             btypeid = "00000";
                         }
@@ -80,7 +80,7 @@ namespace LanvaTro
                     case "GMBV165":
                     case "CMBV145J":
                     case "CMNET148":
-                        if (btypeid.ToString().Trim() == "")
+                        if (btypeid.Trim() == "")
                         {
                             btypeid = "00000";
                         }
@@ -126,7 +126,7 @@ namespace LanvaTro
 
                         // These editions start their top-level list from "00001", while the root
                         // test still checks "00000".
-                        if (btypeid.ToString().Trim() == "")
+                        if (btypeid.Trim() == "")
                         {
                             btypeid = "00001";
                         }
@@ -138,7 +138,7 @@ namespace LanvaTro
             {
                 // An empty btypeid with ifs other than "1" leaves all three filters empty, so
                 // every customer and every sign-in and photo in the date range is counted.
-                if (btypeid.ToString().Trim() != "")
+                if (btypeid.Trim() != "")
                 {
                     whj = " and b.TypeID='" + btypeid + "' and b.sonnum='0' ";
                     whj2 = " and BtypeID='" + btypeid + "' ";
@@ -151,7 +151,7 @@ namespace LanvaTro
             // top-level request with an empty typeids groups on the first 5 characters; btypeid
             // "00001" groups on the first 10. Counts from deeper descendants roll up into the
             // listed child whose id is that prefix.
-            if (btypeid.ToString().Trim() == "00000")
+            if (btypeid.Trim() == "00000")
             {
                 typeids = "";
             }
@@ -178,7 +178,7 @@ namespace LanvaTro
                 case "HHPuJI916":
                     // For these editions, the single-customer filter must use the b-prefixed
                     // columns. This replaces the generic b.TypeID/b.sonnum filter set above.
-                    if (btypeid.ToString().Trim() != "" && ifs != "1")
+                    if (btypeid.Trim() != "" && ifs != "1")
                     {
                         whj = " and b.btypeid='" + btypeid + "' and b.bSonnum='0' ";
                         whj2 = " and BtypeID='" + btypeid + "' ";

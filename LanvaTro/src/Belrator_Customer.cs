@@ -572,22 +572,22 @@ namespace LanvaTro
                 case "HHPuJI120":
                 case "HHPuJI916":
 
-                    // ToString on a null argument throws, so custypeid, typeid and area must all
+                    // Trim on a null argument throws, so custypeid, typeid and area must all
                     // be non-null. Blank or whitespace-only arguments add no filter; with all
                     // three blank, every leaf customer comes back.
-                    if (custypeid.ToString().Trim() != "")
+                    if (custypeid.Trim() != "")
                     {
-                        sqlstr += " and  c.btypeid='" + SqlSafe(custypeid.ToString().Trim()) + "' ";
+                        sqlstr += " and  c.btypeid='" + SqlSafe(custypeid.Trim()) + "' ";
                     }
-                    if (typeid.ToString().Trim() != "")
+                    if (typeid.Trim() != "")
                     {
                         // A filter on the left-joined type table drops customers that have no type
                         // link once a type is given, so the result behaves like an inner join.
-                        sqlstr += " and typee.TypeId_='" + SqlSafe(typeid.ToString().Trim()) + "' ";
+                        sqlstr += " and typee.TypeId_='" + SqlSafe(typeid.Trim()) + "' ";
                     }
-                    if (area.ToString().Trim() != "")
+                    if (area.Trim() != "")
                     {
-                        sqlstr += " and AreaType.rtypeid='" + SqlSafe(area.ToString().Trim()) + "' ";
+                        sqlstr += " and AreaType.rtypeid='" + SqlSafe(area.Trim()) + "' ";
                     }
 
                     // A customer linked to several types appears once per link. This family is the
@@ -619,17 +619,17 @@ namespace LanvaTro
                 case "ERPA8Top98":
                 case "ERPA8Top981":
                 case "ERPA8Top982":
-         if (custypeid.ToString().Trim() != "")
+         if (custypeid.Trim() != "")
                     {
-                        sqlstr += " and c.typeid='" + SqlSafe(custypeid.ToString().Trim()) + "' ";
+                        sqlstr += " and c.typeid='" + SqlSafe(custypeid.Trim()) + "' ";
                     }
-                    if (typeid.ToString().Trim() != "")
+                    if (typeid.Trim() != "")
                     {
-                        sqlstr += " and typee.TypeId_='" + SqlSafe(typeid.ToString().Trim()) + "' ";
+                        sqlstr += " and typee.TypeId_='" + SqlSafe(typeid.Trim()) + "' ";
                     }
-                    if (area.ToString().Trim() != "")
+                    if (area.Trim() != "")
                     {
-                        sqlstr += " and AreaType.typeId='" + SqlSafe(area.ToString().Trim()) + "' ";
+                        sqlstr += " and AreaType.typeId='" + SqlSafe(area.Trim()) + "' ";
                     }
                     wherestr = " select la.Longitude,la.Latitude, c.typeid  btypeid,c.fullname bfullname,typee.fullname typefullname,c.TelAndAddress Address,AreaType.name area,c.LinkMan1  Person,c.LinkTel1 Tel  from btype c left join AreaType on  c.AreaTypeID=AreaType.typeId left join  Belrator_CustomerUnionType ct on ct.BTypeid=c.typeid left join   Belrator_CustomerSetType typee on typee.TypeId_=ct.TypeID left join Belrator_Latitude la on la.Btypeid=c.typeid   where c.sonnum='0'    " + sqlstr + "";
                     break;
@@ -642,19 +642,19 @@ namespace LanvaTro
                 case "QFBJII74":
                 case "QFBJII90":
                 case "QFBJII80":
-         if (custypeid.ToString().Trim() != "")
+         if (custypeid.Trim() != "")
                     {
-                        sqlstr += " and c.typeid='" + SqlSafe(custypeid.ToString().Trim()) + "' ";
+                        sqlstr += " and c.typeid='" + SqlSafe(custypeid.Trim()) + "' ";
                     }
-                    if (typeid.ToString().Trim() != "")
+                    if (typeid.Trim() != "")
                     {
-                        sqlstr += " and typee.TypeId_='" + SqlSafe(typeid.ToString().Trim()) + "' ";
+                        sqlstr += " and typee.TypeId_='" + SqlSafe(typeid.Trim()) + "' ";
                     }
-                    if (area.ToString().Trim() != "")
+                    if (area.Trim() != "")
                     {
                         // Food editions key areas by area.rec, so the area argument must be a rec
                         // value, not an AreaType id.
-                        sqlstr += " and area.rec='" + SqlSafe(area.ToString().Trim()) + "' ";
+                        sqlstr += " and area.rec='" + SqlSafe(area.Trim()) + "' ";
                     }
                     wherestr = " select la.Longitude,la.Latitude, c.typeid  btypeid,c.fullname bfullname,typee.fullname typefullname,c.Address,area.Fullname area,c.tel,c.Person  from btype c left join  area on area.rec=c.Area left join  Belrator_CustomerUnionType ct on ct.BTypeid=c.typeid left join   Belrator_CustomerSetType typee on typee.TypeId_=ct.TypeID left join Belrator_Latitude la on la.Btypeid=c.typeid    where   c.sonnum='0'   " + sqlstr + "";
                     break;
@@ -677,17 +677,17 @@ namespace LanvaTro
                 case "GMBV165":
                 case "CMBV145J":
                 case "CMNET148":
-                     if (custypeid.ToString().Trim() != "")
+                     if (custypeid.Trim() != "")
                     {
-                        sqlstr += " and c.typeid='" + SqlSafe(custypeid.ToString().Trim()) + "' ";
+                        sqlstr += " and c.typeid='" + SqlSafe(custypeid.Trim()) + "' ";
                     }
-                    if (typeid.ToString().Trim() != "")
+                    if (typeid.Trim() != "")
                     {
-                        sqlstr += " and typee.TypeId_='" + SqlSafe(typeid.ToString().Trim()) + "' ";
+                        sqlstr += " and typee.TypeId_='" + SqlSafe(typeid.Trim()) + "' ";
                     }
-                    if (area.ToString().Trim() != "")
+                    if (area.Trim() != "")
                     {
-                        sqlstr += " and AreaType.typeid='" + SqlSafe(area.ToString().Trim()) + "' ";
+                        sqlstr += " and AreaType.typeid='" + SqlSafe(area.Trim()) + "' ";
                     }
                     wherestr = " select la.Longitude,la.Latitude, c.typeid  btypeid,c.fullname bfullname,typee.fullname typefullname,c.TelAndAddress Address,c.Person,c.area tel,AreaType.FullName area  from btype c left join  AreaType on AreaType.typeid=c.Area left join  Belrator_CustomerUnionType ct on ct.BTypeid=c.typeid left join   Belrator_CustomerSetType typee on typee.TypeId_=ct.TypeID  left join Belrator_Latitude la on la.Btypeid=c.typeid   where  c.sonnum='0'  " + sqlstr + "";
                     break;
@@ -1497,7 +1497,7 @@ namespace LanvaTro
                 case "ERPA8Top98":
                 case "ERPA8Top981":
                 case "ERPA8Top982":
-                    if (strWhere.ToString().Trim() != "")
+                    if (strWhere.Trim() != "")
                     {
                       // For these editions both parid and typeid must begin with strWhere. When
                       // strWhere is blank this part is skipped, and the later typeid like '%' then
@@ -1631,7 +1631,7 @@ namespace LanvaTro
                 case "HHIIOrTop120":
                 case "HHPuJI120":
                 case "HHPuJI916":
-                    if (strWhere.ToString().Trim() != "")
+                    if (strWhere.Trim() != "")
                     {
                         wherestr += " and btype.parid like'" + SqlSafe(strWhere) + "%' and btype.bsonnum='0' ";
                     }
@@ -1655,7 +1655,7 @@ namespace LanvaTro
                 case "ERPA8Top98":
                 case "ERPA8Top981":
                 case "ERPA8Top982":
-                    if (strWhere.ToString().Trim() != "")
+                    if (strWhere.Trim() != "")
                     {
                         wherestr += " and btype.parid like'" + SqlSafe(strWhere) + "%' and btype.sonnum='0' ";
                     }
@@ -1670,7 +1670,7 @@ namespace LanvaTro
                 case "ERPA8Top91":
                 case "ERPA8Top92":
 
-                    if (strWhere.ToString().Trim() != "")
+                    if (strWhere.Trim() != "")
                     {
                         wherestr += " and btype.parid like'" + SqlSafe(strWhere) + "%' and btype.sonnum='0' ";
                     }
@@ -1678,7 +1678,7 @@ namespace LanvaTro
                     break;
                 case "ERPV3IITop815":
                 case "ERPA8Top82":
-               if (strWhere.ToString().Trim() != "")
+               if (strWhere.Trim() != "")
                     {
                         wherestr += " and btype.parid like'" + SqlSafe(strWhere) + "%' and btype.sonnum='0' ";
                     }
@@ -1693,7 +1693,7 @@ namespace LanvaTro
                 case "QFBJII74":
                 case "QFBJII90":
                 case "QFBJII80":
-                    if (strWhere.ToString().Trim() != "")
+                    if (strWhere.Trim() != "")
                     {
                         wherestr += " and btype.parid like'" + SqlSafe(strWhere) + "%' and btype.sonnum='0' ";
                     }
@@ -1718,7 +1718,7 @@ namespace LanvaTro
                 case "GMBV165":
                 case "CMBV145J":
                 case "CMNET148":
-                     if (strWhere.ToString().Trim() != "")
+                     if (strWhere.Trim() != "")
                     {
                         wherestr += " and btype.parid like'" + SqlSafe(strWhere) + "%' and btype.sonnum='0' ";
                     }
@@ -1757,7 +1757,7 @@ namespace LanvaTro
                 case "HHPuJI120":
                 case "HHIIOrTop120":
                 case "HHPuJI916":
-                    if (strWhere.ToString().Trim() != "")
+                    if (strWhere.Trim() != "")
                     {
                         // The parid match is exact, so only direct children come back. A blank
                         // strWhere returns the whole customer table. Only the HH family also drops
@@ -1780,7 +1780,7 @@ namespace LanvaTro
                 case "ERPA8Top98":
                 case "ERPA8Top981":
                 case "ERPA8Top982":
-                    if (strWhere.ToString().Trim() != "")
+                    if (strWhere.Trim() != "")
                     {
                         wherestr += " and btype.parid ='" + SqlSafe(strWhere) + "'  ";
                     }
@@ -1794,7 +1794,7 @@ namespace LanvaTro
                 case "ERPA8Top90":
                 case "ERPA8Top91":
                 case "ERPA8Top92":
-                    if (strWhere.ToString().Trim() != "")
+                    if (strWhere.Trim() != "")
                     {
                         wherestr += " and btype.parid ='" + SqlSafe(strWhere) + "'  ";
                     }
@@ -1802,7 +1802,7 @@ namespace LanvaTro
                     break;
                 case "ERPV3IITop815":
                 case "ERPA8Top82":
-                if (strWhere.ToString().Trim() != "")
+                if (strWhere.Trim() != "")
                     {
                         wherestr += " and btype.parid ='" + SqlSafe(strWhere) + "'  ";
                     }
@@ -1817,7 +1817,7 @@ namespace LanvaTro
                 case "QFBJII74":
                 case "QFBJII90":
                 case "QFBJII80":
-                    if (strWhere.ToString().Trim() != "")
+                    if (strWhere.Trim() != "")
                     {
                         wherestr += " and btype.parid ='" + SqlSafe(strWhere) + "' ";
                     }
@@ -1842,7 +1842,7 @@ namespace LanvaTro
                 case "GMBV165":
                 case "CMBV145J":
                 case "CMNET148":
-                    if (strWhere.ToString().Trim() != "")
+                    if (strWhere.Trim() != "")
                     {
                         wherestr += " and btype.parid ='" + SqlSafe(strWhere) + "'  ";
                     }
@@ -1851,7 +1851,7 @@ namespace LanvaTro
                     break;
                 // QPTopV40 is handled separately so it can sort by usercode.
                 case "QPTopV40":
-                    if (strWhere.ToString().Trim() != "")
+                    if (strWhere.Trim() != "")
                     {
                         wherestr += " and btype.parid ='" + SqlSafe(strWhere) + "'  ";
                     }
@@ -1891,7 +1891,7 @@ namespace LanvaTro
                 case "HHIIOrTop120":
                 case "HHPuJI120":
                 case "HHPuJI916":
-                    if (strWhere.ToString().Trim() != "")
+                    if (strWhere.Trim() != "")
                     {
                       // Matches leaves whose id begins with strWhere. A blank strWhere applies no
                       // id filter and returns groups as well.
@@ -1914,7 +1914,7 @@ namespace LanvaTro
                 case "ERPA8Top98":
                 case "ERPA8Top981":
                 case "ERPA8Top982":
-                    if (strWhere.ToString().Trim() != "")
+                    if (strWhere.Trim() != "")
                     {
                        wherestr += " and btype.typeid like '" + SqlSafe(strWhere) + "%' and btype.sonnum='0'  ";
                     }
@@ -1925,7 +1925,7 @@ namespace LanvaTro
                 // QPTopV40 has its own case so the results are sorted by usercode.
                 case "QPTopV40":
 
-                    if (strWhere.ToString().Trim() != "")
+                    if (strWhere.Trim() != "")
                     {
                         wherestr += " and btype.typeid like '" + SqlSafe(strWhere) + "%' and btype.sonnum='0'  ";
 
@@ -1941,7 +1941,7 @@ namespace LanvaTro
                 case "ERPA8Top90":
                 case "ERPA8Top91":
                 case "ERPA8Top92":
-                    if (strWhere.ToString().Trim() != "")
+                    if (strWhere.Trim() != "")
                     {
                         wherestr += " and btype.typeid like '" + SqlSafe(strWhere) + "%' and btype.sonnum='0'  ";
                     }
@@ -1951,7 +1951,7 @@ namespace LanvaTro
                 case "ERPV3IITop815":
                 case "ERPA8Top82":
 
-                   if (strWhere.ToString().Trim() != "")
+                   if (strWhere.Trim() != "")
                     {
                             wherestr += " and btype.typeid like '" + SqlSafe(strWhere) + "%' and btype.sonnum='0' ";
                        
@@ -1968,7 +1968,7 @@ namespace LanvaTro
                 case "QFBJII74":
                 case "QFBJII90":
                 case "QFBJII80":
-                    if (strWhere.ToString().Trim() != "")
+                    if (strWhere.Trim() != "")
                     {
                         wherestr += " and btype.typeid like '" + SqlSafe(strWhere) + "%' and btype.sonnum='0'  ";
                     }
@@ -1995,7 +1995,7 @@ namespace LanvaTro
                 case "CMBV145J":
                 case "CMNET148":
 
-                    if (strWhere.ToString().Trim() != "")
+                    if (strWhere.Trim() != "")
                     {
                         wherestr += " and btype.typeid like '" + SqlSafe(strWhere) + "%' and btype.sonnum='0' ";
                     }
@@ -2034,7 +2034,7 @@ namespace LanvaTro
                 case "HHIIOrTop120":
                 case "HHPuJI120":
                 case "HHPuJI916":
-                    if (strWhere.ToString().Trim() != "")
+                    if (strWhere.Trim() != "")
                     {
                         // The id match is exact and for a leaf only, so at most the one customer
                         // comes back. A blank strWhere returns every non-deleted row, groups
@@ -2057,7 +2057,7 @@ namespace LanvaTro
                 case "ERPA8Top98":
                 case "ERPA8Top981":
                 case "ERPA8Top982":
-                    if (strWhere.ToString().Trim() != "")
+                    if (strWhere.Trim() != "")
                     {
                         wherestr += " and typeid ='" + SqlSafe(strWhere) + "' and sonnum='0'  ";
                     }
@@ -2065,7 +2065,7 @@ namespace LanvaTro
                     break;
                 // QPTopV40 has its own case so the results are sorted by usercode.
                 case "QPTopV40":
-                    if (strWhere.ToString().Trim() != "")
+                    if (strWhere.Trim() != "")
                     {
                         wherestr += " and typeid ='" + SqlSafe(strWhere) + "' and sonnum='0'  ";
                     }
@@ -2079,7 +2079,7 @@ namespace LanvaTro
                 case "ERPA8Top90":
                 case "ERPA8Top91":
                 case "ERPA8Top92":
-                    if (strWhere.ToString().Trim() != "")
+                    if (strWhere.Trim() != "")
                     {
                         wherestr += " and typeid ='" + SqlSafe(strWhere) + "'  and sonnum='0' ";
                     }
@@ -2088,7 +2088,7 @@ namespace LanvaTro
                     break;
                 case "ERPV3IITop815":
                 case "ERPA8Top82":
-                    if (strWhere.ToString().Trim() != "")
+                    if (strWhere.Trim() != "")
                     {
                         wherestr += " and typeid ='" + SqlSafe(strWhere) + "' and sonnum='0' ";
                     }
@@ -2103,7 +2103,7 @@ namespace LanvaTro
                 case "QFBJII74":
                 case "QFBJII90":
                 case "QFBJII80":
-                    if (strWhere.ToString().Trim() != "")
+                    if (strWhere.Trim() != "")
                     {
                         wherestr += " and typeid ='" + SqlSafe(strWhere) + "' and sonnum='0' ";
                     }
@@ -2128,7 +2128,7 @@ namespace LanvaTro
                 case "GMBV165":
                 case "CMBV145J":
                 case "CMNET148":
-                    if (strWhere.ToString().Trim() != "")
+                    if (strWhere.Trim() != "")
                     {
                         wherestr += " and typeid ='" + SqlSafe(strWhere) + "' and sonnum='0' ";
                     }
@@ -2168,7 +2168,7 @@ namespace LanvaTro
                 case "HHIIOrTop110":
                 case "HHIIOrTop120":
                 case "HHPuJI916":
-                    if (strWhere.ToString().Trim() != "")
+                    if (strWhere.Trim() != "")
                     {
                         // Exact parid, so only direct children, of any kind, come back. A blank
                         // strWhere returns every non-deleted row.
@@ -2191,7 +2191,7 @@ namespace LanvaTro
                 case "ERPA8Top98":
                 case "ERPA8Top981":
                 case "ERPA8Top982":
-                    if (strWhere.ToString().Trim() != "")
+                    if (strWhere.Trim() != "")
                     {
                         wherestr += " and parid ='" + SqlSafe(strWhere) + "' ";
                     }
@@ -2205,7 +2205,7 @@ namespace LanvaTro
                 case "ERPA8Top90":
                 case "ERPA8Top91":
                 case "ERPA8Top92":
-                    if (strWhere.ToString().Trim() != "")
+                    if (strWhere.Trim() != "")
                     {
                         wherestr += " and parid ='" + SqlSafe(strWhere) + "' ";
                     }
@@ -2214,7 +2214,7 @@ namespace LanvaTro
                     break;
                 case "ERPV3IITop815":
                 case "ERPA8Top82":
-                    if (strWhere.ToString().Trim() != "")
+                    if (strWhere.Trim() != "")
                     {
                         wherestr += " and parid ='" + SqlSafe(strWhere) + "' ";
                     }
@@ -2229,7 +2229,7 @@ namespace LanvaTro
                 case "QFBJII74":
                 case "QFBJII90":
                 case "QFBJII80":
-                    if (strWhere.ToString().Trim() != "")
+                    if (strWhere.Trim() != "")
                     {
                         wherestr += " and parid ='" + SqlSafe(strWhere) + "' ";
                     }
@@ -2254,7 +2254,7 @@ namespace LanvaTro
                 case "GMBV165":
                 case "CMBV145J":
                 case "CMNET148":
-                    if (strWhere.ToString().Trim() != "")
+                    if (strWhere.Trim() != "")
                     {
                         wherestr += " and parid ='" + SqlSafe(strWhere) + "' ";
                     }

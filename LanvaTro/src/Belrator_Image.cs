@@ -451,9 +451,8 @@ namespace  LanvaTro
                 choose = " SUBSTRING (u.billdate,0,8) billdate ";
             }
             string others = "";
-            // ToString on a string returns the same string, so a null id still fails here at the
-            // call.
-            if (ETYPEID.ToString().Trim() != "")
+            // A null id fails here at the Trim call.
+            if (ETYPEID.Trim() != "")
             {
                 others = "   and u.etypeid ='" + SafeSql(ETYPEID) + "' ";
             }
@@ -521,7 +520,7 @@ namespace  LanvaTro
                 choose = " SUBSTRING (u.billdate,0,8) billdate ";
             }
             string others = "";
-            if (TYPEID.ToString().Trim() != "")
+            if (TYPEID.Trim() != "")
             {
                 others = " and  l.ImageTypeID  ='" + SafeSql(TYPEID) + "' ";
             }

@@ -60,11 +60,11 @@ namespace LanvaTro
         {
             string whl = "";
             // A null loginid or cusid throws here, so callers pass "" to mean no filter.
-            if (loginid.ToString().Trim() != "")
+            if (loginid.Trim() != "")
             {
                 whl = whl + " and m.LoginID='" + SqlText(loginid) + "' ";
             }
-            if (cusid.ToString().Trim() != "")
+            if (cusid.Trim() != "")
             {
                 whl = whl + " And m.CustomName='" + SqlText(cusid) + "' ";
             }
@@ -88,11 +88,11 @@ namespace LanvaTro
         public DataTable GetDataContent(string loginid, string cusname, int typeid)
         {
             string whf = "";
-            if (loginid.ToString().Trim() != "")
+            if (loginid.Trim() != "")
             {
                 whf = whf + " and c.LoginID='" + SqlText(loginid) + "' ";
             }
-            if (cusname.ToString().Trim() != "")
+            if (cusname.Trim() != "")
             {
                 whf = whf + " and c.CustomName='" + SqlText(cusname) + "' ";
             }

@@ -19,19 +19,19 @@ namespace LanvaTro
             StringBuilder strSql = new StringBuilder();
             DataTable Newdt = new DataTable();
             string wheresql = "";
-            if (StartTime.ToString().Trim() != "")
+            if (StartTime.Trim() != "")
             {
                  wheresql += " and  bx.BillDate>='" + EscapeSql(StartTime) + "' ";
             }
-            if (EndTime.ToString().Trim() != "")
+            if (EndTime.Trim() != "")
             {
                 wheresql += " and  bx.BillDate<='" + EscapeSql(EndTime) + "' ";
             }
-            if (cusid.ToString().Trim() != "")
+            if (cusid.Trim() != "")
             {
                 wheresql += " and bx.BTypeID_='" + EscapeSql(cusid) + "' ";
             }
-            if (empid.ToString().Trim() != "")
+            if (empid.Trim() != "")
             {
                 wheresql += " and bx.ETypeID_='" + EscapeSql(empid) + "' ";
             }

@@ -52,7 +52,7 @@ namespace LanvaTro
             // present in Belrator_HttpBillindex_list are left out. Each edition group keeps bills
             // and products in differently named tables and columns, so the SQL is chosen by
             // edition. An edition name not listed leaves the SQL text empty. starttime, endtime
-            // and btypeid must not be null, because ToString() is called on them. A blank or
+            // and btypeid must not be null, because Trim() is called on them. A blank or
             // all-space value skips that filter.
             DataTable dt = new DataTable();
             StringBuilder strSql = new StringBuilder();
@@ -77,16 +77,16 @@ namespace LanvaTro
                 case "HHPuJI120":
                     {
                         #region
-                        if (starttime.ToString().Trim() != "")
+                        if (starttime.Trim() != "")
                         {
                             // Both date bounds are inclusive and are sent as the text passed in.
                             wheresql = wheresql + " and  dn.Date>='" + SqlText(starttime) + "' ";
                         }
-                        if (endtime.ToString().Trim() != "")
+                        if (endtime.Trim() != "")
                         {
                             wheresql = wheresql + " and  dn.Date<='" + SqlText(endtime) + "' ";
                         }
-                        if (btypeid.ToString().Trim() != "")
+                        if (btypeid.Trim() != "")
                         {
                             wheresql = wheresql + " and  dn.btypeid='" + SqlText(btypeid) + "' ";
                         }
@@ -136,16 +136,16 @@ namespace LanvaTro
                 case "ERPA8Top82":
                     {
                         #region
-                        if (starttime.ToString().Trim() != "")
+                        if (starttime.Trim() != "")
                         {
                             // This edition dates bills by BillDate rather than Date.
                             wheresql = wheresql + " and  dn.BillDate>='" + SqlText(starttime) + "' ";
                         }
-                        if (endtime.ToString().Trim() != "")
+                        if (endtime.Trim() != "")
                         {
                             wheresql = wheresql + " and  dn.BillDate<='" + SqlText(endtime) + "' ";
                         }
-                        if (btypeid.ToString().Trim() != "")
+                        if (btypeid.Trim() != "")
                         {
                             wheresql = wheresql + " and  dn.btypeid='" + SqlText(btypeid) + "' ";
                         }
@@ -183,15 +183,15 @@ namespace LanvaTro
                 case "CMNET148":
                     {
                         #region
-                        if (starttime.ToString().Trim() != "")
+                        if (starttime.Trim() != "")
                         {
                             wheresql = wheresql + " and  dn.Date>='" + SqlText(starttime) + "' ";
                         }
-                        if (endtime.ToString().Trim() != "")
+                        if (endtime.Trim() != "")
                         {
                             wheresql = wheresql + " and  dn.Date<='" + SqlText(endtime) + "' ";
                         }
-                        if (btypeid.ToString().Trim() != "")
+                        if (btypeid.Trim() != "")
                         {
                             wheresql = wheresql + " and  dn.btypeid='" + SqlText(btypeid) + "' ";
                         }
@@ -216,15 +216,15 @@ namespace LanvaTro
                 case "QFBJII80":
                     {
                         #region
-                        if (starttime.ToString().Trim() != "")
+                        if (starttime.Trim() != "")
                         {
                             wheresql = wheresql + " and  dn.BillDate>='" + SqlText(starttime) + "' ";
                         }
-                        if (endtime.ToString().Trim() != "")
+                        if (endtime.Trim() != "")
                         {
                             wheresql = wheresql + " and  dn.BillDate<='" + SqlText(endtime) + "' ";
                         }
-                        if (btypeid.ToString().Trim() != "")
+                        if (btypeid.Trim() != "")
                         {
                             // This edition's bill index refers to the customer by record number
                             // (BRec), so the customer filter goes through the joined btype table's
