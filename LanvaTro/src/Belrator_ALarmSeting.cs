@@ -23,7 +23,7 @@ namespace LanvaTro
         public bool InsertBillindex(string billnumberid, string cusid)
         {
             string sp = " insert into Belrator_CusPtypeAlarmSetting(BillNumberID,Btypeid,deleted,isstop) values('" + SqlValue(billnumberid) + "','" + SqlValue(cusid) + "','0','0') ";
-            bool result = DbHelperSQL.ExecuteSql(sp.ToString()) > 0 ? true : false;
+            bool result = DbHelperSQL.ExecuteSql(sp) > 0 ? true : false;
             return result;
         }
 
@@ -34,7 +34,7 @@ namespace LanvaTro
         public bool InsertBillindexlist(string billnumberid, string ptypeid, string unitid, string unitname, string max, string min)
         {
             string sp = " insert into Belrator_CusPtypeAlarmSetting_list(BillNumberID,Ptypeid,unitid,unitname,Max,min,deleted,isstop) values('" + SqlValue(billnumberid) + "','" + SqlValue(ptypeid) + "','" + SqlValue(unitid) + "','" + SqlValue(unitname) + "','" + SqlValue(max) + "','" + SqlValue(min) + "','0','0') ";
-            bool result = DbHelperSQL.ExecuteSql(sp.ToString()) > 0 ? true : false;
+            bool result = DbHelperSQL.ExecuteSql(sp) > 0 ? true : false;
             return result;
         }
 
@@ -129,7 +129,7 @@ namespace LanvaTro
                     sp = "select billindex.billnumberid,list.ptypeid,ptype.Standard,ptype.Type,ptype.pUserCode usercode,ptype.pFullName fullname,list.unitid,list.unitname,list.max,list.min from Belrator_CusPtypeAlarmSetting billindex,Belrator_CusPtypeAlarmSetting_list list left join ptype on ptype.ptypeId=list.ptypeid  where billindex.billnumberid=list.billnumberid and list.deleted='0' and list.isstop='0' and ptype.deleted=0 and ptype.isstop=0 " + rrr + "";
                     break;
             }
-            DataTable table = DbHelperSQL.Query(sp.ToString()).Tables[0];
+            DataTable table = DbHelperSQL.Query(sp).Tables[0];
             return table;
         }
 
@@ -137,7 +137,7 @@ namespace LanvaTro
         {
             string returnvalue="";
             string sp = " select BillNumberID from Belrator_CusPtypeAlarmSetting where Btypeid='" + SqlValue(btypeid) + "'  ";
-            DataTable table = DbHelperSQL.Query(sp.ToString()).Tables[0];
+            DataTable table = DbHelperSQL.Query(sp).Tables[0];
             if(table.Rows.Count>0)
             {
                 returnvalue=table.Rows[0][0].ToString();
@@ -152,11 +152,11 @@ namespace LanvaTro
         {
             bool returnvalue=false;
             string sp = " select BillNumberID from Belrator_CusPtypeAlarmSetting where Btypeid='" + SqlValue(btypeid) + "'  ";
-            DataTable table = DbHelperSQL.Query(sp.ToString()).Tables[0];
+            DataTable table = DbHelperSQL.Query(sp).Tables[0];
             if (table.Rows.Count > 0)
             {
                 string spp=" DELETE from Belrator_CusPtypeAlarmSetting_list where BillNumberID='"+SqlValue(table.Rows[0][0].ToString())+"' ";
-                returnvalue = DbHelperSQL.ExecuteSql(spp.ToString()) > 0 ? true : false;
+                returnvalue = DbHelperSQL.ExecuteSql(spp) > 0 ? true : false;
             }
             return returnvalue;
         }
@@ -175,7 +175,7 @@ namespace LanvaTro
             }
              sp = " select count(*) from Belrator_CusPtypeAlarmSetting billindex,Belrator_CusPtypeAlarmSetting_list list  where billindex.billnumberid=list.billnumberid and list.deleted='0' and list.isstop='0' " + rrr + "";
 
-            DataTable table = DbHelperSQL.Query(sp.ToString()).Tables[0];
+            DataTable table = DbHelperSQL.Query(sp).Tables[0];
             if (table.Rows.Count > 0)
             {
                 if (int.Parse(table.Rows[0][0].ToString())>0)

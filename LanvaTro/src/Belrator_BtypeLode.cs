@@ -117,7 +117,7 @@ namespace LanvaTro
                     break;
                     #endregion
             }
-            DataTable dt = DbHelperSQL.Query(sql.ToString()).Tables[0];
+            DataTable dt = DbHelperSQL.Query(sql).Tables[0];
             return dt;
         }
 
@@ -308,7 +308,7 @@ namespace LanvaTro
                     break;
                     #endregion
             }
-            DataTable dt = DbHelperSQL.Query(sql.ToString()).Tables[0];
+            DataTable dt = DbHelperSQL.Query(sql).Tables[0];
             return dt;
         }
 

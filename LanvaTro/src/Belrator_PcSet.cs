@@ -40,7 +40,7 @@ namespace LanvaTro
             {
                 sp = " insert into Belrator_PcSet(FUllname,IpAdd,Port) values('" + SqlValue(name) + "','" + SqlValue(ipadd) + "','" + SqlValue(port) + "') ";
             }
-            result = DbHelperSQL.ExecuteSql(sp.ToString()) > 0 ? true : false;
+            result = DbHelperSQL.ExecuteSql(sp) > 0 ? true : false;
             return result;
         }
 
@@ -51,7 +51,7 @@ namespace LanvaTro
         public DataTable GetData()
         {
             string sp = " select top 1 FUllname,IpAdd,Port from   Belrator_PcSet order by num desc ";
-            DataTable table = DbHelperSQL.Query(sp.ToString()).Tables[0];
+            DataTable table = DbHelperSQL.Query(sp).Tables[0];
             return table;
         }
         #endregion

@@ -1054,7 +1054,7 @@ namespace LanvaTro
                     break;
             }
 
-            return DbHelperSQL.Query(sql.ToString()).Tables[0];
+            return DbHelperSQL.Query(sql).Tables[0];
         }
 
 

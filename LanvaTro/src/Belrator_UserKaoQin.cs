@@ -19,7 +19,7 @@ namespace LanvaTro
         {
             string str = "0";
             string sql = " select KaoqinWeeks from belrator_userkaoqinset  ";
-            DataTable dt = DbHelperSQL.Query(sql.ToString()).Tables[0];
+            DataTable dt = DbHelperSQL.Query(sql).Tables[0];
             if (dt.Rows.Count>0)
             {
                str = dt.Rows[0][0].ToString();

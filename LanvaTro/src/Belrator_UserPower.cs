@@ -588,7 +588,7 @@ namespace LanvaTro
             string sql = " SELECT TypeValues FROM belrator_sysdata  WHERE    TypeName ='" + SafeSql(typename) + "'";
 
             DataTable dt = new DataTable();
-            dt = DbHelperSQL.sql_table(sql.ToString(), dt);
+            dt = DbHelperSQL.sql_table(sql, dt);
             if (dt.Rows.Count > 0)
             {
                 try
