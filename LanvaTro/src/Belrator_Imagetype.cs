@@ -124,7 +124,7 @@ namespace LanvaTro
             // A null value is sent as an empty string, because an SqlParameter whose value is null
             // is treated as not supplied and the query would fail. Callers cannot search for or
             // store a real NULL through this helper.
-            return new SqlParameter(name, (object)value ?? string.Empty);
+            return new SqlParameter(name, value ?? string.Empty);
         }
 	}
 }

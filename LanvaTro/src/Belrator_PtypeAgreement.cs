@@ -64,10 +64,10 @@ namespace LanvaTro
         {
             return new SqlParameter[]
             {
-                new SqlParameter("@ptypeid", (object)ptypeid ?? string.Empty),
-                new SqlParameter("@btypeid", (object)btypeid ?? string.Empty),
-                new SqlParameter("@begin", (object)begin ?? string.Empty),
-                new SqlParameter("@enddate", (object)enddate ?? string.Empty)
+                new SqlParameter("@ptypeid", ptypeid ?? string.Empty),
+                new SqlParameter("@btypeid", btypeid ?? string.Empty),
+                new SqlParameter("@begin", begin ?? string.Empty),
+                new SqlParameter("@enddate", enddate ?? string.Empty)
             };
         }
         /// <summary>
@@ -111,7 +111,7 @@ namespace LanvaTro
             }
 
             // One name-bound @ptypeid serves whichever branch was built.
-            dt = DbHelperSQL.Query(strb.ToString(), new SqlParameter("@ptypeid", (object)ptypeid ?? string.Empty)).Tables[0];
+            dt = DbHelperSQL.Query(strb.ToString(), new SqlParameter("@ptypeid", ptypeid ?? string.Empty)).Tables[0];
 
             return dt;
         }
@@ -126,7 +126,7 @@ namespace LanvaTro
             // '_'. Rows come back in rowindex order.
             string strb = " select * from Belrator_PType where TypeID_ like @ptypeid order by rowindex ";
             
-            dt = DbHelperSQL.Query(strb, new SqlParameter("@ptypeid", (object)ptypeid ?? string.Empty)).Tables[0];
+            dt = DbHelperSQL.Query(strb, new SqlParameter("@ptypeid", ptypeid ?? string.Empty)).Tables[0];
 
             return dt;
         }

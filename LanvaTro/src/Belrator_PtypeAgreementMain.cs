@@ -434,7 +434,7 @@ namespace LanvaTro
         {
             // This helper behaves the same as the one in Belrator_Imagetype: a null value becomes
             // an empty string so the parameter is never treated as missing.
-            return new SqlParameter(name, (object)value ?? string.Empty);
+            return new SqlParameter(name, value ?? string.Empty);
         }
     }
 }
