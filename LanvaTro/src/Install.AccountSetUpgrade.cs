@@ -859,7 +859,7 @@ namespace LanvaTro
 
 
             strSql.Length = 0;
-            // This index creation also has no existence check, unlike the one that follows.
+            // Like the one that follows, this index is created only when it is missing.
             strSql.Append(" if not exists(select * from sysindexes where id=object_id('Belrator_PriceType') and name='PriceType11') Create index PriceType11 on Belrator_PriceType(PriceType);");
             DbHelperSQL.ExecuteSql(strSql.ToString());
             strSql = new StringBuilder();

@@ -133,8 +133,8 @@ namespace LanvaTro.服装
                 + "and a.TypeID<>'00000' and a.deleted!='1' ; ");
             //客户往来单位表中插入员工
             strSql.Append("  Insert Into Belrator_Employee(TypeID_,ParID,leveal,sonnum,Soncount,UserCode,FullName,NamePy) ");
-            // This not-exists has no correlation. It inserts employees only when Belrator_Employee
-            // is completely empty, and only leaf nodes (sonnum 0) plus the root.
+            // Employees already present by TypeID_ are skipped, so a rerun adds only new ones. Only
+            // leaf nodes (sonnum 0) plus the root are taken.
             strSql.Append(" Select a.TypeID,a.ParID,a.Leveal,a.Sonnum,a.Soncount,a.UserCode,a.FullName,a.NamePy From Employee a "
                 + " where not exists(select b.TypeID_ from Belrator_Employee b where b.TypeID_=a.typeid) and a.deleted!='1'  and( a.sonnum='0' or a.typeid='00000');  ");
             // The customer and employee inserts run as one batch. A negative result from either
