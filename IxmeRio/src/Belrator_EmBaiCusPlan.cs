@@ -20,11 +20,8 @@ namespace IxmeRio
         public DataTable GetList(string employeename,string EditionType,string date,string endtime)
         {
 
-            // The empty table made here is replaced right away by the data-layer result, so the
-            // caller receives exactly what the data layer returned.
-            DataTable dt = new DataTable();
-            dt = dal.GetList(employeename, EditionType, date, endtime);
-            return dt;
+            // The caller receives exactly what the data layer returned.
+            return dal.GetList(employeename, EditionType, date, endtime);
 
 
         }
@@ -108,9 +105,7 @@ namespace IxmeRio
         /// </summary>
         public DataTable GetAllList(string EditionType)
         {
-            DataTable dt = new DataTable();
-            dt = dal.GetAllList(EditionType);
-            return dt;
+            return dal.GetAllList(EditionType);
         }
 
 

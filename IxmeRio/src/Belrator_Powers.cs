@@ -20,13 +20,9 @@ namespace IxmeRio
         //编辑 授权类型
         public System.Data.DataTable GetAllEmployee(string EditionName, string ParId, string UserId, string ZT)
         {
-            // The new DataTable is thrown away at once, because the next line replaces it with the
-            // data layer's result.
-            System.Data.DataTable Datebt = new System.Data.DataTable();
             // Whatever the data layer returns, null included, is passed straight back to the
             // caller.
-            Datebt = dal.GetAllEmployee(EditionName, ParId, UserId, ZT);
-            return Datebt;
+            return dal.GetAllEmployee(EditionName, ParId, UserId, ZT);
         }
 
         /// <summary>
@@ -42,9 +38,7 @@ namespace IxmeRio
         //编辑 产品基本信息类型
         public System.Data.DataTable GetPtypeList(string EditionName, string ParId, string UserId, string ZT)
         {
-            System.Data.DataTable Datept = new System.Data.DataTable();
-            Datept = dal.GetPtypeList(EditionName, ParId, UserId, ZT);
-            return Datept;
+            return dal.GetPtypeList(EditionName, ParId, UserId, ZT);
         }
 
         /// <summary>
@@ -67,9 +61,7 @@ namespace IxmeRio
         /// <returns></returns>
         public DataTable GetBtypeList(string EditionName, string ParId, string UserId)
         {
-            DataTable Datebt = new DataTable();
-            Datebt = dal.GetBtypeList(EditionName, ParId, UserId);
-            return Datebt;
+            return dal.GetBtypeList(EditionName, ParId, UserId);
         }
 
         /// <summary>
@@ -81,9 +73,7 @@ namespace IxmeRio
         /// <returns></returns>
         public DataTable GetStockList(string EditionName, string ParId, string UserId)
         {
-            DataTable Datebt = new DataTable();
-            Datebt = dal.GetStockList(EditionName, ParId, UserId);
-            return Datebt;
+            return dal.GetStockList(EditionName, ParId, UserId);
         }
         /// <summary>
         /// 帐户
@@ -109,9 +99,7 @@ namespace IxmeRio
         /// <returns></returns>
         public DataTable GetStypeList(string EditionName, string ParId, string UserId, string ZT)
         {
-            System.Data.DataTable Datebt = new System.Data.DataTable();
-            Datebt = dal.GetStypeList(EditionName, ParId, UserId, ZT);
-            return Datebt;
+            return dal.GetStypeList(EditionName, ParId, UserId, ZT);
         }
 
         /// <summary>
@@ -120,9 +108,7 @@ namespace IxmeRio
         /// <returns></returns>
         public DataTable GetUser(string EditionName)
         {
-            System.Data.DataTable Datebt = new System.Data.DataTable();
-            Datebt = dal.GetUser(EditionName);
-            return Datebt;
+            return dal.GetUser(EditionName);
         }
 
 

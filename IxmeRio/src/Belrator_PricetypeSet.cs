@@ -25,8 +25,7 @@ namespace IxmeRio
         public System.Data.DataTable GetData(string userid)
         {
 
-            System.Data.DataTable dt = dal.GetData(userid);
-            return dt;
+            return dal.GetData(userid);
         }
 
         /// <summary>

@@ -28,11 +28,8 @@ namespace IxmeRio
         /// <param name="enddate">查询实际结束日期</param>
         public DataTable IfExistPtypeHttp(string btypeid, string ptypeid, string begin, string enddate)
         {
-            System.Data.DataTable Datebt = new System.Data.DataTable();
-            // The empty DataTable made on the line above is replaced by the data layer's result,
-            // which may be null.
-            Datebt = dal.IfExistPtypeHttp(btypeid, ptypeid, begin, enddate);
-            return Datebt;
+            // The data layer's result, which may be null, is returned as is.
+            return dal.IfExistPtypeHttp(btypeid, ptypeid, begin, enddate);
         }
 
 
@@ -58,11 +55,8 @@ namespace IxmeRio
         public System.Data.DataTable GetData(string ptypeid)
         {
 
-            System.Data.DataTable dt = new System.Data.DataTable();
-            // The preset empty table is overwritten, so a null from the data layer reaches the
-            // caller.
-            dt = dal.GetData(ptypeid);
-            return dt;
+            // A null from the data layer reaches the caller.
+            return dal.GetData(ptypeid);
         }
 
         /// <summary>
@@ -73,10 +67,8 @@ namespace IxmeRio
         /// <returns></returns>
         public System.Data.DataTable GetDataByid(string editionname, string ptypeid)
         {
-            System.Data.DataTable dt = new System.Data.DataTable();
             // Unlike GetData, this lookup needs the account-set name.
-            dt = dal.GetDataByid(editionname, ptypeid);
-            return dt;
+            return dal.GetDataByid(editionname, ptypeid);
         }
 
         #endregion  BasicMethod

@@ -20,11 +20,8 @@ namespace IxmeRio
         /// </summary>
         public DataTable Getlist(string btypeid, string ename, string edate, string neddate)
         {
-            // The empty table is overwritten by the data-layer result, so an empty or null return
-            // reaches the caller as is.
-            DataTable dt = new DataTable();
-            dt = dal.Getlist(btypeid, ename, edate, neddate);
-            return dt;
+            // An empty or null data-layer result reaches the caller as is.
+            return dal.Getlist(btypeid, ename, edate, neddate);
         }
 
         /// <summary>
@@ -32,23 +29,17 @@ namespace IxmeRio
         /// </summary>
         public DataTable GetHttpBillindex(string editionname, string btypeid, string date, string endate)
         {
-            DataTable dt = new DataTable();
-            dt = dal.GetHttpBillindex(editionname, btypeid, date, endate);
-            return dt;
+            return dal.GetHttpBillindex(editionname, btypeid, date, endate);
         }
 
         public DataTable GetHttpBillindexlist(string editionname, string billid)
         {
-            DataTable dt = new DataTable();
-            dt = dal.GetHttpBillindexlist(editionname, billid);
-            return dt;
+            return dal.GetHttpBillindexlist(editionname, billid);
         }
 
         public DataTable GetMoHuData(string name)
         {
-            DataTable dt = new DataTable();
-            dt = dal.GetMoHuData(name);
-            return dt;
+            return dal.GetMoHuData(name);
         }
 
         /// <summary>
@@ -56,20 +47,15 @@ namespace IxmeRio
         /// </summary>
         public int deldata(string billid)
         {
-            // The zero start is overwritten straight away; the count returned is the one the data
-            // layer reports.
-            int count = 0;
-            count = dal.deldata(billid);
-            return count;
+            // The count returned is the one the data layer reports.
+            return dal.deldata(billid);
         }
         /// <summary>
         /// 终止关系需要去找业务员对应的班组是谁，作为终止人写入表中
         /// </summary>
         public int TingData(string billid)
         {
-            int count = 0;
-            count = dal.TingData(billid);
-            return count;
+            return dal.TingData(billid);
         }
 
         /// <summary>
@@ -77,8 +63,7 @@ namespace IxmeRio
         /// </summary>
         public int QiData(string billid)
         {
-            int count = dal.QiData(billid);
-            return count;
+            return dal.QiData(billid);
         }
         #endregion
         /// <summary>
@@ -86,8 +71,7 @@ namespace IxmeRio
         /// </summary>
         public DataTable GetbillindexAllData(string billid)
         {
-            DataTable dt = dal.GetbillindexAllData(billid);
-            return dt;
+            return dal.GetbillindexAllData(billid);
         }
 
 
@@ -96,8 +80,7 @@ namespace IxmeRio
         /// </summary>
         public DataTable GetbillindexlistAllData(string editionname, string billid)
         {
-            DataTable dt = dal.GetbillindexlistAllData(editionname, billid);
-            return dt;
+            return dal.GetbillindexlistAllData(editionname, billid);
         }
 
     

@@ -24,8 +24,7 @@ namespace IxmeRio
         public DataTable getdatatable(string where)
         {
 
-            DataTable dt = dal.getdatatable(where);
-            return dt;
+            return dal.getdatatable(where);
         }
 
 
