@@ -197,9 +197,7 @@ namespace LanvaTro
                         break;
             }
             // DbHelperSQL.Query returns a DataSet; the first table holds the single result set.
-            DataTable dt = new DataTable();
-            dt = Maticsoft.DBUtility.DbHelperSQL.Query(strSql.ToString()).Tables[0];
-            return dt;
+            return Maticsoft.DBUtility.DbHelperSQL.Query(strSql.ToString()).Tables[0];
         }
         public DataTable GetList(string employeename,string EditionType, string date, string endtime)
         {

@@ -107,9 +107,7 @@ namespace LanvaTro
 
         public DataTable GETdAY(string TYPE,string month)
         {
-            DataTable dt = new DataTable();
-            dt = DbHelperSQL.Query(" SELECT * FROM belrator_userkaoqindate WHERE  type='" + SafeSql(TYPE) + "' and substring( KaoqinDate,0,8)='" + SafeSql(month) + "'  ").Tables[0];
-            return dt;
+            return DbHelperSQL.Query(" SELECT * FROM belrator_userkaoqindate WHERE  type='" + SafeSql(TYPE) + "' and substring( KaoqinDate,0,8)='" + SafeSql(month) + "'  ").Tables[0];
         }
 
         public bool delete(string date, string type)
