@@ -865,7 +865,6 @@ namespace LanvaTro
 
         public void UpdateCustomer(string EditionType)
         {
-            DataTable dt = new DataTable();
             StringBuilder strSql = new StringBuilder();
             switch (EditionType)
             {
@@ -1304,7 +1303,6 @@ namespace LanvaTro
         /// </summary>
         public DataTable GetIfRalmevelBtype(string etypeid,string Btypeid)
         {
-            DataTable dt = new DataTable();
             string sql = " select * from Belrator_BRight where  Etypeid='"+SafeSql(etypeid)+"' and RightID='"+SafeSql(Btypeid)+"' ";
             return DbHelperSQL.Query(sql).Tables[0];
         }
@@ -1316,7 +1314,6 @@ namespace LanvaTro
         /// </summary>
         public DataTable GetBtypeZT(string ptypeid)
         {
-            DataTable dt = new DataTable();
             string sql = " select Etypeid,RightID,RState from Belrator_BRight where RightID='" + SafeSql(ptypeid) + "'   ";
             return DbHelperSQL.Query(sql).Tables[0];
         }

@@ -1230,7 +1230,7 @@ namespace LanvaTro
                     // The default of 0 fills Address only when the insert gives no value. The
                     // insert below always supplies c.area.
                     strSql111.Append(" [Address] [numeric](18, 4) default '0');");
-                    int nnn = Maticsoft.DBUtility.DbHelperSQL.ExecuteSql(strSql111.ToString());
+                    Maticsoft.DBUtility.DbHelperSQL.ExecuteSql(strSql111.ToString());
                     strSql111 = new StringBuilder();
                     strSql111.Append(" insert into BaiLicheng(EmployeeID,BtypeID,FullName,qiandaoadd,Address) ");
                     // Fills BaiLicheng with the named employee's sign-ins on edate that carry a
@@ -1241,7 +1241,7 @@ namespace LanvaTro
                     strSql111.Append("  where  SUBSTRING(s.Time,1,11)='" + edate + "'  and s.EmployeeName='" + ename + "' ");
                     // Unlike the select above, this insert stores c.area in Address.
                     strSql111.Append(" and s.BtypeID!=''and  s.obligate2!='1' and c.deleted!='1'  group by s.EmployeeID,s.BtypeID,c.FullName,s.time ,c.area ");
-                    bool ok1 = Maticsoft.DBUtility.DbHelperSQL.ExecuteSql(strSql111.ToString()) > 0 ? true : false;
+                    Maticsoft.DBUtility.DbHelperSQL.ExecuteSql(strSql111.ToString());
                     strSql111 = new StringBuilder();
                     // Keeps qiandaoadd only on the row with the lowest Num for each EmployeeID and
                     // sets it to '' on every other row. Num is the identity column, so the lowest
@@ -1249,7 +1249,7 @@ namespace LanvaTro
                     // employee with rows Num 1, 2 and 3 keeps the sign-in value on row 1 and gets
                     // '' on rows 2 and 3. A second employee whose rows start at Num 4 keeps row 4.
                     strSql111.Append(" UPDATE dbo.BaiLicheng SET qiandaoadd='' from BaiLicheng where Num IN (SELECT Num FROM dbo.BaiLicheng WHERE Num NOT IN (SELECT MIN(Num) FROM dbo.BaiLicheng  GROUP BY EmployeeID)) ;");
-                    bool ok111 = Maticsoft.DBUtility.DbHelperSQL.ExecuteSql(strSql111.ToString()) > 0 ? true : false;
+                    Maticsoft.DBUtility.DbHelperSQL.ExecuteSql(strSql111.ToString());
                     strSql111 = new StringBuilder();
                     strSql111.Append(" select * from BaiLicheng order by EmployeeID,num;");
                     // The select runs before the final drop, and the table exists only for the
@@ -1260,7 +1260,7 @@ namespace LanvaTro
                     // Dropping right after reading means the next call's existence check normally
                     // finds nothing to remove.
                     strSql111.Append(" drop table BaiLicheng;");
-                    bool ok = Maticsoft.DBUtility.DbHelperSQL.ExecuteSql(strSql111.ToString()) > 0 ? true : false;
+                    Maticsoft.DBUtility.DbHelperSQL.ExecuteSql(strSql111.ToString());
                     break;
                 case "ERPV3IITop82":
                 case "ERPV3IITop90":
@@ -1323,7 +1323,7 @@ namespace LanvaTro
                     strSql1111.Append(" [BtypeID] [nvarchar](150),");
                     strSql1111.Append(" [FullName] [nvarchar](150),");
                     strSql1111.Append(" [Address] [numeric](18, 4) default '0');");
-                    int nnn1 = Maticsoft.DBUtility.DbHelperSQL.ExecuteSql(strSql1111.ToString());
+                    Maticsoft.DBUtility.DbHelperSQL.ExecuteSql(strSql1111.ToString());
                     strSql1111 = new StringBuilder();
                     strSql1111.Append(" insert into BaiLicheng(EmployeeID,BtypeID,FullName,qiandaoadd,Address) ");
                     strSql1111.Append("  select s.EmployeeID, s.BtypeID,c.FullName,s.time as qiandaoadd,c.area Address  from Belrator_Signing s  left join btype c on c.TypeID =s.BtypeID");
@@ -1331,12 +1331,12 @@ namespace LanvaTro
                     // Same insert as the CMB branch but with c.area for the address. The grouping
                     // uses s.time, so rows differ by sign-in time.
                     strSql1111.Append(" and s.BtypeID!=''and  s.obligate2!='1' and c.deleted!='1'  group by s.EmployeeID,s.BtypeID,c.FullName,s.time ,c.area ");
-                    bool ok11 = Maticsoft.DBUtility.DbHelperSQL.ExecuteSql(strSql1111.ToString()) > 0 ? true : false;
+                    Maticsoft.DBUtility.DbHelperSQL.ExecuteSql(strSql1111.ToString());
                     strSql1111 = new StringBuilder();
                     // Same rule as the other branches: each EmployeeID keeps qiandaoadd on its
                     // lowest Num only.
                     strSql1111.Append(" UPDATE dbo.BaiLicheng SET qiandaoadd='' from BaiLicheng where Num IN (SELECT Num FROM dbo.BaiLicheng WHERE Num NOT IN (SELECT MIN(Num) FROM dbo.BaiLicheng  GROUP BY EmployeeID)) ;");
-                    bool ok112 = Maticsoft.DBUtility.DbHelperSQL.ExecuteSql(strSql1111.ToString()) > 0 ? true : false;
+                    Maticsoft.DBUtility.DbHelperSQL.ExecuteSql(strSql1111.ToString());
                     strSql1111 = new StringBuilder();
                     strSql1111.Append(" select * from BaiLicheng order by EmployeeID,num;");
                     // sql_table fills the DataTable passed in and returns it, and that table
@@ -1346,7 +1346,7 @@ namespace LanvaTro
                     // The table is removed at the end of every successful run, so the next run
                     // starts clean.
                     strSql1111.Append(" drop table BaiLicheng;");
-                    bool ok12 = Maticsoft.DBUtility.DbHelperSQL.ExecuteSql(strSql1111.ToString()) > 0 ? true : false;
+                    Maticsoft.DBUtility.DbHelperSQL.ExecuteSql(strSql1111.ToString());
                     break;
                 case "HHIIOrTop101":
                 case "HHIIOrTop125":
@@ -1387,7 +1387,7 @@ namespace LanvaTro
                     // In these editions Address is nvarchar(150), so the area value is stored as
                     // text. The other two branches create a numeric Address column instead.
                     strSql11111.Append(" [Address] [nvarchar](150));");
-                    int nnn11 = Maticsoft.DBUtility.DbHelperSQL.ExecuteSql(strSql11111.ToString());
+                    Maticsoft.DBUtility.DbHelperSQL.ExecuteSql(strSql11111.ToString());
                     strSql11111 = new StringBuilder();
                     strSql11111.Append(" insert into BaiLicheng(EmployeeID,BtypeID,FullName,qiandaoadd,Address) ");
                     // Here qiandaoadd takes only the first 11 characters of the sign-in time. The
@@ -1399,11 +1399,11 @@ namespace LanvaTro
                     // rows with the same qiandaoadd.
                     strSql11111.Append("  and s.BtypeID!='' and  s.obligate2!='1' and c.deleted!='1' group by s.EmployeeID,s.BtypeID,c.bFullName,s.time ,c.area ");
 
-                    bool ok1111 = Maticsoft.DBUtility.DbHelperSQL.ExecuteSql(strSql11111.ToString()) > 0 ? true : false;
+                    Maticsoft.DBUtility.DbHelperSQL.ExecuteSql(strSql11111.ToString());
                     strSql11111 = new StringBuilder();
                     // Same rule: only the first inserted row per EmployeeID keeps qiandaoadd.
                     strSql11111.Append(" UPDATE dbo.BaiLicheng SET qiandaoadd='' from BaiLicheng where Num IN (SELECT Num FROM dbo.BaiLicheng WHERE Num NOT IN (SELECT MIN(Num) FROM dbo.BaiLicheng  GROUP BY EmployeeID)) ;");
-                    bool ok11112 = Maticsoft.DBUtility.DbHelperSQL.ExecuteSql(strSql11111.ToString()) > 0 ? true : false;
+                    Maticsoft.DBUtility.DbHelperSQL.ExecuteSql(strSql11111.ToString());
                     strSql11111 = new StringBuilder();
                     strSql11111.Append(" select * from BaiLicheng order by EmployeeID,num;");
                     // Read before the drop below, so the rows survive in MaxOrDer after the table
@@ -1412,7 +1412,7 @@ namespace LanvaTro
                     strSql11111 = new StringBuilder();
                     strSql11111.Append(" drop table BaiLicheng;");
                     // Same cleanup as the other branches.
-                    bool ok121 = Maticsoft.DBUtility.DbHelperSQL.ExecuteSql(strSql11111.ToString()) > 0 ? true : false;
+                    Maticsoft.DBUtility.DbHelperSQL.ExecuteSql(strSql11111.ToString());
                     break;
 
             }

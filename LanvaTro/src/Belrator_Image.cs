@@ -361,7 +361,7 @@ namespace  LanvaTro
             {
                 str1 = new StringBuilder();
                 str1.Append(" drop table " + tbl + ";");
-                bool stat = DbHelperSQL.ExecuteSql(str1.ToString()) > 0;
+                DbHelperSQL.ExecuteSql(str1.ToString());
             }
             str1 = new StringBuilder();
             str1.Append(" CREATE TABLE " + tbl + "( ");
@@ -372,7 +372,7 @@ namespace  LanvaTro
             str1.Append(" [Name] [nvarchar](150),");
             str1.Append(" [billdate] [nvarchar](150),");
             str1.Append(" [comment] [nvarchar](150));");
-            int a = DbHelperSQL.ExecuteSql(str1.ToString());
+            DbHelperSQL.ExecuteSql(str1.ToString());
             str1 = new StringBuilder();
             if (dt1.Rows.Count > 0)
             {
@@ -385,14 +385,14 @@ namespace  LanvaTro
                     str1.Append(" insert into " + tbl + "(ImgIn,Name,billdate,comment) ");
                     str1.Append(" values('" + SafeSql(dt1.Rows[i]["ImgIn"].ToString()) + "','" + SafeSql(BTYPEID) + "','" + SafeSql(dt1.Rows[i]["billdate"].ToString()) + "','" + SafeSql(dt1.Rows[i]["comment"].ToString()) + "') ");
                 }
-                bool sta1 = DbHelperSQL.ExecuteSql(str1.ToString()) > 0;
+                DbHelperSQL.ExecuteSql(str1.ToString());
             }
             str1 = new StringBuilder();
             // Keeps the date label only on the lowest-numbered row of each date and blanks it on
             // the rest, so each date shows once as a group heading. For example, rows 1 to 3 on
             // one date and row 4 on another leave labels on rows 1 and 4 only.
             str1.Append(" UPDATE dbo." + tbl + " SET billdate='' from " + tbl + " where Num IN (SELECT Num FROM dbo." + tbl + " WHERE Num NOT IN (SELECT MIN(Num) FROM dbo." + tbl + "  GROUP BY billdate)) ;");
-            bool stavv = DbHelperSQL.ExecuteSql(str1.ToString()) > 0;
+            DbHelperSQL.ExecuteSql(str1.ToString());
             str1 = new StringBuilder();
             str1.Append(" select * from " + tbl + " order by num;");
             dt = DbHelperSQL.sql_table(str1.ToString(), dt);
@@ -400,7 +400,7 @@ namespace  LanvaTro
             // The work table is dropped after each read, so the table exists only while this
             // method runs.
             str1.Append(" drop table " + tbl + ";");
-            bool sta2 = DbHelperSQL.ExecuteSql(str1.ToString()) > 0;
+            DbHelperSQL.ExecuteSql(str1.ToString());
             return dt;
         }
 
@@ -470,7 +470,7 @@ namespace  LanvaTro
             {
                 str1 = new StringBuilder();
                 str1.Append(" drop table " + tbl + ";");
-                bool stat = DbHelperSQL.ExecuteSql(str1.ToString()) > 0;
+                DbHelperSQL.ExecuteSql(str1.ToString());
             }
             str1 = new StringBuilder();
             str1.Append(" CREATE TABLE " + tbl + "( ");
@@ -479,7 +479,7 @@ namespace  LanvaTro
             str1.Append(" [Name] [nvarchar](150),");
             str1.Append(" [billdate] [nvarchar](150),");
             str1.Append(" [comment] [nvarchar](150));");
-            int a = DbHelperSQL.ExecuteSql(str1.ToString());
+            DbHelperSQL.ExecuteSql(str1.ToString());
             str1 = new StringBuilder();
             if (dt1.Rows.Count > 0)
             {
@@ -488,11 +488,11 @@ namespace  LanvaTro
                     str1.Append(" insert into " + tbl + "(ImgIn,Name,billdate,comment) ");
                     str1.Append(" values('" + SafeSql(dt1.Rows[i]["ImgIn"].ToString()) + "','" + SafeSql(dt1.Rows[i]["etypeid"].ToString()) + "','" + SafeSql(dt1.Rows[i]["billdate"].ToString()) + "','" + SafeSql(dt1.Rows[i]["comment"].ToString()) + "') ");
                 }
-                bool sta1 = DbHelperSQL.ExecuteSql(str1.ToString()) > 0;
+                DbHelperSQL.ExecuteSql(str1.ToString());
             }
             str1 = new StringBuilder();
             str1.Append(" UPDATE dbo." + tbl + " SET billdate='' from " + tbl + " where Num IN (SELECT Num FROM dbo." + tbl + " WHERE Num NOT IN (SELECT MIN(Num) FROM dbo." + tbl + "  GROUP BY billdate)) ;");
-            bool stavv = DbHelperSQL.ExecuteSql(str1.ToString()) > 0;
+            DbHelperSQL.ExecuteSql(str1.ToString());
             str1 = new StringBuilder();
             // The user tests are in the WHERE clause, so rows without an active matching user are
             // dropped from the result.
@@ -500,7 +500,7 @@ namespace  LanvaTro
             dt = DbHelperSQL.sql_table(str1.ToString(), dt);
             str1 = new StringBuilder();
             str1.Append(" drop table " + tbl + ";");
-            bool sta2 = DbHelperSQL.ExecuteSql(str1.ToString()) > 0;
+            DbHelperSQL.ExecuteSql(str1.ToString());
             return dt;
         }
 
@@ -539,7 +539,7 @@ namespace  LanvaTro
             {
                 str1 = new StringBuilder();
                 str1.Append(" drop table " + tbl + ";");
-                bool stat = DbHelperSQL.ExecuteSql(str1.ToString()) > 0;
+                DbHelperSQL.ExecuteSql(str1.ToString());
             }
             str1 = new StringBuilder();
             str1.Append(" CREATE TABLE " + tbl + "( ");
@@ -548,7 +548,7 @@ namespace  LanvaTro
             str1.Append(" [Name] [nvarchar](150),");
             str1.Append(" [billdate] [nvarchar](150),");
             str1.Append(" [comment] [nvarchar](150));");
-            int a = DbHelperSQL.ExecuteSql(str1.ToString());
+            DbHelperSQL.ExecuteSql(str1.ToString());
             str1 = new StringBuilder();
             if (dt1.Rows.Count > 0)
             {
@@ -557,17 +557,17 @@ namespace  LanvaTro
                     str1.Append(" insert into " + tbl + "(ImgIn,Name,billdate,comment) ");
                     str1.Append(" values('../" + SafeSql(dt1.Rows[i]["ImgIn"].ToString()) + "','" + SafeSql(TYPEID) + "','" + SafeSql(dt1.Rows[i]["billdate"].ToString()) + "','" + SafeSql(dt1.Rows[i]["comment"].ToString()) + "') ");
                 }
-                bool sta1 = DbHelperSQL.ExecuteSql(str1.ToString()) > 0;
+                DbHelperSQL.ExecuteSql(str1.ToString());
             }
             str1 = new StringBuilder();
             str1.Append(" UPDATE dbo." + tbl + " SET billdate='' from " + tbl + " where Num IN (SELECT Num FROM dbo." + tbl + " WHERE Num NOT IN (SELECT MIN(Num) FROM dbo." + tbl + "  GROUP BY billdate)) ;");
-            bool stavv = DbHelperSQL.ExecuteSql(str1.ToString()) > 0;
+            DbHelperSQL.ExecuteSql(str1.ToString());
             str1 = new StringBuilder();
             str1.Append(" select u.*,i.Typename from " + tbl + " u left join belrator_imagetype i on i.TypelId=u.name order by num;");
             dt = DbHelperSQL.sql_table(str1.ToString(), dt);
             str1 = new StringBuilder();
             str1.Append(" drop table " + tbl + ";");
-            bool sta2 = DbHelperSQL.ExecuteSql(str1.ToString()) > 0;
+            DbHelperSQL.ExecuteSql(str1.ToString());
             return dt;
         }
 
@@ -601,7 +601,7 @@ namespace  LanvaTro
             {
                 str1 = new StringBuilder();
                 str1.Append(" drop table " + tbl + ";");
-                bool stat = DbHelperSQL.ExecuteSql(str1.ToString()) > 0;
+                DbHelperSQL.ExecuteSql(str1.ToString());
             }
             str1 = new StringBuilder();
             str1.Append(" CREATE TABLE " + tbl + "( ");
@@ -610,7 +610,7 @@ namespace  LanvaTro
             str1.Append(" [Name] [nvarchar](150),");
             str1.Append(" [billdate] [nvarchar](150),");
             str1.Append(" [comment] [nvarchar](150));");
-            int a = DbHelperSQL.ExecuteSql(str1.ToString());
+            DbHelperSQL.ExecuteSql(str1.ToString());
             str1 = new StringBuilder();
             if (dt1.Rows.Count > 0)
             {
@@ -619,17 +619,17 @@ namespace  LanvaTro
                     str1.Append(" insert into " + tbl + "(ImgIn,Name,billdate,comment) ");
                     str1.Append(" values('../" + SafeSql(dt1.Rows[i]["ImgIn"].ToString()) + "','" + SafeSql(Date) + "','" + SafeSql(dt1.Rows[i]["billdate"].ToString()) + "','" + SafeSql(dt1.Rows[i]["comment"].ToString()) + "') ");
                 }
-                bool sta1 = DbHelperSQL.ExecuteSql(str1.ToString()) > 0;
+                DbHelperSQL.ExecuteSql(str1.ToString());
             }
             str1 = new StringBuilder();
             str1.Append(" UPDATE dbo." + tbl + " SET billdate='' from " + tbl + " where Num IN (SELECT Num FROM dbo." + tbl + " WHERE Num NOT IN (SELECT MIN(Num) FROM dbo." + tbl + "  GROUP BY billdate)) ;");
-            bool stavv = DbHelperSQL.ExecuteSql(str1.ToString()) > 0;
+            DbHelperSQL.ExecuteSql(str1.ToString());
             str1 = new StringBuilder();
             str1.Append(" select * from " + tbl + " order by num;");
             dt = DbHelperSQL.sql_table(str1.ToString(), dt);
             str1 = new StringBuilder();
             str1.Append(" drop table " + tbl + ";");
-            bool sta2 = DbHelperSQL.ExecuteSql(str1.ToString()) > 0;
+            DbHelperSQL.ExecuteSql(str1.ToString());
             return dt;
         }
 

@@ -774,7 +774,6 @@ namespace LanvaTro
         //查询哪些单据需要推送
         public DataTable GetBillIfTui(string type, string zt)
         {
-            DataTable dt = new DataTable();
             string strsql = "";
 
             // For these bill types the config row is matched on type alone and zt is ignored. @zt

@@ -132,7 +132,6 @@ namespace LanvaTro
         /// </summary>
         public void UpdatePriceName(string editionname)
         {
-            DataTable dt = new DataTable();
             StringBuilder strSql;
             #region
             // Edition names that match no case change nothing.

@@ -341,7 +341,7 @@ namespace LanvaTro
             {
                 strSql1 = new StringBuilder();
                 strSql1.Append(" drop table PTypeSale;");
-                bool resultTable = DbHelperSQL.ExecuteSql(strSql1.ToString()) > 0;
+                DbHelperSQL.ExecuteSql(strSql1.ToString());
             }
             strSql1 = new StringBuilder();
             strSql1.Append(" CREATE TABLE PTypeSale( ");
@@ -354,7 +354,7 @@ namespace LanvaTro
             strSql1.Append(" [Total] [numeric](18, 4) default '0',");
             strSql1.Append(" [PNum] [numeric](18, 4) default '0',");
             strSql1.Append(" [PNumLv] [nvarchar](150) default '0' );");
-            int ok1 = DbHelperSQL.ExecuteSql(strSql1.ToString());
+            DbHelperSQL.ExecuteSql(strSql1.ToString());
 
             strSql1 = new StringBuilder();
             strSql1.Append(" insert into PTypeSale(PTypeId,PName,LoginID,LoginName,WNum) ");
@@ -362,23 +362,23 @@ namespace LanvaTro
             strSql1.Append(" (SELECT TypeID_ PTypeId,FullName PName FROM dbo.Belrator_PType WHERE Leveal='" + PJ + "' and Sonnum!='0' ) a1,( ");
             strSql1.Append(" SELECT a.LoginID,a.LoginName,Count(DISTINCT(b.typeid_)) WNum FROM Belrator_User a LEFT JOIN dbo.Belrator_Customer b ON a.LoginID=b.ETypeID_ ");
             strSql1.Append(" WHERE  a.SysType!='8' " + Where0 + " and a.deleted!='1' and a.isstop!='1' GROUP BY a.LoginID,a.LoginName ) a2 GROUP BY a1.PTypeId,a1.PName,a2.LoginName,a2.LoginID,a2.WNum ORDER BY a1.PTypeId,a1.PName,a2.LoginName ");
-            bool ok3 = DbHelperSQL.ExecuteSql(strSql1.ToString()) > 0;
+            DbHelperSQL.ExecuteSql(strSql1.ToString());
 
             //去除重复
             strSql1 = new StringBuilder();
             strSql1.Append(" UPDATE dbo.PTypeSale SET PName='' from PTypeSale where Num IN (SELECT Num FROM dbo.PTypeSale WHERE Num NOT IN (SELECT MIN(Num) FROM dbo.PTypeSale  GROUP BY PTypeId)) ;");
-            bool ok6 = DbHelperSQL.ExecuteSql(strSql1.ToString()) > 0;
+            DbHelperSQL.ExecuteSql(strSql1.ToString());
 
             strSql1 = new StringBuilder();
             strSql1.Append(" UPDATE dbo.PTypeSale SET Total=d.Total,PNum=d.PNum from PTypeSale c,");
             strSql1.Append("(SELECT SUM(b.BillTotal) Total,a.LoginID,SUBSTRING(b.PTypeID_,1,5*" + pjLevel.ToString() + ") PTypeID_,COUNT(DISTINCT(A.BTypeID_)) PNum FROM Belrator_BillIndex a,dbo.Belrator_BillIndex_List b WHERE a.BillNumberID=b.BillNumberID ");
             strSql1.Append(Where + Where0 + " and BillDate>='" + BeginTime + "' and BillDate<='" + EndTime + "' AND A.BillTypeID='11' GROUP BY a.LoginID,SUBSTRING(b.PTypeID_,1,5*" + pjLevel.ToString() + ")) d where c.LoginID=d.LoginID and d.PTypeID_ = c.PTypeId ;");
-            bool ok2 = DbHelperSQL.ExecuteSql(strSql1.ToString()) > 0;
+            DbHelperSQL.ExecuteSql(strSql1.ToString());
 
             strSql1 = new StringBuilder();
             strSql1.Append(" insert into PTypeSale(PTypeId,PName,LoginName,Total,WNum,PNum,PNumLv)");
             strSql1.Append(" SELECT ptypeid,'' PName,'小计：' LoginName,SUM(Total) Total,SUM(WNum) WNum,SUM(PNum) PNum ,'' PNumLv FROM PTypeSale GROUP BY ptypeid");
-            bool ok4 = DbHelperSQL.ExecuteSql(strSql1.ToString()) > 0;
+            DbHelperSQL.ExecuteSql(strSql1.ToString());
             strSql1 = new StringBuilder();
             strSql1.Append(" select PName,LoginName,Cast(Cast( Total as decimal(18,2)) as varchar(20)) Total,Cast(Cast( WNum as decimal(18,0)) as varchar(20)) WNum,Cast(Cast( PNum as decimal(18,0)) as varchar(20)) PNum,'' PNumLv from PTypeSale order by PTypeId,num;");
             Dt = DbHelperSQL.sql_table(strSql1.ToString(), Dt);
@@ -393,7 +393,7 @@ namespace LanvaTro
 
             strSql1 = new StringBuilder();
             strSql1.Append(" drop table PTypeSale;");
-            bool ok5 = DbHelperSQL.ExecuteSql(strSql1.ToString()) > 0;
+            DbHelperSQL.ExecuteSql(strSql1.ToString());
             return Dt;
         }
 
@@ -441,7 +441,7 @@ namespace LanvaTro
             {
                 strSql1 = new StringBuilder();
                 strSql1.Append(" drop table PTypeSale;");
-                bool resultTable = DbHelperSQL.ExecuteSql(strSql1.ToString()) > 0;
+                DbHelperSQL.ExecuteSql(strSql1.ToString());
             }
 
 
@@ -458,7 +458,7 @@ namespace LanvaTro
             strSql1.Append(" [BWNumLv]  [nvarchar](150) default '0',");
             strSql1.Append(" [PBNumLv]  [nvarchar](150) default '0',");
             strSql1.Append(" [PWNumLv]  [nvarchar](150) default '0' );");
-            int ok1 = DbHelperSQL.ExecuteSql(strSql1.ToString());
+            DbHelperSQL.ExecuteSql(strSql1.ToString());
             //分店数
             strSql1 = new StringBuilder();
             strSql1.Append(" insert into PTypeSale(LodeId,LName,LoginID,LoginName,WNum) ");
@@ -469,13 +469,13 @@ namespace LanvaTro
             strSql1.Append("  c.BtypeLode=d.Num where d.deleted!='1' and d.isstop!='1' " + Where0 + Where);
             strSql1.Append("   GROUP BY d.FullName,d.LoginName,d.Num,d.LoginID ");
 
-            bool ok6 = DbHelperSQL.ExecuteSql(strSql1.ToString()) > 0;
+            DbHelperSQL.ExecuteSql(strSql1.ToString());
 
             //拜访数
             strSql1 = new StringBuilder();
             strSql1.Append(" UPDATE dbo.PTypeSale SET BNum=isnull(d.BNum,'0') from PTypeSale c left join ( SELECT TOP 100 PERCENT Count(DISTINCT(SUBSTRING(b.Time,1,10))) BNum ,a.BtypeLode BtypeLode FROM dbo.Belrator_Customer a,");
             strSql1.Append(" Belrator_Signing b  WHERE a.TypeID_=b.btypeid  and a.ETypeID_=b.EmployeeID  " + Where2 + " and SUBSTRING(b.Time,1,10)>='" + Time + "' and SUBSTRING(b.Time,1,10)<='" + DateTime.Now.ToShortDateString() + "' GROUP BY a.BtypeLode order by a.BtypeLode) d on c.LodeId=d.BtypeLode where 1=1 " + Where1);
-            bool ok3 = DbHelperSQL.ExecuteSql(strSql1.ToString()) > 0;
+            DbHelperSQL.ExecuteSql(strSql1.ToString());
 
             //提需求数
             strSql1 = new StringBuilder();
@@ -483,13 +483,13 @@ namespace LanvaTro
             strSql1.Append(" SELECT TOP 100 PERCENT a.BtypeLode BtypeLode,Count(DISTINCT(b.btypeid_)) PNum  FROM dbo.Belrator_Customer a,Belrator_billindex b ");
             strSql1.Append(" WHERE a.TypeID_=b.BTypeID_ and a.ETypeID_=b.LoginID  AND b.BillTypeID='11' and SUBSTRING(b.BillDate,1,10)>='" + Time + "' and SUBSTRING(b.BillDate,1,10)<='" + DateTime.Now.ToShortDateString() + "' GROUP BY a.BtypeLode )d on c.LodeId=d.BtypeLode where 1=1" + Where1);
 
-            bool ok4 = DbHelperSQL.ExecuteSql(strSql1.ToString()) > 0;
+            DbHelperSQL.ExecuteSql(strSql1.ToString());
 
             //查询汇总数
             strSql1 = new StringBuilder();
             strSql1.Append(" insert into PTypeSale(LName,WNum,BNum,PNum)");
             strSql1.Append(" SELECT '合计：' LName,SUM(WNum) WNum,SUM(BNum) WNum,SUM(PNum) PNum FROM PTypeSale");
-            bool ok5 = DbHelperSQL.ExecuteSql(strSql1.ToString()) > 0;
+            DbHelperSQL.ExecuteSql(strSql1.ToString());
 
             strSql1 = new StringBuilder();
 
@@ -523,7 +523,7 @@ namespace LanvaTro
 
             strSql1 = new StringBuilder();
             strSql1.Append(" drop table PTypeSale;");
-            bool ok2 = DbHelperSQL.ExecuteSql(strSql1.ToString()) > 0;
+            DbHelperSQL.ExecuteSql(strSql1.ToString());
             return Dt;
         }
 
@@ -553,7 +553,7 @@ namespace LanvaTro
             {
                 strSql1 = new StringBuilder();
                 strSql1.Append(" drop table PTypeSale;");
-                bool resultTable = DbHelperSQL.ExecuteSql(strSql1.ToString()) > 0;
+                DbHelperSQL.ExecuteSql(strSql1.ToString());
             }
 
             DataTable dt = new DataTable();
@@ -578,7 +578,7 @@ namespace LanvaTro
             strSql1.Append(" [EmpTotal] [numeric] (18,2)  default '0' ,");
             strSql1.Append(" [Comment] [varchar] (200)  default '' ");
             strSql1.Append(" )");
-            int ok1 = DbHelperSQL.ExecuteSql(strSql1.ToString());
+            DbHelperSQL.ExecuteSql(strSql1.ToString());
             Dt = GetReportTable(BeginTime, EndTime, EtypeId, BtypeId);
             return Dt;
         }
@@ -641,7 +641,7 @@ namespace LanvaTro
             str.Append(" )");
             str.Append(" Group By GBL.PTypeID_,GBL.PTypeName Order by GBL.PTypeID_");
             strSql = str.ToString();
-            int ok1 = DbHelperSQL.ExecuteSql(strSql.ToString());
+            DbHelperSQL.ExecuteSql(strSql.ToString());
             StringBuilder SumStr = new StringBuilder();
             StringBuilder SumStr2 = new StringBuilder();
             for (i = 0; i <= DtObject.Rows.Count - 1; i++)
@@ -670,7 +670,7 @@ namespace LanvaTro
                 str.Append(" Group by GBL.PTypeID_)  BD");
                 str.Append(" Where  Gis.PTypeID=BD.PTypeID_ ");
                 strSql = str.ToString();
-                int ok = DbHelperSQL.ExecuteSql(strSql);
+                DbHelperSQL.ExecuteSql(strSql);
             }
             //合计
             str = new StringBuilder();
@@ -678,7 +678,7 @@ namespace LanvaTro
             str.Append(SumStr);
             str.Append(" From PTypeSale Gis");
             strSql = str.ToString();
-            int ok4 = DbHelperSQL.ExecuteSql(strSql);
+            DbHelperSQL.ExecuteSql(strSql);
 
 
             str = new StringBuilder();
@@ -688,7 +688,7 @@ namespace LanvaTro
             str.Append(" FROM PTypeSale");
             str.Append(" Order by EmpTotal Desc");
             strSql = str.ToString();
-            int ok3 = DbHelperSQL.ExecuteSql(strSql);
+            DbHelperSQL.ExecuteSql(strSql);
 
             //查询业绩之类的
             System.Data.DataTable DtResult = new System.Data.DataTable();
@@ -705,7 +705,7 @@ namespace LanvaTro
             //删除中间表
             str = new StringBuilder();
             str.Append(" drop table PTypeSale;");
-            bool resultTable = DbHelperSQL.ExecuteSql(str.ToString()) > 0;
+            DbHelperSQL.ExecuteSql(str.ToString());
             return DtResult;
         }
 

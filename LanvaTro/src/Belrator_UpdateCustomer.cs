@@ -681,7 +681,6 @@ namespace LanvaTro
         public bool DeleteUserData(string id)
         {
             bool flag = false;
-            string curDate = DateTime.Now.ToString("yyyy-MM-dd");
             string sql = " delete from Belrator_UpdateCustomer where  btypeid = @id";
             flag = DbHelperSQL.ExecuteSql(sql, new SqlParameter("@id", id ?? "")) < 0 ? false : true;
 

@@ -39,7 +39,6 @@ namespace LanvaTro
         }
         public DataTable getdatatable(string where)
         {
-            DataTable dt = new DataTable();
             StringBuilder strSql = new StringBuilder();
             strSql.Append("select * from Belrator_UserPCInfo where " + where);
             return DbHelperSQL.QuerytestNew(strSql.ToString()).Tables[0];

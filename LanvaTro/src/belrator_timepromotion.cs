@@ -252,7 +252,6 @@ namespace LanvaTro
         //获取满减促销计量单位
         public DataTable GetPtypeUnit(string ptypeid)
         {
-            DataTable dt = new DataTable();
             // Returns every unit of the product, not only the default one, with the rate stored
             // for each. An unknown id gives an empty table.
             string strSql = " select ptypeid_,unitid_ ,unitname,UnitRate from Belrator_PTypeUnits  where ptypeid_='" + SqlText(ptypeid) + "' ";

@@ -331,7 +331,6 @@ namespace LanvaTro.分销
         /// <returns></returns>
         public static DataTable GetBtype()
         {
-            DataTable dt = new DataTable();
             // A NULL deleted fails "deleted!='1'" in SQL, so such rows are left out too. Only rows
             // not yet in Belrator_Customer are returned.
             string sql = "  Select A.TypeID TypeID_,a.ParID,a.Leveal,a.sonnum,a.Soncount,a.UserCode,a.FullName,a.Name From BType A where not exists(select b.TypeID_ from Belrator_Customer b where b.TypeID_=a.TypeID) and a.TypeID<>'00000'  and a.deleted!='1' ; ";
@@ -344,7 +343,6 @@ namespace LanvaTro.分销
         /// <returns></returns>
         public static DataTable GetPtype()
         {
-            DataTable dt = new DataTable();
             string sql = "  Select A.TypeID TypeID_,ParID,Leveal,sonnum,Soncount,UserCode,'' BarCode,FullName, Standard,Type,Area,name,IsNull(UseFulLifeDay,0) as UseLifeDay,'' as PerMitNo,''as Unit1, '' as ColorIdList,'' as SizeIdList,Comment  From PType A   where  not exists (select TypeID_ from Belrator_PType  b where a.TypeID=b.TypeID_)   and A.TypeID<>'00000' and A.deleted!='1' ";
             return DbHelperSQL.Query(sql).Tables[0];
         }
@@ -355,7 +353,6 @@ namespace LanvaTro.分销
         /// <returns></returns>
         public static DataTable GetKtype()
         {
-            DataTable dt = new DataTable();
             // Takes only rows with deleted = '0' that are not yet in Belrator_Stock, leaving out
             // the root "00000".
             string sql = "  Select '' STypeID_, A.typeId TypeID_,ParID,Leveal,a.sonnum,Soncount,a.UserCode,a.FullName, a.Name,a.Comment,a.deleted,'' RowIndex From Stock A  where  not exists (select TypeID_ from Belrator_Stock  b where a.typeId=b.TypeID_)  and A.typeId<>'00000' and A.deleted='0'  ";
@@ -368,7 +365,6 @@ namespace LanvaTro.分销
         /// </summary>
         public static DataTable GetAtype()
         {
-            DataTable dt = new DataTable();
             string sql = "  Select '' STypeID_,typeId TypeID_,ParID,leveal,Sonnum,Soncount,UserCode,FullName,A.Name,Comment,total,total00, deleted,'' rowindex From Atype A  where  not exists (select TypeID_ from Belrator_ATYPE  b where a.typeId=b.TypeID_)  and A.typeId<>'00000' and A.deleted='0'  ";
             return DbHelperSQL.Query(sql).Tables[0];
         }

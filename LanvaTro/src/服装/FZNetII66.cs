@@ -295,7 +295,6 @@ namespace LanvaTro.服装
         /// <returns></returns>
         public static DataTable GetBtype()
         {
-            DataTable dt = new DataTable();
             // This query uses the same filter as the customer insert, so it returns only suppliers
             // that have not been copied yet.
             string sqlstr = "  Select a.TypeID TypeID_,a.ParID,a.Leveal,a.Sonnum,a.Soncount,a.UserCode,a.FullName,a.NamePy From BType a where not exists(select b.TypeID_ from Belrator_Customer b where b.TypeID_=a.typeid)and a.TypeID<>'00000' and a.deleted!='1' ; ";
@@ -307,7 +306,6 @@ namespace LanvaTro.服装
         /// <returns></returns>
         public static DataTable GetPtype()
         {
-            DataTable dt = new DataTable();
             // The barcode column has no alias here. Callers read only TypeID_.
             string sqlstr = "  Select TypeID TypeID_,ParID,Leveal,Sonnum,Soncount,UserCode,rtrim(ltrim(BarCode)),FullName,Standard,Type,Area,NamePy,'0' as UseLifeDay,'' as PerMitNo,Unit1,ColorIdList,SizeIdList,Comment  From PType a  where  not exists (select TypeID_ from Belrator_PType  b where a.typeid=b.TypeID_) and TypeID<>'00000' and stop='0' and deleted!='1'      ";
             return DbHelperSQL.Query(sqlstr).Tables[0];
@@ -318,7 +316,6 @@ namespace LanvaTro.服装
         /// <returns></returns>
         public static DataTable GetKtype()
         {
-            DataTable dt = new DataTable();
             // The root warehouse and deleted warehouses are excluded, as are warehouses already in
             // Belrator_Stock.
             string sqlstr = "  Select '' STypeID_, A.typeId TypeID_,ParID,Leveal,a.sonnum,Soncount,a.UserCode,a.FullName, a.Name,a.Comment,a.deleted,'' RowIndex From Stock A  where  not exists (select TypeID_ from Belrator_Stock  b where a.typeId=b.TypeID_)  and A.typeId<>'00000' and A.deleted='0'  ";

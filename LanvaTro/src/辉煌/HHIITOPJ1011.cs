@@ -78,7 +78,6 @@ namespace LanvaTro.辉煌
         /// </summary>
         public static DataTable GetBtype()
         {
-            DataTable mDTable = new DataTable();
             // Only customers without a Belrator_Customer row are returned, so repeated calls yield
             // only the ones still missing. The root '00000' and deleted rows are left out.
             string mSqlStr = "  Select A.BTypeID TypeID_,a.ParID,a.Leveal,a.Bsonnum,a.Soncount,a.BUserCode,a.BFullName,a.bNamePy,a.rowindex From BType A where not exists(select b.TypeID_ from Belrator_Customer b where b.TypeID_=a.BTypeID)and a.BTypeID<>'00000'  and a.deleted!='1' ;  ";
@@ -89,7 +88,6 @@ namespace LanvaTro.辉煌
         /// </summary>
         public static DataTable GetPtype()
         {
-            DataTable mDTable = new DataTable();
             // Stopped and deleted products and the root '00000' are excluded. BarCode, Unit1 and
             // the colour and size lists come back empty and must be filled elsewhere.
             string mSqlStr = "  Select A.PTypeID TypeID_,ParID,Leveal,psonnum,Soncount,pUserCode,'' BarCode,pFullName, Standard,Type,Area,pnamepy,IsNull(UseFulLifeDay,0) as UseLifeDay,'' as PerMitNo,''as Unit1, '' as ColorIdList,'' as SizeIdList,pComment,a.rowindex  From PType A  where  not exists (select TypeID_ from Belrator_PType  b where a.PTypeID=b.TypeID_)  and A.PTypeID<>'00000' and A.isstop!='1' and A.deleted!='1' ";
@@ -100,7 +98,6 @@ namespace LanvaTro.辉煌
         /// </summary>
         public static DataTable GetKtype()
         {
-            DataTable mDTable = new DataTable();
             // Only stores with deleted='0' are returned. A NULL deleted value is therefore
             // excluded too.
             string mSqlStr = "    Select '' STypeID_, A.ktypeid TypeID_,ParID,Leveal,a.ksonnum,Soncount,a.kUserCode,a.kFullName, a.kName,a.kComment,a.deleted, a.RowIndex From Stock A  where  not exists (select TypeID_ from Belrator_Stock  b where a.ktypeId=b.TypeID_)  and A.ktypeId<>'00000' and A.deleted='0'    ";
@@ -111,7 +108,6 @@ namespace LanvaTro.辉煌
         /// </summary>
         public static DataTable GetAtype()
         {
-            DataTable mDTable = new DataTable();
             string mSqlStr = "    Select '' STypeID_,a.atypeid TypeID_,ParID,leveal,aSonnum,Soncount,aUserCode,aFullName,A.aName,aComment,total,total00, deleted,'' rowindex From Atype A  where  not exists (select TypeID_ from Belrator_ATYPE  b where a.atypeId=b.TypeID_)  and A.atypeId<>'00000' and A.deleted='0'   ";
             return Maticsoft.DBUtility.DbHelperSQL.Query(mSqlStr).Tables[0];
         }

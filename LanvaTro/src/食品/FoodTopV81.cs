@@ -141,7 +141,6 @@ namespace LanvaTro.食品
         /// </summary>
         public static DataTable GetPtype()
         {
-            DataTable mDTable = new DataTable();
             string mSqlStr = " Select A.TypeID TypeID_,ParID,Leveal,sonnum psonnum,Soncount,UserCode pUserCode,'' BarCode,FullName pFullName, Standard,Type,Area,namepy pnamepy,IsNull(UseFulLifeDay,0) as UseLifeDay,'' as PerMitNo,''as Unit1, '' as ColorIdList,'' as SizeIdList,Comment pComment,a.rowindex  From PType A  where  not exists (select TypeID_ from Belrator_PType  b where a.TypeID=b.TypeID_)  and A.TypeID<>'00000'  and A.deleted!='1'  ";
             return Maticsoft.DBUtility.DbHelperSQL.Query(mSqlStr).Tables[0];
         }
@@ -150,7 +149,6 @@ namespace LanvaTro.食品
         /// </summary>
         public static DataTable GetBtype()
         {
-            DataTable mDTable = new DataTable();
             string mSqlStr = "  Select A.TypeID TypeID_,a.ParID,a.Leveal,a.sonnum Bsonnum,a.Soncount,a.UserCode BUserCode,a.FullName BFullName,a.PYZJM bNamePy,a.rowindex From BType A where not exists(select b.TypeID_ from Belrator_Customer b where b.TypeID_=a.TypeID)and a.TypeID<>'00000'  and a.deleted!='1' ;  ";
             return Maticsoft.DBUtility.DbHelperSQL.Query(mSqlStr).Tables[0];
         }
@@ -159,7 +157,6 @@ namespace LanvaTro.食品
         /// </summary>
         public static DataTable GetKtype()
         {
-            DataTable mDTable = new DataTable();
             string mSqlStr = "    Select '' STypeID_, A.typeid TypeID_,ParID,Leveal,a.sonnum ksonnum,Soncount,a.UserCode kUserCode,a.FullName kFullName, a.Name kName,a.Comment kComment,a.deleted, a.RowIndex From Stock A  where  not exists (select TypeID_ from Belrator_Stock  b where a.typeId=b.TypeID_)  and A.typeId<>'00000' and A.deleted='0'    ";
             return Maticsoft.DBUtility.DbHelperSQL.Query(mSqlStr).Tables[0];
         }
