@@ -44,11 +44,11 @@ namespace LanvaTro
         /// <returns></returns>
         public DataTable GetData(string EditionName,string btypeid)
         {
-            string rrr = "";
+            string btypeWhere = "";
             string sp = "";
             if(btypeid.Trim()!="")
             {
-                rrr=" and billindex.btypeid='"+SqlValue(btypeid)+"'  ";
+                btypeWhere=" and billindex.btypeid='"+SqlValue(btypeid)+"'  ";
             }
             switch (EditionName)
             {
@@ -108,7 +108,7 @@ namespace LanvaTro
                 case "ERPA8Top92":
                 case "CMBV111PLUS":
                 case "CMBV88":
-                    sp = "select billindex.billnumberid,list.ptypeid,ptype.UserCode,ptype.Standard,ptype.Type,ptype.FullName,list.unitid,list.unitname,list.max,list.min from Belrator_CusPtypeAlarmSetting billindex,Belrator_CusPtypeAlarmSetting_list list left join ptype on ptype.typeId=list.ptypeid  where billindex.billnumberid=list.billnumberid and list.deleted='0' and list.isstop='0' and ptype.deleted=0  " + rrr + "";
+                    sp = "select billindex.billnumberid,list.ptypeid,ptype.UserCode,ptype.Standard,ptype.Type,ptype.FullName,list.unitid,list.unitname,list.max,list.min from Belrator_CusPtypeAlarmSetting billindex,Belrator_CusPtypeAlarmSetting_list list left join ptype on ptype.typeId=list.ptypeid  where billindex.billnumberid=list.billnumberid and list.deleted='0' and list.isstop='0' and ptype.deleted=0  " + btypeWhere + "";
                     break;
                 case "HHIIOrTop101":
                 case "HHIIOrTop125":
@@ -126,7 +126,7 @@ namespace LanvaTro
                 case "HHPuJI916":
                 case "HHPuJI120":
                 case "HHIIOrTopOnline100":
-                    sp = "select billindex.billnumberid,list.ptypeid,ptype.Standard,ptype.Type,ptype.pUserCode usercode,ptype.pFullName fullname,list.unitid,list.unitname,list.max,list.min from Belrator_CusPtypeAlarmSetting billindex,Belrator_CusPtypeAlarmSetting_list list left join ptype on ptype.ptypeId=list.ptypeid  where billindex.billnumberid=list.billnumberid and list.deleted='0' and list.isstop='0' and ptype.deleted=0 and ptype.isstop=0 " + rrr + "";
+                    sp = "select billindex.billnumberid,list.ptypeid,ptype.Standard,ptype.Type,ptype.pUserCode usercode,ptype.pFullName fullname,list.unitid,list.unitname,list.max,list.min from Belrator_CusPtypeAlarmSetting billindex,Belrator_CusPtypeAlarmSetting_list list left join ptype on ptype.ptypeId=list.ptypeid  where billindex.billnumberid=list.billnumberid and list.deleted='0' and list.isstop='0' and ptype.deleted=0 and ptype.isstop=0 " + btypeWhere + "";
                     break;
             }
             DataTable table = DbHelperSQL.Query(sp).Tables[0];
@@ -155,8 +155,8 @@ namespace LanvaTro
             DataTable table = DbHelperSQL.Query(sp).Tables[0];
             if (table.Rows.Count > 0)
             {
-                string spp=" DELETE from Belrator_CusPtypeAlarmSetting_list where BillNumberID='"+SqlValue(table.Rows[0][0].ToString())+"' ";
-                returnvalue = DbHelperSQL.ExecuteSql(spp) > 0 ? true : false;
+                string deleteSql=" DELETE from Belrator_CusPtypeAlarmSetting_list where BillNumberID='"+SqlValue(table.Rows[0][0].ToString())+"' ";
+                returnvalue = DbHelperSQL.ExecuteSql(deleteSql) > 0 ? true : false;
             }
             return returnvalue;
         }
@@ -166,14 +166,14 @@ namespace LanvaTro
         /// </summary>
         public bool ifexistData(string btypeid)
         {
-            string rrr = "";
+            string btypeWhere = "";
             string sp = "";
             bool returnvalue = false;
             if (btypeid.Trim() != "")
             {
-                rrr = " and billindex.btypeid='" + SqlValue(btypeid) + "'  ";
+                btypeWhere = " and billindex.btypeid='" + SqlValue(btypeid) + "'  ";
             }
-             sp = " select count(*) from Belrator_CusPtypeAlarmSetting billindex,Belrator_CusPtypeAlarmSetting_list list  where billindex.billnumberid=list.billnumberid and list.deleted='0' and list.isstop='0' " + rrr + "";
+             sp = " select count(*) from Belrator_CusPtypeAlarmSetting billindex,Belrator_CusPtypeAlarmSetting_list list  where billindex.billnumberid=list.billnumberid and list.deleted='0' and list.isstop='0' " + btypeWhere + "";
 
             DataTable table = DbHelperSQL.Query(sp).Tables[0];
             if (table.Rows.Count > 0)

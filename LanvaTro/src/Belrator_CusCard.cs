@@ -195,7 +195,7 @@ namespace LanvaTro
                 strWhere = strWhere + " and bill.date<=@enddate ";
                 parameters.Add(new SqlParameter("@enddate", enddate));
             }
-            string sqt = " ";
+            string sql = " ";
             switch (editionname)
             {
                 case "HHIIOrTop101":
@@ -213,7 +213,7 @@ namespace LanvaTro
                 case "HHIIOrTop120":
                 case "HHPuJI916":         // 普及专业超市版     
                 case "HHPuJI120":
-                    sqt = " select billnumberid,bill.btypeid, date,bill.loginid,bill.loginname,bill.comment,btype.bfullname,employee.efullname from Belrator_BtypeCardBillindex bill left join btype on bill.btypeid=btype.btypeid  and btype.isstop='0' left  join employee on employee.etypeid=bill.etypeid  where 1=1    " + strWhere;
+                    sql = " select billnumberid,bill.btypeid, date,bill.loginid,bill.loginname,bill.comment,btype.bfullname,employee.efullname from Belrator_BtypeCardBillindex bill left join btype on bill.btypeid=btype.btypeid  and btype.isstop='0' left  join employee on employee.etypeid=bill.etypeid  where 1=1    " + strWhere;
                     break;
                 case "ERPV3IITop95": //ERP3.0IITop95销售送货专业版
                 case "ERPV3IITop97": //ERP3.0IITop97进销存分仓版
@@ -240,7 +240,7 @@ namespace LanvaTro
                 case "ERPA8Top92":
                 case "ERPV3IITop815":
                 case "ERPA8Top82":
-                    sqt = " select billnumberid,bill.btypeid, date,bill.loginid,bill.loginname,bill.comment,btype.fullname bfullname,employee.fullname efullname from Belrator_BtypeCardBillindex bill left join btype on bill.btypeid=btype.typeid    left  join employee on employee.typeid=bill.etypeid  where 1=1   " + strWhere;
+                    sql = " select billnumberid,bill.btypeid, date,bill.loginid,bill.loginname,bill.comment,btype.fullname bfullname,employee.fullname efullname from Belrator_BtypeCardBillindex bill left join btype on bill.btypeid=btype.typeid    left  join employee on employee.typeid=bill.etypeid  where 1=1   " + strWhere;
                     break;
                 case "FoodTopV81":
                 case "FoodTopV82":
@@ -251,7 +251,7 @@ namespace LanvaTro
                 case "QFBJII74":
                 case "QFBJII90":
                 case "QFBJII80":
-                    sqt = " select billnumberid,bill.btypeid, date,bill.loginid,bill.loginname,bill.comment,btype.fullname bfullname,employee.fullname efullname from Belrator_BtypeCardBillindex bill left join btype on bill.btypeid=btype.typeid    left  join employee on employee.typeid=bill.etypeid  where 1=1   " + strWhere;
+                    sql = " select billnumberid,bill.btypeid, date,bill.loginid,bill.loginname,bill.comment,btype.fullname bfullname,employee.fullname efullname from Belrator_BtypeCardBillindex bill left join btype on bill.btypeid=btype.typeid    left  join employee on employee.typeid=bill.etypeid  where 1=1   " + strWhere;
                     break;
                 case "CMBV111":
                 case "CMBV111PLUSPLUS":
@@ -272,10 +272,10 @@ namespace LanvaTro
                 case "CMBV170":
                 case "CMBV175":
                 case "GMBV165": //企业版
-                    sqt = " select billnumberid,bill.btypeid, date,bill.loginid,bill.loginname,bill.comment,btype.fullname bfullname,employee.fullname efullname from Belrator_BtypeCardBillindex bill left join btype on bill.btypeid=btype.typeid    left  join employee on employee.typeid=bill.etypeid  where 1=1   " + strWhere;
+                    sql = " select billnumberid,bill.btypeid, date,bill.loginid,bill.loginname,bill.comment,btype.fullname bfullname,employee.fullname efullname from Belrator_BtypeCardBillindex bill left join btype on bill.btypeid=btype.typeid    left  join employee on employee.typeid=bill.etypeid  where 1=1   " + strWhere;
                     break;
             }
-            DataTable dt = DbHelperSQL.Query(sqt, parameters.ToArray()).Tables[0];
+            DataTable dt = DbHelperSQL.Query(sql, parameters.ToArray()).Tables[0];
             return dt;
         }
 

@@ -473,13 +473,13 @@ namespace LanvaTro
                                 // uploading user.
                                 sql = " select * from  Belrator_BtypeCusLode where     btypeid=@btypeid and loginid=@loginid ";
                                 DataTable dtlod = DbHelperSQL.Query(sql, RowParams(dt.Rows[i], "btypeid", "loginid")).Tables[0];
-                                string sqHl = "";
+                                string lodeSql = "";
                                 if (dtlod.Rows.Count > 0)
                                 {
                                     // An existing link is moved to the new route, and its loginid
                                     // is replaced with the route's etypeid.
-                                    sqHl = " update Belrator_BtypeCusLode set lodeid=@LineID,loginid=@etypeid where btypeid=@btypeid and loginid=@loginid ";
-                                    DbHelperSQL.ExecuteSql(sqHl, RowParams(dt.Rows[i], "LineID", "etypeid", "btypeid", "loginid"));
+                                    lodeSql = " update Belrator_BtypeCusLode set lodeid=@LineID,loginid=@etypeid where btypeid=@btypeid and loginid=@loginid ";
+                                    DbHelperSQL.ExecuteSql(lodeSql, RowParams(dt.Rows[i], "LineID", "etypeid", "btypeid", "loginid"));
 
                                 }
                                 else
@@ -487,8 +487,8 @@ namespace LanvaTro
                                     // Without a route id, no link is created.
                                     if (dt.Rows[i]["LineID"].ToString() != "")
                                     {
-                                        sqHl = " insert into Belrator_BtypeCusLode( Btypeid,Lodeid,loginid) values(@btypeid,@LineID,@loginid) ";
-                                        DbHelperSQL.ExecuteSql(sqHl, RowParams(dt.Rows[i], "btypeid", "LineID", "loginid"));
+                                        lodeSql = " insert into Belrator_BtypeCusLode( Btypeid,Lodeid,loginid) values(@btypeid,@LineID,@loginid) ";
+                                        DbHelperSQL.ExecuteSql(lodeSql, RowParams(dt.Rows[i], "btypeid", "LineID", "loginid"));
                                     }
                                 }
                             }

@@ -371,7 +371,7 @@ namespace LanvaTro
         /// <returns></returns>
         public bool Getdatata()
         {
-            bool xibo = false;
+            bool result = false;
             StringBuilder strSql1 = new StringBuilder();
             DataTable dt = new DataTable();
             dt.Clear();
@@ -386,14 +386,14 @@ namespace LanvaTro
                     // such as "<setid>,选择相关售价类型", as written by Updateone.
                     if (dt.Rows[0][0].ToString().Contains("选择相关售价类型"))
                     {
-                        xibo = true;
+                        result = true;
                     }
                 }
                 catch
                 {
                 }
             }
-            return xibo;
+            return result;
         }
 
 

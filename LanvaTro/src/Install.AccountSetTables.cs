@@ -58,7 +58,7 @@ namespace LanvaTro
                 // bracket. If one is dropped, two tokens run together and the batch fails to
                 // parse, which stops the whole method.
                 StringBuilder sB = new StringBuilder();
-                string add = null;
+                string tableName = null;
                 sB = new StringBuilder();
                 // The seed INSERT sits between Begin and End together with the CREATE TABLE. It
                 // therefore runs only in the call that creates the table, and a later run inserts
@@ -772,13 +772,13 @@ namespace LanvaTro
                 sB.Append(" end");
                 DbHelperSQL.ExecuteSql(sB.ToString());
                 sB = new StringBuilder();
-                add = null;
-                add = "Belrator_SignType";
+                tableName = null;
+                tableName = "Belrator_SignType";
                 sB.Append(" IF Not exists (Select * From dbo.sysobjects where ");
-                // The existence test checks the name held in add, while the CREATE TABLE below
+                // The existence test checks the name held in tableName, while the CREATE TABLE below
                 // spells the name out literally. The two must stay identical, or the test looks at
                 // one table and the batch creates another.
-                sB.Append(" id = object_id(N'[dbo].[" + add + "]') And xtype='U')");
+                sB.Append(" id = object_id(N'[dbo].[" + tableName + "]') And xtype='U')");
                 sB.Append(" Begin ");
                 sB.Append("  CREATE TABLE [Belrator_SignType]( ");
                 sB.Append(" [Num] [int] IDENTITY (1, 1) NOT NULL ,  ");
@@ -1071,10 +1071,10 @@ namespace LanvaTro
                 DbHelperSQL.ExecuteSql(sB.ToString());
                 #endregion
                 sB = new StringBuilder();
-                add = null;
-                add = "Belrator_PcSet";
+                tableName = null;
+                tableName = "Belrator_PcSet";
                 sB.Append(" IF Not exists (Select * From dbo.sysobjects where ");
-                sB.Append(" id = object_id(N'[dbo].[" + add + "]') And xtype='U')");
+                sB.Append(" id = object_id(N'[dbo].[" + tableName + "]') And xtype='U')");
                 sB.Append(" Begin ");
                 sB.Append("CREATE TABLE [dbo].[Belrator_PcSet] (");
                 sB.Append("[Num] [bigint] IDENTITY (1, 1) NOT NULL , ");
@@ -1408,10 +1408,10 @@ namespace LanvaTro
                 // Setting Length to 0 empties the builder in place. It has the same effect as
                 // creating a new StringBuilder.
                 sB.Length = 0;
-                add = null;
-                add = "Belrator_User";
+                tableName = null;
+                tableName = "Belrator_User";
                 sB.Append(" IF Not exists (Select * From dbo.sysobjects where ");
-                sB.Append(" id = object_id(N'[dbo].[" + add + "]') And xtype='U')");
+                sB.Append(" id = object_id(N'[dbo].[" + tableName + "]') And xtype='U')");
                 sB.Append(" Begin ");
                 sB.Append("CREATE TABLE [dbo].[Belrator_User] (");
                 sB.Append("[Num] [bigint] IDENTITY (1, 1) NOT NULL , ");
@@ -1451,10 +1451,10 @@ namespace LanvaTro
                 sB.Append(" Values('8','Admin','SuperUser','');");
                 sB.Append(" End ");
                 DbHelperSQL.ExecuteSql(sB.ToString());
-                add = null;
-                add = "Belrator_DealersUser";
+                tableName = null;
+                tableName = "Belrator_DealersUser";
                 sB.Append(" IF Not exists (Select * From dbo.sysobjects where ");
-                sB.Append(" id = object_id(N'[dbo].[" + add + "]') And xtype='U')");
+                sB.Append(" id = object_id(N'[dbo].[" + tableName + "]') And xtype='U')");
                 sB.Append(" Begin ");
                 sB.Append("CREATE TABLE [dbo].[Belrator_DealersUser] (");
                 sB.Append("[Num] [bigint] IDENTITY (1, 1) NOT NULL , ");
@@ -2031,10 +2031,10 @@ namespace LanvaTro
 
 
                 sB = new StringBuilder();
-                add = null;
-                add = "Belrator_BillCheck_PTypeSum";
+                tableName = null;
+                tableName = "Belrator_BillCheck_PTypeSum";
                 sB.Append(" IF Not exists (Select * From dbo.sysobjects where ");
-                sB.Append(" id = object_id(N'[dbo].[" + add + "]') And xtype='U')");
+                sB.Append(" id = object_id(N'[dbo].[" + tableName + "]') And xtype='U')");
                 sB.Append(" Begin ");
                 sB.Append(" CREATE TABLE [dbo].[Belrator_BillCheck_PTypeSum] (");
                 sB.Append(" [Num] [bigint] IDENTITY (1, 1) NOT NULL , ");
@@ -2099,11 +2099,11 @@ namespace LanvaTro
                     sB.Append(" CLUSTERED  ([SysID] )  ON [PRIMARY]  ) ON [PRIMARY]; ");
                     DbHelperSQL.ExecuteSql(sB.ToString());
 
-                    add = null;
-                    add = "Belrator_Sysdata";
+                    tableName = null;
+                    tableName = "Belrator_Sysdata";
                     sB = new StringBuilder();
                     sB.Append(" IF Not exists (Select * From dbo.sysobjects where ");
-                    sB.Append(" id = object_id(N'[dbo].[" + add + "]') And xtype='U')");
+                    sB.Append(" id = object_id(N'[dbo].[" + tableName + "]') And xtype='U')");
                     sB.Append(" Begin ");
                     sB.Append(" CREATE TABLE [dbo].[Belrator_Sysdata] (  ");
                     sB.Append(" [SysID] [int] IDENTITY (1, 1) NOT NULL ,  ");
@@ -2129,11 +2129,11 @@ namespace LanvaTro
                     sB.Append(" End ");
                     DbHelperSQL.ExecuteSql(sB.ToString());
 
-                    add = null;
-                    add = "Belrator_DealersSysdata";
+                    tableName = null;
+                    tableName = "Belrator_DealersSysdata";
                     sB = new StringBuilder();
                     sB.Append(" IF Not exists (Select * From dbo.sysobjects where ");
-                    sB.Append(" id = object_id(N'[dbo].[" + add + "]') And xtype='U')");
+                    sB.Append(" id = object_id(N'[dbo].[" + tableName + "]') And xtype='U')");
                     sB.Append(" Begin ");
                     sB.Append(" CREATE TABLE [dbo].[Belrator_DealersSysdata] (  ");
                     sB.Append(" [SysID] [int] IDENTITY (1, 1) NOT NULL ,  ");
@@ -2157,11 +2157,11 @@ namespace LanvaTro
                     sB.Append(" End ");
                     DbHelperSQL.ExecuteSql(sB.ToString());
 
-                    add = null;
-                    add = "Belrator_DealersUserLimit";
+                    tableName = null;
+                    tableName = "Belrator_DealersUserLimit";
                     sB = new StringBuilder();
                     sB.Append(" IF Not exists (Select * From dbo.sysobjects where ");
-                    sB.Append(" id = object_id(N'[dbo].[" + add + "]') And xtype='U')");
+                    sB.Append(" id = object_id(N'[dbo].[" + tableName + "]') And xtype='U')");
                     sB.Append(" Begin ");
                     sB.Append(" CREATE TABLE [dbo].[Belrator_DealersUserLimit] (");
                     sB.Append(" [Num] [bigint] IDENTITY (1, 1) NOT NULL , ");
@@ -2189,11 +2189,11 @@ namespace LanvaTro
 
 
 
-                    add = null;
-                    add = "Belrator_UserLimit";
+                    tableName = null;
+                    tableName = "Belrator_UserLimit";
                     sB = new StringBuilder();
                     sB.Append(" IF Not exists (Select * From dbo.sysobjects where ");
-                    sB.Append(" id = object_id(N'[dbo].[" + add + "]') And xtype='U')");
+                    sB.Append(" id = object_id(N'[dbo].[" + tableName + "]') And xtype='U')");
                     sB.Append(" Begin ");
                     sB.Append(" CREATE TABLE [dbo].[Belrator_UserLimit] (");
                     sB.Append(" [Num] [bigint] IDENTITY (1, 1) NOT NULL , ");
@@ -2286,11 +2286,11 @@ namespace LanvaTro
                     DbHelperSQL.ExecuteSql(sB.ToString());
 
 
-                    add = null;
-                    add = "Belrator_BillCode_Seed";
+                    tableName = null;
+                    tableName = "Belrator_BillCode_Seed";
                     sB = new StringBuilder();
                     sB.Append(" IF Not exists (Select * From dbo.sysobjects where ");
-                    sB.Append(" id = object_id(N'[dbo].[" + add + "]') And xtype='U')");
+                    sB.Append(" id = object_id(N'[dbo].[" + tableName + "]') And xtype='U')");
                     sB.Append(" Begin ");
                     sB.Append(" CREATE TABLE [Belrator_BillCode_Seed] (");
                     sB.Append(" [_ID] [int] IDENTITY(1,1) NOT NULL,");

@@ -919,13 +919,13 @@ namespace LanvaTro
             strSql.Length = 0;
             // The date only, in the form "2024-01-31", becomes the column default when the column
             // is added.
-            string fq = DateTime.Now.ToString("yyyy-MM-dd");
+            string today = DateTime.Now.ToString("yyyy-MM-dd");
             strSql.Append(" IF  EXISTS (SELECT * FROM sysobjects WHERE id=OBJECT_ID('Belrator_DevicePigeon')) ");
             strSql.Append(" BEGIN ");
             strSql.Append(" IF Not exists (Select * From sysobjects a,syscolumns b where a.id=b.id and  ");
             strSql.Append(" a.name='Belrator_DevicePigeon' And a.xtype='U' and b.name='LOGINDATE') ");
             strSql.Append(" Begin  ");
-            strSql.Append(" Alter Table Belrator_DevicePigeon add LOGINDATE [varchar] (150) default '" + fq + "'; ");
+            strSql.Append(" Alter Table Belrator_DevicePigeon add LOGINDATE [varchar] (150) default '" + today + "'; ");
             strSql.Append(" End  ");
             strSql.Append(" END ");
             DbHelperSQL.ExecuteSql(strSql.ToString());

@@ -659,10 +659,10 @@ namespace LanvaTro.财贸
                     // 3.5 and cast to 3 pages at offsets 0, 1000 and 2000. Exactly 3000 rows gives
                     // 3.0 and stays at 3 pages. A count of exactly 1000 takes this branch as a
                     // single page.
-                    float nni = PageCount / 1000f;
-                    if ((int)nni != PageCount / 1000f)
-                        nni = nni + 1;
-                    for (int i = 0; i < (int)nni; i++)
+                    float pages = PageCount / 1000f;
+                    if ((int)pages != PageCount / 1000f)
+                        pages = pages + 1;
+                    for (int i = 0; i < (int)pages; i++)
                     {
                         int sizepage = i * 1000;
 
@@ -692,10 +692,10 @@ namespace LanvaTro.财贸
                 {
                     // The same round-up as the unit pages applies here. For example, 7001 rows
                     // gives 8 pages.
-                    float nni = PageCount2 / 1000f;
-                    if ((int)nni != PageCount2 / 1000f)
-                        nni = nni + 1;
-                    for (int i = 0; i < (int)nni; i++)
+                    float pages = PageCount2 / 1000f;
+                    if ((int)pages != PageCount2 / 1000f)
+                        pages = pages + 1;
+                    for (int i = 0; i < (int)pages; i++)
                     {
                         int sizepage = i * 1000;
 
