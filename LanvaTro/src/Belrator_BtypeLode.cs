@@ -28,7 +28,6 @@ namespace LanvaTro
         public DataTable GetArea(string editionname)
         {
             string sql = "";
-            bool isFilter = false;
             StringBuilder strSql = new StringBuilder();
             switch (editionname)
             {
@@ -189,7 +188,6 @@ namespace LanvaTro
         }
         public DataTable GetifCusByidd(string cusid, string lodeid)
         {
-            bool result = false;
             StringBuilder strSql = new StringBuilder();
             strSql.Append("  select top 1 * from Belrator_Customer ");
             strSql.Append(" where BtypeLode='"+SafeSql(lodeid)+"' and TypeID_='"+SafeSql(cusid)+"'  ");
@@ -202,7 +200,6 @@ namespace LanvaTro
         /// </summary>
         public DataTable GetifCus()
         {
-            bool result = false;
             StringBuilder strSql = new StringBuilder();
             strSql.Append("  select BtypeLode,TypeID_ from Belrator_Customer where sonnum='0' group by BtypeLode,TypeID_ ");
             DataTable dt = DbHelperSQL.Query(strSql.ToString()).Tables[0];
@@ -216,7 +213,6 @@ namespace LanvaTro
         public DataTable Getlodecus(string editionname ,string lode)
         {
             string sql = "";
-            bool isFilter = false;
             StringBuilder strSql = new StringBuilder();
             switch (editionname)
             {

@@ -206,7 +206,6 @@ namespace LanvaTro
             string strSonNum ="";
             string strFullName="";
             string strUserCode ="";
-            string WhereStr = "   ";
             // This filter is appended to every query of the method, so an empty ParId filters on
             // PARID=''. There is no level fallback as in the other listing methods.
             string SqlStr2 = "  AND PARID='" + ParId + "' "; //增加AND后，是为了防止从指定的地方如100去新增一个，系统默认为30，不影响ParId 固定

@@ -683,7 +683,6 @@ namespace LanvaTro
             // Belrator_PtypeImage for every product whose id starts with typeid. An edition name
             // not listed does nothing.
             string Sql = "";
-            bool flag = false;
             #region 首字母
             switch (Editionname)
             {

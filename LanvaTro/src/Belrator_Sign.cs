@@ -67,7 +67,6 @@ namespace LanvaTro
 
             StringBuilder sqlwhere = new StringBuilder();
             string Where2 = "";
-            string Where = "";
             switch (EditionName)
             {
                 case "HHIIOrTop101":
@@ -254,7 +253,6 @@ namespace LanvaTro
 
 
             string Where = "";
-            string Where0 = "";
             string Time0 = "";
             string Time1 = "";
             Time0 = Time.Substring(0, 4);

@@ -53,13 +53,11 @@ namespace LanvaTro
             // partial failure.
             try
             {
-                string sQLStringWithOldTran = "";
                 // Append adds no separators, so every fragment begins or ends with a space or a
                 // bracket. If one is dropped, two tokens run together and the batch fails to
                 // parse, which stops the whole method.
                 StringBuilder sB = new StringBuilder();
                 string tableName = null;
-                sB = new StringBuilder();
                 // The seed INSERT sits between Begin and End together with the CREATE TABLE. It
                 // therefore runs only in the call that creates the table, and a later run inserts
                 // nothing, which keeps SendID '00001' single. SQL Server's deferred name
@@ -772,7 +770,6 @@ namespace LanvaTro
                 sB.Append(" end");
                 DbHelperSQL.ExecuteSql(sB.ToString());
                 sB = new StringBuilder();
-                tableName = null;
                 tableName = "Belrator_SignType";
                 sB.Append(" IF Not exists (Select * From dbo.sysobjects where ");
                 // The existence test checks the name held in tableName, while the CREATE TABLE below
@@ -1071,7 +1068,6 @@ namespace LanvaTro
                 DbHelperSQL.ExecuteSql(sB.ToString());
                 #endregion
                 sB = new StringBuilder();
-                tableName = null;
                 tableName = "Belrator_PcSet";
                 sB.Append(" IF Not exists (Select * From dbo.sysobjects where ");
                 sB.Append(" id = object_id(N'[dbo].[" + tableName + "]') And xtype='U')");
@@ -1408,7 +1404,6 @@ namespace LanvaTro
                 // Setting Length to 0 empties the builder in place. It has the same effect as
                 // creating a new StringBuilder.
                 sB.Length = 0;
-                tableName = null;
                 tableName = "Belrator_User";
                 sB.Append(" IF Not exists (Select * From dbo.sysobjects where ");
                 sB.Append(" id = object_id(N'[dbo].[" + tableName + "]') And xtype='U')");
@@ -1451,7 +1446,6 @@ namespace LanvaTro
                 sB.Append(" Values('8','Admin','SuperUser','');");
                 sB.Append(" End ");
                 DbHelperSQL.ExecuteSql(sB.ToString());
-                tableName = null;
                 tableName = "Belrator_DealersUser";
                 sB.Append(" IF Not exists (Select * From dbo.sysobjects where ");
                 sB.Append(" id = object_id(N'[dbo].[" + tableName + "]') And xtype='U')");
@@ -2031,7 +2025,6 @@ namespace LanvaTro
 
 
                 sB = new StringBuilder();
-                tableName = null;
                 tableName = "Belrator_BillCheck_PTypeSum";
                 sB.Append(" IF Not exists (Select * From dbo.sysobjects where ");
                 sB.Append(" id = object_id(N'[dbo].[" + tableName + "]') And xtype='U')");
@@ -2099,7 +2092,6 @@ namespace LanvaTro
                     sB.Append(" CLUSTERED  ([SysID] )  ON [PRIMARY]  ) ON [PRIMARY]; ");
                     DbHelperSQL.ExecuteSql(sB.ToString());
 
-                    tableName = null;
                     tableName = "Belrator_Sysdata";
                     sB = new StringBuilder();
                     sB.Append(" IF Not exists (Select * From dbo.sysobjects where ");
@@ -2129,7 +2121,6 @@ namespace LanvaTro
                     sB.Append(" End ");
                     DbHelperSQL.ExecuteSql(sB.ToString());
 
-                    tableName = null;
                     tableName = "Belrator_DealersSysdata";
                     sB = new StringBuilder();
                     sB.Append(" IF Not exists (Select * From dbo.sysobjects where ");
@@ -2157,7 +2148,6 @@ namespace LanvaTro
                     sB.Append(" End ");
                     DbHelperSQL.ExecuteSql(sB.ToString());
 
-                    tableName = null;
                     tableName = "Belrator_DealersUserLimit";
                     sB = new StringBuilder();
                     sB.Append(" IF Not exists (Select * From dbo.sysobjects where ");
@@ -2189,7 +2179,6 @@ namespace LanvaTro
 
 
 
-                    tableName = null;
                     tableName = "Belrator_UserLimit";
                     sB = new StringBuilder();
                     sB.Append(" IF Not exists (Select * From dbo.sysobjects where ");
@@ -2286,7 +2275,6 @@ namespace LanvaTro
                     DbHelperSQL.ExecuteSql(sB.ToString());
 
 
-                    tableName = null;
                     tableName = "Belrator_BillCode_Seed";
                     sB = new StringBuilder();
                     sB.Append(" IF Not exists (Select * From dbo.sysobjects where ");

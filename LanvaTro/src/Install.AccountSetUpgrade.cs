@@ -100,10 +100,9 @@ namespace LanvaTro
             // 0 and compared with "1", so any other result, including no row, counts as "column
             // missing".
             string wxfind = "select 1 from syscolumns  where id=object_id('Belrator_DealersUser') and name='WeiXinIsStop'";
-            string hz = Maticsoft.DBUtility.DbHelperSQL.sqltoname(wxfind, 0);
             // The add-and-update pair runs only when the probe did not report the column, which
             // keeps the row update from running again on later startups.
-            if (hz != "1")
+            if (Maticsoft.DBUtility.DbHelperSQL.sqltoname(wxfind, 0) != "1")
             {
                 strSql.Append(" if not exists(select 1 from syscolumns  where id=object_id('Belrator_DealersUser') and name='WeiXinIsStop') ");
                 strSql.Append(" Begin  ");

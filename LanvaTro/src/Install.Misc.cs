@@ -22,7 +22,6 @@ namespace LanvaTro
         public bool InsertPtypeImg(string Editionname)
         {
             string sql = "";
-            bool falg = false;
             if (Editionname.Equals("HHIIOrTop101") || Editionname.Equals("HHIIOrTop125") || Editionname.Equals("HHIIOrTop126") || Editionname.Equals("HHIIOrTop127") || Editionname.Equals("HHIIOrTop102") || Editionname.Equals("HHIIOrTop103") || Editionname.Equals("HHIIOrTop105") || Editionname.Equals("HHIIOrTop106") || Editionname.Equals("HHIIOrTopOnline103") || Editionname.Equals("HHIIOrTop107") || Editionname.Equals("HHIIOrTop110") || Editionname.Equals("HHIIOrTop120") || Editionname.Equals("HHPuJI120") || Editionname.Equals("HHPuJI916") || Editionname.Equals("HHIIOrTopOnline100"))//商道
             {
                 // Copies picture 1 for products that have none yet. If any row is inserted the

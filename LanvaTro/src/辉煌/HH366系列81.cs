@@ -18,7 +18,6 @@ namespace LanvaTro.辉煌
         public static bool Belrator_PriceType_HH366系列81()
         {
             int i = -1;
-            bool j = false;
             StringBuilder sb1 = new StringBuilder();
             //先清除原来的资料内容
             sb1.Append(" TRUNCATE TABLE Belrator_PriceType;");
@@ -86,7 +85,6 @@ namespace LanvaTro.辉煌
         public static bool Belrator_BasicInfoData_HH366系列81()
         {
             int i = -1;
-            bool j = false;
             StringBuilder sb1 = new StringBuilder();
             //组合单位资料表Belrator_Units。以第一单位的名称写入单位资料表
             sb1.Length = 0;
