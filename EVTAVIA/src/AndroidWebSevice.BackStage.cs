@@ -479,6 +479,10 @@ namespace EVTAVIA
         public string GetGoodsNumberTrack(string BelratorValue)
         {
             GetGoodsNumberTrackRootObject jsonItem = JsonConvert.DeserializeObject<GetGoodsNumberTrackRootObject>(BelratorValue);
+            if (jsonItem.CodeWord.Trim() != CodeWordCheck.getHardWare(jsonItem.DbName))
+            {
+                return "error";
+            }
             BLL.Interface.GetGoodsNumber get = new BLL.Interface.GetGoodsNumber();
             return JsonConvert.SerializeObject(get.GetListTrack(jsonItem.DbName, jsonItem.EditionName, jsonItem.KTypeID_, jsonItem.PTypeID_, jsonItem.JobNumber, jsonItem.BeginDate, jsonItem.EndDate, jsonItem.LoginID));
         }
@@ -517,6 +521,10 @@ namespace EVTAVIA
         public string AddNewBtype(string BelratorValue)
         {
             AddNewBtypeRootObject jsonItem = JsonConvert.DeserializeObject<AddNewBtypeRootObject>(BelratorValue);
+            if (jsonItem.CodeWord.Trim() != CodeWordCheck.getHardWare(jsonItem.DbName))
+            {
+                return "error";
+            }
             string strFileNamedd = "";
             string strFileNameView = "";
             string strFileNameBigView = "";

@@ -334,5 +334,24 @@ namespace Tests.Site
             string l = s.GetUserKaoQinList(Req(new { BeginDate = Today, EndDate = Today, UseID = "zhang", State = "", OneSelf = "1", TeamID = "", CountNub = "1" }));
             Assert.Contains("堵车", l);
         }
+
+        [Fact]
+        public void AddNewBtype_and_GetGoodsNumberTrack_answer_error_without_the_code_word()
+        {
+            var s = Service();
+            SaleTables();
+            Need("Belrator_Customer", "Belrator_BTypeExtendInfo", "create table Belrator_NewBTypeReport (Num int identity(1,1), LoginID nvarchar(100) default '', BillDate nvarchar(100) default '', BTypeID nvarchar(100) default '', BTypeCode nvarchar(200) default '', BTypeName nvarchar(500) default '', Comment nvarchar(500) default '')");
+            Assert.Equal("error", s.AddNewBtype(Req(new { ParID = "", BTypeCode = "C09", BTypeName = "无码客户", Image1 = "", Image2 = "", Image3 = "", CodeWord = "bad" })));
+            Assert.Equal(0, Query("select * from BType where BFullName=N'无码客户'").Rows.Count);
+            string id = s.AddNewBtype(Req(new { ParID = "", BTypeCode = "C10", BTypeName = "新客户", Image1 = "", Image2 = "", Image3 = "" }));
+            Assert.Equal("新客户", Query("select BFullName from BType where BTypeID='" + id + "'").Rows[0][0].ToString());
+            // the batch of the purchase JH-1
+            Exec("alter table SaleBill add jobnumber varchar(50) default '', OutFactoryDate varchar(20) default ''",
+                "alter table BuyBill add jobnumber varchar(50) default '', OutFactoryDate varchar(20) default ''",
+                "update BuyBill set jobnumber='B001' where BillNumberId=5");
+            Assert.Equal("error", s.GetGoodsNumberTrack(Req(new { KTypeID_ = "", PTypeID_ = "", JobNumber = "B001", BeginDate = Today, EndDate = Today, CodeWord = "bad" })));
+            JArray a = (JArray)Parse(s.GetGoodsNumberTrack(Req(new { KTypeID_ = "", PTypeID_ = "", JobNumber = "B001", BeginDate = Today, EndDate = Today })));
+            Assert.Equal("JH-1", (string)a.Single()["BillCode"]);
+        }
     }
 }
