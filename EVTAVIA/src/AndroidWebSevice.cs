@@ -164,6 +164,10 @@ namespace EVTAVIA
         public string VipCardRecharge(string BelratorValue)
         {
             VipCardRechargeoObject oo = (VipCardRechargeoObject)JsonConvert.DeserializeObject(BelratorValue, typeof(VipCardRechargeoObject));
+            if (oo.CodeWord.Trim() != CodeWordCheck.getHardWare(oo.DbName))
+            {
+                return JsonConvert.SerializeObject("error");
+            }
             GetVipCard bll = new GetVipCard();
             return JsonConvert.SerializeObject(bll.VipCardRecharge(oo.DbName, oo.EditionName, oo.CardNO, oo.ETypeID_, oo.STypeID_, oo.PayAtypeID_, oo.PayMoney, oo.Preferential, oo.Comment, oo.LoginID, oo.BillCode));
         }

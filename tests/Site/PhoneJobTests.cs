@@ -294,6 +294,9 @@ namespace Tests.Site
             Assert.Equal("\"true\"", s.InsertVipCard(DbName, Edition, Req(new { VipCardCode = "V003", VipCardName = "孙七", VipCardPhone = "137", Birthday = "1990-01-02", CardTypeID = "01", STypeID_ = "", UserID = "zhang" }), CodeWord));
             JArray c = (JArray)Parse(s.GetVipCard(Req(new { VipCardCode = "V003", VipCardName = "", VipCardPhone = "", BeginDate = "", EndDate = "", STypeID_ = "", CardType = "", CardZT = "", CountNub = "1" })));
             Assert.Equal("启用", (string)c.Single()["CardStateName"]);
+            // a recharge with a wrong code word is refused and the card keeps its balance
+            Assert.Equal("\"error\"", s.VipCardRecharge(Req(new { CardNO = "V001", ETypeID_ = "", STypeID_ = "", PayAtypeID_ = "", PayMoney = "50", Preferential = "0", Comment = "", BillCode = "", CodeWord = "bad" })));
+            Assert.Equal(100m, Convert.ToDecimal(Query("select SaveMoney from nVipCardSign where VipCardCode='V001'").Rows[0][0]));
         }
 
         [Fact]
