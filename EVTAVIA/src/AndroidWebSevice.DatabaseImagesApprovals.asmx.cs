@@ -261,6 +261,14 @@ namespace EVTAVIA
         public string GetImages(string BelratorValue)
         {
             GetImagesRootObject root = (GetImagesRootObject)JsonConvert.DeserializeObject(BelratorValue, typeof(GetImagesRootObject));
+            ///验证密码
+            if (root.CodeWord.Trim() != "<code-word>")
+            {
+                if (root.CodeWord.Trim() != CodeWordCheck.getHardWare(root.DbName))
+                {
+                    return "";
+                }
+            }
             UpdateRalmevelDatabase UpdateRalmevelDatabase = new UpdateRalmevelDatabase();
             return JsonConvert.SerializeObject(UpdateRalmevelDatabase.images(root.EditionName, root.DbName, root.PtypeID_));
         }
@@ -578,6 +586,9 @@ namespace EVTAVIA
         {
             GetReviewRootObject RootObject = (GetReviewRootObject)JsonConvert.DeserializeObject(BelratorValue, typeof(GetReviewRootObject));
             GetApproved GetApproved = new GetApproved();
+            ///验证密码
+            if (RootObject.CodeWord.Trim() != CodeWordCheck.getHardWare(RootObject.DbName))
+                return "";
             bool SUc = GetApproved.IsReview(RootObject.DbName, RootObject.STypeID_, RootObject.EditionName, RootObject.ETypeID_, RootObject.NBillID, RootObject.AudStat, RootObject.AudExplain, RootObject.BillIndexType, RootObject.strReturnBillCode);
             return "SUC";
         }
@@ -592,6 +603,9 @@ namespace EVTAVIA
         {
             GetAnditsRootObject RootObject = (GetAnditsRootObject)JsonConvert.DeserializeObject(BelratorValue, typeof(GetAnditsRootObject));
             GetApproved GetApproved = new GetApproved();
+            ///验证密码
+            if (RootObject.CodeWord.Trim() != CodeWordCheck.getHardWare(RootObject.DbName))
+                return "";
             bool SUc = GetApproved.IsAudit(RootObject.DbName, RootObject.STypeID_, RootObject.EditionName, RootObject.ETypeID_, RootObject.BillNumberId, RootObject.BillIndexType);
             return "SUC";
         }

@@ -356,5 +356,26 @@ namespace Tests.Site
             JArray a = (JArray)Parse(s.GetGoodsNumberTrack(Req(new { KTypeID_ = "", PTypeID_ = "", JobNumber = "B001", BeginDate = Today, EndDate = Today })));
             Assert.Equal("JH-1", (string)a.Single()["BillCode"]);
         }
+
+        [Fact]
+        public void GetImages_GetReview_GetAudit_answer_only_with_the_code_word()
+        {
+            var s = Service();
+            SaleTables();
+            Need("Belrator_PtypeImage");
+            Db.Write("insert into Belrator_PtypeImage (PtypeID_, NubCount, Image) values ('00009', '1', @image)", new byte[] { 4, 5, 6 });
+            Exec("insert into BillIndex (BillNumberId, BillCode, BillType, BillDate) values (9, 'XS-9', 11, '2020-01-01')");
+            object review = new { STypeID_ = "", ETypeID_ = "00001", NBillID = "9", AudStat = "1", AudExplain = "同意", BillIndexType = "11", strReturnBillCode = "XS-9" };
+            object audit = new { STypeID_ = "", ETypeID_ = "00001", BillNumberId = "9", BillIndexType = "11" };
+            Func<object, string> wrong = o => { JObject j = JObject.Parse(Req(o)); j["CodeWord"] = "x"; return j.ToString(); };
+            Assert.Equal("", s.GetImages(wrong(new { PtypeID_ = "00009" })));
+            Assert.Equal("", s.GetReview(wrong(review)));
+            Assert.Equal("", s.GetAudit(wrong(audit)));
+            Assert.Equal("0", Query("select IfAudit from BillIndex where BillNumberId=9").Rows[0][0].ToString());
+            Assert.Equal("\"BAUG\"", s.GetImages(Req(new { PtypeID_ = "00009" })));
+            Assert.Equal("SUC", s.GetReview(Req(review)));
+            Assert.Equal("SUC", s.GetAudit(Req(audit)));
+            Assert.Equal("1", Query("select IfAudit from BillIndex where BillNumberId=9").Rows[0][0].ToString());
+        }
     }
 }
