@@ -388,8 +388,8 @@ namespace EVTAVIA
                                     //新建文件夹　 　　　　　
                                     Directory.CreateDirectory(imagePath);
                                 }
-                                ///首先把单据时间裁剪掉空格和冒号  拼接成文件名
-                                string imageTime = dt.Rows[i]["Times"].ToString().Replace(":", "").Replace(" ", "");
+                                ///首先把单据时间裁剪掉空格、冒号和路径分隔符  拼接成文件名
+                                string imageTime = dt.Rows[i]["Times"].ToString().Replace(":", "").Replace(" ", "").Replace("/", "").Replace("\\", "");
                                 ///存放目录
                                 string Fileimg = System.Web.HttpRuntime.AppDomainAppPath + @"UserData//" + TypeName + "//" + BtypeName + imageTime + i + ".jpg";
                                 ///保存目录

@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.Text;
 using System.Text.RegularExpressions;
+using Newtonsoft.Json;
 using Xunit;
 
 namespace Tests.Site
@@ -359,6 +360,23 @@ namespace Tests.Site
                 b.Get(page);
                 Assert.True(b.Status == 200, page + " answered " + b.Status);
             }
+        }
+
+        [Fact]
+        public void Phone_UpMoreImage_saves_each_picture_in_the_type_folder_also_for_a_time_with_slashes()
+        {
+            Table("Belrator_UpLoadImage", "BillId nvarchar(150), Btypeid nvarchar(150) default '', ImageTypeID nvarchar(150) default '', billdate nvarchar(150) default '', DeviceID nvarchar(150) default '', GPS nvarchar(150) default '', address nvarchar(150) default '', etypeid nvarchar(150) default '', COMMENT nvarchar(150) default '', deleted nvarchar(150) default '0', isstop nvarchar(150) default '0', zt nvarchar(150) default ''");
+            Table("Belrator_UpLoadImage_list", "BillId nvarchar(150), ImageTypeID nvarchar(150) default '', Times nvarchar(150) default '', ImgIn varchar(200) default '', DetailRowID nvarchar(150) default '', COMMENT nvarchar(150) default '', deleted nvarchar(150) default '0', isstop nvarchar(150) default '0'");
+            Table("Belrator_ImageType", "TypelId nvarchar(150), Typename varchar(200) default ''");
+            site.Sql("ZT001", "insert into Belrator_ImageType (TypelId, Typename) values ('00001', 'hjcl')");
+            const string png = "iVBORw0KGgoAAAANSUhEUgAAAAgAAAAGCAIAAABxZ0isAAAAEklEQVR4nGP4z8CAFWEXpZMEADMoL9HswQX5AAAAAElFTkSuQmCC";
+            string json = JsonConvert.SerializeObject(new { DbName = "ZT001", EditionName = "ERP", BillID = "IMG-1",
+                Upbillindex = new { BillID = "IMG-1", BTypeID_ = "00001", BtypeName = "shop", ETypeID_ = "00001", DeviceID = "", GPS = "", Address = "", Comment = "", Obligate1 = "" },
+                UPbillList = new[] { new { ImageTypeid = "00001", ImgIn = png, Times = "2024-01-02 10:20:30", Detailrowid = "1" }, new { ImageTypeid = "00001", ImgIn = png, Times = "2024/01/02 10:20:30", Detailrowid = "2" } } });
+            Assert.Contains("\"ReturnValues\":\"SUC\"", new Browser().Post("AndroidWebSevice.asmx/UpMoreImage", "BelratorValue", json));
+            Assert.Equal("UserData/hjcl/shop202401021020301.jpg", site.Sql("ZT001", "select ImgIn from Belrator_UpLoadImage_list where DetailRowID='2'"));
+            Assert.True(File.Exists(Path.Combine(site.Dir, "site/UserData/hjcl/shop2024-01-021020300.jpg")));
+            Assert.True(File.Exists(Path.Combine(site.Dir, "site/UserData/hjcl/shop202401021020301.jpg")));
         }
     }
 }
