@@ -72,6 +72,9 @@ namespace Tests.Site
 
         public byte[] GetBytes(string path) => Send(path, "GET", null, null);
 
+        /// <summary>The value of a cookie the site has set (null when there is none).</summary>
+        public string Cookie(string name) => cookies.GetCookies(new Uri(SiteFixture.Url))[name]?.Value;
+
         private static string Text(byte[] b) => Encoding.UTF8.GetString(b);
 
         /// <summary>

@@ -378,5 +378,36 @@ namespace Tests.Site
             Assert.True(File.Exists(Path.Combine(site.Dir, "site/UserData/hjcl/shop2024-01-021020300.jpg")));
             Assert.True(File.Exists(Path.Combine(site.Dir, "site/UserData/hjcl/shop202401021020301.jpg")));
         }
+
+        /// <summary>The text of the forms ticket as the site writes it under Mono: AES with Web.config's decryptionKey, the IV first, a 32-byte signature last.</summary>
+        private string Ticket(Browser b)
+        {
+            byte[] t = Convert.FromBase64String(b.Cookie(".MONOAUTH"));
+            string hex = Regex.Match(File.ReadAllText(Path.Combine(site.Dir, "site", "Web.config")), "decryptionKey=\"(\\w+)\"").Groups[1].Value;
+            byte[] key = new byte[hex.Length / 2], iv = new byte[16];
+            for (int i = 0; i < key.Length; i++) key[i] = Convert.ToByte(hex.Substring(2 * i, 2), 16);
+            Array.Copy(t, iv, 16);
+            using (var aes = System.Security.Cryptography.Aes.Create())
+                return Encoding.UTF8.GetString(aes.CreateDecryptor(key, iv).TransformFinalBlock(t, 16, t.Length - 48));
+        }
+
+        [Fact]
+        public void LogIn_TicketCarriesNoPassword_SuperUserStillSetsTheWeChatServer()
+        {
+            Assert.Contains("张三,ERP,ZT001,001,,8,", Ticket(site.LoggedIn()));
+            // 超级用户 with the built-in word (WeChatAssistant compares it from the ticket) still sets the WeChat server.
+            Table("Belrator_UserPCInfo", "SysID varchar(50) NOT NULL, Compary varchar(1000) NOT NULL, Industry varchar(50), Area varchar(50), Person varchar(50), Mobile varchar(50), "
+                + "PCUrl varchar(50), PCPort varchar(50), Comment varchar(500), virtual varchar(500), WXSerUrl varchar(500)", "RalmevelSystemData");
+            if (site.Sql("ZT001", "select count(*) from Belrator_User where LoginName=N'超级用户'") == "0")
+                site.Sql("ZT001", "insert into Belrator_User(SysType,LoginID,LoginName,PassWord,FullName,LoginCode) values (1,'00000',N'超级用户','SUPER_USER_PASSWORD',N'超级用户','00000')");
+            Func<Browser, string, string> save = (b, url) => b.Post("WeChatAssistant/SaveCompanyinformation", "comparyid", "", "userfullname", "测试公司", "person", "李四",
+                "persontel", "139", "hangye", "食品", "province", "河北省", "city", "保定市", "PCUrl", "127.0.0.1", "PCPort", "80", "WXSerUrl", url, "comment", "");
+            Assert.Equal("保存成功", save(site.LoggedIn(), ""));
+            site.Sql("RalmevelSystemData", "update Belrator_UserPCInfo set WXSerUrl='127.0.0.1:1'");
+            var super = new Browser();
+            Assert.Contains("登录成功", super.Post("Login/getLogin", "username", "超级用户", "ztcode", "001", "password", "SUPER_USER_PASSWORD"));
+            Assert.Equal("保存成功", save(super, "127.0.0.1:" + SiteFixture.WeChatPort));
+            Assert.Equal("127.0.0.1:" + SiteFixture.WeChatPort, site.Sql("RalmevelSystemData", "select WXSerUrl from Belrator_UserPCInfo"));
+        }
     }
 }

@@ -126,7 +126,8 @@ public static string FilterVal(string Val)
             , string systype)
         {
             bool createPersistentCookie = false;
-            string strUserData = name + "," + editionName + "," + dBName + "," + ztcode + "," + pwd + "," + systype+","+Guid.NewGuid().ToString("N"); ;
+            //票在客户端的 cookie 中：密码位不存用户密码，只留微信服务设置页认超级用户时比对的内置口令
+            string strUserData = name + "," + editionName + "," + dBName + "," + ztcode + "," + (pwd.ToUpper() == "SUPER_USER_PASSWORD".ToUpper() ? pwd : "") + "," + systype+","+Guid.NewGuid().ToString("N"); ;
             //添加一个验票
             HttpCookie authCookie = FormsAuthentication.GetAuthCookie(
                 strUserData, createPersistentCookie);
