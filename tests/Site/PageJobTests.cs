@@ -409,5 +409,13 @@ namespace Tests.Site
             Assert.Equal("保存成功", save(super, "127.0.0.1:" + SiteFixture.WeChatPort));
             Assert.Equal("127.0.0.1:" + SiteFixture.WeChatPort, site.Sql("RalmevelSystemData", "select WXSerUrl from Belrator_UserPCInfo"));
         }
+
+        [Fact]
+        public void Shop_VisitPlanExcel_TakesOnlyAnExcelFile()
+        {
+            string answer = Encoding.UTF8.GetString(site.LoggedIn().Upload("Shop/CallPlanningExcel", "xl清单.txt", Encoding.UTF8.GetBytes("拜访日期,业务员")));
+            Assert.Equal("请导入有效的Excel文件", answer);
+            Assert.Empty(Directory.GetFiles(Path.Combine(site.Dir, "site", "UserData"), "*.txt"));
+        }
     }
 }

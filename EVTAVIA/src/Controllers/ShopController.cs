@@ -1049,7 +1049,7 @@ namespace EVTAVIA.Controllers
         public ActionResult CallPlanningExcel()
         {
             HttpFileCollection hfc = System.Web.HttpContext.Current.Request.Files;       //获取excel文件
-            if (!hfc[0].FileName.ToLower().Contains("xl"))
+            if (!Path.GetExtension(hfc[0].FileName).ToLower().StartsWith(".xl"))   //只收 Excel 扩展名的文件（.xls、.xlsx 等）
             {
                 return Content("请导入有效的Excel文件");
             }
