@@ -417,5 +417,13 @@ namespace Tests.Site
             Assert.Equal("请导入有效的Excel文件", answer);
             Assert.Empty(Directory.GetFiles(Path.Combine(site.Dir, "site", "UserData"), "*.txt"));
         }
+
+        [Fact]
+        public void DailyOffice_DownloadOfOneDocument_SendsOnlyItsBytes()
+        {
+            Directory.CreateDirectory(Path.Combine(site.Dir, "site", "UserData", "FileManager"));
+            File.WriteAllText(Path.Combine(site.Dir, "site", "UserData", "FileManager", "view.txt"), "hello");
+            Assert.Equal("hello", site.LoggedIn().Get("DailyOffice/downloadFileUrl?fileid=view.txt&filename=a.txt"));
+        }
     }
 }

@@ -509,7 +509,7 @@ namespace EVTAVIA.Controllers
 
                 results.success = true;
                 results.error = null;
-                return Content(JsonConvert.SerializeObject(results));
+                return new EmptyResult();//响应里只有文件内容，不再追加 JSON
 
             }
             catch (Exception ex)
