@@ -87,6 +87,10 @@ namespace LanvaTro
                 case "ERPA8Top90": //ERPA8Top90进货管理标准版
                 case "ERPA8Top91": //ERPA8Top91进货管理专业版
                 case "ERPA8Top92":
+                case "ERPV3II60":
+                case "ERPV3IITop815":
+                case "ERPV3IITop82":
+                case "ERPA8Top82":
                     sqlstr = "  SELECT noteid,userid,belrator_user.loginname,btype.typeid btypeid ,btype.fullname bfullname,notedate,content,state,userid2,u.loginname loginname2,completedate FROM Belrator_BTypeNote left join belrator_user on belrator_user.loginid=userid left join belrator_user u on u.loginid=userid2    left join btype on btype.typeid=Belrator_BTypeNote.btypeid         where   notedate>=@begindate and notedate<=@enddate   " + strWhere;
                     break;
                 case "FoodTopV81":
@@ -97,6 +101,11 @@ namespace LanvaTro
                 case "FoodTop64":
                 case "QFBJII74":
                 case "QFBJII90":
+                case "QFBJII80":
+                case "CMBV88":
+                case "CMBV111":
+                case "CMBV111PLUS":
+                case "CMBV111PLUSPLUS":
                 case "CMBNETV135":
                 case "GMBV13":  // 高级版
                 case "GMBV148":

@@ -242,5 +242,26 @@ namespace Tests.Manager
             Assert.True(pc.updata("PC1", "丙公司", "", "", "", "", "", "", "", ""));
             Assert.Equal("乙公司", pc.getdatatable("SysID='PC2'").Rows[0]["Compary"]);
         }
+
+        // ---- issue 40: customer notes, plan statistics, push opt-out, clothing price migration ----
+
+        private static void DropTables(params string[] names)
+        {
+            foreach (string t in names) Exec("if object_id('" + t + "') is not null drop table " + t);
+        }
+
+        [Fact]
+        public void Customer_notes_load_for_the_editions_of_the_alarm_settings()
+        {
+            DropTables("btype");
+            try
+            {
+                Exec("create table btype (typeid varchar(50), fullname varchar(50)); insert into btype values ('B20', '甲店')");
+                Exec("insert into Belrator_BTypeNote (NoteID, UserID, BTypeID, NoteDate, Content) values ('N20', 'u01', 'B20', '2027-02-01', '补货')");
+                foreach (string edition in new[] { "CMBV88", "CMBV111", "ERPV3II60" })
+                    Assert.Equal("甲店", new IxmeRio.Belrator_BTypeNote().GetTabel("2027-02-01", "2027-02-01", "B20", "", "", "", edition).Rows[0]["bfullname"]);
+            }
+            finally { DropTables("btype"); }
+        }
     }
 }
