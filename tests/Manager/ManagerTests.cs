@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Linq;
 using Xunit;
 using static Tests.Manager.Mgr;
 
@@ -262,6 +263,22 @@ namespace Tests.Manager
                     Assert.Equal("甲店", new IxmeRio.Belrator_BTypeNote().GetTabel("2027-02-01", "2027-02-01", "B20", "", "", "", edition).Rows[0]["bfullname"]);
             }
             finally { DropTables("btype"); }
+        }
+
+        [Fact]
+        public void Plan_statistics_count_the_visits_of_each_plan_day()
+        {
+            DropTables("employee");
+            try
+            {
+                Exec("create table employee (typeid varchar(50), fullname varchar(50))");
+                Exec("insert into Belrator_EmBaiCusPlan (BillId, ETypeid, BillDate) values ('P21a', 'E21', '2027-01-05'); insert into Belrator_EmBaiCusPlan (BillId, ETypeid, BillDate) values ('P21b', 'E21', '2027-01-06')");
+                Exec("insert into Belrator_EmBaiCusPlan_list (BillId, Customerid) values ('P21a', 'C1'); insert into Belrator_EmBaiCusPlan_list (BillId, Customerid) values ('P21a', 'C2'); insert into Belrator_EmBaiCusPlan_list (BillId, Customerid) values ('P21b', 'C1')");
+                Exec("insert into Belrator_Signing (EmployeeID, BtypeID, Time) values ('E21', 'C1', '2027-01-05'); insert into Belrator_Signing (EmployeeID, BtypeID, Time) values ('E21', 'C2', '2027-01-05'); insert into Belrator_Signing (EmployeeID, BtypeID, Time) values ('E21', 'C1', '2027-01-06')");
+                DataTable dt = new IxmeRio.Belrator_EmBaiCusPlan().GetList("E21", "CMBV160", "2027-01-05", "2027-01-06");
+                Assert.Equal(new[] { "2027-01-05|2", "2027-01-06|1" }, dt.Rows.Cast<DataRow>().Select(r => r["billdate"] + "|" + r["FINISHCOUNT"]).OrderBy(x => x));
+            }
+            finally { DropTables("employee"); }
         }
     }
 }
