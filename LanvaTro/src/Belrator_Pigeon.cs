@@ -60,7 +60,7 @@ namespace LanvaTro
             // Only flips the flag and keeps the row. Deleted() further down removes rows outright.
             // Every row with this IMIE is updated, and the result is true when at least one
             // matched.
-            strSql.Append(" update Belrator_DevicePigeon set deleted='1' where IMIE=@nub");
+            strSql.Append(" update Belrator_DevicePigeon set deleted='0' where IMIE=@nub");
             int re = DbHelperSQL.ExecuteSql(strSql.ToString(), MakeParam("@nub", nub));
             if (re > 0)
             {
@@ -75,9 +75,9 @@ namespace LanvaTro
         public bool ifdeleted(string nub)
         {
             StringBuilder strSql = new StringBuilder();
-            // Sets the flag back to '0', which drops the device from the lookups that filter on
+            // Sets the flag back to '1', which puts the device back into the lookups that filter on
             // deleted='1'.
-            strSql.Append(" update Belrator_DevicePigeon set deleted='0' where IMIE=@nub");
+            strSql.Append(" update Belrator_DevicePigeon set deleted='1' where IMIE=@nub");
             int re = DbHelperSQL.ExecuteSql(strSql.ToString(), MakeParam("@nub", nub));
             if (re > 0)
             {
@@ -103,7 +103,7 @@ namespace LanvaTro
         public DataTable GetPigeonLoginId(string loginid)
         {
             DataTable dt = new DataTable();
-            // Only rows whose deleted flag was set to '1' by deleted() are returned.
+            // Only rows whose deleted flag was set to '1' by ifdeleted() are returned.
             string strsql = " SELECT * FROM  Belrator_DevicePigeon where loginid=@loginid and deleted='1' ";
             dt = DbHelperSQL.Query(strsql, MakeParam("@loginid", loginid)).Tables[0];
             return dt;

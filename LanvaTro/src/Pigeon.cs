@@ -73,7 +73,7 @@ namespace LanvaTro
             // Flags every registration with this IMIE. Returns true when at least one row changed
             // and false when none matched.
             StringBuilder strSql = new StringBuilder();
-            strSql.Append(" update Belrator_DevicePigeon set deleted='1' where IMIE='" + SqlText(nub) + "'");
+            strSql.Append(" update Belrator_DevicePigeon set deleted='0' where IMIE='" + SqlText(nub) + "'");
             int Result = DbHelperSQL.ExecuteSql(strSql.ToString());
             if (Result > 0)
             {
@@ -90,10 +90,10 @@ namespace LanvaTro
         /// </summary>
         public bool ifdeleted(string nub)
         {
-            // Mirror of deleted(): writes '0' to every registration with this IMIE, with the same
+            // Mirror of deleted(): writes '1' to every registration with this IMIE, with the same
             // return rule.
             StringBuilder strSql = new StringBuilder();
-            strSql.Append(" update Belrator_DevicePigeon set deleted='0' where IMIE='" + SqlText(nub) + "'");
+            strSql.Append(" update Belrator_DevicePigeon set deleted='1' where IMIE='" + SqlText(nub) + "'");
             int Result = DbHelperSQL.ExecuteSql(strSql.ToString());
             if (Result > 0)
             {
@@ -141,7 +141,7 @@ namespace LanvaTro
             DataTable dt = new DataTable();
             // The WHERE on wu.TypeID_ drops registrations with no matching user, so the left join
             // acts as an inner join here. Only rows with deleted='1' are returned; deleted()
-            // writes '1' and ifdeleted() writes '0'. SELECT * returns the columns of both tables.
+            // writes '0' and ifdeleted() writes '1'. SELECT * returns the columns of both tables.
             string sql = " select * from Belrator_DevicePigeon p left join belrator_user  wu on  wu.LoginID=p.loginid where wu.TypeID_='" + SqlText(eid) + "'  and P.deleted='1' ";
 
             dt = DbHelperSQL.Query(sql).Tables[0];

@@ -280,5 +280,22 @@ namespace Tests.Manager
             }
             finally { DropTables("employee"); }
         }
+
+        [Fact]
+        public void Push_lookups_find_a_device_turned_on_and_skip_it_turned_off()
+        {
+            Exec("insert into Belrator_User (SysType,LoginID,LoginCode,LoginName,IsStop,Deleted) values ('0','u23','U23','赵六','0','0')");
+            Exec("insert into Belrator_DevicePigeon (imie, LoginId, LoginName, deleted) values ('IMEI23', 'u23', '赵六', '0')");
+            IxmeRio.Pigeon pigeon = new IxmeRio.Pigeon();
+            Assert.True(pigeon.ifdeleted("IMEI23"));
+            Assert.Equal(1, pigeon.GetBillPigeonByid("u23").Rows.Count);
+            Assert.True(pigeon.deleted("IMEI23"));
+            Assert.Equal(0, pigeon.GetBillPigeonByid("u23").Rows.Count);
+            LanvaTro.Belrator_Pigeon list = new LanvaTro.Belrator_Pigeon();
+            Assert.True(list.ifdeleted("IMEI23"));
+            Assert.Equal(1, list.GetPigeonLoginId("u23").Rows.Count);
+            Assert.True(list.deleted("IMEI23"));
+            Assert.Equal(0, list.GetPigeonLoginId("u23").Rows.Count);
+        }
     }
 }
