@@ -297,5 +297,22 @@ namespace Tests.Manager
             Assert.True(list.deleted("IMEI23"));
             Assert.Equal(0, list.GetPigeonLoginId("u23").Rows.Count);
         }
+
+        [Fact]
+        public void Clothing_price_type_migration_reports_success()
+        {
+            string[] erp = { "PriceType", "PType", "BType", "Employee" };
+            DropTables(erp);
+            try
+            {
+                Exec("create table PriceType (PriceTypeID varchar(50), type varchar(5), PriceName varchar(50), DisplayName varchar(50)); insert into PriceType values ('LSSJ1', 'S', '零售价', '零售价')");
+                Exec("create table PType (TypeID varchar(50), ParID varchar(50), Leveal int, Sonnum int, Soncount int, UserCode varchar(50), BarCode varchar(50), FullName varchar(50), Standard varchar(50), Type varchar(50), Area varchar(50), NamePy varchar(50), Unit1 varchar(50), ColorIdList varchar(50), SizeIdList varchar(50), Comment varchar(50), stop varchar(1), deleted varchar(1))");
+                foreach (string t in new[] { "BType", "Employee" })
+                    Exec("create table " + t + " (TypeID varchar(50), ParID varchar(50), Leveal int, Sonnum int, Soncount int, UserCode varchar(50), FullName varchar(50), NamePy varchar(50), deleted varchar(1))");
+                Assert.True(LanvaTro.服装.FZSIIV54.Belrator_PriceType_FZSIIV54());
+                Assert.Equal(new[] { "RetailPrice" }, Col(Rows("select PriceTypeID from Belrator_PriceType"), "PriceTypeID"));
+            }
+            finally { DropTables(erp); }
+        }
     }
 }

@@ -157,9 +157,7 @@ namespace LanvaTro.服装
             result = DbHelperSQL.ExecuteSql(strSql.ToString());
             if (result < 0)
                 return IsSuccess;
-            // This method returns false on every path, including full success, so callers cannot
-            // use the result to tell success from failure.
-            return IsSuccess;
+            return true;
 
         }
 
