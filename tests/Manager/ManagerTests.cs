@@ -244,7 +244,7 @@ namespace Tests.Manager
             Assert.Equal("乙公司", pc.getdatatable("SysID='PC2'").Rows[0]["Compary"]);
         }
 
-        // ---- issue 40: customer notes, plan statistics, push opt-out, clothing price migration ----
+        // ---- customer notes, plan statistics, push opt-out, clothing price migration ----
 
         private static void DropTables(params string[] names)
         {
