@@ -590,7 +590,7 @@ namespace EVTAVIA
             if (RootObject.CodeWord.Trim() != CodeWordCheck.getHardWare(RootObject.DbName))
                 return "";
             bool SUc = GetApproved.IsReview(RootObject.DbName, RootObject.STypeID_, RootObject.EditionName, RootObject.ETypeID_, RootObject.NBillID, RootObject.AudStat, RootObject.AudExplain, RootObject.BillIndexType, RootObject.strReturnBillCode);
-            return "SUC";
+            return SUc ? "SUC" : "FAI";
         }
         /// <summary>
         /// 反审核单据
@@ -607,7 +607,7 @@ namespace EVTAVIA
             if (RootObject.CodeWord.Trim() != CodeWordCheck.getHardWare(RootObject.DbName))
                 return "";
             bool SUc = GetApproved.IsAudit(RootObject.DbName, RootObject.STypeID_, RootObject.EditionName, RootObject.ETypeID_, RootObject.BillNumberId, RootObject.BillIndexType);
-            return "SUC";
+            return SUc ? "SUC" : "FAI";
         }
         /// <summary>
         /// 判断此单据是否已审核

@@ -373,6 +373,10 @@ namespace Tests.Site
             Assert.Equal("", s.GetAudit(wrong(audit)));
             Assert.Equal("0", Query("select IfAudit from BillIndex where BillNumberId=9").Rows[0][0].ToString());
             Assert.Equal("\"BAUG\"", s.GetImages(Req(new { PtypeID_ = "00009" })));
+            // a failed review (no such bill) or a bill not yet approved answers "FAI"
+            JObject none = JObject.Parse(Req(review)); none["NBillID"] = "99";
+            Assert.Equal("FAI", s.GetReview(none.ToString()));
+            Assert.Equal("FAI", s.GetAudit(Req(audit)));
             Assert.Equal("SUC", s.GetReview(Req(review)));
             Assert.Equal("SUC", s.GetAudit(Req(audit)));
             Assert.Equal("1", Query("select IfAudit from BillIndex where BillNumberId=9").Rows[0][0].ToString());
