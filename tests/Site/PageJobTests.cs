@@ -1,4 +1,5 @@
 using System;
+using System.Diagnostics;
 using System.IO;
 using System.Text;
 using System.Text.RegularExpressions;
@@ -322,6 +323,15 @@ namespace Tests.Site
             Table("Belrator_PtypeImage", "Nub int IDENTITY(1,1), PtypeID_ varchar(3000) default '', NubCount varchar(100) default '', Image image, zalteliotime nvarchar(1000) default ''");
             Assert.Equal("{}", Encoding.UTF8.GetString(site.LoggedIn().Upload("Uploader/ImagesUploader", new[] { "a.png", "b.png" }, new[] { png, png }, "operation", "commodities", "ptypeid", "P14")));
             Assert.Equal("1,2", site.Sql("ZT001", "select min(NubCount) + ',' + max(NubCount) from Belrator_PtypeImage where PtypeID_='P14'"));
+            // A crop of the code is saved, and the site holds no handle on the saved file afterwards.
+            site.Sql("ZT001", "alter table Belrator_Sysdata add SysValues int default 0, ValueType varchar(120) default '', Deleted int default 0, Comment varchar(500) default '', "
+                + "Say varchar(500) default '', Feld1 varchar(100) default '', Feld2 varchar(100) default '', Feld3 varchar(100) default '', TypeImage image, zalteliotime varchar(100)");
+            string url = Regex.Match(json, "\"url\":\"([^\"]*)\"").Groups[1].Value;
+            string crop = site.LoggedIn().Post("Uploader/ImageCrop", "imgUrl", url, "imgInitW", "8", "imgInitH", "6", "imgW", "8", "imgH", "6", "imgX1", "1", "imgY1", "1", "cropW", "4", "cropH", "3", "QRtype", "QrCodeWeChat");
+            string cropped = Path.Combine(site.Dir, "site/UserData/QRPayImage", Regex.Match(crop, "QRPayImage/([^\"]*)").Groups[1].Value);
+            Assert.True(File.Exists(cropped), crop);
+            var find = Process.Start(new ProcessStartInfo("find", "/proc -mindepth 3 -maxdepth 3 -path /proc/*/fd/* -lname " + cropped) { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true });
+            Assert.Equal("", find.StandardOutput.ReadToEnd());
         }
 
         [Fact]

@@ -225,6 +225,7 @@ namespace EVTAVIA.Controllers
             byte[] bytes2 = new byte[fstream2.Length];
             BinaryReader reader2 = new BinaryReader(fstream2);
             bytes2 = reader2.ReadBytes((int)fstream2.Length);
+            fstream2.Dispose();
             WEBEditionName.WEBEditionNameManger.getPhoneInterfaceVersion(EditionName).UpdateAliOrWeChat(Request["QRtype"], bytes2, urlLink,DBName);
 
             UpLoadImgResult<object> result = new UpLoadImgResult<object>();
