@@ -220,6 +220,9 @@ namespace EVTAVIA.Controllers
 
 
             newbitmap.Save(file);
+            bitmap.Dispose();
+            zoombitmap.Dispose();
+            newbitmap.Dispose();
 
             FileStream fstream2 = new FileStream(file, FileMode.Open);
             byte[] bytes2 = new byte[fstream2.Length];
