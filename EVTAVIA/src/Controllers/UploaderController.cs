@@ -54,6 +54,7 @@ namespace EVTAVIA.Controllers
                                 System.Drawing.Image img4 = System.Drawing.Image.FromFile(path4 + newfilename2);
                                 result.width = img4.Width;
                                 result.height = img4.Height;
+                                img4.Dispose();
                                 result.status = "success";
                                 result.url = "/UserData/QRPayImage/" + newfilename2;
                             }
@@ -79,6 +80,7 @@ namespace EVTAVIA.Controllers
                                 System.Drawing.Image img4 = System.Drawing.Image.FromFile(path4 + newfilename2);
                                 result.width = img4.Width;
                                 result.height = img4.Height;
+                                img4.Dispose();
                                 result.status = "success";
                                 result.url = "/UserData/QRPayImage/" + newfilename2;
                             }
