@@ -319,6 +319,8 @@ namespace Tests.Site
             string json = Encoding.UTF8.GetString(site.LoggedIn().Upload("Uploader/ImagesUploader", "qr.png", png, "QRtype", "QrCodeWeChat"));
             Assert.Contains("\"status\":\"success\"", json);
             Assert.Contains("\"width\":8,\"height\":6", json);
+            // A code whose extension is no image one is stored as .jpg.
+            Assert.Contains(".jpg\"", Encoding.UTF8.GetString(site.LoggedIn().Upload("Uploader/ImagesUploader", "qr.jpeg", png, "QRtype", "QrCodeAlipay")));
             // Two goods photos posted together take slots 1 and 2.
             Table("Belrator_PtypeImage", "Nub int IDENTITY(1,1), PtypeID_ varchar(3000) default '', NubCount varchar(100) default '', Image image, zalteliotime nvarchar(1000) default ''");
             Assert.Equal("{}", Encoding.UTF8.GetString(site.LoggedIn().Upload("Uploader/ImagesUploader", new[] { "a.png", "b.png" }, new[] { png, png }, "operation", "commodities", "ptypeid", "P14")));

@@ -47,7 +47,7 @@ namespace EVTAVIA.Controllers
                                 string extfilename1 = files[fileNum].FileName.Substring(files[fileNum].FileName.LastIndexOf('.'), files[fileNum].FileName.Length - files[fileNum].FileName.LastIndexOf('.'));
                                 if (!IsImageExtension(extfilename1))
                                 {
-                                    extfilename1 = "jpg";
+                                    extfilename1 = ".jpg";
                                 }
                                 newfilename2 = DateTime.Now.ToString("yyyy-MM-dd-hh-mm-ss-fffffff") + extfilename1;
                                 files[fileNum].SaveAs(path4 + newfilename2);
@@ -73,7 +73,7 @@ namespace EVTAVIA.Controllers
                                 string extfilename1 = files[fileNum].FileName.Substring(files[fileNum].FileName.LastIndexOf('.'), files[fileNum].FileName.Length - files[fileNum].FileName.LastIndexOf('.'));
                                 if (!IsImageExtension(extfilename1))
                                 {
-                                    extfilename1 = "jpg";
+                                    extfilename1 = ".jpg";
                                 }
                                 newfilename2 = DateTime.Now.ToString("yyyy-MM-dd-hh-mm-ss-fffffff") + extfilename1;
                                 files[fileNum].SaveAs(path3 + newfilename2);
@@ -100,7 +100,7 @@ namespace EVTAVIA.Controllers
                                     string extfilename1 = files[fileNum].FileName.Substring(files[fileNum].FileName.LastIndexOf('.'), files[fileNum].FileName.Length - files[fileNum].FileName.LastIndexOf('.'));
                                     if (!IsImageExtension(extfilename1))
                                     {
-                                        extfilename1 = "jpg";
+                                        extfilename1 = ".jpg";
                                     }
                                     string newfilename1 = DateTime.Now.ToString("yyyy-MM-dd-hh-mm-ss-fffffff") + extfilename1;
                                     files[fileNum].SaveAs(path + newfilename1);//在指定路径下保存  
@@ -121,7 +121,7 @@ namespace EVTAVIA.Controllers
                                     string extfilename2 = files[fileNum].FileName.Substring(files[fileNum].FileName.LastIndexOf('.'), files[fileNum].FileName.Length - files[fileNum].FileName.LastIndexOf('.'));
                                     if (!IsImageExtension(extfilename2))
                                     {
-                                        extfilename2 = "jpg";
+                                        extfilename2 = ".jpg";
                                     }
                                     string clientname = Path.GetFileName(files[fileNum].FileName);
                                     string filename = clientname.Substring(0, clientname.LastIndexOf('.')) + extfilename2;
@@ -150,7 +150,7 @@ namespace EVTAVIA.Controllers
                                 string extfilename1 = files[0].FileName.Substring(files[0].FileName.LastIndexOf('.'), files[0].FileName.Length - files[0].FileName.LastIndexOf('.'));
                                 if (!IsImageExtension(extfilename1))
                                 {
-                                    extfilename1 = "jpg";
+                                    extfilename1 = ".jpg";
                                 }
                                 string newfilename1 = DateTime.Now.ToString("yyyy-MM-dd-hh-mm-ss-fffffff") + extfilename1;
                                 files[0].SaveAs(path2 + "/" + newfilename1);//在指定路径下保存  
@@ -343,7 +343,7 @@ namespace EVTAVIA.Controllers
                     string extfilename = files[0].FileName.Substring(files[0].FileName.LastIndexOf('.'), files[0].FileName.Length - files[0].FileName.LastIndexOf('.'));
                     if (!IsImageExtension(extfilename))
                     {
-                        extfilename = "jpg";
+                        extfilename = ".jpg";
                     }
                     string newfilename = DBName + DateTime.Now.ToString("yyyy-MM-dd-hh-mm-ss-fffffff") + extfilename;
                     files[0].SaveAs(path5 + newfilename);//在指定路径下保存  
