@@ -370,8 +370,8 @@ namespace LanvaTro
         }
 
         /// <summary>
-        /// For every customer on route newlodeid that has no row on route oldlodeid, all of
-        /// newlodeid's rows are copied under oldlodeid with ETypeID_ set to newetypeid. The result
+        /// For every customer on route newlodeid that has no row on route oldlodeid, that
+        /// customer's rows of newlodeid are copied under oldlodeid with ETypeID_ set to newetypeid. The result
         /// only reflects the last loop pass. It is true when newlodeid has no customers.
         /// </summary>
         public bool GetCusLodeid(string oldlodeid, string newlodeid ,string newetypeid)
@@ -397,10 +397,9 @@ namespace LanvaTro
                     {
                         strSql = new StringBuilder();
                         strSql.Append(" insert into Belrator_Customer(TypeID_,ParID,Leveal,Sonnum,Soncount,usercode,FullName,NamePy,CustomerID,ETypeID_,AreaID_,rec,ParRec,Address,tel,person,Explain,Comment,BtypeLode,MonSignNum,RowIndex) ");
-                        // Copies every row of the new route, not just the customer found missing,
-                        // while keeping all other columns as they are.
+                        // Copies the rows of the customer found missing, keeping all other columns as they are.
                         strSql.Append("  select TypeID_,ParID,Leveal,Sonnum,Soncount,usercode,FullName,NamePy,CustomerID,'" + SafeSql(newetypeid) + "',AreaID_,rec,ParRec,Address,tel,person,Explain,Comment,'" + SafeSql(oldlodeid) + "',MonSignNum,RowIndex from Belrator_Customer ");
-                        strSql.Append(" where BtypeLode='" + SafeSql(newlodeid) + "' and BtypeLode!=''  ");
+                        strSql.Append(" where BtypeLode='" + SafeSql(newlodeid) + "' and BtypeLode!='' and TypeID_='" + SafeSql(dt.Rows[i]["TypeID_"].ToString()) + "'  ");
                         result = DbHelperSQL.ExecuteSql(strSql.ToString()) > 0 ? true : false;
                         
                     }

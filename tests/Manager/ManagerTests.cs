@@ -100,6 +100,10 @@ namespace Tests.Manager
             Assert.Equal("李四", dt.Rows[0]["EName"]);
             Exec("insert into Belrator_Customer (TypeID_,ParID,BtypeLode) values ('0004100001','00041','" + dt.Rows[0]["Num"] + "')");
             Assert.Equal("2026-12-01", lode.GetAllCusByParid("00041").Rows[0]["Date"]);
+            // merging a route copies only the customers missing on the old route, once each
+            Exec("insert into Belrator_Customer (TypeID_,ParID,BtypeLode) values ('C34a','00000','R34new'); insert into Belrator_Customer (TypeID_,ParID,BtypeLode) values ('C34b','00000','R34new'); insert into Belrator_Customer (TypeID_,ParID,BtypeLode) values ('C34a','00000','R34old')");
+            Assert.True(lode.GetCusLodeid("R34old", "R34new", "E34"));
+            Assert.Equal(new[] { "C34a|", "C34b|E34" }, Col(Rows("select TypeID_ + '|' + ETypeID_ t from Belrator_Customer where BtypeLode='R34old' order by TypeID_"), "t"));
         }
 
         [Fact]
