@@ -127,6 +127,11 @@ namespace  LanvaTro
                 case "ERPA8Top91":
                 case "ERPA8Top92":
                 case "ERPV1V10":
+                case "ERPV1V12":
+                case "ERPV3IITop982":
+                case "ERPV341":
+                case "ERPV3II60":
+                case "ERPV3II63":
                     // The l.deleted and isstop tests sit in the WHERE clause, not in the joins.
                     // Bills that have no image rows, or only images of a stopped type, therefore
                     // drop out, as if these were inner joins. l.num is the image count per bill
@@ -186,6 +191,8 @@ namespace  LanvaTro
                 case "QFBJII90":
                 case "QFBJII80":
                 case "QFBJII72":
+                case "CMBV88":
+                case "FoodTop64":
                     // DISTINCT removes duplicate rows that the joins can produce for this edition
                     // group.
                     sql = "  select DISTINCT u.BillId,u.GPS,l.ImageTypeID,U.address,Belrator_ImageType.Typename, u.Btypeid,u.billdate billdate,u.DeviceID,u.etypeid ,u.COMMENT, btype .fullname cusname,e.LoginName fullname,l.num from Belrator_UpLoadImage u left join (  select BillId,count(*) num,ImageTypeID,deleted from Belrator_UpLoadImage_list where deleted!='1' group by BillId,deleted,ImageTypeID)l on l.BillId=u.BillId     left join btype on btype.typeid=u.Btypeid  left join Belrator_ImageType on Belrator_ImageType.TypelId=l.ImageTypeID left join belrator_user e on e.loginid =u.etypeid and e.deleted!='1'   and e.isstop!='1' where 1=1 " + stype + others + "  and u.deleted!='1'  and l.deleted!='1' and Belrator_ImageType.isstop='0' order by u.billdate  ";
@@ -242,6 +249,12 @@ namespace  LanvaTro
                 case "ERPA8Top90":
                 case "ERPA8Top91":
                 case "ERPA8Top92":
+                case "ERPV1V10":
+                case "ERPV1V12":
+                case "ERPV3IITop982":
+                case "ERPV341":
+                case "ERPV3II60":
+                case "ERPV3II63":
                     // The deleted and isstop tests on the user are in the WHERE clause, so images
                     // whose employee has no matching active user row are left out.
                     sql = " select c.*,btype .fullname cusname,e.LoginName fullname from (select u.BillId,l.ImageTypeID,u.GPS,U.address, u.Btypeid,l.times billdate,u.DeviceID,u.etypeid ,l.COMMENT ,l.ImgIn from Belrator_UpLoadImage u,Belrator_UpLoadImage_list l  where l.BillId=u.BillId " + stype + " and l.deleted!='1')c left join btype on btype.typeid=c.Btypeid left join belrator_user e on e.loginid =c.etypeid where 1=1  and e.deleted!='1' and e.isstop!='1' " + others + " order by  c.billdate";
@@ -299,6 +312,8 @@ namespace  LanvaTro
                 case "QFBJII90":
                 case "QFBJII80":
                 case "QFBJII72":
+                case "CMBV88":
+                case "FoodTop64":
 
                     sql = " select c.*,btype .fullname cusname,e.LoginName fullname from (select U.address,u.BillId,u.GPS,l.ImageTypeID, u.Btypeid,l.times billdate,u.DeviceID,u.etypeid ,l.COMMENT ,l.ImgIn from Belrator_UpLoadImage u,Belrator_UpLoadImage_list l  where l.BillId=u.BillId " + stype + " and l.deleted!='1')c left join btype on btype.typeid=c.Btypeid left join belrator_user e on e.loginid =c.etypeid where 1=1 and e.deleted!='1' and e.isstop!='1' " + others + " order by c.billdate ";
                     break;

@@ -112,6 +112,20 @@ namespace Tests.Manager
             Exec(@"insert into Belrator_DispatchVisit (VisitDateTime, CusTypeID, DeviceID, GPS, EmpTypeID, Comment, Deleted, ImgIn) values ('2026-12-01 09:00:00', 'B01', 'D1', '', 'E01', '', '0', 'img\2026\a.jpg')");
             new IxmeRio.Install().GetDataDeal();
             Assert.Equal(new[] { "img/2026/a.jpg" }, Col(new IxmeRio.Belrator_Image().GetAllImage("2026-12-01 09:00:00", "00000"), "ImgIn"));
+            // the image lists load for the editions the sign-in images list too
+            DropTables("btype");
+            try
+            {
+                Exec("create table btype (typeid varchar(50), fullname varchar(50)); insert into btype values ('B46', '甲店')");
+                Exec("insert into Belrator_User (SysType,LoginID,LoginCode,LoginName,IsStop,Deleted) values ('0','u46','U46','孙七','0','0')");
+                Exec("insert into Belrator_UpLoadImage (BillId, Btypeid, billdate, etypeid) values ('I46', 'B46', '2027-03-01', 'u46'); insert into Belrator_UpLoadImage_list (BillId, ImageTypeID, Times) values ('I46', '00001', '2027-03-01')");
+                foreach (string edition in new[] { "ERPV1V10", "CMBV88" })
+                {
+                    Assert.Equal("甲店", new IxmeRio.Belrator_Image().GetALLList(edition, "2027-03-01", "B46").Rows[0]["cusname"]);
+                    Assert.Equal("甲店", new IxmeRio.Belrator_Image().GetList(edition, "2027-03-01", "2027-03-01", "", "", "B46").Rows[0]["cusname"]);
+                }
+            }
+            finally { DropTables("btype"); }
         }
 
         [Fact]
