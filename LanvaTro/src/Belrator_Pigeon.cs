@@ -539,6 +539,8 @@ namespace LanvaTro
                 case "HHIIOrTop102":
                 case "HHIIOrTop103":  //慧海企业管理系统II
                 case "HHIIOrTop106":
+                case "HHIIOrTopOnline100":
+                case "HHIIOrTopOnline103":
                 case "HHIIOrTop107":
                 case "HHIIOrTop110":
                 case "HHIIOrTop120":
@@ -614,6 +616,14 @@ namespace LanvaTro
                 case "CMBV148":
                 case "CMBV145J":
                 case "CMNET148": //星辰进销存系列
+                case "CMBV151":
+                case "CMBV155":
+                case "CMBV158":
+                case "CMBV160":
+                case "CMBV165":
+                case "CMBV170":
+                case "CMBV175":
+                case "GMBV165":
                     // This branch builds a one-column, one-row table in memory so callers get the
                     // same AudType shape as the SQL branches. It returns early and skips the
                     // shared query at the end of the method.
@@ -804,6 +814,8 @@ namespace LanvaTro
                 case "HHIIOrTop127":
                 case "HHIIOrTop105":
                 case "HHIIOrTop106":
+                case "HHIIOrTopOnline100":
+                case "HHIIOrTopOnline103":
                 case "HHIIOrTop102":
                 case "HHIIOrTop103":  //慧海企业管理系统II
                 case "HHIIOrTop107":
@@ -844,6 +856,14 @@ namespace LanvaTro
                 case "CMBV148":
                 case "CMBV145J":
                 case "CMNET148": //星辰进销存系列
+                case "CMBV151":
+                case "CMBV155":
+                case "CMBV158":
+                case "CMBV160":
+                case "CMBV165":
+                case "CMBV170":
+                case "CMBV175":
+                case "GMBV165":
                     strsql.Append(" select fullname efullname from employee where typeId=@etypeid  ");
                     break;
             }
@@ -866,6 +886,8 @@ namespace LanvaTro
                 case "HHIIOrTop102":
                 case "HHIIOrTop103":  //慧海企业管理系统II
                 case "HHIIOrTop106":
+                case "HHIIOrTopOnline100":
+                case "HHIIOrTopOnline103":
                 case "HHIIOrTop107":
                 case "HHIIOrTop110":
                 case "HHPuJI120":
@@ -907,6 +929,14 @@ namespace LanvaTro
                 case "CMBV148":
                 case "CMBV145J":
                 case "CMNET148": //星辰进销存系列
+                case "CMBV151":
+                case "CMBV155":
+                case "CMBV158":
+                case "CMBV160":
+                case "CMBV165":
+                case "CMBV170":
+                case "CMBV175":
+                case "GMBV165":
                     strsql.Append(" select number billcode,InputNo,employee.fullname efullname from Dlyndx,employee where Dlyndx.InputNo=employee.typeid AND vchcode=@vchcode ");
                     break;
             }

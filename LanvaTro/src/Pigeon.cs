@@ -715,6 +715,8 @@ namespace LanvaTro
                 case "HHIIOrTop103":
                 case "HHIIOrTop105":
                 case "HHIIOrTop106":
+                case "HHIIOrTopOnline100":
+                case "HHIIOrTopOnline103":
                 case "HHIIOrTop107":
                 case "HHIIOrTop110":
                 case "HHIIOrTop120":
@@ -801,9 +803,16 @@ namespace LanvaTro
                 case "CMBV148":
                 case "CMBV145J":
                 case "CMNET148":
+                case "CMBV151":
+                case "CMBV155":
+                case "CMBV158":
+                case "CMBV160":
+                case "CMBV165":
+                case "CMBV170":
+                case "CMBV175":
+                case "GMBV165":
                     // This branch answers from three queries on V_BillAuditDetailRecord and builds
-                    // its own table. Only CMBV145, CMBV148, CMBV145J and CMNET148 take it; the
-                    // other CMB editions reach default.
+                    // its own table. It takes the CMB editions that GetShenHe lists.
                     if (!dt.Columns.Contains("AudType"))
                     {
                         dt.Columns.Add("AudType", typeof(string));
@@ -1023,6 +1032,8 @@ namespace LanvaTro
                         case "HHIIOrTop103":
                         case "HHIIOrTop105":
                         case "HHIIOrTop106":
+                        case "HHIIOrTopOnline100":
+                        case "HHIIOrTopOnline103":
                         case "HHIIOrTop107":
                         case "HHIIOrTop110":
                         case "HHIIOrTop120":
@@ -1106,6 +1117,8 @@ namespace LanvaTro
                         case "HHIIOrTop103":
                         case "HHIIOrTop105":
                         case "HHIIOrTop106":
+                        case "HHIIOrTopOnline100":
+                        case "HHIIOrTopOnline103":
                         case "HHIIOrTop107":
                         case "HHIIOrTop110":
                         case "HHIIOrTop120":

@@ -314,6 +314,27 @@ namespace Tests.Manager
             Assert.Equal(1, list.GetPigeonLoginId("u23").Rows.Count);
             Assert.True(list.deleted("IMEI23"));
             Assert.Equal(0, list.GetPigeonLoginId("u23").Rows.Count);
+            // bill state and approver lookups answer for the editions GetShenHe lists
+            string[] erp = { "employee", "Dlyndx", "Dlyndxorder", "BakDly", "Vchtype", "InputLevel", "V_BillAuditDetailRecord" };
+            DropTables(erp);
+            try
+            {
+                Exec("create table V_BillAuditDetailRecord (Vchcode varchar(50), IsAudit varchar(5)); insert into V_BillAuditDetailRecord values ('30', '1')");
+                Exec("create table employee (etypeid varchar(50), efullname varchar(50)); insert into employee values ('E30', '钱八')");
+                Exec("create table Dlyndx (vchcode varchar(50), vchtype varchar(5), number varchar(50), Draft int, InputNo varchar(50), InputNo2 varchar(50), InputNo3 varchar(50), InputNo4 varchar(50), InputNo5 varchar(50)); insert into Dlyndx values ('30', '11', 'XS-30', 1, 'E30', '', '', '', '')");
+                Exec("create table Dlyndxorder (vchcode varchar(50), vchtype varchar(5), number varchar(50), InputNo varchar(50)); create table BakDly (Vchcode varchar(50)); insert into BakDly values ('30'); create table Vchtype (vchtype varchar(5), InputN int); insert into Vchtype values ('11', 2); create table InputLevel (VchType varchar(5), ETypeID varchar(50))");
+                foreach (string edition in new[] { "CMBV160", "GMBV165" })
+                {
+                    Assert.Equal("审核完成", pigeon.GetBillState(edition, "30", "").Rows[0]["AudType"]);
+                    Assert.Equal("审核完成", list.GetBillState(edition, "30", "").Rows[0]["AudType"]);
+                }
+                Assert.Equal("待审核", pigeon.GetBillState("HHIIOrTopOnline100", "30", "E30").Rows[0]["AudType"]);
+                Assert.Equal("待审核", list.GetBillState("HHIIOrTopOnline100", "30", "E30").Rows[0]["AudType"]);
+                Assert.Equal("钱八", pigeon.GetShenHeName("HHIIOrTopOnline100", "E30").Rows[0]["efullname"]);
+                Assert.Equal("钱八", pigeon.GetZhiDanrenId("HHIIOrTopOnline103", "30").Rows[0]["efullname"]);
+                Assert.Equal("钱八", list.GetZhiDanrenId("HHIIOrTopOnline103", "30").Rows[0]["efullname"]);
+            }
+            finally { DropTables(erp); }
         }
 
         [Fact]
