@@ -633,6 +633,7 @@ namespace LanvaTro
                     case "FoodTopV85":
                     case "FoodTopV94":
                     case "SYLSV90":
+                    case "FoodTop64":
                     case "QFBJII74":
                     case "QFBJII90":
                     case "QFBJII80":

@@ -353,5 +353,23 @@ namespace Tests.Manager
             }
             finally { DropTables(erp); }
         }
+
+        // ---- approved customer changes ----
+
+        [Fact]
+        public void Approved_customer_changes_are_written_for_the_editions_of_the_request_list()
+        {
+            DropTables("btype");
+            try
+            {
+                Exec("create table btype (typeid varchar(50), fullname varchar(50), person varchar(50), LinkPhone varchar(50), Tel varchar(50), Address varchar(50), Updatetag int); insert into btype (typeid, fullname) values ('B29', '旧店')");
+                Exec("create procedure Gp_XW_BaseUpdateTag @type varchar(5), @TG int output as set @TG = 1");
+                Exec("insert into Belrator_UpdateCustomer (Btypeid, loginid, BtypeName, NewAddress, Checkzt, Uploadzt) values ('B29', 'u01', '新店', '新地址', '1', '0')");
+                Assert.True(new IxmeRio.Belrator_UpdateCustomer().UpdateBtype("FoodTop64", "u01"));
+                Assert.Equal("新店|新地址", Rows("select fullname + '|' + Address a from btype").Rows[0]["a"]);
+                Assert.Equal(new[] { "1" }, Col(Rows("select Uploadzt from Belrator_UpdateCustomer where Btypeid='B29'"), "Uploadzt"));
+            }
+            finally { DropTables("btype"); Exec("drop procedure Gp_XW_BaseUpdateTag"); }
+        }
     }
 }
