@@ -105,6 +105,7 @@ namespace LanvaTro
                 case "ERPV3IITop92":
                 case "ERPV3IITop94":
                 case "ERPA8Top94":
+                case "FoodTop64":
                 case "FoodTopV81":
                 case "FoodTopV82":
                 case "FoodTopV85":
@@ -189,6 +190,10 @@ namespace LanvaTro
                 case "HHIIOrTopOnline100":
                     strSql.Append(" Select A.BTypeID TypeID_,a.ParID,a.Leveal,a.Bsonnum Sonnum,a.Soncount,a.BUserCode UserCode,a.BFullName FullName,a.bNamePy namepy,a.rowindex From BType A where not exists(select b.TypeID_ from Belrator_Customer b where b.TypeID_=a.BTypeID)and a.BTypeID<>'00000'  and a.deleted!='1' ;  ");
                     break;
+                case "CMBV88":
+                case "CMBV111":
+                case "CMBV111PLUS":
+                case "CMBV111PLUSPLUS":
                 case "CMBV13":
                 case "CMBNETV135":
                 case "GMBV13":
@@ -209,6 +214,10 @@ namespace LanvaTro
                 case "GMBV148":
                     strSql.Append("   Select A.TypeID TypeID_,a.ParID,a.Leveal,a.sonnum,a.Soncount,a.UserCode,a.FullName,a.NamePy,'' rowindex From BType A  where not exists(select b.TypeID_ from Belrator_Customer b where b.TypeID_=a.TypeID)and a.TypeID<>'00000'   and a.deleted!='1' ;  ");
                     break;
+                case "ERPV3II60":
+                case "ERPV3IITop815":
+                case "ERPV3IITop82":
+                case "ERPA8Top82":
                 case "ERPV3IITop90":
                 case "ERPV3IITop91":
                 case "ERPV3IITop92":

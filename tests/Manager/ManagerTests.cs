@@ -203,8 +203,11 @@ namespace Tests.Manager
             Exec("insert into Belrator_CusStock (BillNumberID, BillTypeID, BillDate, BTypeID_, ETypeID_, KTypeID_) values ('S1', '520', '2026-12-01', 'B01', 'E01', 'K01')");
             Exec("insert into Belrator_CusStock_List (BillNumberID, PTypeID_, KTypeID_, UintName, PDAQty) values ('S1', 'P01', 'K01', '箱', 4)");
             Exec("insert into Belrator_CusPtypeAlarmSetting (BillNumberID, Btypeid) values ('A1', 'B01'); insert into Belrator_CusPtypeAlarmSetting_list (BillNumberID, Ptypeid, unitname, Max, min, deleted, isstop) values ('A1', 'P01', '箱', '10', '1', '0', '0')");
-            DataTable dt = new IxmeRio.Belrator_StockQuantity().GetList("CMBV160", "", "", "B01", "");
-            Assert.Equal("10|1|6.00", dt.Rows[0]["maxlimit"] + "|" + dt.Rows[0]["minlimit"] + "|" + dt.Rows[0]["maxcha"]);
+            foreach (string edition in new[] { "CMBV160", "FoodTop64" })
+            {
+                DataTable dt = new IxmeRio.Belrator_StockQuantity().GetList(edition, "", "", "B01", "");
+                Assert.Equal("10|1|6.00", dt.Rows[0]["maxlimit"] + "|" + dt.Rows[0]["minlimit"] + "|" + dt.Rows[0]["maxcha"]);
+            }
         }
 
         // ---- slips mended in LanvaTro ----
@@ -354,7 +357,7 @@ namespace Tests.Manager
             finally { DropTables(erp); }
         }
 
-        // ---- approved customer changes ----
+        // ---- approved customer changes, customers missing from the mirror ----
 
         [Fact]
         public void Approved_customer_changes_are_written_for_the_editions_of_the_request_list()
@@ -370,6 +373,19 @@ namespace Tests.Manager
                 Assert.Equal(new[] { "1" }, Col(Rows("select Uploadzt from Belrator_UpdateCustomer where Btypeid='B29'"), "Uploadzt"));
             }
             finally { DropTables("btype"); Exec("drop procedure Gp_XW_BaseUpdateTag"); }
+        }
+
+        [Fact]
+        public void Customers_missing_from_the_mirror_are_listed_for_the_editions_of_the_stock_report()
+        {
+            DropTables("btype");
+            try
+            {
+                Exec("create table btype (TypeID varchar(50), ParID varchar(50), Leveal int, Sonnum int, Soncount int, UserCode varchar(50), FullName varchar(50), NamePy varchar(50), Name varchar(50), deleted varchar(1)); insert into btype (TypeID, FullName, deleted) values ('B28', '甲店', '0')");
+                foreach (string edition in new[] { "CMBV88", "CMBV111PLUSPLUS", "ERPV3II60", "ERPA8Top82" })
+                    Assert.Equal(new[] { "B28" }, Col(new LanvaTro.Belrator_StockQuantity().GetInsertData(edition), "TypeID_"));
+            }
+            finally { DropTables("btype"); }
         }
     }
 }
