@@ -357,7 +357,7 @@ namespace Tests.Manager
             finally { DropTables(erp); }
         }
 
-        // ---- approved customer changes, customers missing from the mirror ----
+        // ---- approved customer changes, customers missing from the mirror, ERP price table ----
 
         [Fact]
         public void Approved_customer_changes_are_written_for_the_editions_of_the_request_list()
@@ -386,6 +386,27 @@ namespace Tests.Manager
                     Assert.Equal(new[] { "B28" }, Col(new LanvaTro.Belrator_StockQuantity().GetInsertData(edition), "TypeID_"));
             }
             finally { DropTables("btype"); }
+        }
+
+        [Fact]
+        public void ERP_price_table_fills_the_lowest_sale_price_named_by_the_price_type_rebuild()
+        {
+            string[] erp = { "PType", "BType", "Stock", "Atype", "PriceNameSet", "PType_Units", "PType_Units_Ext", "PType_Price" };
+            DropTables(erp);
+            try
+            {
+                foreach (string t in new[] { "PType", "BType", "Stock", "Atype" })
+                    Exec("create table " + t + " (TypeID varchar(50), ParID varchar(50), Leveal int, Sonnum int, Soncount int, UserCode varchar(50), FullName varchar(50), Name varchar(50), Standard varchar(50), Type varchar(50), Area varchar(50), UseFulLifeDay int, Comment varchar(50), total int, total00 int, deleted varchar(1))");
+                Exec("insert into PType (TypeID, FullName, deleted) values ('00039', '甲品', '0')");
+                Exec("create table PriceNameSet (FiledName varchar(50), SetName varchar(50)); create table PType_Units (UnitsId int, FullName varchar(50)); create table PType_Units_Ext (PtypeID varchar(50), UnitsId int, Rate int, IsDefaultUnit varchar(1))");
+                Exec("insert into PType_Units values (1, '箱'); insert into PType_Units_Ext values ('00039', 1, 12, '1')");
+                string[] prices = Enumerable.Range(1, 5).Select(i => "PreBuyPrice" + i).Concat(Enumerable.Range(1, 10).Select(i => "PreSalePrice" + i)).Concat(new[] { "TopBuyPrice", "RetailPrice", "TopSalePrice", "LowSalePrice" }).ToArray();
+                Exec("create table PType_Price (PTypeID varchar(50), " + string.Join(", ", prices.Select(c => c + " decimal(10,2)")) + "); insert into PType_Price (PTypeID, LowSalePrice) values ('00039', 2.5)");
+                Assert.True(LanvaTro.分销.ERPV3II90.Belrator_PriceType_ERPV3II90("ERPV3IITop90"));
+                Assert.True(LanvaTro.分销.ERPV3II90.Belrator_BasicInfoData_ERPV3II90());
+                Assert.Equal(30m, Convert.ToDecimal(Rows("select Price from Belrator_PTypePrice where PTypeID_='00039' and PriceType='88881'").Rows[0]["Price"]));
+            }
+            finally { DropTables(erp); }
         }
     }
 }

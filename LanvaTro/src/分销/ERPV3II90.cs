@@ -579,7 +579,7 @@ namespace LanvaTro.分销
             }
             // These three updates are sent as one batch with one result check. RetailPrice,
             // TopSalePrice and LowSalePrice are matched to the PriceNames RetailPrice,
-            // TopSalePrice and MinSalePrice.
+            // TopSalePrice and LowSalePrice.
             sb.Length = 0;
             sb.Append(" Update Belrator_PTypePrice Set Price=A.RetailPrice*B.UnitRate");
             sb.Append(" From PType_Price A,Belrator_PTypeUnits B,Belrator_PriceType C");
@@ -596,7 +596,7 @@ namespace LanvaTro.分销
             sb.Append(" From PType_Price A,Belrator_PTypeUnits B,Belrator_PriceType C");
             sb.Append(" Where A.PTypeID=B.PTypeID_ and Belrator_PTypePrice.PTypeID_=B.PTypeID_");
             sb.Append(" and Belrator_PTypePrice.PriceType = C.PriceType");
-            sb.Append(" and Belrator_PTypePrice.UnitID_=B.UnitID_ And C.PriceName='MinSalePrice';");
+            sb.Append(" and Belrator_PTypePrice.UnitID_=B.UnitID_ And C.PriceName='LowSalePrice';");
             n = DbHelperSQL.ExecuteSql(sb.ToString());
             if (n < 0) return b;
 
